@@ -1,0 +1,187 @@
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
+
+    private static void Write(global::blame_messages.FreeFightResultRepl message, ProtoBuf.ProtoWriter dest) {
+        // Only the exact type is accepted; a derived instance would need its own field layout, so
+        // it is rejected instead of being written as the base type.
+        if(message.GetType() != typeof(global::blame_messages.FreeFightResultRepl)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.FreeFightResultRepl), message.GetType());
+        }
+        // Field 1 is always written, even when the score is zero.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(message.score, dest);
+        // Field 2 is written only when marked specified, so an unset drop kind is absent on the
+        // wire rather than sent as FDGB, which is wire number 0.
+        if(message.typeSpecified) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            global::blame_messages.DropType obj3 = message.type;
+            // The enum is written by its wire number, not by its CLR value, so reordering or
+            // renumbering the C# members leaves the format unchanged; a value with no case here
+            // throws rather than writing an unknown number.
+            switch(obj3) {
+                case global::blame_messages.DropType.FDGB:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    break;
+                case global::blame_messages.DropType.FDSS:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::blame_messages.DropType.FDTS:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::blame_messages.DropType.FDSG:
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case global::blame_messages.DropType.FDEXP:
+                    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case global::blame_messages.DropType.FDGLE:
+                    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj3);
+                    break;
+            }
+        }
+        if(message.valueSpecified) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(message.value, dest);
+        }
+        // Unknown fields captured on read are written back after the known ones, so a message
+        // passed through keeps data this model does not know.
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
+    }
+    /// <summary>
+    /// The message is created lazily at the first field, and NoteObject registers it with the
+    /// reader before any field is stored; an empty input still returns a new default instance.
+    /// </summary>
+    private static global::blame_messages.FreeFightResultRepl Read(global::blame_messages.FreeFightResultRepl message, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if((object)message == null) {
+                        global::blame_messages.FreeFightResultRepl obj1 = new global::blame_messages.FreeFightResultRepl();
+                        ProtoBuf.ProtoReader.NoteObject(obj1, source);
+                        message = obj1;
+                    }
+                    message.score = source.ReadInt64();
+                    break;
+                case 2:
+                    if((object)message == null) {
+                        global::blame_messages.FreeFightResultRepl obj2 = new global::blame_messages.FreeFightResultRepl();
+                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
+                        message = obj2;
+                    }
+                    // Numbers outside 0 to 5 throw, so a peer with newer drop kinds cannot be read
+                    // here.
+                    int enumValue = source.ReadInt32();
+                    switch(enumValue) {
+                        case 0:
+                            message.type = global::blame_messages.DropType.FDGB;
+                            break;
+                        case 1:
+                            message.type = global::blame_messages.DropType.FDSS;
+                            break;
+                        case 2:
+                            message.type = global::blame_messages.DropType.FDTS;
+                            break;
+                        case 3:
+                            message.type = global::blame_messages.DropType.FDSG;
+                            break;
+                        case 4:
+                            message.type = global::blame_messages.DropType.FDEXP;
+                            break;
+                        case 5:
+                            message.type = global::blame_messages.DropType.FDGLE;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(global::blame_messages.DropType), enumValue);
+                            break;
+                    }
+                    // The specified flag is set only after a valid enum value, so a later write
+                    // sends the field back exactly as received.
+                    message.typeSpecified = true;
+                    break;
+                case 3:
+                    if((object)message == null) {
+                        global::blame_messages.FreeFightResultRepl obj3 = new global::blame_messages.FreeFightResultRepl();
+                        ProtoBuf.ProtoReader.NoteObject(obj3, source);
+                        message = obj3;
+                    }
+                    message.value = source.ReadInt64();
+                    // Setting the flag here makes a received value of zero survive a round trip
+                    // instead of being dropped.
+                    message.valueSpecified = true;
+                    break;
+                default:
+                    if((object)message == null) {
+                        global::blame_messages.FreeFightResultRepl obj4 = new global::blame_messages.FreeFightResultRepl();
+                        ProtoBuf.ProtoReader.NoteObject(obj4, source);
+                        message = obj4;
+                    }
+                    // Unrecognized field numbers are kept as extension data rather than skipped.
+                    source.AppendExtensionData(message);
+                    break;
+            }
+        }
+        // Reached when the input had no fields and no instance was passed in.
+        if((object)message == null) {
+            global::blame_messages.FreeFightResultRepl obj5 = new global::blame_messages.FreeFightResultRepl();
+            ProtoBuf.ProtoReader.NoteObject(obj5, source);
+            message = obj5;
+        }
+        return message;
+    }
+    private static void Write(global::blame_messages.FreeGiftInfo message, ProtoBuf.ProtoWriter dest) {
+        if(message.GetType() != typeof(global::blame_messages.FreeGiftInfo)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.FreeGiftInfo), message.GetType());
+        }
+        // Both fields are always written, with no specified flags, so zero values are sent
+        // explicitly.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(message.drop_type, dest);
+        // The amount travels as an 8-byte IEEE double in Fixed64, not a varint; it must be read
+        // with ReadDouble to match.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed64, dest);
+        ProtoBuf.ProtoWriter.WriteDouble(message.drop_value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
+    }
+    private static global::blame_messages.FreeGiftInfo Read(global::blame_messages.FreeGiftInfo message, ProtoBuf.ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if((object)message == null) {
+                        global::blame_messages.FreeGiftInfo obj1 = new global::blame_messages.FreeGiftInfo();
+                        ProtoBuf.ProtoReader.NoteObject(obj1, source);
+                        message = obj1;
+                    }
+                    // drop_type is a plain 64-bit integer here, not the DropType enum, so no range
+                    // check applies.
+                    message.drop_type = source.ReadInt64();
+                    break;
+                case 2:
+                    if((object)message == null) {
+                        global::blame_messages.FreeGiftInfo obj2 = new global::blame_messages.FreeGiftInfo();
+                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
+                        message = obj2;
+                    }
+                    message.drop_value = source.ReadDouble();
+                    break;
+                default:
+                    if((object)message == null) {
+                        global::blame_messages.FreeGiftInfo obj3 = new global::blame_messages.FreeGiftInfo();
+                        ProtoBuf.ProtoReader.NoteObject(obj3, source);
+                        message = obj3;
+                    }
+                    source.AppendExtensionData(message);
+                    break;
+            }
+        }
+        if((object)message == null) {
+            global::blame_messages.FreeGiftInfo obj4 = new global::blame_messages.FreeGiftInfo();
+            ProtoBuf.ProtoReader.NoteObject(obj4, source);
+            message = obj4;
+        }
+        return message;
+    }
+}

@@ -1,0 +1,402 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class AlvoTra : TypeModel
+{
+    private static global::blame_messages.HeartBeatRepl Read(global::blame_messages.HeartBeatRepl obj, ProtoReader reader)
+    {
+        global::blame_messages.ErrorCode error_code = default(global::blame_messages.ErrorCode);
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                default:
+                {
+                    // The instance is created lazily on the first field and registered with the
+                    // reader before any field is stored, so reference tracking sees the same
+                    // object that gets filled.
+                    if (obj == null)
+                    {
+                        global::blame_messages.HeartBeatRepl heartBeatRepl2 = new global::blame_messages.HeartBeatRepl();
+                        ProtoReader.NoteObject(heartBeatRepl2, reader);
+                        obj = heartBeatRepl2;
+                    }
+                    // Unrecognised field numbers are kept as extension data rather than dropped,
+                    // so a message can be re-sent with fields this model does not know.
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+                case 2:
+                {
+                    if (obj == null)
+                    {
+                        global::blame_messages.HeartBeatRepl heartBeatRepl3 = new global::blame_messages.HeartBeatRepl();
+                        ProtoReader.NoteObject(heartBeatRepl3, reader);
+                        obj = heartBeatRepl3;
+                    }
+                    bool flag = reader.ReadBoolean();
+                    obj.mailbox_tap_new_2 = flag;
+                    // The Specified flag records that the field was present on the wire, which
+                    // lets a false value be told apart from an absent one.
+                    obj.mailbox_tap_new_2Specified = true;
+                    break;
+                }
+                case 1:
+                {
+                    if (obj == null)
+                    {
+                        global::blame_messages.HeartBeatRepl heartBeatRepl = new global::blame_messages.HeartBeatRepl();
+                        ProtoReader.NoteObject(heartBeatRepl, reader);
+                        obj = heartBeatRepl;
+                    }
+                    // The raw integer is checked against the known ErrorCode values before the
+                    // cast; the accepted set has gaps (22, 24, 29, 30, 32 to 40, and so on), so a
+                    // value inside the numeric range can still be rejected.
+                    int errorCode = reader.ReadInt32();
+                switch (errorCode)
+                {
+                    case 0:
+                    case 1:
+                    case 2:
+                    case 3:
+                    case 4:
+                    case 5:
+                    case 6:
+                    case 7:
+                    case 8:
+                    case 9:
+                    case 10:
+                    case 11:
+                    case 12:
+                    case 13:
+                    case 14:
+                    case 15:
+                    case 16:
+                    case 17:
+                    case 18:
+                    case 19:
+                    case 20:
+                    case 21:
+                    case 23:
+                    case 25:
+                    case 26:
+                    case 27:
+                    case 28:
+                    case 31:
+                    case 41:
+                    case 42:
+                    case 43:
+                    case 44:
+                    case 45:
+                    case 46:
+                    case 47:
+                    case 48:
+                    case 49:
+                    case 51:
+                    case 52:
+                    case 53:
+                    case 54:
+                    case 61:
+                    case 62:
+                    case 64:
+                    case 65:
+                    case 66:
+                    case 71:
+                    case 72:
+                    case 73:
+                    case 81:
+                    case 82:
+                    case 83:
+                    case 84:
+                    case 85:
+                    case 86:
+                    case 87:
+                    case 93:
+                    case 101:
+                    case 102:
+                    case 104:
+                    case 105:
+                    case 106:
+                    case 112:
+                    case 113:
+                    case 114:
+                    case 115:
+                    case 121:
+                    case 122:
+                    case 123:
+                    case 131:
+                    case 132:
+                    case 133:
+                    case 134:
+                    case 141:
+                    case 151:
+                    case 152:
+                    case 153:
+                    case 171:
+                    case 172:
+                    case 173:
+                    case 174:
+                    case 181:
+                    case 191:
+                    case 192:
+                    case 193:
+                    case 194:
+                    case 195:
+                    case 196:
+                    case 197:
+                    case 201:
+                    case 202:
+                    case 203:
+                    case 204:
+                    case 205:
+                    case 211:
+                    case 212:
+                    case 214:
+                    case 215:
+                    case 216:
+                    case 221:
+                    case 222:
+                    case 223:
+                    case 231:
+                    case 232:
+                    case 233:
+                    case 234:
+                    case 235:
+                    case 241:
+                    case 251:
+                    case 261:
+                    case 271:
+                    case 281:
+                    case 291:
+                    case 301:
+                    case 311:
+                    case 321:
+                    case 322:
+                    case 323:
+                    case 324:
+                    case 325:
+                    case 331:
+                    case 333:
+                    case 334:
+                    case 341:
+                    case 342:
+                    case 351:
+                    case 352:
+                    case 353:
+                    case 361:
+                    case 362:
+                    case 363:
+                    case 364:
+                    case 371:
+                    case 372:
+                    case 373:
+                    case 374:
+                    case 375:
+                    case 381:
+                    case 382:
+                    case 391:
+                    case 392:
+                    case 393:
+                    case 401:
+                    case 402:
+                    case 411:
+                    case 412:
+                    case 413:
+                    case 461:
+                    case 462:
+                    case 471:
+                    case 491:
+                    case 492:
+                    case 511:
+                    case 512:
+                    case 521:
+                    case 531:
+                    case 532:
+                    case 533:
+                    case 534:
+                    case 541:
+                    case 542:
+                    case 551:
+                    case 552:
+                    case 553:
+                    case 554:
+                    case 555:
+                    case 556:
+                    case 561:
+                    case 571:
+                    case 581:
+                    case 601:
+                    case 602:
+                    case 603:
+                    case 604:
+                    case 611:
+                    case 612:
+                    case 621:
+                    case 622:
+                    case 623:
+                    case 631:
+                    case 632:
+                    case 641:
+                    case 642:
+                    case 643:
+                    case 651:
+                    case 652:
+                    case 653:
+                    case 654:
+                    case 661:
+                    case 671:
+                    case 672:
+                    case 673:
+                    case 674:
+                    case 675:
+                    case 676:
+                    case 681:
+                    case 682:
+                    case 683:
+                    case 691:
+                    case 692:
+                    case 701:
+                    case 702:
+                    case 703:
+                    case 711:
+                    case 712:
+                    case 713:
+                    case 721:
+                    case 731:
+                    case 732:
+                    case 741:
+                    case 742:
+                    case 751:
+                    case 752:
+                    case 761:
+                    case 762:
+                    case 763:
+                    case 771:
+                    case 772:
+                    case 773:
+                    case 774:
+                    case 775:
+                    case 776:
+                    case 781:
+                    case 790:
+                    case 791:
+                    case 792:
+                    case 800:
+                    case 801:
+                    case 802:
+                    case 803:
+                    case 804:
+                    case 805:
+                    case 806:
+                    case 807:
+                    case 808:
+                    case 809:
+                    case 810:
+                        break;
+                    default:
+                        // An unknown error code throws instead of being stored, so a reply from a
+                        // server with newer codes fails to parse as a whole rather than yielding
+                        // an unnamed enum value.
+                        reader.ThrowEnumException(typeof(global::blame_messages.ErrorCode), errorCode);
+                        break;
+                }
+                    // The cast happens only after the value passed the whitelist above, so
+                    // error_code always holds a declared member.
+                    error_code = (global::blame_messages.ErrorCode)errorCode;
+                    obj.error_code = error_code;
+                    break;
+                }
+            }
+        }
+        // A message with no fields at all still produces an instance, so the caller never receives
+        // null for an empty payload.
+        if (obj == null)
+        {
+            global::blame_messages.HeartBeatRepl heartBeatRepl4 = new global::blame_messages.HeartBeatRepl();
+            ProtoReader.NoteObject(heartBeatRepl4, reader);
+            obj = heartBeatRepl4;
+        }
+        return obj;
+    }
+    private static void Write(global::blame_messages.HeartBeatReq obj, ProtoWriter writer)
+    {
+        // Only the exact type is accepted; a subclass would carry fields this writer never emits,
+        // so it is rejected rather than silently truncated.
+        if ((object)obj.GetType() != (object)typeof(global::blame_messages.HeartBeatReq))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.HeartBeatReq), obj.GetType());
+        }
+        // With no declared fields, the only bytes written are any extension data captured when the
+        // object was read.
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    /// <summary>
+    /// The heartbeat request has no declared fields; everything on the wire is kept as extension
+    /// data, and an empty payload yields an empty instance.
+    /// </summary>
+    private static global::blame_messages.HeartBeatReq Read(global::blame_messages.HeartBeatReq obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                global::blame_messages.HeartBeatReq heartBeatReq2 = new global::blame_messages.HeartBeatReq();
+                ProtoReader.NoteObject(heartBeatReq2, reader);
+                obj = heartBeatReq2;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null)
+        {
+            global::blame_messages.HeartBeatReq heartBeatReq = new global::blame_messages.HeartBeatReq();
+            ProtoReader.NoteObject(heartBeatReq, reader);
+            obj = heartBeatReq;
+        }
+        return obj;
+    }
+    private static void Write(global::blame_messages.InDungeonRewardInfo obj, ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != (object)typeof(global::blame_messages.InDungeonRewardInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.InDungeonRewardInfo), obj.GetType());
+        }
+        // Fields are written in ascending number order (1 npc_index, 2 type, 3 value), each as a
+        // varint, and every one is written unconditionally, so zero values still take space on the
+        // wire.
+        long npc_index = obj.npc_index;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        // A negative npc_index is written as a ten-byte varint, because int64 uses no zigzag
+        // encoding; for example -1 takes ten bytes while 1 takes one.
+        ProtoWriter.WriteInt64(npc_index, writer);
+        global::blame_messages.DropType type = obj.type;
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        // The enum is written as its underlying integer; only DropType values 0 to 5 are accepted,
+        // matching the whitelist a reader would apply.
+        int typeValue = (int)type;
+        switch (typeValue)
+        {
+            case 0:
+            case 1:
+            case 2:
+            case 3:
+            case 4:
+            case 5:
+                ProtoWriter.WriteInt32(typeValue, writer);
+                break;
+            default:
+                // An undeclared DropType throws after the field header for field 2 was already
+                // written, so the writer's output is left incomplete and should not be used.
+                ProtoWriter.ThrowEnumException(writer, type);
+                break;
+        }
+        long value = obj.value;
+        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        // The same applies to value: a negative reward amount costs ten bytes on the wire.
+        ProtoWriter.WriteInt64(value, writer);
+        // Extension data goes last so that unknown fields from an earlier read follow the known
+        // ones when the record is re-sent.
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+}

@@ -1,0 +1,98 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class AlvoTra : TypeModel
+{
+    private static blame_messages.InviteRaidMessageRepl Read(blame_messages.InviteRaidMessageRepl value, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            string str;
+            switch (num)
+            {
+                case 1:
+                {
+                    if (value == null)
+                    {
+                        object obj1;
+                        obj1 = value = new blame_messages.InviteRaidMessageRepl();
+                        // The new instance is registered with the reader as soon as it is created,
+                        // before its first field is read.
+                        ProtoReader.NoteObject(obj1, source);
+                    }
+                    str = source.ReadString();
+                    // A null string leaves any existing value unchanged.
+                    if (str != null)
+                    {
+                        value.invitation_key = str;
+                    }
+                    continue;
+                }
+                case 2:
+                {
+                    if (value == null)
+                    {
+                        object obj2;
+                        obj2 = value = new blame_messages.InviteRaidMessageRepl();
+                        ProtoReader.NoteObject(obj2, source);
+                    }
+                    long num2 = source.ReadInt64();
+                    value.dungeon_uid = num2;
+                    continue;
+                }
+                case 3:
+                {
+                    if (value == null)
+                    {
+                        object obj3;
+                        obj3 = value = new blame_messages.InviteRaidMessageRepl();
+                        ProtoReader.NoteObject(obj3, source);
+                    }
+                    str = source.ReadString();
+                    if (str != null)
+                    {
+                        value.inviter_name = str;
+                    }
+                    continue;
+                }
+                case 4:
+                {
+                    if (value == null)
+                    {
+                        object obj4;
+                        obj4 = value = new blame_messages.InviteRaidMessageRepl();
+                        ProtoReader.NoteObject(obj4, source);
+                    }
+                    str = source.ReadString();
+                    if (str != null)
+                    {
+                        value.chat_channel = str;
+                    }
+                    // The flag is set even when ReadString returns null, so a present field 4
+                    // always counts as specified.
+                    value.chat_channelSpecified = true;
+                    continue;
+                }
+            }
+            // Only unknown field numbers reach this point, because every known case ends with
+            // continue. The unread field is kept as extension data on the message.
+            if (value == null)
+            {
+                object obj5;
+                obj5 = value = new blame_messages.InviteRaidMessageRepl();
+                ProtoReader.NoteObject(obj5, source);
+            }
+            source.AppendExtensionData(value);
+        }
+        // An empty stream, or one whose first header is 0, still yields a new empty message rather
+        // than null.
+        if (value == null)
+        {
+            object obj6;
+            obj6 = value = new blame_messages.InviteRaidMessageRepl();
+            ProtoReader.NoteObject(obj6, source);
+        }
+        return value;
+    }
+}

@@ -1,0 +1,159 @@
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
+	private static blame_messages.InviteResultPvpRepl Read(blame_messages.InviteResultPvpRepl obj, ProtoBuf.ProtoReader source) {
+		blame_messages.ErrorCode val0 = default(blame_messages.ErrorCode);
+		int num;
+		// A field header of 0 or less ends the loop, so an empty stream still yields a new,
+		// all-default reply.
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1: 
+					// The object is created lazily so that a caller-supplied instance is filled in
+					// place and only a null one is replaced.
+					if (obj == null) {
+						blame_messages.InviteResultPvpRepl val1;
+						// NoteObject registers the new instance with the reader before any fields
+						// are set, as protobuf-net expects for object tracking.
+						ProtoBuf.ProtoReader.NoteObject(val1 = new blame_messages.InviteResultPvpRepl(), source);
+						obj = val1;
+					}
+					int num0 = source.ReadInt32();
+					// Only the listed codes are accepted; any other value, including gaps such as
+					// 22 or 24, makes ThrowEnumException abort the read rather than store an
+					// unknown code.
+					switch (num0) {
+						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
+						case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
+						case 20: case 21: case 23: case 25: case 26: case 27: case 28: case 31:
+						case 41: case 42: case 43: case 44: case 45: case 46: case 47: case 48: case 49:
+						case 51: case 52: case 53: case 54: case 61: case 62: case 64: case 65: case 66:
+						case 71: case 72: case 73: case 81: case 82: case 83: case 84: case 85: case 86: case 87:
+						case 93: case 101: case 102: case 104: case 105: case 106:
+						case 112: case 113: case 114: case 115: case 121: case 122: case 123:
+						case 131: case 132: case 133: case 134: case 141: case 151: case 152: case 153:
+						case 171: case 172: case 173: case 174: case 181:
+						case 191: case 192: case 193: case 194: case 195: case 196: case 197:
+						case 201: case 202: case 203: case 204: case 205:
+						case 211: case 212: case 214: case 215: case 216: case 221: case 222: case 223:
+						case 231: case 232: case 233: case 234: case 235:
+						case 241: case 251: case 261: case 271: case 281: case 291: case 301: case 311:
+						case 321: case 322: case 323: case 324: case 325: case 331: case 333: case 334:
+						case 341: case 342: case 351: case 352: case 353:
+						case 361: case 362: case 363: case 364:
+						case 371: case 372: case 373: case 374: case 375: case 381: case 382:
+						case 391: case 392: case 393: case 401: case 402: case 411: case 412: case 413:
+						case 461: case 462: case 471: case 491: case 492: case 511: case 512: case 521:
+						case 531: case 532: case 533: case 534: case 541: case 542:
+						case 551: case 552: case 553: case 554: case 555: case 556:
+						case 561: case 571: case 581: case 601: case 602: case 603: case 604:
+						case 611: case 612: case 621: case 622: case 623: case 631: case 632:
+						case 641: case 642: case 643: case 651: case 652: case 653: case 654: case 661:
+						case 671: case 672: case 673: case 674: case 675: case 676:
+						case 681: case 682: case 683: case 691: case 692:
+						case 701: case 702: case 703: case 711: case 712: case 713: case 721:
+						case 731: case 732: case 741: case 742: case 751: case 752:
+						case 761: case 762: case 763:
+						case 771: case 772: case 773: case 774: case 775: case 776:
+						case 781: case 790: case 791: case 792:
+						case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
+							val0 = (blame_messages.ErrorCode)num0;
+							break;
+						default:
+							source.ThrowEnumException(typeof(blame_messages.ErrorCode), num0);
+							break;
+					}
+					// Runs after the switch, so a rejected code never reaches error_code; a
+					// repeated field 1 overwrites the earlier value.
+					obj.error_code = val0;
+					break;
+				// Unrecognised field numbers are kept as extension data, so newer senders' fields
+				// survive a read and a later write.
+				default: {
+					if (obj == null) {
+						blame_messages.InviteResultPvpRepl val2;
+						ProtoBuf.ProtoReader.NoteObject(val2 = new blame_messages.InviteResultPvpRepl(), source);
+						obj = val2;
+					}
+					source.AppendExtensionData(obj);
+					break;
+				}
+			}
+		}
+		if (obj == null) {
+			blame_messages.InviteResultPvpRepl val3;
+			ProtoBuf.ProtoReader.NoteObject(val3 = new blame_messages.InviteResultPvpRepl(), source);
+			obj = val3;
+		}
+		return obj;
+	}
+	private static void Write(blame_messages.InviteResultPvpReq obj, ProtoBuf.ProtoWriter dest) {
+		// Only the exact type is written; a subclass instance throws instead of being serialised
+		// as its base.
+		if (((object)obj).GetType() != typeof(blame_messages.InviteResultPvpReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.InviteResultPvpReq), ((object)obj).GetType());
+		// All three fields are always written, even when zero or false, so the receiver sees
+		// explicit values rather than defaults.
+		long val0 = obj.host_object_id;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
+		long val1 = obj.guest_object_id;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
+		bool val2 = obj.result;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
+		// Extension data captured on read is written back after the known fields.
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+	}
+	private static blame_messages.InviteResultPvpReq Read(blame_messages.InviteResultPvpReq obj, ProtoBuf.ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1: {
+					if (obj == null) {
+						blame_messages.InviteResultPvpReq val0;
+						ProtoBuf.ProtoReader.NoteObject(val0 = new blame_messages.InviteResultPvpReq(), source);
+						obj = val0;
+					}
+					long val1 = source.ReadInt64();
+					obj.host_object_id = val1;
+					// continue skips the extension-data step below, which is reached only for
+					// unknown field numbers.
+					continue;
+				}
+				case 2: {
+					if (obj == null) {
+						blame_messages.InviteResultPvpReq val2;
+						ProtoBuf.ProtoReader.NoteObject(val2 = new blame_messages.InviteResultPvpReq(), source);
+						obj = val2;
+					}
+					long val3 = source.ReadInt64();
+					obj.guest_object_id = val3;
+					continue;
+				}
+				case 3: {
+					if (obj == null) {
+						blame_messages.InviteResultPvpReq val4;
+						ProtoBuf.ProtoReader.NoteObject(val4 = new blame_messages.InviteResultPvpReq(), source);
+						obj = val4;
+					}
+					bool val5 = source.ReadBoolean();
+					obj.result = val5;
+					continue;
+				}
+			}
+			// Any field other than 1 to 3 lands here and is appended to the object's extension
+			// data.
+			if (obj == null) {
+				blame_messages.InviteResultPvpReq val6;
+				ProtoBuf.ProtoReader.NoteObject(val6 = new blame_messages.InviteResultPvpReq(), source);
+				obj = val6;
+			}
+			source.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			blame_messages.InviteResultPvpReq val7;
+			ProtoBuf.ProtoReader.NoteObject(val7 = new blame_messages.InviteResultPvpReq(), source);
+			obj = val7;
+		}
+		return obj;
+	}
+}

@@ -1,0 +1,366 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+/// <summary>
+/// Hand-written protobuf-net model. The field numbers and wire types in Write and Read must match
+/// each other and the peer's schema, or values are misread.
+/// </summary>
+public sealed class AlvoTra : TypeModel {
+
+	private static void Write(blame_messages.PutInCharacterInfoReq obj, ProtoBuf.ProtoWriter writer) {
+		// Only the exact type is accepted. A subclass would throw rather than be written with just
+		// these fields, since this method knows nothing about extra members.
+		if(obj.GetType() != typeof(blame_messages.PutInCharacterInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PutInCharacterInfoReq), obj.GetType());
+		// Fields 1 to 8 and 15 have no Specified flag and are always written, even when zero. The
+		// output therefore never shrinks by leaving defaults out.
+		long val = obj.character_uid;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		// Varint encoding of a signed 64-bit value: 300 takes 2 bytes, while any negative value
+		// such as -1 takes 10 bytes, because no zigzag is applied.
+		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		val = obj.character_level;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		val = obj.character_exp;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		val = obj.stageSelectNum;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		val = obj.rebirthtimes;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		val = obj.skillpoint_1;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		val = obj.skillpoint_2;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		// Doubles use Fixed64, always 8 bytes whatever the value.
+		double val_d = obj.gold;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed64, writer);
+		ProtoBuf.ProtoWriter.WriteDouble((double)val_d, writer);
+		// A null list and an empty list both write nothing, so a reader cannot tell them apart.
+		if (obj.skills != null) {
+			System.Collections.Generic.List<blame_messages.SkillInfo>.Enumerator enumerator = obj.skills.GetEnumerator();
+			while(enumerator.MoveNext()) {
+				blame_messages.SkillInfo subObj = enumerator.Current;
+				// Each element gets its own field header (a repeated field, not packed).
+				// WireType.String marks a length-delimited embedded message.
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+				// StartSubItem and EndSubItem must bracket the nested Write so the element's
+				// length prefix can be filled in. Without the pair the following fields would run
+				// into this element.
+				ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoWriter.StartSubItem(subObj, writer);
+				Write(subObj, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(subToken, writer);
+			}
+		}
+		if (obj.missions != null) {
+			System.Collections.Generic.List<blame_messages.MissionInfo>.Enumerator enumerator0 = obj.missions.GetEnumerator();
+			while(enumerator0.MoveNext()) {
+				blame_messages.MissionInfo subObj0 = enumerator0.Current;
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoWriter.StartSubItem(subObj0, writer);
+				Write(subObj0, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(subToken0, writer);
+			}
+		}
+		if (obj.potions != null) {
+			System.Collections.Generic.List<blame_messages.PotionInfo>.Enumerator enumerator1 = obj.potions.GetEnumerator();
+			while(enumerator1.MoveNext()) {
+				blame_messages.PotionInfo subObj1 = enumerator1.Current;
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken subToken1 = ProtoBuf.ProtoWriter.StartSubItem(subObj1, writer);
+				Write(subObj1, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(subToken1, writer);
+			}
+		}
+		// Optional fields are written only when their Specified flag is set. Read sets the flag
+		// whenever the field is present, so presence is kept across a round trip. A cleared flag
+		// drops the value even if it is non-zero.
+		if (obj.tutorial_typeSpecified) {
+			val = obj.tutorial_type;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		}
+		if (obj.tutorial_stepSpecified) {
+			val = obj.tutorial_step;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		}
+		if (obj.tutorial_is_completeSpecified) {
+			bool val_b = obj.tutorial_is_complete;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean((bool)val_b, writer);
+		}
+		// Field 15 is written after the optional tutorial fields; field order on the wire does not
+		// matter to the reader, which dispatches on field number.
+		val = obj.savedversion;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		if (obj.pi_max_floorSpecified) {
+			val = obj.pi_max_floor;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		}
+		if (obj.pi_max_rebirthtimesSpecified) {
+			val = obj.pi_max_rebirthtimes;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		}
+		if (obj.pi_playtimeSpecified) {
+			val_d = obj.pi_playtime;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Fixed64, writer);
+			ProtoBuf.ProtoWriter.WriteDouble((double)val_d, writer);
+		}
+		if (obj.pi_total_playtimeSpecified) {
+			val_d = obj.pi_total_playtime;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Fixed64, writer);
+			ProtoBuf.ProtoWriter.WriteDouble((double)val_d, writer);
+		}
+		if (obj.pi_killmonsterSpecified) {
+			val = obj.pi_killmonster;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		}
+		if (obj.pi_total_killmonsterSpecified) {
+			val = obj.pi_total_killmonster;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		}
+		if (obj.pi_gaingoldSpecified) {
+			val_d = obj.pi_gaingold;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Fixed64, writer);
+			ProtoBuf.ProtoWriter.WriteDouble((double)val_d, writer);
+		}
+		if (obj.pi_max_gaingoldSpecified) {
+			val_d = obj.pi_max_gaingold;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Fixed64, writer);
+			ProtoBuf.ProtoWriter.WriteDouble((double)val_d, writer);
+		}
+		if (obj.pvp_attack_powerSpecified) {
+			val = obj.pvp_attack_power;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		}
+		// Re-emits any unknown fields captured by the default case in Read, so data from fields
+		// this code does not know survives a read-then-write round trip.
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+
+	/// <summary>
+	/// When obj is not null, fields read are merged into it: scalars are overwritten. When it is
+	/// null, a new instance is created on the first field.
+	/// </summary>
+	private static blame_messages.PutInCharacterInfoReq Read(blame_messages.PutInCharacterInfoReq obj, ProtoBuf.ProtoReader reader) {
+		int i;
+		// ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
+		// ends the loop.
+		while ((i = reader.ReadFieldHeader()) > 0) switch (i) {
+			case 1: {
+				// The object is created lazily on the first field seen. NoteObject registers it
+				// with the reader before its contents are filled in.
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val = reader.ReadInt64();
+				obj.character_uid = val;
+				break;
+			}
+			case 2: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val0 = reader.ReadInt64();
+				obj.character_level = val0;
+				break;
+			}
+			case 3: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val1 = reader.ReadInt64();
+				obj.character_exp = val1;
+				break;
+			}
+			case 4: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val2 = reader.ReadInt64();
+				obj.stageSelectNum = val2;
+				break;
+			}
+			case 5: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val3 = reader.ReadInt64();
+				obj.rebirthtimes = val3;
+				break;
+			}
+			case 6: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val4 = reader.ReadInt64();
+				obj.skillpoint_1 = val4;
+				break;
+			}
+			case 7: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val5 = reader.ReadInt64();
+				obj.skillpoint_2 = val5;
+				break;
+			}
+			case 8: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				double val_d = reader.ReadDouble();
+				obj.gold = val_d;
+				break;
+			}
+			case 9: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				System.Collections.Generic.List<blame_messages.SkillInfo> var_skills = obj.skills;
+				if (var_skills == null) var_skills = new System.Collections.Generic.List<blame_messages.SkillInfo>();
+				int num = reader.FieldNumber;
+				do {
+					System.Collections.Generic.List<blame_messages.SkillInfo> _skills = var_skills;
+					blame_messages.SkillInfo newItem = null;
+					// The StartSubItem/EndSubItem pair bounds the nested read to the element's
+					// length prefix. EndSubItem checks that the nested read stopped exactly at
+					// that boundary.
+					ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+					blame_messages.SkillInfo newItem0 = Read(newItem, reader);
+					ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
+					_skills.Add(newItem0);
+				} while (reader.TryReadFieldHeader(num));
+				break;
+			}
+			case 10: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				System.Collections.Generic.List<blame_messages.MissionInfo> var_missions = obj.missions;
+				if (var_missions == null) var_missions = new System.Collections.Generic.List<blame_messages.MissionInfo>();
+				int num0 = reader.FieldNumber;
+				do {
+					System.Collections.Generic.List<blame_messages.MissionInfo> _missions = var_missions;
+					blame_messages.MissionInfo newItem1 = null;
+					ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					blame_messages.MissionInfo newItem2 = Read(newItem1, reader);
+					ProtoBuf.ProtoReader.EndSubItem(subToken0, reader);
+					_missions.Add(newItem2);
+				} while (reader.TryReadFieldHeader(num0));
+				break;
+			}
+			case 11: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				System.Collections.Generic.List<blame_messages.PotionInfo> var_potions = obj.potions;
+				if (var_potions == null) var_potions = new System.Collections.Generic.List<blame_messages.PotionInfo>();
+				int num1 = reader.FieldNumber;
+				do {
+					System.Collections.Generic.List<blame_messages.PotionInfo> _potions = var_potions;
+					blame_messages.PotionInfo newItem3 = null;
+					ProtoBuf.SubItemToken subToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					blame_messages.PotionInfo newItem4 = Read(newItem3, reader);
+					ProtoBuf.ProtoReader.EndSubItem(subToken1, reader);
+					_potions.Add(newItem4);
+				} while (reader.TryReadFieldHeader(num1));
+				break;
+			}
+			case 12: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				// A repeated scalar field overwrites the earlier value, so the last occurrence
+				// wins.
+				long val6 = reader.ReadInt64();
+				obj.tutorial_type = val6;
+				obj.tutorial_typeSpecified = true;
+				break;
+			}
+			case 13: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val7 = reader.ReadInt64();
+				obj.tutorial_step = val7;
+				obj.tutorial_stepSpecified = true;
+				break;
+			}
+			case 14: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				bool val8 = reader.ReadBoolean();
+				obj.tutorial_is_complete = val8;
+				obj.tutorial_is_completeSpecified = true;
+				break;
+			}
+			case 15: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val9 = reader.ReadInt64();
+				obj.savedversion = val9;
+				break;
+			}
+			case 16: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val10 = reader.ReadInt64();
+				obj.pi_max_floor = val10;
+				obj.pi_max_floorSpecified = true;
+				break;
+			}
+			case 17: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val11 = reader.ReadInt64();
+				obj.pi_max_rebirthtimes = val11;
+				obj.pi_max_rebirthtimesSpecified = true;
+				break;
+			}
+			case 18: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				double val_d0 = reader.ReadDouble();
+				obj.pi_playtime = val_d0;
+				obj.pi_playtimeSpecified = true;
+				break;
+			}
+			case 19: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				double val_d1 = reader.ReadDouble();
+				obj.pi_total_playtime = val_d1;
+				obj.pi_total_playtimeSpecified = true;
+				break;
+			}
+			case 20: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val12 = reader.ReadInt64();
+				obj.pi_killmonster = val12;
+				obj.pi_killmonsterSpecified = true;
+				break;
+			}
+			case 21: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val13 = reader.ReadInt64();
+				obj.pi_total_killmonster = val13;
+				obj.pi_total_killmonsterSpecified = true;
+				break;
+			}
+			case 22: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				double val_d2 = reader.ReadDouble();
+				obj.pi_gaingold = val_d2;
+				obj.pi_gaingoldSpecified = true;
+				break;
+			}
+			case 23: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				double val_d3 = reader.ReadDouble();
+				obj.pi_max_gaingold = val_d3;
+				obj.pi_max_gaingoldSpecified = true;
+				break;
+			}
+			case 24: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				long val14 = reader.ReadInt64();
+				obj.pvp_attack_power = val14;
+				obj.pvp_attack_powerSpecified = true;
+				break;
+			}
+			// Unknown field numbers are stored as extension data on obj instead of causing an
+			// error, so Write can put them back.
+			default: {
+				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		// An empty message still yields a new instance with default values, never null.
+		if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
+		return obj;
+	}
+}

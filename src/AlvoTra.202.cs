@@ -1,0 +1,1619 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System.Collections.Generic;
+
+public sealed partial class AlvoTra : TypeModel {
+/// <summary>
+/// Rebuilds a PutInPetRepl from the reader, one field at a time, until ReadFieldHeader returns 0 at
+/// the end of the message or sub-item. The instance is created only when it is first needed. An
+/// empty message therefore still returns a fresh, default instance rather than null.
+/// </summary>
+private static blame_messages.PutInPetRepl Read(blame_messages.PutInPetRepl a, ProtoBuf.ProtoReader b) {
+blame_messages.ErrorCode d = default;
+int c;
+// Field 1 is the error code. Every other field number goes to the default branch and is kept as
+// extension data, so unknown fields survive a read-then-write round trip.
+while ((c = b.ReadFieldHeader()) > 0) {
+switch (c) {
+case 1:
+{
+// NoteObject registers the new instance with the reader before any data goes into it. This keeps
+// reference tracking consistent. The same pattern is used before every assignment below.
+if ((object)a == null) {
+blame_messages.PutInPetRepl f = new blame_messages.PutInPetRepl();
+ProtoBuf.ProtoReader.NoteObject(f, b);
+a = f;
+}
+// The wire carries the enum as a plain int32 varint. Each numeric value maps to one named member
+// here.
+int e = b.ReadInt32();
+// The accepted values are sparse. For example, 22, 24, 29, 30 and 32–40 have no case, so they fall
+// to the default branch and throw instead of producing an unnamed enum value. Adding a member to
+// ErrorCode without adding a case here makes its wire value unreadable.
+switch (e) {
+case 0:
+{
+// Wire value 0 maps to NOT_FIND_PET. This differs from `default` of the enum type, which only
+// stays in d until a case assigns it.
+d = blame_messages.ErrorCode.NOT_FIND_PET;
+
+break;
+}
+case 1:
+{
+d = blame_messages.ErrorCode.PET_FROZEN;
+
+break;
+}
+case 2:
+{
+d = blame_messages.ErrorCode.PET_LOCK;
+
+break;
+}
+case 3:
+{
+d = blame_messages.ErrorCode.PET_DEAD;
+
+break;
+}
+case 4:
+{
+d = blame_messages.ErrorCode.PET_ON_REENTER;
+
+break;
+}
+case 5:
+{
+d = blame_messages.ErrorCode.PET_NOT_IN_WAREHOUSE;
+
+break;
+}
+case 6:
+{
+d = blame_messages.ErrorCode.NO_PERMISSION;
+
+break;
+}
+case 7:
+{
+d = blame_messages.ErrorCode.NOT_FIND_CHARACTER;
+
+break;
+}
+case 8:
+{
+d = blame_messages.ErrorCode.CHARACTER_NOT_INIT_POSITION;
+
+break;
+}
+case 9:
+{
+d = blame_messages.ErrorCode.ERROR_GROUP;
+
+break;
+}
+case 10:
+{
+d = blame_messages.ErrorCode.MAX_PET_IN_WAREHOUSE;
+
+break;
+}
+case 11:
+{
+d = blame_messages.ErrorCode.PET_IN_REDEEM_STATE;
+
+break;
+}
+case 12:
+{
+d = blame_messages.ErrorCode.PET_BUSY;
+
+break;
+}
+case 13:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_IRON;
+
+break;
+}
+case 14:
+{
+d = blame_messages.ErrorCode.PHYSICAL_NOT_FULL;
+
+break;
+}
+case 15:
+{
+d = blame_messages.ErrorCode.INVALID_STORY;
+
+break;
+}
+case 16:
+{
+d = blame_messages.ErrorCode.NOT_FIND_STORY;
+
+break;
+}
+case 17:
+{
+d = blame_messages.ErrorCode.NOT_FIND_NPC;
+
+break;
+}
+case 18:
+{
+d = blame_messages.ErrorCode.NPC_NOT_BATTLE_PHYSICAL;
+
+break;
+}
+case 19:
+{
+d = blame_messages.ErrorCode.NOT_FIND_GANG;
+
+break;
+}
+case 20:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_SCORE_TO_CULTIVATE;
+
+break;
+}
+case 21:
+{
+d = blame_messages.ErrorCode.ERROR_PET_LEVEL;
+
+break;
+}
+case 23:
+{
+d = blame_messages.ErrorCode.MAX_GHOST;
+
+break;
+}
+case 25:
+{
+d = blame_messages.ErrorCode.CAN_NOT_PUT_AWAY;
+
+break;
+}
+case 26:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_GOLD;
+
+break;
+}
+case 27:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_CAPSULE;
+
+break;
+}
+case 28:
+{
+d = blame_messages.ErrorCode.BELONG_LIMIT;
+
+break;
+}
+case 31:
+{
+d = blame_messages.ErrorCode.NOT_FIND_EXCHANGE_ITEM;
+
+break;
+}
+case 41:
+{
+d = blame_messages.ErrorCode.MAX_PARTNER_IN_WAREHOUSE;
+
+break;
+}
+case 42:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_PARTNERCAPSULE;
+
+break;
+}
+case 43:
+{
+d = blame_messages.ErrorCode.NOT_FIND_EQUPIT;
+
+break;
+}
+case 44:
+{
+d = blame_messages.ErrorCode.MAX_EQUIT_IN_EQUIT_BAG;
+
+break;
+}
+case 45:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_EQUIT_CAPSULE;
+
+break;
+}
+case 46:
+{
+d = blame_messages.ErrorCode.MAX_LING_SHI_NUMBER;
+
+break;
+}
+case 47:
+{
+d = blame_messages.ErrorCode.NOT_FIND_SUMMON_EQUIT;
+
+break;
+}
+case 48:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_SUMMON_CAPSULE;
+
+break;
+}
+case 49:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_FRIEND_SCORE;
+
+break;
+}
+case 51:
+{
+d = blame_messages.ErrorCode.MAX_RIDE_IN_RIDE_BAG;
+
+break;
+}
+case 52:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_RIDE_CAPSULE;
+
+break;
+}
+case 53:
+{
+d = blame_messages.ErrorCode.NO_ENOUGH_RIDE_CULTIVATE;
+
+break;
+}
+case 54:
+{
+d = blame_messages.ErrorCode.NOT_FIND_RIDE;
+
+break;
+}
+case 61:
+{
+d = blame_messages.ErrorCode.DEST_FULL;
+
+break;
+}
+case 62:
+{
+d = blame_messages.ErrorCode.REBORN_TIME_LIMIT;
+
+break;
+}
+case 64:
+{
+d = blame_messages.ErrorCode.CANT_EQUIP;
+
+break;
+}
+case 65:
+{
+d = blame_messages.ErrorCode.EQUIP_COLOR_ERROR;
+
+break;
+}
+case 66:
+{
+d = blame_messages.ErrorCode.USE_ITEM_FAIL;
+
+break;
+}
+case 71:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_GULD_TO_BLEND;
+
+break;
+}
+case 72:
+{
+d = blame_messages.ErrorCode.ERROR_FUSION_WEIGHT;
+
+break;
+}
+case 73:
+{
+d = blame_messages.ErrorCode.ERROR_FUSION_GULD;
+
+break;
+}
+case 81:
+{
+d = blame_messages.ErrorCode.ERROR_TASK_NPC_ID;
+
+break;
+}
+case 82:
+{
+d = blame_messages.ErrorCode.ERROR_TASK_PARAMETER;
+
+break;
+}
+case 83:
+{
+d = blame_messages.ErrorCode.PRIZE_PERCENTAGE_ERROR;
+
+break;
+}
+case 84:
+{
+d = blame_messages.ErrorCode.USE_STATE_ERROR;
+
+break;
+}
+case 85:
+{
+d = blame_messages.ErrorCode.COLOR_ERROR;
+
+break;
+}
+case 86:
+{
+d = blame_messages.ErrorCode.GENDER_ERROR;
+
+break;
+}
+case 87:
+{
+d = blame_messages.ErrorCode.MOUSE_TASK_TOTAL;
+
+break;
+}
+case 93:
+{
+d = blame_messages.ErrorCode.TASK_STATE_ERROR;
+
+break;
+}
+case 101:
+{
+d = blame_messages.ErrorCode.TEAM_NOT_FIND;
+
+break;
+}
+case 102:
+{
+d = blame_messages.ErrorCode.ERROR_IN_TEAM;
+
+break;
+}
+case 104:
+{
+d = blame_messages.ErrorCode.TEAM_IN_BATTLE;
+
+break;
+}
+case 105:
+{
+d = blame_messages.ErrorCode.OTHER_TEAM_IN_BATTLE;
+
+break;
+}
+case 106:
+{
+d = blame_messages.ErrorCode.MAX_TEAM_NUMBER;
+
+break;
+}
+case 112:
+{
+d = blame_messages.ErrorCode.DEL_FRIEND_NOT_EXIST;
+
+break;
+}
+case 113:
+{
+d = blame_messages.ErrorCode.ADD_FRIEND_EXIST;
+
+break;
+}
+case 114:
+{
+d = blame_messages.ErrorCode.MAX_FRIEND_NUMBER;
+
+break;
+}
+case 115:
+{
+d = blame_messages.ErrorCode.ADD_BLACK_EXIST;
+
+break;
+}
+case 121:
+{
+d = blame_messages.ErrorCode.ERROR_SWITCH_PARAMETER;
+
+break;
+}
+case 122:
+{
+d = blame_messages.ErrorCode.ERROR_SWITCH_SCHEDULE_NPC;
+
+break;
+}
+case 123:
+{
+d = blame_messages.ErrorCode.ERROR_SWITCH_SCHEDULE_TASK;
+
+break;
+}
+case 131:
+{
+d = blame_messages.ErrorCode.NOT_FIND_WING;
+
+break;
+}
+case 132:
+{
+d = blame_messages.ErrorCode.ERROR_CHIP_PARAMETER;
+
+break;
+}
+case 133:
+{
+d = blame_messages.ErrorCode.ERROR_CHIP_COMPOUND;
+
+break;
+}
+case 134:
+{
+d = blame_messages.ErrorCode.MAX_WING_NUMBER;
+
+break;
+}
+case 141:
+{
+d = blame_messages.ErrorCode.NOT_FIND_PARTNER_EQUIP;
+
+break;
+}
+case 151:
+{
+d = blame_messages.ErrorCode.NOT_FIND_PARTNER;
+
+break;
+}
+case 152:
+{
+d = blame_messages.ErrorCode.MAX_ACTIVE_PARTNER;
+
+break;
+}
+case 153:
+{
+d = blame_messages.ErrorCode.LACK_CHIP_COMPOUND;
+
+break;
+}
+case 171:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_ORDER;
+
+break;
+}
+case 172:
+{
+d = blame_messages.ErrorCode.PASSKEY_SUCCESS;
+
+break;
+}
+case 173:
+{
+d = blame_messages.ErrorCode.MATCH_OPEN_SHUTDOWN;
+
+break;
+}
+case 174:
+{
+d = blame_messages.ErrorCode.NPC_PARAMETER_ERROR;
+
+break;
+}
+case 181:
+{
+d = blame_messages.ErrorCode.ERROR_STRENGTHEN_PARAMETER;
+
+break;
+}
+case 191:
+{
+d = blame_messages.ErrorCode.MIN_PROP_POINT;
+
+break;
+}
+case 192:
+{
+d = blame_messages.ErrorCode.MAX_PROP_POINT;
+
+break;
+}
+case 193:
+{
+d = blame_messages.ErrorCode.ERROR_PROP_POINT;
+
+break;
+}
+case 194:
+{
+d = blame_messages.ErrorCode.MAX_ROLE_POINT;
+
+break;
+}
+case 195:
+{
+d = blame_messages.ErrorCode.ERROR_CONVERT_PROP;
+
+break;
+}
+case 196:
+{
+d = blame_messages.ErrorCode.ERROR_CONVERT_SCORE;
+
+break;
+}
+case 197:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_GOODNESS;
+
+break;
+}
+case 201:
+{
+d = blame_messages.ErrorCode.ERROR_NPC_SOUL;
+
+break;
+}
+case 202:
+{
+d = blame_messages.ErrorCode.NEED_HIGH_LEVEL_SOUL;
+
+break;
+}
+case 203:
+{
+d = blame_messages.ErrorCode.NEED_LOW_LEVEL_SOUL;
+
+break;
+}
+case 204:
+{
+d = blame_messages.ErrorCode.IS_MAX_LEVEL_SOUL;
+
+break;
+}
+case 205:
+{
+d = blame_messages.ErrorCode.IS_MAX_PART_SOUL;
+
+break;
+}
+case 211:
+{
+d = blame_messages.ErrorCode.NOT_FIND_RUNE;
+
+break;
+}
+case 212:
+{
+d = blame_messages.ErrorCode.RUNE_IS_NOT_EXIST;
+
+break;
+}
+case 214:
+{
+d = blame_messages.ErrorCode.RUNE_NUMBER_NOT_ENOUGH;
+
+break;
+}
+case 215:
+{
+d = blame_messages.ErrorCode.MAX_RUNE_NUMBER;
+
+break;
+}
+case 216:
+{
+d = blame_messages.ErrorCode.RUNE_POINT_NOT_ENOUGH;
+
+break;
+}
+case 221:
+{
+d = blame_messages.ErrorCode.FROM_RUNE_NUMBER_NOT_ENOUGH;
+
+break;
+}
+case 222:
+{
+d = blame_messages.ErrorCode.TARGET_RUNE_NUMBER_NOT_ENOUGH;
+
+break;
+}
+case 223:
+{
+d = blame_messages.ErrorCode.NOT_LACK_POINT;
+
+break;
+}
+case 231:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_NET_IDL;
+
+break;
+}
+case 232:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_ITEM;
+
+break;
+}
+case 233:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_EXPCARD;
+
+break;
+}
+case 234:
+{
+d = blame_messages.ErrorCode.MATERIAL_FULL;
+
+break;
+}
+case 235:
+{
+d = blame_messages.ErrorCode.CAPSULE_FULL;
+
+break;
+}
+case 241:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_FOOD;
+
+break;
+}
+case 251:
+{
+d = blame_messages.ErrorCode.MAX_GEM_NUMBER;
+
+break;
+}
+case 261:
+{
+d = blame_messages.ErrorCode.ERROR_OPEN_GEM;
+
+break;
+}
+case 271:
+{
+d = blame_messages.ErrorCode.NOT_FIND_GEM;
+
+break;
+}
+case 281:
+{
+d = blame_messages.ErrorCode.EMBED_LIMIT;
+
+break;
+}
+case 291:
+{
+d = blame_messages.ErrorCode.IS_MAX_GEM_LEVEL;
+
+break;
+}
+case 301:
+{
+d = blame_messages.ErrorCode.ERROR_GEM_TYPE;
+
+break;
+}
+case 311:
+{
+d = blame_messages.ErrorCode.ERROR_WEAR_GEM;
+
+break;
+}
+case 321:
+{
+d = blame_messages.ErrorCode.NO_OWN_HERO;
+
+break;
+}
+case 322:
+{
+d = blame_messages.ErrorCode.NO_AFTER_SALE_GOD;
+
+break;
+}
+case 323:
+{
+d = blame_messages.ErrorCode.MAX_ACTIVE_GOD;
+
+break;
+}
+case 324:
+{
+d = blame_messages.ErrorCode.NOT_IS_SEND;
+
+break;
+}
+case 325:
+{
+d = blame_messages.ErrorCode.NOT_FIND_EX_PLAYERS;
+
+break;
+}
+case 331:
+{
+d = blame_messages.ErrorCode.NOT_SAME_FORCE;
+
+break;
+}
+case 333:
+{
+d = blame_messages.ErrorCode.PRACTICE_TIME_LIMIT;
+
+break;
+}
+case 334:
+{
+d = blame_messages.ErrorCode.MAX_PRACTICE;
+
+break;
+}
+case 341:
+{
+d = blame_messages.ErrorCode.ERROR_TASK_TYPE;
+
+break;
+}
+case 342:
+{
+d = blame_messages.ErrorCode.MATERIAL_IS_USING;
+
+break;
+}
+case 351:
+{
+d = blame_messages.ErrorCode.MAX_LEVEL;
+
+break;
+}
+case 352:
+{
+d = blame_messages.ErrorCode.ROLE_LEVEL_LIMIT;
+
+break;
+}
+case 353:
+{
+d = blame_messages.ErrorCode.MARK_IS_MAX;
+
+break;
+}
+case 361:
+{
+d = blame_messages.ErrorCode.NPC_TASK_FINISH;
+
+break;
+}
+case 362:
+{
+d = blame_messages.ErrorCode.NPC_TASK_SEQ_ERROR;
+
+break;
+}
+case 363:
+{
+d = blame_messages.ErrorCode.MAX_NPC_TASK;
+
+break;
+}
+case 364:
+{
+d = blame_messages.ErrorCode.NPC_TALKED;
+
+break;
+}
+case 371:
+{
+d = blame_messages.ErrorCode.NOT_MAKE_PROP;
+
+break;
+}
+case 372:
+{
+d = blame_messages.ErrorCode.SKILL_NUMBER_ERROR;
+
+break;
+}
+case 373:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_SKILLPOINT;
+
+break;
+}
+case 374:
+{
+d = blame_messages.ErrorCode.NOT_FIND_BUILD;
+
+break;
+}
+case 375:
+{
+d = blame_messages.ErrorCode.SEVER_SKILLPOINT_ERROR;
+
+break;
+}
+case 381:
+{
+d = blame_messages.ErrorCode.BLACKLIST_CANNOT_TELEPORT;
+
+break;
+}
+case 382:
+{
+d = blame_messages.ErrorCode.CFG_ID_ERROR;
+
+break;
+}
+case 391:
+{
+d = blame_messages.ErrorCode.ROLE_DEAD;
+
+break;
+}
+case 392:
+{
+d = blame_messages.ErrorCode.LEVEL_ERROR;
+
+break;
+}
+case 393:
+{
+d = blame_messages.ErrorCode.WAREROOM_FULL;
+
+break;
+}
+case 401:
+{
+d = blame_messages.ErrorCode.INIT_STORY;
+
+break;
+}
+case 402:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGGH_LINGSHI;
+
+break;
+}
+case 411:
+{
+d = blame_messages.ErrorCode.NOT_FIND_ACTIVATE;
+
+break;
+}
+case 412:
+{
+d = blame_messages.ErrorCode.FINISH_ACTIVATE;
+
+break;
+}
+case 413:
+{
+d = blame_messages.ErrorCode.UNFINISH_ACTIVATE;
+
+break;
+}
+case 461:
+{
+d = blame_messages.ErrorCode.NOT_ENOUGH_CASH;
+
+break;
+}
+case 462:
+{
+d = blame_messages.ErrorCode.NOT_GET_TIME;
+
+break;
+}
+case 471:
+{
+d = blame_messages.ErrorCode.MAX_STORE;
+
+break;
+}
+case 491:
+{
+d = blame_messages.ErrorCode.FAMILY_MAX_PARTNER;
+
+break;
+}
+case 492:
+{
+d = blame_messages.ErrorCode.HAVE_PARTNER;
+
+break;
+}
+case 511:
+{
+d = blame_messages.ErrorCode.MAX_SOCIETY_NUMBER;
+
+break;
+}
+case 512:
+{
+d = blame_messages.ErrorCode.MAX_SOCIETY_MAX_APPLY;
+
+break;
+}
+case 521:
+{
+d = blame_messages.ErrorCode.ADD_SOCIETY_EXIST;
+
+break;
+}
+case 531:
+{
+d = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_ING;
+
+break;
+}
+case 532:
+{
+d = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_TIME_ERROR;
+
+break;
+}
+case 533:
+{
+d = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_Net;
+
+break;
+}
+case 534:
+{
+d = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_CD;
+
+break;
+}
+case 541:
+{
+d = blame_messages.ErrorCode.BUILD_SOCIETY_SHOP_ING;
+
+break;
+}
+case 542:
+{
+d = blame_messages.ErrorCode.BUILD_SOCIETY_SHOP_TIME_ERROR;
+
+break;
+}
+case 551:
+{
+d = blame_messages.ErrorCode.SOCIETY_ERROR;
+
+break;
+}
+case 552:
+{
+d = blame_messages.ErrorCode.AUTHORITY_ERROR;
+
+break;
+}
+case 553:
+{
+d = blame_messages.ErrorCode.EDIT_SOCIETY_POST_ERROR;
+
+break;
+}
+case 554:
+{
+d = blame_messages.ErrorCode.SOCIETY_POST_MAX;
+
+break;
+}
+case 555:
+{
+d = blame_messages.ErrorCode.APPLY_SOCIETY_ERROR;
+
+break;
+}
+case 556:
+{
+d = blame_messages.ErrorCode.APPLY_SEND_ERROR;
+
+break;
+}
+case 561:
+{
+d = blame_messages.ErrorCode.SUMMON_SOCIETY_TIMES_LIMIT_ERROR;
+
+break;
+}
+case 571:
+{
+d = blame_messages.ErrorCode.NOT_FIND_SUMMON_SOCIETY;
+
+break;
+}
+case 581:
+{
+d = blame_messages.ErrorCode.SUMMON_SOCIETY_NOT_CALL;
+
+break;
+}
+case 601:
+{
+d = blame_messages.ErrorCode.AUTO_TEAM_MYPET_LIMIT;
+
+break;
+}
+case 602:
+{
+d = blame_messages.ErrorCode.AUTO_TEAM_TEAMMATE_DIE;
+
+break;
+}
+case 603:
+{
+d = blame_messages.ErrorCode.AUTO_TEAM_DIE;
+
+break;
+}
+case 604:
+{
+d = blame_messages.ErrorCode.MAX_AUTO_TEAM_GROWIND;
+
+break;
+}
+case 611:
+{
+d = blame_messages.ErrorCode.UN_EXSIT_SPRITE;
+
+break;
+}
+case 612:
+{
+d = blame_messages.ErrorCode.UN_HAVE_SPRITE;
+
+break;
+}
+case 621:
+{
+d = blame_messages.ErrorCode.ERROR_COMPOSE_NUMBER;
+
+break;
+}
+case 622:
+{
+d = blame_messages.ErrorCode.ERROR_ITEM_ID;
+
+break;
+}
+case 623:
+{
+d = blame_messages.ErrorCode.GENERATE_ACTIVATE_FAIL;
+
+break;
+}
+case 631:
+{
+d = blame_messages.ErrorCode.IS_MEETING;
+
+break;
+}
+case 632:
+{
+d = blame_messages.ErrorCode.TIME_SHORTAGE;
+
+break;
+}
+case 641:
+{
+d = blame_messages.ErrorCode.MAX_PUBLIC_PET;
+
+break;
+}
+case 642:
+{
+d = blame_messages.ErrorCode.PUBLIC_PET_FROZEN;
+
+break;
+}
+case 643:
+{
+d = blame_messages.ErrorCode.PUBLIC_PET_IN_REDEEM_STATE;
+
+break;
+}
+case 651:
+{
+d = blame_messages.ErrorCode.NOT_FIND_PUBLIC_PET;
+
+break;
+}
+case 652:
+{
+d = blame_messages.ErrorCode.PET_IN_REDEEM_STATE_2;
+
+break;
+}
+case 653:
+{
+d = blame_messages.ErrorCode.PLAY_PUPPET_EXIST;
+
+break;
+}
+case 654:
+{
+d = blame_messages.ErrorCode.PUBLIC_PET_HAS_OVER_TIME;
+
+break;
+}
+case 661:
+{
+d = blame_messages.ErrorCode.ITEM_IN_FORBID_LIST;
+
+break;
+}
+case 671:
+{
+d = blame_messages.ErrorCode.Is_HOT_Kid;
+
+break;
+}
+case 672:
+{
+d = blame_messages.ErrorCode.MAX_Kid;
+
+break;
+}
+case 673:
+{
+d = blame_messages.ErrorCode.Time_Interval;
+
+break;
+}
+case 674:
+{
+d = blame_messages.ErrorCode.LOCK_KID_ERR;
+
+break;
+}
+case 675:
+{
+d = blame_messages.ErrorCode.LOCKPlAYER_NOT_FIND;
+
+break;
+}
+case 676:
+{
+d = blame_messages.ErrorCode.FRIENDLYDEGREE_LOWER;
+
+break;
+}
+case 681:
+{
+d = blame_messages.ErrorCode.MERGE_NOT_POWER;
+
+break;
+}
+case 682:
+{
+d = blame_messages.ErrorCode.MERGE_MONEY_LESS;
+
+break;
+}
+case 683:
+{
+d = blame_messages.ErrorCode.MERGE_NOT_OPEN;
+
+break;
+}
+case 691:
+{
+d = blame_messages.ErrorCode.CUR_STATUS_CAN_NOT_USE_YOUR_REQUEST;
+
+break;
+}
+case 692:
+{
+d = blame_messages.ErrorCode.NO_IN_SKILL_TARGET_RANGE;
+
+break;
+}
+case 701:
+{
+d = blame_messages.ErrorCode.GUILD_CONTENTTEXT_ERROR;
+
+break;
+}
+case 702:
+{
+d = blame_messages.ErrorCode.GUILD_NOTMEMBER_ERROE;
+
+break;
+}
+case 703:
+{
+d = blame_messages.ErrorCode.GUILD_LITDGACT_OTHERJOIN_ERROR;
+
+break;
+}
+case 711:
+{
+d = blame_messages.ErrorCode.GUILD_LITDGEACT_NEEDEGG_ERROR;
+
+break;
+}
+case 712:
+{
+d = blame_messages.ErrorCode.GUILD_LITDGEACT_ERROR;
+
+break;
+}
+case 713:
+{
+d = blame_messages.ErrorCode.GUILD_LITDGEACT_ISFIGHTING_ERROR;
+
+break;
+}
+case 721:
+{
+d = blame_messages.ErrorCode.GUILD_CONTRIBUTE_ITEMID_ERROR;
+
+break;
+}
+case 731:
+{
+d = blame_messages.ErrorCode.TMPBAG_FULL;
+
+break;
+}
+case 732:
+{
+d = blame_messages.ErrorCode.CAPSULE_IS_FULL_2;
+
+break;
+}
+case 741:
+{
+d = blame_messages.ErrorCode.NOT_FIND_BORNE_PET;
+
+break;
+}
+case 742:
+{
+d = blame_messages.ErrorCode.BORNE_PET_RACE_ERROR;
+
+break;
+}
+case 751:
+{
+d = blame_messages.ErrorCode.HORSE_RIDING;
+
+break;
+}
+case 752:
+{
+d = blame_messages.ErrorCode.HORSE_SPRING_BAG_FULL;
+
+break;
+}
+case 761:
+{
+d = blame_messages.ErrorCode.BOTTLE_BAG_FULL;
+
+break;
+}
+case 762:
+{
+d = blame_messages.ErrorCode.HAVE_DRUNK;
+
+break;
+}
+case 763:
+{
+d = blame_messages.ErrorCode.NO_BOTTLE;
+
+break;
+}
+case 771:
+{
+d = blame_messages.ErrorCode.IS_OXOCEAN;
+
+break;
+}
+case 772:
+{
+d = blame_messages.ErrorCode.IS_IN_TEAM;
+
+break;
+}
+case 773:
+{
+d = blame_messages.ErrorCode.IS_OPEND;
+
+break;
+}
+case 774:
+{
+d = blame_messages.ErrorCode.IS_CLOSED;
+
+break;
+}
+case 775:
+{
+d = blame_messages.ErrorCode.UPPERTOP;
+
+break;
+}
+case 776:
+{
+d = blame_messages.ErrorCode.TIME_NOT_ENOUGH;
+
+break;
+}
+case 781:
+{
+d = blame_messages.ErrorCode.COUNT_LIMIT;
+
+break;
+}
+case 790:
+{
+d = blame_messages.ErrorCode.HORSE_NOT_NORIDE;
+
+break;
+}
+case 791:
+{
+d = blame_messages.ErrorCode.HORSE_NOT_BAIKE;
+
+break;
+}
+case 792:
+{
+d = blame_messages.ErrorCode.HORSE_NOT_CULTIVATE;
+
+break;
+}
+case 800:
+{
+d = blame_messages.ErrorCode.PET_EQUIP_HOUND_USED;
+
+break;
+}
+case 801:
+{
+d = blame_messages.ErrorCode.PET_EQUIP_UNUSED;
+
+break;
+}
+case 802:
+{
+d = blame_messages.ErrorCode.TARGET_PET_EQUIP_HOUND_USED;
+
+break;
+}
+case 803:
+{
+d = blame_messages.ErrorCode.PET_EQUIP_NONEQUIP;
+
+break;
+}
+case 804:
+{
+d = blame_messages.ErrorCode.PET_EQUIP_NOTJADE;
+
+break;
+}
+case 805:
+{
+d = blame_messages.ErrorCode.PET_EQUIP_USEDYING;
+
+break;
+}
+case 806:
+{
+d = blame_messages.ErrorCode.PET_EQUIP_LOWLEVEL;
+
+break;
+}
+case 807:
+{
+d = blame_messages.ErrorCode.PET_EQUIP_NOTEXP;
+
+break;
+}
+case 808:
+{
+d = blame_messages.ErrorCode.PET_EQUIP_MAXEXP;
+
+break;
+}
+case 809:
+{
+d = blame_messages.ErrorCode.LIE_MAIN_SEQ_ERROR;
+
+break;
+}
+case 810:
+{
+d = blame_messages.ErrorCode.LIE_MAIN_NOT_READY;
+
+break;
+}
+
+// Any unlisted value, including negatives, raises protobuf-net's enum exception. The message is
+// rejected at this point rather than partly filled.
+default:
+{
+b.ThrowEnumException(typeof(blame_messages.ErrorCode), e);
+
+break;
+}
+}
+
+d = d;
+// If field 1 appears more than once, each later occurrence overwrites the earlier one, so the last
+// value on the wire wins.
+a.error_code = d;
+continue;
+}
+}
+if ((object)a == null) {
+blame_messages.PutInPetRepl g = new blame_messages.PutInPetRepl();
+ProtoBuf.ProtoReader.NoteObject(g, b);
+a = g;
+}
+// Unknown fields are copied into the instance's extension data, not skipped.
+b.AppendExtensionData(a);
+continue;
+}
+// Reached when the stream holds no fields at all, so the caller always gets a non-null instance.
+if ((object)a == null) {
+blame_messages.PutInPetRepl i = new blame_messages.PutInPetRepl();
+ProtoBuf.ProtoReader.NoteObject(i, b);
+a = i;
+}
+return a;
+}
+/// <summary>
+/// Serialises a PutInPetReq as field 1 (character_uid), repeated field 2 (mypets) and field 3
+/// (total_gold), followed by any extension data captured on read.
+/// </summary>
+private static void Write(blame_messages.PutInPetReq a, ProtoBuf.ProtoWriter b) {
+// Only the exact type is accepted. A derived instance throws rather than being written with its
+// extra members silently dropped.
+if ((object)a.GetType() != (object)typeof(blame_messages.PutInPetReq)) {
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PutInPetReq), a.GetType());
+}
+long f = a.character_uid;
+// Header for field 1 with varint wire type, a single byte 0x08. Because the value goes through
+// WriteInt64 without zig-zag encoding, a negative uid always takes 10 bytes, while small positive
+// ids take as few as 1.
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+ProtoBuf.ProtoWriter.WriteInt64(f, b);
+System.Collections.Generic.List<blame_messages.PetInfo> g = a.mypets;
+// A null list writes nothing for field 2, and so does an empty list. The reader therefore cannot
+// tell the two apart.
+if (g == null) {
+}
+else {
+System.Collections.Generic.List<blame_messages.PetInfo> c = g; {
+// Each pet is its own length-prefixed field-2 entry (header byte 0x12), not a packed block.
+// StartSubItem and EndSubItem reserve and then patch the length prefix around the nested PetInfo
+// body.
+foreach (blame_messages.PetInfo h in c) {
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(h, b);
+Write(h, b);
+ProtoBuf.ProtoWriter.EndSubItem(e, b);
+}
+}}
+// total_gold is always written, even when it is 0. It takes a 1-byte header (0x19) plus 8
+// little-endian bytes, so 9 bytes in all.
+double i = a.total_gold;
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, b);
+ProtoBuf.ProtoWriter.WriteDouble(i, b);
+// Extension data goes last, after the known fields, so fields read from a newer peer are sent back
+// unchanged.
+ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+}
+/// <summary>
+/// Inverse of the Write above. Fields may arrive in any order, and a field that repeats overwrites
+/// the earlier value, except for the list, which appends.
+/// </summary>
+private static blame_messages.PutInPetReq Read(blame_messages.PutInPetReq a, ProtoBuf.ProtoReader b) {
+int c;
+while ((c = b.ReadFieldHeader()) > 0) {
+switch (c) {
+case 1:
+{
+if ((object)a == null) {
+blame_messages.PutInPetReq i = new blame_messages.PutInPetReq();
+ProtoBuf.ProtoReader.NoteObject(i, b);
+a = i;
+}
+// Read as a plain int64 varint, matching WriteInt64 on the write side.
+long d = b.ReadInt64();
+a.character_uid = d;
+continue;
+}
+case 2:
+{
+if ((object)a == null) {
+blame_messages.PutInPetReq j = new blame_messages.PutInPetReq();
+ProtoBuf.ProtoReader.NoteObject(j, b);
+a = j;
+}
+// Entries are appended to whatever the instance already holds, so reading into a pre-filled object
+// extends its list rather than replacing it.
+System.Collections.Generic.List<blame_messages.PetInfo> e = a.mypets;
+if (e == null) {
+e = new System.Collections.Generic.List<blame_messages.PetInfo>();
+}
+// The field number is captured so the loop below keeps consuming only consecutive field-2 entries.
+// A field-2 entry that appears after some other field is picked up by a later pass of the outer
+// loop.
+int f = b.FieldNumber;
+do {
+System.Collections.Generic.List<blame_messages.PetInfo> k = e;
+ProtoBuf.SubItemToken g = ProtoBuf.ProtoReader.StartSubItem(b);
+// A null is passed so that each entry is read into a newly created PetInfo rather than a shared
+// one.
+blame_messages.PetInfo l = Read((blame_messages.PetInfo)null, b);
+ProtoBuf.ProtoReader.EndSubItem(g, b);
+k.Add(l);
+} while (b.TryReadFieldHeader(f));
+continue;
+}
+case 3:
+{
+if ((object)a == null) {
+blame_messages.PutInPetReq m = new blame_messages.PutInPetReq();
+ProtoBuf.ProtoReader.NoteObject(m, b);
+a = m;
+}
+// Reads 8 fixed bytes as a double, matching the Fixed64 wire type used by Write.
+double h = b.ReadDouble();
+a.total_gold = h;
+continue;
+}
+
+// Unknown fields are kept in the extension data so they can be written back out by the Write
+// above.
+default:
+{
+if ((object)a == null) {
+blame_messages.PutInPetReq n = new blame_messages.PutInPetReq();
+ProtoBuf.ProtoReader.NoteObject(n, b);
+a = n;
+}
+b.AppendExtensionData(a);
+continue;
+}
+}
+}
+// Reached when the stream holds no fields at all, so the caller always gets a non-null instance.
+if ((object)a == null) {
+blame_messages.PutInPetReq p = new blame_messages.PutInPetReq();
+ProtoBuf.ProtoReader.NoteObject(p, b);
+a = p;
+}
+return a;
+}
+}

@@ -1,0 +1,386 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class AlvoTra : TypeModel
+{
+    private static blame_messages.RewardDungeonRepl Read(blame_messages.RewardDungeonRepl instance, ProtoBuf.ProtoReader source)
+    {
+        // Holds the last decoded error code; it is assigned to the instance only after the value
+        // passes the whitelist switch below.
+        blame_messages.ErrorCode item = default(blame_messages.ErrorCode);
+        int field;
+        // ReadFieldHeader returns zero at the end of the message or sub-message, so a reply with
+        // no fields at all still ends the loop and falls through to the final null check.
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    {
+                        // The instance is created lazily on the first field seen, so a
+                        // caller-supplied instance is filled in place rather than replaced.
+                        // NoteObject registers the new object with the reader before any nested
+                        // read, which keeps reference tracking consistent if the same object is
+                        // met again.
+                        if (instance == null) { blame_messages.RewardDungeonRepl tmpInstance = new blame_messages.RewardDungeonRepl(); ProtoBuf.ProtoReader.NoteObject(tmpInstance, source); instance = tmpInstance; }
+                        blame_messages.ErrorCode tmp = default(blame_messages.ErrorCode);
+                        // The error code travels as a plain varint; the enum cast happens only
+                        // after the switch accepts the number.
+                        int value = source.ReadInt32();
+                        // Only the listed numbers are accepted, and the list has gaps (for example
+                        // 22, 24, 29 and 30 are absent). Any value outside it, including one added
+                        // to ErrorCode on the server but not here, makes the read throw instead of
+                        // yielding an unnamed enum value. When ErrorCode gains members, this
+                        // switch must gain matching cases or replies carrying them will fail to
+                        // parse.
+                        switch (value)
+                        {
+                            case 0: tmp = (blame_messages.ErrorCode)0; break;
+                            case 1: tmp = (blame_messages.ErrorCode)1; break;
+                            case 2: tmp = (blame_messages.ErrorCode)2; break;
+                            case 3: tmp = (blame_messages.ErrorCode)3; break;
+                            case 4: tmp = (blame_messages.ErrorCode)4; break;
+                            case 5: tmp = (blame_messages.ErrorCode)5; break;
+                            case 6: tmp = (blame_messages.ErrorCode)6; break;
+                            case 7: tmp = (blame_messages.ErrorCode)7; break;
+                            case 8: tmp = (blame_messages.ErrorCode)8; break;
+                            case 9: tmp = (blame_messages.ErrorCode)9; break;
+                            case 10: tmp = (blame_messages.ErrorCode)10; break;
+                            case 11: tmp = (blame_messages.ErrorCode)11; break;
+                            case 12: tmp = (blame_messages.ErrorCode)12; break;
+                            case 13: tmp = (blame_messages.ErrorCode)13; break;
+                            case 14: tmp = (blame_messages.ErrorCode)14; break;
+                            case 15: tmp = (blame_messages.ErrorCode)15; break;
+                            case 16: tmp = (blame_messages.ErrorCode)16; break;
+                            case 17: tmp = (blame_messages.ErrorCode)17; break;
+                            case 18: tmp = (blame_messages.ErrorCode)18; break;
+                            case 19: tmp = (blame_messages.ErrorCode)19; break;
+                            case 20: tmp = (blame_messages.ErrorCode)20; break;
+                            case 21: tmp = (blame_messages.ErrorCode)21; break;
+                            case 23: tmp = (blame_messages.ErrorCode)23; break;
+                            case 25: tmp = (blame_messages.ErrorCode)25; break;
+                            case 26: tmp = (blame_messages.ErrorCode)26; break;
+                            case 27: tmp = (blame_messages.ErrorCode)27; break;
+                            case 28: tmp = (blame_messages.ErrorCode)28; break;
+                            case 31: tmp = (blame_messages.ErrorCode)31; break;
+                            case 41: tmp = (blame_messages.ErrorCode)41; break;
+                            case 42: tmp = (blame_messages.ErrorCode)42; break;
+                            case 43: tmp = (blame_messages.ErrorCode)43; break;
+                            case 44: tmp = (blame_messages.ErrorCode)44; break;
+                            case 45: tmp = (blame_messages.ErrorCode)45; break;
+                            case 46: tmp = (blame_messages.ErrorCode)46; break;
+                            case 47: tmp = (blame_messages.ErrorCode)47; break;
+                            case 48: tmp = (blame_messages.ErrorCode)48; break;
+                            case 49: tmp = (blame_messages.ErrorCode)49; break;
+                            case 51: tmp = (blame_messages.ErrorCode)51; break;
+                            case 52: tmp = (blame_messages.ErrorCode)52; break;
+                            case 53: tmp = (blame_messages.ErrorCode)53; break;
+                            case 54: tmp = (blame_messages.ErrorCode)54; break;
+                            case 61: tmp = (blame_messages.ErrorCode)61; break;
+                            case 62: tmp = (blame_messages.ErrorCode)62; break;
+                            case 64: tmp = (blame_messages.ErrorCode)64; break;
+                            case 65: tmp = (blame_messages.ErrorCode)65; break;
+                            case 66: tmp = (blame_messages.ErrorCode)66; break;
+                            case 71: tmp = (blame_messages.ErrorCode)71; break;
+                            case 72: tmp = (blame_messages.ErrorCode)72; break;
+                            case 73: tmp = (blame_messages.ErrorCode)73; break;
+                            case 81: tmp = (blame_messages.ErrorCode)81; break;
+                            case 82: tmp = (blame_messages.ErrorCode)82; break;
+                            case 83: tmp = (blame_messages.ErrorCode)83; break;
+                            case 84: tmp = (blame_messages.ErrorCode)84; break;
+                            case 85: tmp = (blame_messages.ErrorCode)85; break;
+                            case 86: tmp = (blame_messages.ErrorCode)86; break;
+                            case 87: tmp = (blame_messages.ErrorCode)87; break;
+                            case 93: tmp = (blame_messages.ErrorCode)93; break;
+                            case 101: tmp = (blame_messages.ErrorCode)101; break;
+                            case 102: tmp = (blame_messages.ErrorCode)102; break;
+                            case 104: tmp = (blame_messages.ErrorCode)104; break;
+                            case 105: tmp = (blame_messages.ErrorCode)105; break;
+                            case 106: tmp = (blame_messages.ErrorCode)106; break;
+                            case 112: tmp = (blame_messages.ErrorCode)112; break;
+                            case 113: tmp = (blame_messages.ErrorCode)113; break;
+                            case 114: tmp = (blame_messages.ErrorCode)114; break;
+                            case 115: tmp = (blame_messages.ErrorCode)115; break;
+                            case 121: tmp = (blame_messages.ErrorCode)121; break;
+                            case 122: tmp = (blame_messages.ErrorCode)122; break;
+                            case 123: tmp = (blame_messages.ErrorCode)123; break;
+                            case 131: tmp = (blame_messages.ErrorCode)131; break;
+                            case 132: tmp = (blame_messages.ErrorCode)132; break;
+                            case 133: tmp = (blame_messages.ErrorCode)133; break;
+                            case 134: tmp = (blame_messages.ErrorCode)134; break;
+                            case 141: tmp = (blame_messages.ErrorCode)141; break;
+                            case 151: tmp = (blame_messages.ErrorCode)151; break;
+                            case 152: tmp = (blame_messages.ErrorCode)152; break;
+                            case 153: tmp = (blame_messages.ErrorCode)153; break;
+                            case 171: tmp = (blame_messages.ErrorCode)171; break;
+                            case 172: tmp = (blame_messages.ErrorCode)172; break;
+                            case 173: tmp = (blame_messages.ErrorCode)173; break;
+                            case 174: tmp = (blame_messages.ErrorCode)174; break;
+                            case 181: tmp = (blame_messages.ErrorCode)181; break;
+                            case 191: tmp = (blame_messages.ErrorCode)191; break;
+                            case 192: tmp = (blame_messages.ErrorCode)192; break;
+                            case 193: tmp = (blame_messages.ErrorCode)193; break;
+                            case 194: tmp = (blame_messages.ErrorCode)194; break;
+                            case 195: tmp = (blame_messages.ErrorCode)195; break;
+                            case 196: tmp = (blame_messages.ErrorCode)196; break;
+                            case 197: tmp = (blame_messages.ErrorCode)197; break;
+                            case 201: tmp = (blame_messages.ErrorCode)201; break;
+                            case 202: tmp = (blame_messages.ErrorCode)202; break;
+                            case 203: tmp = (blame_messages.ErrorCode)203; break;
+                            case 204: tmp = (blame_messages.ErrorCode)204; break;
+                            case 205: tmp = (blame_messages.ErrorCode)205; break;
+                            case 211: tmp = (blame_messages.ErrorCode)211; break;
+                            case 212: tmp = (blame_messages.ErrorCode)212; break;
+                            case 214: tmp = (blame_messages.ErrorCode)214; break;
+                            case 215: tmp = (blame_messages.ErrorCode)215; break;
+                            case 216: tmp = (blame_messages.ErrorCode)216; break;
+                            case 221: tmp = (blame_messages.ErrorCode)221; break;
+                            case 222: tmp = (blame_messages.ErrorCode)222; break;
+                            case 223: tmp = (blame_messages.ErrorCode)223; break;
+                            case 231: tmp = (blame_messages.ErrorCode)231; break;
+                            case 232: tmp = (blame_messages.ErrorCode)232; break;
+                            case 233: tmp = (blame_messages.ErrorCode)233; break;
+                            case 234: tmp = (blame_messages.ErrorCode)234; break;
+                            case 235: tmp = (blame_messages.ErrorCode)235; break;
+                            case 241: tmp = (blame_messages.ErrorCode)241; break;
+                            case 251: tmp = (blame_messages.ErrorCode)251; break;
+                            case 261: tmp = (blame_messages.ErrorCode)261; break;
+                            case 271: tmp = (blame_messages.ErrorCode)271; break;
+                            case 281: tmp = (blame_messages.ErrorCode)281; break;
+                            case 291: tmp = (blame_messages.ErrorCode)291; break;
+                            case 301: tmp = (blame_messages.ErrorCode)301; break;
+                            case 311: tmp = (blame_messages.ErrorCode)311; break;
+                            case 321: tmp = (blame_messages.ErrorCode)321; break;
+                            case 322: tmp = (blame_messages.ErrorCode)322; break;
+                            case 323: tmp = (blame_messages.ErrorCode)323; break;
+                            case 324: tmp = (blame_messages.ErrorCode)324; break;
+                            case 325: tmp = (blame_messages.ErrorCode)325; break;
+                            case 331: tmp = (blame_messages.ErrorCode)331; break;
+                            case 333: tmp = (blame_messages.ErrorCode)333; break;
+                            case 334: tmp = (blame_messages.ErrorCode)334; break;
+                            case 341: tmp = (blame_messages.ErrorCode)341; break;
+                            case 342: tmp = (blame_messages.ErrorCode)342; break;
+                            case 351: tmp = (blame_messages.ErrorCode)351; break;
+                            case 352: tmp = (blame_messages.ErrorCode)352; break;
+                            case 353: tmp = (blame_messages.ErrorCode)353; break;
+                            case 361: tmp = (blame_messages.ErrorCode)361; break;
+                            case 362: tmp = (blame_messages.ErrorCode)362; break;
+                            case 363: tmp = (blame_messages.ErrorCode)363; break;
+                            case 364: tmp = (blame_messages.ErrorCode)364; break;
+                            case 371: tmp = (blame_messages.ErrorCode)371; break;
+                            case 372: tmp = (blame_messages.ErrorCode)372; break;
+                            case 373: tmp = (blame_messages.ErrorCode)373; break;
+                            case 374: tmp = (blame_messages.ErrorCode)374; break;
+                            case 375: tmp = (blame_messages.ErrorCode)375; break;
+                            case 381: tmp = (blame_messages.ErrorCode)381; break;
+                            case 382: tmp = (blame_messages.ErrorCode)382; break;
+                            case 391: tmp = (blame_messages.ErrorCode)391; break;
+                            case 392: tmp = (blame_messages.ErrorCode)392; break;
+                            case 393: tmp = (blame_messages.ErrorCode)393; break;
+                            case 401: tmp = (blame_messages.ErrorCode)401; break;
+                            case 402: tmp = (blame_messages.ErrorCode)402; break;
+                            case 411: tmp = (blame_messages.ErrorCode)411; break;
+                            case 412: tmp = (blame_messages.ErrorCode)412; break;
+                            case 413: tmp = (blame_messages.ErrorCode)413; break;
+                            case 461: tmp = (blame_messages.ErrorCode)461; break;
+                            case 462: tmp = (blame_messages.ErrorCode)462; break;
+                            case 471: tmp = (blame_messages.ErrorCode)471; break;
+                            case 491: tmp = (blame_messages.ErrorCode)491; break;
+                            case 492: tmp = (blame_messages.ErrorCode)492; break;
+                            case 511: tmp = (blame_messages.ErrorCode)511; break;
+                            case 512: tmp = (blame_messages.ErrorCode)512; break;
+                            case 521: tmp = (blame_messages.ErrorCode)521; break;
+                            case 531: tmp = (blame_messages.ErrorCode)531; break;
+                            case 532: tmp = (blame_messages.ErrorCode)532; break;
+                            case 533: tmp = (blame_messages.ErrorCode)533; break;
+                            case 534: tmp = (blame_messages.ErrorCode)534; break;
+                            case 541: tmp = (blame_messages.ErrorCode)541; break;
+                            case 542: tmp = (blame_messages.ErrorCode)542; break;
+                            case 551: tmp = (blame_messages.ErrorCode)551; break;
+                            case 552: tmp = (blame_messages.ErrorCode)552; break;
+                            case 553: tmp = (blame_messages.ErrorCode)553; break;
+                            case 554: tmp = (blame_messages.ErrorCode)554; break;
+                            case 555: tmp = (blame_messages.ErrorCode)555; break;
+                            case 556: tmp = (blame_messages.ErrorCode)556; break;
+                            case 561: tmp = (blame_messages.ErrorCode)561; break;
+                            case 571: tmp = (blame_messages.ErrorCode)571; break;
+                            case 581: tmp = (blame_messages.ErrorCode)581; break;
+                            case 601: tmp = (blame_messages.ErrorCode)601; break;
+                            case 602: tmp = (blame_messages.ErrorCode)602; break;
+                            case 603: tmp = (blame_messages.ErrorCode)603; break;
+                            case 604: tmp = (blame_messages.ErrorCode)604; break;
+                            case 611: tmp = (blame_messages.ErrorCode)611; break;
+                            case 612: tmp = (blame_messages.ErrorCode)612; break;
+                            case 621: tmp = (blame_messages.ErrorCode)621; break;
+                            case 622: tmp = (blame_messages.ErrorCode)622; break;
+                            case 623: tmp = (blame_messages.ErrorCode)623; break;
+                            case 631: tmp = (blame_messages.ErrorCode)631; break;
+                            case 632: tmp = (blame_messages.ErrorCode)632; break;
+                            case 641: tmp = (blame_messages.ErrorCode)641; break;
+                            case 642: tmp = (blame_messages.ErrorCode)642; break;
+                            case 643: tmp = (blame_messages.ErrorCode)643; break;
+                            case 651: tmp = (blame_messages.ErrorCode)651; break;
+                            case 652: tmp = (blame_messages.ErrorCode)652; break;
+                            case 653: tmp = (blame_messages.ErrorCode)653; break;
+                            case 654: tmp = (blame_messages.ErrorCode)654; break;
+                            case 661: tmp = (blame_messages.ErrorCode)661; break;
+                            case 671: tmp = (blame_messages.ErrorCode)671; break;
+                            case 672: tmp = (blame_messages.ErrorCode)672; break;
+                            case 673: tmp = (blame_messages.ErrorCode)673; break;
+                            case 674: tmp = (blame_messages.ErrorCode)674; break;
+                            case 675: tmp = (blame_messages.ErrorCode)675; break;
+                            case 676: tmp = (blame_messages.ErrorCode)676; break;
+                            case 681: tmp = (blame_messages.ErrorCode)681; break;
+                            case 682: tmp = (blame_messages.ErrorCode)682; break;
+                            case 683: tmp = (blame_messages.ErrorCode)683; break;
+                            case 691: tmp = (blame_messages.ErrorCode)691; break;
+                            case 692: tmp = (blame_messages.ErrorCode)692; break;
+                            case 701: tmp = (blame_messages.ErrorCode)701; break;
+                            case 702: tmp = (blame_messages.ErrorCode)702; break;
+                            case 703: tmp = (blame_messages.ErrorCode)703; break;
+                            case 711: tmp = (blame_messages.ErrorCode)711; break;
+                            case 712: tmp = (blame_messages.ErrorCode)712; break;
+                            case 713: tmp = (blame_messages.ErrorCode)713; break;
+                            case 721: tmp = (blame_messages.ErrorCode)721; break;
+                            case 731: tmp = (blame_messages.ErrorCode)731; break;
+                            case 732: tmp = (blame_messages.ErrorCode)732; break;
+                            case 741: tmp = (blame_messages.ErrorCode)741; break;
+                            case 742: tmp = (blame_messages.ErrorCode)742; break;
+                            case 751: tmp = (blame_messages.ErrorCode)751; break;
+                            case 752: tmp = (blame_messages.ErrorCode)752; break;
+                            case 761: tmp = (blame_messages.ErrorCode)761; break;
+                            case 762: tmp = (blame_messages.ErrorCode)762; break;
+                            case 763: tmp = (blame_messages.ErrorCode)763; break;
+                            case 771: tmp = (blame_messages.ErrorCode)771; break;
+                            case 772: tmp = (blame_messages.ErrorCode)772; break;
+                            case 773: tmp = (blame_messages.ErrorCode)773; break;
+                            case 774: tmp = (blame_messages.ErrorCode)774; break;
+                            case 775: tmp = (blame_messages.ErrorCode)775; break;
+                            case 776: tmp = (blame_messages.ErrorCode)776; break;
+                            case 781: tmp = (blame_messages.ErrorCode)781; break;
+                            case 790: tmp = (blame_messages.ErrorCode)790; break;
+                            case 791: tmp = (blame_messages.ErrorCode)791; break;
+                            case 792: tmp = (blame_messages.ErrorCode)792; break;
+                            case 800: tmp = (blame_messages.ErrorCode)800; break;
+                            case 801: tmp = (blame_messages.ErrorCode)801; break;
+                            case 802: tmp = (blame_messages.ErrorCode)802; break;
+                            case 803: tmp = (blame_messages.ErrorCode)803; break;
+                            case 804: tmp = (blame_messages.ErrorCode)804; break;
+                            case 805: tmp = (blame_messages.ErrorCode)805; break;
+                            case 806: tmp = (blame_messages.ErrorCode)806; break;
+                            case 807: tmp = (blame_messages.ErrorCode)807; break;
+                            case 808: tmp = (blame_messages.ErrorCode)808; break;
+                            case 809: tmp = (blame_messages.ErrorCode)809; break;
+                            case 810: tmp = (blame_messages.ErrorCode)810; break;
+                            // ThrowEnumException does not return, so tmp is never stored for an
+                            // unknown value; the break only satisfies the compiler.
+                            default: source.ThrowEnumException(typeof(blame_messages.ErrorCode), value); break;
+                        }
+                        // If field 1 repeats in one message, the last occurrence wins, as protobuf
+                        // requires for scalar fields.
+                        item = tmp;
+                        instance.error_code = item;
+                    }
+                    break;
+                case 2:
+                    if (instance == null) { blame_messages.RewardDungeonRepl tmpInstance = new blame_messages.RewardDungeonRepl(); ProtoBuf.ProtoReader.NoteObject(tmpInstance, source); instance = tmpInstance; }
+                    // The Specified flag records that field 2 was actually present. That lets a
+                    // remain_cash of zero sent by the peer be told apart from a field that was
+                    // omitted; a caller checking only the value cannot make that distinction.
+                    instance.remain_cash = source.ReadInt64(); instance.remain_cashSpecified = true;
+                    break;
+                case 3:
+                    {
+                        if (instance == null) { blame_messages.RewardDungeonRepl tmpInstance = new blame_messages.RewardDungeonRepl(); ProtoBuf.ProtoReader.NoteObject(tmpInstance, source); instance = tmpInstance; }
+                        // The item is length-delimited, so StartSubItem limits the nested read to
+                        // that length, and EndSubItem checks that exactly that many bytes were
+                        // consumed. Removing either call would let the nested reader run past the
+                        // item into the reply's remaining fields.
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        // The existing getitem is passed in so that a repeated field 3 merges into
+                        // the same object, following protobuf merge rules for embedded messages,
+                        // rather than discarding the first copy.
+                        var tmp = Read(instance.getitem, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        var val = tmp;
+                        // The nested Read always returns an instance, so this assignment matters
+                        // only the first time, when getitem was null and a fresh object was
+                        // created for it.
+                        if (val != null) instance.getitem = val;
+                    }
+                    break;
+                default:
+                    if (instance == null) { blame_messages.RewardDungeonRepl tmpInstance = new blame_messages.RewardDungeonRepl(); ProtoBuf.ProtoReader.NoteObject(tmpInstance, source); instance = tmpInstance; }
+                    // Unknown field numbers are kept as extension data instead of being skipped.
+                    // This lets a message from a newer peer round-trip through this client without
+                    // losing fields, and it is why the instance must exist before this call.
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // A message with no fields, or with zero bytes, still yields a default-valued object
+        // rather than null, so callers never receive null from this method.
+        if (instance == null) { blame_messages.RewardDungeonRepl tmpInstance = new blame_messages.RewardDungeonRepl(); ProtoBuf.ProtoReader.NoteObject(tmpInstance, source); instance = tmpInstance; }
+        return instance;
+    }
+    private static void Write(blame_messages.RewardDungeonReq instance, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is serialized. A subclass would carry members this writer does not
+        // know about, so it is rejected instead of being written silently truncated.
+        if (instance.GetType() != typeof(blame_messages.RewardDungeonReq))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.RewardDungeonReq), instance.GetType());
+        }
+        // count is always written, even when it is zero, because no Specified flag guards it. A
+        // zero count therefore still occupies a field on the wire, unlike an omitted optional
+        // field.
+        long val = instance.count;
+        // Field number 1 with varint wire type must match case 1 in the matching Read; changing
+        // either one alone breaks decoding on the other side.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        // WriteInt64 encodes negative values as a ten-byte varint rather than with zigzag
+        // encoding, so negative counts are legal but large. For example, -1 takes ten bytes while
+        // 1 takes one.
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+        // Extension data captured when the request was read is written back after the known
+        // fields, so unknown fields survive a read-then-write round trip. Field order does not
+        // matter to protobuf readers.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static blame_messages.RewardDungeonReq Read(blame_messages.RewardDungeonReq instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        // Field headers are read until the end of the message; an empty payload leaves count at
+        // its default.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    {
+                        // The instance is created on the first field only when none was given.
+                        // This mirrors the reply reader and keeps NoteObject registration in place
+                        // before any value is stored.
+                        if (instance == null) { blame_messages.RewardDungeonReq tmpInstance = new blame_messages.RewardDungeonReq(); ProtoBuf.ProtoReader.NoteObject(tmpInstance, source); instance = tmpInstance; }
+                        // The value is read as a plain varint, matching WriteInt64 in Write. A
+                        // value that was zigzag-encoded or sent with another wire type would not
+                        // decode to the same number here.
+                        long val = source.ReadInt64();
+                        // A repeated field 1 simply overwrites count, so the last occurrence wins.
+                        instance.count = val;
+                    }
+                    break;
+                default:
+                    if (instance == null) { blame_messages.RewardDungeonReq tmpInstance = new blame_messages.RewardDungeonReq(); ProtoBuf.ProtoReader.NoteObject(tmpInstance, source); instance = tmpInstance; }
+                    // Unrecognized fields are preserved on the instance so that Write can emit
+                    // them again through AppendExtensionData.
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // Guarantees a non-null result for an empty request, so count reads as its default of zero
+        // instead of the caller getting null.
+        if (instance == null) { blame_messages.RewardDungeonReq tmpInstance = new blame_messages.RewardDungeonReq(); ProtoBuf.ProtoReader.NoteObject(tmpInstance, source); instance = tmpInstance; }
+        return instance;
+    }
+}

@@ -1,0 +1,1425 @@
+using blame_messages;
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class AlvoTra : TypeModel 
+{
+    /// <summary>
+    /// Deserializes a SyncDailyMissionsRepl from the reader. It fills the given instance when one
+    /// is passed, otherwise it creates one. Its only known field is the error code at field 1.
+    /// Anything else is retained as extension data. An error code outside the accepted list throws
+    /// instead of returning.
+    /// </summary>
+    private static blame_messages.SyncDailyMissionsRepl Read(blame_messages.SyncDailyMissionsRepl instance, ProtoBuf.ProtoReader source)
+    {
+        // This holds the decoded enum between the range check and the assignment to error_code. It
+        // is reset only here, but every path that reaches the assignment has set it first.
+        blame_messages.ErrorCode encoded = default(blame_messages.ErrorCode);
+        int num;
+        // ReadFieldHeader returns zero at the end of this message, or at the end of the current
+        // sub-item when nested, which ends the loop. Fields may arrive in any order and may
+        // repeat, so each header is handled on its own.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                // Field 1 holds error_code, encoded as a plain varint int32.
+                case 1:
+                    // The instance is created lazily, only once a field is actually seen, so a
+                    // caller-supplied instance is filled in place rather than replaced. The same
+                    // null check appears before every field so that the first field, whichever it
+                    // is, creates the object.
+                    if ((object)instance == null)
+                    {
+                        blame_messages.SyncDailyMissionsRepl obj = new blame_messages.SyncDailyMissionsRepl();
+                        // NoteObject registers the new object with the reader before any of its
+                        // fields are read. This lets reference tracking resolve back-references to
+                        // it while it is still being filled. It must come before any nested read.
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        instance = obj;
+                    }
+                    // A wire value outside the int32 range is handled by the reader, not here.
+                    // This switch only sees values already narrowed to int.
+                    int value = source.ReadInt32();
+                    // The wire value is checked against a fixed list instead of being cast
+                    // directly. This means only listed ErrorCode numbers can reach the object.
+                    // Each case casts the same number it matched, so for example a wire value of
+                    // 810 becomes (ErrorCode)810.
+                    switch (value)
+                    {
+                        case 0:
+                        {
+                            encoded = (blame_messages.ErrorCode)0;
+	                        break;
+	                    }
+                        case 1:
+                        {
+                            encoded = (blame_messages.ErrorCode)1;
+	                        break;
+	                    }
+                        case 2:
+                        {
+                            encoded = (blame_messages.ErrorCode)2;
+	                        break;
+	                    }
+                        case 3:
+                        {
+                            encoded = (blame_messages.ErrorCode)3;
+	                        break;
+	                    }
+                        case 4:
+                        {
+                            encoded = (blame_messages.ErrorCode)4;
+	                        break;
+	                    }
+                        case 5:
+                        {
+                            encoded = (blame_messages.ErrorCode)5;
+	                        break;
+	                    }
+                        case 6:
+                        {
+                            encoded = (blame_messages.ErrorCode)6;
+	                        break;
+	                    }
+                        case 7:
+                        {
+                            encoded = (blame_messages.ErrorCode)7;
+	                        break;
+	                    }
+                        case 8:
+                        {
+                            encoded = (blame_messages.ErrorCode)8;
+	                        break;
+	                    }
+                        case 9:
+                        {
+                            encoded = (blame_messages.ErrorCode)9;
+	                        break;
+	                    }
+                        case 10:
+                        {
+                            encoded = (blame_messages.ErrorCode)10;
+	                        break;
+	                    }
+                        case 11:
+                        {
+                            encoded = (blame_messages.ErrorCode)11;
+	                        break;
+	                    }
+                        case 12:
+                        {
+                            encoded = (blame_messages.ErrorCode)12;
+	                        break;
+	                    }
+                        case 13:
+                        {
+                            encoded = (blame_messages.ErrorCode)13;
+	                        break;
+	                    }
+                        case 14:
+                        {
+                            encoded = (blame_messages.ErrorCode)14;
+	                        break;
+	                    }
+                        case 15:
+                        {
+                            encoded = (blame_messages.ErrorCode)15;
+	                        break;
+	                    }
+                        case 16:
+                        {
+                            encoded = (blame_messages.ErrorCode)16;
+	                        break;
+	                    }
+                        case 17:
+                        {
+                            encoded = (blame_messages.ErrorCode)17;
+	                        break;
+	                    }
+                        case 18:
+                        {
+                            encoded = (blame_messages.ErrorCode)18;
+	                        break;
+	                    }
+                        case 19:
+                        {
+                            encoded = (blame_messages.ErrorCode)19;
+	                        break;
+	                    }
+                        case 20:
+                        {
+                            encoded = (blame_messages.ErrorCode)20;
+	                        break;
+	                    }
+                        case 21:
+                        {
+                            encoded = (blame_messages.ErrorCode)21;
+	                        break;
+	                    }
+                        case 23:
+                        {
+                            encoded = (blame_messages.ErrorCode)23;
+	                        break;
+	                    }
+                        case 25:
+                        {
+                            encoded = (blame_messages.ErrorCode)25;
+	                        break;
+	                    }
+                        case 26:
+                        {
+                            encoded = (blame_messages.ErrorCode)26;
+	                        break;
+	                    }
+                        case 27:
+                        {
+                            encoded = (blame_messages.ErrorCode)27;
+	                        break;
+	                    }
+                        case 28:
+                        {
+                            encoded = (blame_messages.ErrorCode)28;
+	                        break;
+	                    }
+                        case 31:
+                        {
+                            encoded = (blame_messages.ErrorCode)31;
+	                        break;
+	                    }
+                        case 41:
+                        {
+                            encoded = (blame_messages.ErrorCode)41;
+	                        break;
+	                    }
+                        case 42:
+                        {
+                            encoded = (blame_messages.ErrorCode)42;
+	                        break;
+	                    }
+                        case 43:
+                        {
+                            encoded = (blame_messages.ErrorCode)43;
+	                        break;
+	                    }
+                        case 44:
+                        {
+                            encoded = (blame_messages.ErrorCode)44;
+	                        break;
+	                    }
+                        case 45:
+                        {
+                            encoded = (blame_messages.ErrorCode)45;
+	                        break;
+	                    }
+                        case 46:
+                        {
+                            encoded = (blame_messages.ErrorCode)46;
+	                        break;
+	                    }
+                        case 47:
+                        {
+                            encoded = (blame_messages.ErrorCode)47;
+	                        break;
+	                    }
+                        case 48:
+                        {
+                            encoded = (blame_messages.ErrorCode)48;
+	                        break;
+	                    }
+                        case 49:
+                        {
+                            encoded = (blame_messages.ErrorCode)49;
+	                        break;
+	                    }
+                        case 51:
+                        {
+                            encoded = (blame_messages.ErrorCode)51;
+	                        break;
+	                    }
+                        case 52:
+                        {
+                            encoded = (blame_messages.ErrorCode)52;
+	                        break;
+	                    }
+                        case 53:
+                        {
+                            encoded = (blame_messages.ErrorCode)53;
+	                        break;
+	                    }
+                        case 54:
+                        {
+                            encoded = (blame_messages.ErrorCode)54;
+	                        break;
+	                    }
+                        case 61:
+                        {
+                            encoded = (blame_messages.ErrorCode)61;
+	                        break;
+	                    }
+                        case 62:
+                        {
+                            encoded = (blame_messages.ErrorCode)62;
+	                        break;
+	                    }
+                        case 64:
+                        {
+                            encoded = (blame_messages.ErrorCode)64;
+	                        break;
+	                    }
+                        case 65:
+                        {
+                            encoded = (blame_messages.ErrorCode)65;
+	                        break;
+	                    }
+                        case 66:
+                        {
+                            encoded = (blame_messages.ErrorCode)66;
+	                        break;
+	                    }
+                        case 71:
+                        {
+                            encoded = (blame_messages.ErrorCode)71;
+	                        break;
+	                    }
+                        case 72:
+                        {
+                            encoded = (blame_messages.ErrorCode)72;
+	                        break;
+	                    }
+                        case 73:
+                        {
+                            encoded = (blame_messages.ErrorCode)73;
+	                        break;
+	                    }
+                        case 81:
+                        {
+                            encoded = (blame_messages.ErrorCode)81;
+	                        break;
+	                    }
+                        case 82:
+                        {
+                            encoded = (blame_messages.ErrorCode)82;
+	                        break;
+	                    }
+                        case 83:
+                        {
+                            encoded = (blame_messages.ErrorCode)83;
+	                        break;
+	                    }
+                        case 84:
+                        {
+                            encoded = (blame_messages.ErrorCode)84;
+	                        break;
+	                    }
+                        case 85:
+                        {
+                            encoded = (blame_messages.ErrorCode)85;
+	                        break;
+	                    }
+                        case 86:
+                        {
+                            encoded = (blame_messages.ErrorCode)86;
+	                        break;
+	                    }
+                        case 87:
+                        {
+                            encoded = (blame_messages.ErrorCode)87;
+	                        break;
+	                    }
+                        case 93:
+                        {
+                            encoded = (blame_messages.ErrorCode)93;
+	                        break;
+	                    }
+                        case 101:
+                        {
+                            encoded = (blame_messages.ErrorCode)101;
+	                        break;
+	                    }
+                        case 102:
+                        {
+                            encoded = (blame_messages.ErrorCode)102;
+	                        break;
+	                    }
+                        case 104:
+                        {
+                            encoded = (blame_messages.ErrorCode)104;
+	                        break;
+	                    }
+                        case 105:
+                        {
+                            encoded = (blame_messages.ErrorCode)105;
+	                        break;
+	                    }
+                        case 106:
+                        {
+                            encoded = (blame_messages.ErrorCode)106;
+	                        break;
+	                    }
+                        case 112:
+                        {
+                            encoded = (blame_messages.ErrorCode)112;
+	                        break;
+	                    }
+                        case 113:
+                        {
+                            encoded = (blame_messages.ErrorCode)113;
+	                        break;
+	                    }
+                        case 114:
+                        {
+                            encoded = (blame_messages.ErrorCode)114;
+	                        break;
+	                    }
+                        case 115:
+                        {
+                            encoded = (blame_messages.ErrorCode)115;
+	                        break;
+	                    }
+                        case 121:
+                        {
+                            encoded = (blame_messages.ErrorCode)121;
+	                        break;
+	                    }
+                        case 122:
+                        {
+                            encoded = (blame_messages.ErrorCode)122;
+	                        break;
+	                    }
+                        case 123:
+                        {
+                            encoded = (blame_messages.ErrorCode)123;
+	                        break;
+	                    }
+                        case 131:
+                        {
+                            encoded = (blame_messages.ErrorCode)131;
+	                        break;
+	                    }
+                        case 132:
+                        {
+                            encoded = (blame_messages.ErrorCode)132;
+	                        break;
+	                    }
+                        case 133:
+                        {
+                            encoded = (blame_messages.ErrorCode)133;
+	                        break;
+	                    }
+                        case 134:
+                        {
+                            encoded = (blame_messages.ErrorCode)134;
+	                        break;
+	                    }
+                        case 141:
+                        {
+                            encoded = (blame_messages.ErrorCode)141;
+	                        break;
+	                    }
+                        case 151:
+                        {
+                            encoded = (blame_messages.ErrorCode)151;
+	                        break;
+	                    }
+                        case 152:
+                        {
+                            encoded = (blame_messages.ErrorCode)152;
+	                        break;
+	                    }
+                        case 153:
+                        {
+                            encoded = (blame_messages.ErrorCode)153;
+	                        break;
+	                    }
+                        case 171:
+                        {
+                            encoded = (blame_messages.ErrorCode)171;
+	                        break;
+	                    }
+                        case 172:
+                        {
+                            encoded = (blame_messages.ErrorCode)172;
+	                        break;
+	                    }
+                        case 173:
+                        {
+                            encoded = (blame_messages.ErrorCode)173;
+	                        break;
+	                    }
+                        case 174:
+                        {
+                            encoded = (blame_messages.ErrorCode)174;
+	                        break;
+	                    }
+                        case 181:
+                        {
+                            encoded = (blame_messages.ErrorCode)181;
+	                        break;
+	                    }
+                        case 191:
+                        {
+                            encoded = (blame_messages.ErrorCode)191;
+	                        break;
+	                    }
+                        case 192:
+                        {
+                            encoded = (blame_messages.ErrorCode)192;
+	                        break;
+	                    }
+                        case 193:
+                        {
+                            encoded = (blame_messages.ErrorCode)193;
+	                        break;
+	                    }
+                        case 194:
+                        {
+                            encoded = (blame_messages.ErrorCode)194;
+	                        break;
+	                    }
+                        case 195:
+                        {
+                            encoded = (blame_messages.ErrorCode)195;
+	                        break;
+	                    }
+                        case 196:
+                        {
+                            encoded = (blame_messages.ErrorCode)196;
+	                        break;
+	                    }
+                        case 197:
+                        {
+                            encoded = (blame_messages.ErrorCode)197;
+	                        break;
+	                    }
+                        case 201:
+                        {
+                            encoded = (blame_messages.ErrorCode)201;
+	                        break;
+	                    }
+                        case 202:
+                        {
+                            encoded = (blame_messages.ErrorCode)202;
+	                        break;
+	                    }
+                        case 203:
+                        {
+                            encoded = (blame_messages.ErrorCode)203;
+	                        break;
+	                    }
+                        case 204:
+                        {
+                            encoded = (blame_messages.ErrorCode)204;
+	                        break;
+	                    }
+                        case 205:
+                        {
+                            encoded = (blame_messages.ErrorCode)205;
+	                        break;
+	                    }
+                        case 211:
+                        {
+                            encoded = (blame_messages.ErrorCode)211;
+	                        break;
+	                    }
+                        case 212:
+                        {
+                            encoded = (blame_messages.ErrorCode)212;
+	                        break;
+	                    }
+                        case 214:
+                        {
+                            encoded = (blame_messages.ErrorCode)214;
+	                        break;
+	                    }
+                        case 215:
+                        {
+                            encoded = (blame_messages.ErrorCode)215;
+	                        break;
+	                    }
+                        case 216:
+                        {
+                            encoded = (blame_messages.ErrorCode)216;
+	                        break;
+	                    }
+                        case 221:
+                        {
+                            encoded = (blame_messages.ErrorCode)221;
+	                        break;
+	                    }
+                        case 222:
+                        {
+                            encoded = (blame_messages.ErrorCode)222;
+	                        break;
+	                    }
+                        case 223:
+                        {
+                            encoded = (blame_messages.ErrorCode)223;
+	                        break;
+	                    }
+                        case 231:
+                        {
+                            encoded = (blame_messages.ErrorCode)231;
+	                        break;
+	                    }
+                        case 232:
+                        {
+                            encoded = (blame_messages.ErrorCode)232;
+	                        break;
+	                    }
+                        case 233:
+                        {
+                            encoded = (blame_messages.ErrorCode)233;
+	                        break;
+	                    }
+                        case 234:
+                        {
+                            encoded = (blame_messages.ErrorCode)234;
+	                        break;
+	                    }
+                        case 235:
+                        {
+                            encoded = (blame_messages.ErrorCode)235;
+	                        break;
+	                    }
+                        case 241:
+                        {
+                            encoded = (blame_messages.ErrorCode)241;
+	                        break;
+	                    }
+                        case 251:
+                        {
+                            encoded = (blame_messages.ErrorCode)251;
+	                        break;
+	                    }
+                        case 261:
+                        {
+                            encoded = (blame_messages.ErrorCode)261;
+	                        break;
+	                    }
+                        case 271:
+                        {
+                            encoded = (blame_messages.ErrorCode)271;
+	                        break;
+	                    }
+                        case 281:
+                        {
+                            encoded = (blame_messages.ErrorCode)281;
+	                        break;
+	                    }
+                        case 291:
+                        {
+                            encoded = (blame_messages.ErrorCode)291;
+	                        break;
+	                    }
+                        case 301:
+                        {
+                            encoded = (blame_messages.ErrorCode)301;
+	                        break;
+	                    }
+                        case 311:
+                        {
+                            encoded = (blame_messages.ErrorCode)311;
+	                        break;
+	                    }
+                        case 321:
+                        {
+                            encoded = (blame_messages.ErrorCode)321;
+	                        break;
+	                    }
+                        case 322:
+                        {
+                            encoded = (blame_messages.ErrorCode)322;
+	                        break;
+	                    }
+                        case 323:
+                        {
+                            encoded = (blame_messages.ErrorCode)323;
+	                        break;
+	                    }
+                        case 324:
+                        {
+                            encoded = (blame_messages.ErrorCode)324;
+	                        break;
+	                    }
+                        case 325:
+                        {
+                            encoded = (blame_messages.ErrorCode)325;
+	                        break;
+	                    }
+                        case 331:
+                        {
+                            encoded = (blame_messages.ErrorCode)331;
+	                        break;
+	                    }
+                        case 333:
+                        {
+                            encoded = (blame_messages.ErrorCode)333;
+	                        break;
+	                    }
+                        case 334:
+                        {
+                            encoded = (blame_messages.ErrorCode)334;
+	                        break;
+	                    }
+                        case 341:
+                        {
+                            encoded = (blame_messages.ErrorCode)341;
+	                        break;
+	                    }
+                        case 342:
+                        {
+                            encoded = (blame_messages.ErrorCode)342;
+	                        break;
+	                    }
+                        case 351:
+                        {
+                            encoded = (blame_messages.ErrorCode)351;
+	                        break;
+	                    }
+                        case 352:
+                        {
+                            encoded = (blame_messages.ErrorCode)352;
+	                        break;
+	                    }
+                        case 353:
+                        {
+                            encoded = (blame_messages.ErrorCode)353;
+	                        break;
+	                    }
+                        case 361:
+                        {
+                            encoded = (blame_messages.ErrorCode)361;
+	                        break;
+	                    }
+                        case 362:
+                        {
+                            encoded = (blame_messages.ErrorCode)362;
+	                        break;
+	                    }
+                        case 363:
+                        {
+                            encoded = (blame_messages.ErrorCode)363;
+	                        break;
+	                    }
+                        case 364:
+                        {
+                            encoded = (blame_messages.ErrorCode)364;
+	                        break;
+	                    }
+                        case 371:
+                        {
+                            encoded = (blame_messages.ErrorCode)371;
+	                        break;
+	                    }
+                        case 372:
+                        {
+                            encoded = (blame_messages.ErrorCode)372;
+	                        break;
+	                    }
+                        case 373:
+                        {
+                            encoded = (blame_messages.ErrorCode)373;
+	                        break;
+	                    }
+                        case 374:
+                        {
+                            encoded = (blame_messages.ErrorCode)374;
+	                        break;
+	                    }
+                        case 375:
+                        {
+                            encoded = (blame_messages.ErrorCode)375;
+	                        break;
+	                    }
+                        case 381:
+                        {
+                            encoded = (blame_messages.ErrorCode)381;
+	                        break;
+	                    }
+                        case 382:
+                        {
+                            encoded = (blame_messages.ErrorCode)382;
+	                        break;
+	                    }
+                        case 391:
+                        {
+                            encoded = (blame_messages.ErrorCode)391;
+	                        break;
+	                    }
+                        case 392:
+                        {
+                            encoded = (blame_messages.ErrorCode)392;
+	                        break;
+	                    }
+                        case 393:
+                        {
+                            encoded = (blame_messages.ErrorCode)393;
+	                        break;
+	                    }
+                        case 401:
+                        {
+                            encoded = (blame_messages.ErrorCode)401;
+	                        break;
+	                    }
+                        case 402:
+                        {
+                            encoded = (blame_messages.ErrorCode)402;
+	                        break;
+	                    }
+                        case 411:
+                        {
+                            encoded = (blame_messages.ErrorCode)411;
+	                        break;
+	                    }
+                        case 412:
+                        {
+                            encoded = (blame_messages.ErrorCode)412;
+	                        break;
+	                    }
+                        case 413:
+                        {
+                            encoded = (blame_messages.ErrorCode)413;
+	                        break;
+	                    }
+                        case 461:
+                        {
+                            encoded = (blame_messages.ErrorCode)461;
+	                        break;
+	                    }
+                        case 462:
+                        {
+                            encoded = (blame_messages.ErrorCode)462;
+	                        break;
+	                    }
+                        case 471:
+                        {
+                            encoded = (blame_messages.ErrorCode)471;
+	                        break;
+	                    }
+                        case 491:
+                        {
+                            encoded = (blame_messages.ErrorCode)491;
+	                        break;
+	                    }
+                        case 492:
+                        {
+                            encoded = (blame_messages.ErrorCode)492;
+	                        break;
+	                    }
+                        case 511:
+                        {
+                            encoded = (blame_messages.ErrorCode)511;
+	                        break;
+	                    }
+                        case 512:
+                        {
+                            encoded = (blame_messages.ErrorCode)512;
+	                        break;
+	                    }
+                        case 521:
+                        {
+                            encoded = (blame_messages.ErrorCode)521;
+	                        break;
+	                    }
+                        case 531:
+                        {
+                            encoded = (blame_messages.ErrorCode)531;
+	                        break;
+	                    }
+                        case 532:
+                        {
+                            encoded = (blame_messages.ErrorCode)532;
+	                        break;
+	                    }
+                        case 533:
+                        {
+                            encoded = (blame_messages.ErrorCode)533;
+	                        break;
+	                    }
+                        case 534:
+                        {
+                            encoded = (blame_messages.ErrorCode)534;
+	                        break;
+	                    }
+                        case 541:
+                        {
+                            encoded = (blame_messages.ErrorCode)541;
+	                        break;
+	                    }
+                        case 542:
+                        {
+                            encoded = (blame_messages.ErrorCode)542;
+	                        break;
+	                    }
+                        case 551:
+                        {
+                            encoded = (blame_messages.ErrorCode)551;
+	                        break;
+	                    }
+                        case 552:
+                        {
+                            encoded = (blame_messages.ErrorCode)552;
+	                        break;
+	                    }
+                        case 553:
+                        {
+                            encoded = (blame_messages.ErrorCode)553;
+	                        break;
+	                    }
+                        case 554:
+                        {
+                            encoded = (blame_messages.ErrorCode)554;
+	                        break;
+	                    }
+                        case 555:
+                        {
+                            encoded = (blame_messages.ErrorCode)555;
+	                        break;
+	                    }
+                        case 556:
+                        {
+                            encoded = (blame_messages.ErrorCode)556;
+	                        break;
+	                    }
+                        case 561:
+                        {
+                            encoded = (blame_messages.ErrorCode)561;
+	                        break;
+	                    }
+                        case 571:
+                        {
+                            encoded = (blame_messages.ErrorCode)571;
+	                        break;
+	                    }
+                        case 581:
+                        {
+                            encoded = (blame_messages.ErrorCode)581;
+	                        break;
+	                    }
+                        case 601:
+                        {
+                            encoded = (blame_messages.ErrorCode)601;
+	                        break;
+	                    }
+                        case 602:
+                        {
+                            encoded = (blame_messages.ErrorCode)602;
+	                        break;
+	                    }
+                        case 603:
+                        {
+                            encoded = (blame_messages.ErrorCode)603;
+	                        break;
+	                    }
+                        case 604:
+                        {
+                            encoded = (blame_messages.ErrorCode)604;
+	                        break;
+	                    }
+                        case 611:
+                        {
+                            encoded = (blame_messages.ErrorCode)611;
+	                        break;
+	                    }
+                        case 612:
+                        {
+                            encoded = (blame_messages.ErrorCode)612;
+	                        break;
+	                    }
+                        case 621:
+                        {
+                            encoded = (blame_messages.ErrorCode)621;
+	                        break;
+	                    }
+                        case 622:
+                        {
+                            encoded = (blame_messages.ErrorCode)622;
+	                        break;
+	                    }
+                        case 623:
+                        {
+                            encoded = (blame_messages.ErrorCode)623;
+	                        break;
+	                    }
+                        case 631:
+                        {
+                            encoded = (blame_messages.ErrorCode)631;
+	                        break;
+	                    }
+                        case 632:
+                        {
+                            encoded = (blame_messages.ErrorCode)632;
+	                        break;
+	                    }
+                        case 641:
+                        {
+                            encoded = (blame_messages.ErrorCode)641;
+	                        break;
+	                    }
+                        case 642:
+                        {
+                            encoded = (blame_messages.ErrorCode)642;
+	                        break;
+	                    }
+                        case 643:
+                        {
+                            encoded = (blame_messages.ErrorCode)643;
+	                        break;
+	                    }
+                        case 651:
+                        {
+                            encoded = (blame_messages.ErrorCode)651;
+	                        break;
+	                    }
+                        case 652:
+                        {
+                            encoded = (blame_messages.ErrorCode)652;
+	                        break;
+	                    }
+                        case 653:
+                        {
+                            encoded = (blame_messages.ErrorCode)653;
+	                        break;
+	                    }
+                        case 654:
+                        {
+                            encoded = (blame_messages.ErrorCode)654;
+	                        break;
+	                    }
+                        case 661:
+                        {
+                            encoded = (blame_messages.ErrorCode)661;
+	                        break;
+	                    }
+                        case 671:
+                        {
+                            encoded = (blame_messages.ErrorCode)671;
+	                        break;
+	                    }
+                        case 672:
+                        {
+                            encoded = (blame_messages.ErrorCode)672;
+	                        break;
+	                    }
+                        case 673:
+                        {
+                            encoded = (blame_messages.ErrorCode)673;
+	                        break;
+	                    }
+                        case 674:
+                        {
+                            encoded = (blame_messages.ErrorCode)674;
+	                        break;
+	                    }
+                        case 675:
+                        {
+                            encoded = (blame_messages.ErrorCode)675;
+	                        break;
+	                    }
+                        case 676:
+                        {
+                            encoded = (blame_messages.ErrorCode)676;
+	                        break;
+	                    }
+                        case 681:
+                        {
+                            encoded = (blame_messages.ErrorCode)681;
+	                        break;
+	                    }
+                        case 682:
+                        {
+                            encoded = (blame_messages.ErrorCode)682;
+	                        break;
+	                    }
+                        case 683:
+                        {
+                            encoded = (blame_messages.ErrorCode)683;
+	                        break;
+	                    }
+                        case 691:
+                        {
+                            encoded = (blame_messages.ErrorCode)691;
+	                        break;
+	                    }
+                        case 692:
+                        {
+                            encoded = (blame_messages.ErrorCode)692;
+	                        break;
+	                    }
+                        case 701:
+                        {
+                            encoded = (blame_messages.ErrorCode)701;
+	                        break;
+	                    }
+                        case 702:
+                        {
+                            encoded = (blame_messages.ErrorCode)702;
+	                        break;
+	                    }
+                        case 703:
+                        {
+                            encoded = (blame_messages.ErrorCode)703;
+	                        break;
+	                    }
+                        case 711:
+                        {
+                            encoded = (blame_messages.ErrorCode)711;
+	                        break;
+	                    }
+                        case 712:
+                        {
+                            encoded = (blame_messages.ErrorCode)712;
+	                        break;
+	                    }
+                        case 713:
+                        {
+                            encoded = (blame_messages.ErrorCode)713;
+	                        break;
+	                    }
+                        case 721:
+                        {
+                            encoded = (blame_messages.ErrorCode)721;
+	                        break;
+	                    }
+                        case 731:
+                        {
+                            encoded = (blame_messages.ErrorCode)731;
+	                        break;
+	                    }
+                        case 732:
+                        {
+                            encoded = (blame_messages.ErrorCode)732;
+	                        break;
+	                    }
+                        case 741:
+                        {
+                            encoded = (blame_messages.ErrorCode)741;
+	                        break;
+	                    }
+                        case 742:
+                        {
+                            encoded = (blame_messages.ErrorCode)742;
+	                        break;
+	                    }
+                        case 751:
+                        {
+                            encoded = (blame_messages.ErrorCode)751;
+	                        break;
+	                    }
+                        case 752:
+                        {
+                            encoded = (blame_messages.ErrorCode)752;
+	                        break;
+	                    }
+                        case 761:
+                        {
+                            encoded = (blame_messages.ErrorCode)761;
+	                        break;
+	                    }
+                        case 762:
+                        {
+                            encoded = (blame_messages.ErrorCode)762;
+	                        break;
+	                    }
+                        case 763:
+                        {
+                            encoded = (blame_messages.ErrorCode)763;
+	                        break;
+	                    }
+                        case 771:
+                        {
+                            encoded = (blame_messages.ErrorCode)771;
+	                        break;
+	                    }
+                        case 772:
+                        {
+                            encoded = (blame_messages.ErrorCode)772;
+	                        break;
+	                    }
+                        case 773:
+                        {
+                            encoded = (blame_messages.ErrorCode)773;
+	                        break;
+	                    }
+                        case 774:
+                        {
+                            encoded = (blame_messages.ErrorCode)774;
+	                        break;
+	                    }
+                        case 775:
+                        {
+                            encoded = (blame_messages.ErrorCode)775;
+	                        break;
+	                    }
+                        case 776:
+                        {
+                            encoded = (blame_messages.ErrorCode)776;
+	                        break;
+	                    }
+                        case 781:
+                        {
+                            encoded = (blame_messages.ErrorCode)781;
+	                        break;
+	                    }
+                        case 790:
+                        {
+                            encoded = (blame_messages.ErrorCode)790;
+	                        break;
+	                    }
+                        case 791:
+                        {
+                            encoded = (blame_messages.ErrorCode)791;
+	                        break;
+	                    }
+                        case 792:
+                        {
+                            encoded = (blame_messages.ErrorCode)792;
+	                        break;
+	                    }
+                        case 800:
+                        {
+                            encoded = (blame_messages.ErrorCode)800;
+	                        break;
+	                    }
+                        case 801:
+                        {
+                            encoded = (blame_messages.ErrorCode)801;
+	                        break;
+	                    }
+                        case 802:
+                        {
+                            encoded = (blame_messages.ErrorCode)802;
+	                        break;
+	                    }
+                        case 803:
+                        {
+                            encoded = (blame_messages.ErrorCode)803;
+	                        break;
+	                    }
+                        case 804:
+                        {
+                            encoded = (blame_messages.ErrorCode)804;
+	                        break;
+	                    }
+                        case 805:
+                        {
+                            encoded = (blame_messages.ErrorCode)805;
+	                        break;
+	                    }
+                        case 806:
+                        {
+                            encoded = (blame_messages.ErrorCode)806;
+	                        break;
+	                    }
+                        case 807:
+                        {
+                            encoded = (blame_messages.ErrorCode)807;
+	                        break;
+	                    }
+                        case 808:
+                        {
+                            encoded = (blame_messages.ErrorCode)808;
+	                        break;
+	                    }
+                        case 809:
+                        {
+                            encoded = (blame_messages.ErrorCode)809;
+	                        break;
+	                    }
+                        case 810:
+                        {
+                            encoded = (blame_messages.ErrorCode)810;
+	                        break;
+	                    }
+                        // Any number not listed above, including gaps such as 22, 24, 29 or 30 and
+                        // any negative value, lands here. ThrowEnumException aborts the whole
+                        // read, so no partial reply is returned. The accepted numbers must match
+                        // the members defined on ErrorCode. Adding a member to the enum without
+                        // adding a case here makes every reply that carries it fail to
+                        // deserialize.
+                        default:
+                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), value);
+                            break;
+                    }
+                    // The assignment sits after the switch, so it runs only when the number
+                    // matched a case. If field 1 appears more than once in a message, each
+                    // occurrence overwrites the last, and the final one wins.
+                    instance.error_code = encoded;
+                    break;
+                // Field numbers this type does not know are kept rather than skipped.
+                // AppendExtensionData stores the raw field on the instance so it can be written
+                // back out unchanged. This is what keeps unknown fields intact across a read and
+                // rewrite.
+                default:
+                    // The instance must exist before extension data can be attached to it, so a
+                    // message made only of unknown fields still yields an object.
+                    if ((object)instance == null)
+                    {
+                        blame_messages.SyncDailyMissionsRepl obj = new blame_messages.SyncDailyMissionsRepl();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        instance = obj;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // An empty message, or one with no fields at all, reaches here with instance still null. A
+        // fresh object is created and registered so the caller never gets null back. Its
+        // error_code keeps the enum's default value.
+        if ((object)instance == null)
+        {
+            blame_messages.SyncDailyMissionsRepl obj = new blame_messages.SyncDailyMissionsRepl();
+            ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+            instance = obj;
+        }
+
+        return (blame_messages.SyncDailyMissionsRepl)instance;
+    }
+
+    /// <summary>
+    /// Serializes a SyncDailyMissionsReq. The output contains field 1 (character_uid), then one
+    /// field-2 entry per mission, then any retained unknown fields. A later read of this output
+    /// therefore restores the same values and the same extension data.
+    /// </summary>
+    private static void Write(blame_messages.SyncDailyMissionsReq obj, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A derived type would carry members this hand-written
+        // layout knows nothing about, so it throws instead of silently dropping them. This also
+        // means obj must not be null, since GetType is called on it.
+        if (obj.GetType() != typeof(blame_messages.SyncDailyMissionsReq))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.SyncDailyMissionsReq), obj.GetType());
+        }
+
+            // character_uid is written every time, even when it is zero. A reader therefore always
+            // sees field 1 from this writer. Negative values are legal, but as plain int64 varints
+            // they always take ten bytes on the wire.
+            long wireValue = obj.character_uid;
+            // Wire type Varint must match the ReadInt64 call in the reader below. Changing one
+            // without the other makes the field unreadable.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(wireValue, dest);
+            // A null mission list writes nothing for field 2, which reads back the same as an
+            // empty list. The difference between null and empty is not kept on the wire.
+            global::System.Collections.Generic.List<blame_messages.MissionInfo> list = obj.missions;
+            if (list != null)
+            {
+                global::System.Collections.Generic.List<blame_messages.MissionInfo>.Enumerator enumerator = list.GetEnumerator();
+                while (enumerator.MoveNext())
+                {
+                    // Each mission is written as its own field-2 entry rather than as one packed
+                    // block. Message types cannot be packed, and this is also the shape the
+                    // reader's do/while loop expects.
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                    // StartSubItem and EndSubItem bracket the nested write so the writer can emit
+                    // the length prefix that wire type String requires. Every StartSubItem needs
+                    // its matching EndSubItem with the same token, or the length and everything
+                    // after it will be wrong.
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(enumerator.Current, dest);
+                    // This resolves to the MissionInfo overload of Write, not to a recursive call
+                    // of this method. It writes only the mission's own fields inside the
+                    // length-delimited block.
+                    Write(enumerator.Current, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                }
+                enumerator.Dispose();
+            }
+            // Unknown fields collected by an earlier read are written after the known ones. Field
+            // order does not matter to a protobuf reader, so this still round-trips.
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Deserializes a SyncDailyMissionsReq. Field 1 is the character id as int64, and field 2 is a
+    /// repeated MissionInfo. Other fields are kept as extension data. A supplied instance is filled
+    /// in place, otherwise one is created.
+    /// </summary>
+    private static blame_messages.SyncDailyMissionsReq Read(blame_messages.SyncDailyMissionsReq instance, ProtoBuf.ProtoReader source)
+    {
+        int tag;
+        // Zero marks the end of this message, or of the enclosing sub-item when this request is
+        // nested inside another message.
+        while ((tag = source.ReadFieldHeader()) > 0)
+        {
+            switch (tag)
+            {
+                case 1:
+                    if ((object)instance == null)
+                    {
+                        blame_messages.SyncDailyMissionsReq obj = new blame_messages.SyncDailyMissionsReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        instance = obj;
+                    }
+                    {
+                        // ReadInt64 matches the Varint wire type the writer uses. If field 1
+                        // repeats, the last value read wins.
+                        instance.character_uid = source.ReadInt64();
+                    }
+                    break;
+                // Field 2 is length-delimited. Each occurrence holds exactly one MissionInfo.
+                case 2:
+                    if ((object)instance == null)
+                    {
+                        blame_messages.SyncDailyMissionsReq obj = new blame_messages.SyncDailyMissionsReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        instance = obj;
+                    }
+                    {
+                        global::System.Collections.Generic.List<blame_messages.MissionInfo> missions;
+                        missions = instance.missions ?? new global::System.Collections.Generic.List<blame_messages.MissionInfo>();
+                        // The current field number is saved so the loop below can keep consuming
+                        // entries only while the next header has that same number.
+                        var field = source.FieldNumber;
+                        // Consecutive field-2 entries are read in one pass without going back
+                        // through the outer switch. When TryReadFieldHeader sees a different field
+                        // number it leaves that header unread, so the outer loop handles it next.
+                        // Field-2 entries separated by other fields come back through this case
+                        // and are added after the ones already read, so mission order on the wire
+                        // is preserved.
+                        do
+                        {
+                            // StartSubItem limits the nested read to this entry's length prefix,
+                            // so the mission read cannot run into the following fields. EndSubItem
+                            // must be called with the same token, and it checks that the entry was
+                            // consumed exactly.
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            // Passing null makes the MissionInfo reader build a new object for
+                            // each entry. This way entries never share or overwrite each other. An
+                            // empty length-delimited entry still produces a mission with default
+                            // values.
+                            blame_messages.MissionInfo item = Read((blame_messages.MissionInfo)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            // Items are appended, never inserted or deduplicated, so duplicate
+                            // missions on the wire stay duplicated in the list.
+                            missions.Add(item);
+                        } while (source.TryReadFieldHeader(field));
+                    }
+                    break;
+                // Unknown field numbers, including any a newer sender adds, are stored as
+                // extension data so the Write method above can emit them again.
+                default:
+                    if ((object)instance == null)
+                    {
+                        blame_messages.SyncDailyMissionsReq obj = new blame_messages.SyncDailyMissionsReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        instance = obj;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // An empty message reaches here with no instance. One is still created and registered, so
+        // the result is never null: character_uid is zero and missions is whatever the constructor
+        // sets.
+        if ((object)instance == null)
+        {
+            blame_messages.SyncDailyMissionsReq obj = new blame_messages.SyncDailyMissionsReq();
+            ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+            instance = obj;
+        }
+
+        return (blame_messages.SyncDailyMissionsReq)instance;
+    }
+}

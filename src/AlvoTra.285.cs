@@ -1,0 +1,76 @@
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
+{   private static blame_messages.UpgradeItemReq Read(blame_messages.UpgradeItemReq obj, ProtoBuf.ProtoReader source)
+    {   int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {   switch (num)
+            {   default:
+                    if(obj==null)
+                    {   blame_messages.UpgradeItemReq createdObj = new blame_messages.UpgradeItemReq();
+                        ProtoBuf.ProtoReader.NoteObject(createdObj, source);
+                        obj = createdObj;
+                    }
+                    // Unknown field numbers are kept as extension data on obj, so they survive
+                    // being written back out.
+                    source.AppendExtensionData(obj);
+                    break;
+                case 1:
+                    if(obj==null)
+                    {   blame_messages.UpgradeItemReq createdObj0 = new blame_messages.UpgradeItemReq();
+                        ProtoBuf.ProtoReader.NoteObject(createdObj0, source);
+                        obj = createdObj0;
+                    }
+                    long val0 = source.ReadInt64();
+                    // A repeated field 1 overwrites, so the last value wins.
+                    obj.item_uid = val0;
+                    break;
+                case 2:
+                    if(obj==null)
+                    {   blame_messages.UpgradeItemReq createdObj1 = new blame_messages.UpgradeItemReq();
+                        ProtoBuf.ProtoReader.NoteObject(createdObj1, source);
+                        obj = createdObj1;
+                    }
+                    System.Collections.Generic.List<long> list = obj.offeritem_uids;
+                    if(list==null)
+                    {   list = new System.Collections.Generic.List<long>();
+                    }
+                    // Non-string wire type means unpacked: each id has its own header, and
+                    // TryReadFieldHeader swallows directly following headers with the same number.
+                    // Otherwise one length-prefixed block holds packed varints.
+                    if (source.WireType != ProtoBuf.WireType.String)
+                    {   int num8 = source.FieldNumber;
+                        do
+                        {   long val8 = source.ReadInt64();
+                            list.Add(val8);
+                        } while (source.TryReadFieldHeader(num8));
+                    }
+                    else
+                    {   ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        // Reads varints until the block's declared length is used up.
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+                        {   long val9 = source.ReadInt64();
+                            list.Add(val9);
+                        }
+                        // Must pair with StartSubItem so the reader resumes the outer message.
+                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                    }
+                    break;
+                case 3:
+                    if(obj==null)
+                    {   blame_messages.UpgradeItemReq createdObj2 = new blame_messages.UpgradeItemReq();
+                        ProtoBuf.ProtoReader.NoteObject(createdObj2, source);
+                        obj = createdObj2;
+                    }
+                    long val1 = source.ReadInt64();
+                    obj.wallet = val1;
+                    break;
+            }
+        }
+        // Input with no fields still yields an object, never null.
+        if(obj==null)
+        {   blame_messages.UpgradeItemReq createdObj3 = new blame_messages.UpgradeItemReq();
+            ProtoBuf.ProtoReader.NoteObject(createdObj3, source);
+            obj = createdObj3;
+        }
+        return obj;
+    }
+}

@@ -1,0 +1,390 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// Protobuf-net calls this override with the key it assigned to a type when the model was
+    /// built, and "value" must be an instance of exactly the type in the matching case. Keys run
+    /// densely from 0x0 to 0x15e, one per type, so each case label and the type it casts to have to
+    /// stay paired. If a type is swapped or inserted in the middle here while the key assignment
+    /// stays as it is, every later key will reach the wrong writer. The cast will then throw
+    /// InvalidCastException instead of writing bytes.
+    /// </summary>
+    protected internal override void Serialize(int messageId, object value, ProtoBuf.ProtoWriter dest) {
+        // There is no default branch, so a key outside 0x0–0x15e returns without writing anything
+        // and without raising an error. A mismatched type raises InvalidCastException from the
+        // cast, before dest is touched. If the target is a class, a null value passes the cast and
+        // goes on to its Write overload unchanged. If the target is a value type, unboxing null
+        // throws NullReferenceException.
+        switch (messageId) {
+            // Each case follows the same rule: cast to the concrete type, then call the Write
+            // overload for that type, so overload resolution picks the writer at compile time.
+            // Request and reply types for one action sit on adjacent keys, with the reply first,
+            // as here with 0x0 and 0x1.
+            case 0x00000000: Write((global::blame_messages.AcceptFriendMailRepl) value, dest); break;
+            case 0x00000001: Write((global::blame_messages.AcceptFriendMailReq) value, dest); break;
+            case 0x00000002: Write((global::blame_messages.AdvanceItemRepl) value, dest); break;
+            case 0x00000003: Write((global::blame_messages.AdvanceItemReq) value, dest); break;
+            case 0x00000004: Write((global::blame_messages.AffectedTargetInfo) value, dest); break;
+            case 0x00000005: Write((global::blame_messages.AttendanceRewardRepl) value, dest); break;
+            case 0x00000006: Write((global::blame_messages.AttendanceRewardReq) value, dest); break;
+            case 0x00000007: Write((global::blame_messages.AttendanceStatus) value, dest); break;
+            case 0x00000008: Write((global::blame_messages.BingoMissionInfo) value, dest); break;
+            case 0x00000009: Write((global::blame_messages.BroadcastActiveSkillRepl) value, dest); break;
+            case 0x0000000a: Write((global::blame_messages.BroadcastAttackRepl) value, dest); break;
+            case 0x0000000b: Write((global::blame_messages.BroadCastChangePublicRepl) value, dest); break;
+            case 0x0000000c: Write((global::blame_messages.BroadcastCompleteMultiLoadRepl) value, dest); break;
+            case 0x0000000d: Write((global::blame_messages.BroadCastDuplicatedLogInRepl) value, dest); break;
+            case 0x0000000e: Write((global::blame_messages.BroadcastEndMultiRepl) value, dest); break;
+            case 0x0000000f: Write((global::blame_messages.BroadCastFreeFightKillRepl) value, dest); break;
+            case 0x00000010: Write((global::blame_messages.BroadcastMoveRepl) value, dest); break;
+            case 0x00000011: Write((global::blame_messages.BroadCastNpcFuryRepl) value, dest); break;
+            case 0x00000012: Write((global::blame_messages.BroadCastPcIntroSkipRepl) value, dest); break;
+            case 0x00000013: Write((global::blame_messages.BroadcastPutObjectsRepl) value, dest); break;
+            case 0x00000014: Write((global::blame_messages.BroadCastPvpResultRepl) value, dest); break;
+            case 0x00000015: Write((global::blame_messages.BroadCastRaidResultRepl) value, dest); break;
+            case 0x00000016: Write((global::blame_messages.BroadCastRestApiCashRepl) value, dest); break;
+            case 0x00000017: Write((global::blame_messages.BroadCastRestApiCoinRepl) value, dest); break;
+            case 0x00000018: Write((global::blame_messages.BroadCastRestApiGoldRepl) value, dest); break;
+            case 0x00000019: Write((global::blame_messages.BroadCastRestApiMailRepl) value, dest); break;
+            case 0x0000001a: Write((global::blame_messages.BroadCastReviveRepl) value, dest); break;
+            case 0x0000001b: Write((global::blame_messages.BroadCastStartMultiRepl) value, dest); break;
+            case 0x0000001c: Write((global::blame_messages.BroadCastUpdateMultiPartyRepl) value, dest); break;
+            case 0x0000001d: Write((global::blame_messages.BuffInfo) value, dest); break;
+            case 0x0000001e: Write((global::blame_messages.CancelInvitePvpRepl) value, dest); break;
+            case 0x0000001f: Write((global::blame_messages.CancelInvitePvpReq) value, dest); break;
+            case 0x00000020: Write((global::blame_messages.ChangePublicRepl) value, dest); break;
+            case 0x00000021: Write((global::blame_messages.ChangePublicReq) value, dest); break;
+            case 0x00000022: Write((global::blame_messages.ChangeSkillSlotRepl) value, dest); break;
+            case 0x00000023: Write((global::blame_messages.ChangeSkillSlotReq) value, dest); break;
+            case 0x00000024: Write((global::blame_messages.ChangeStanceRepl) value, dest); break;
+            case 0x00000025: Write((global::blame_messages.ChangeStanceReq) value, dest); break;
+            case 0x00000026: Write((global::blame_messages.ChapterCount) value, dest); break;
+            case 0x00000027: Write((global::blame_messages.CharacterClass) value, dest); break;
+            case 0x00000028: Write((global::blame_messages.CharacterInfo) value, dest); break;
+            case 0x00000029: Write((global::blame_messages.CheatEraseIDRepl) value, dest); break;
+            case 0x0000002a: Write((global::blame_messages.CheatEraseIDReq) value, dest); break;
+            case 0x0000002b: Write((global::blame_messages.CheatExpRepl) value, dest); break;
+            case 0x0000002c: Write((global::blame_messages.CheatExpReq) value, dest); break;
+            case 0x0000002d: Write((global::blame_messages.CheatItemRepl) value, dest); break;
+            case 0x0000002e: Write((global::blame_messages.CheatItemReq) value, dest); break;
+            case 0x0000002f: Write((global::blame_messages.CheatMailRepl) value, dest); break;
+            case 0x00000030: Write((global::blame_messages.CheatMailReq) value, dest); break;
+            case 0x00000031: Write((global::blame_messages.CheckAttendanceRepl) value, dest); break;
+            case 0x00000032: Write((global::blame_messages.CheckAttendanceReq) value, dest); break;
+            case 0x00000033: Write((global::blame_messages.ClearDayDungeonRepl) value, dest); break;
+            case 0x00000034: Write((global::blame_messages.ClearDayDungeonReq) value, dest); break;
+            case 0x00000035: Write((global::blame_messages.ClearDungeonRepl) value, dest); break;
+            case 0x00000036: Write((global::blame_messages.ClearDungeonReq) value, dest); break;
+            case 0x00000037: Write((global::blame_messages.ClearGoldDungeonRepl) value, dest); break;
+            case 0x00000038: Write((global::blame_messages.ClearGoldDungeonReq) value, dest); break;
+            case 0x00000039: Write((global::blame_messages.ClearTrialDungeonRepl) value, dest); break;
+            case 0x0000003a: Write((global::blame_messages.ClearTrialDungeonReq) value, dest); break;
+            case 0x0000003b: Write((global::blame_messages.ClintItemDBInfo) value, dest); break;
+            case 0x0000003c: Write((global::blame_messages.CompleteMultiLoadRepl) value, dest); break;
+            case 0x0000003d: Write((global::blame_messages.CompleteMultiLoadReq) value, dest); break;
+            case 0x0000003e: Write((global::blame_messages.CompleteScenarioRepl) value, dest); break;
+            case 0x0000003f: Write((global::blame_messages.CompleteScenarioReq) value, dest); break;
+            case 0x00000040: Write((global::blame_messages.ComposeItemRepl) value, dest); break;
+            case 0x00000041: Write((global::blame_messages.ComposeItemReq) value, dest); break;
+            case 0x00000042: Write((global::blame_messages.ComposeJewelRepl) value, dest); break;
+            case 0x00000043: Write((global::blame_messages.ComposeJewelReq) value, dest); break;
+            case 0x00000044: Write((global::blame_messages.ConfirmRaidMessageRepl) value, dest); break;
+            case 0x00000045: Write((global::blame_messages.ConfirmRaidMessageReq) value, dest); break;
+            case 0x00000046: Write((global::blame_messages.CostType) value, dest); break;
+            case 0x00000047: Write((global::blame_messages.CreateCharacterRepl) value, dest); break;
+            case 0x00000048: Write((global::blame_messages.CreateCharacterReq) value, dest); break;
+            case 0x00000049: Write((global::blame_messages.CreateMultiRepl) value, dest); break;
+            case 0x0000004a: Write((global::blame_messages.CreateMultiReq) value, dest); break;
+            case 0x0000004b: Write((global::blame_messages.DayoftheWeek) value, dest); break;
+            case 0x0000004c: Write((global::blame_messages.DeleteCharacterRepl) value, dest); break;
+            case 0x0000004d: Write((global::blame_messages.DeleteCharacterReq) value, dest); break;
+            case 0x0000004e: Write((global::blame_messages.DeleteFriendRepl) value, dest); break;
+            case 0x0000004f: Write((global::blame_messages.DeleteFriendReq) value, dest); break;
+            case 0x00000050: Write((global::blame_messages.DismantleItemRepl) value, dest); break;
+            case 0x00000051: Write((global::blame_messages.DismantleItemReq) value, dest); break;
+            case 0x00000052: Write((global::blame_messages.DropItemRepl) value, dest); break;
+            case 0x00000053: Write((global::blame_messages.DropItemReq) value, dest); break;
+            case 0x00000054: Write((global::blame_messages.DropType) value, dest); break;
+            case 0x00000055: Write((global::blame_messages.DungeonLevel) value, dest); break;
+            case 0x00000056: Write((global::blame_messages.DungeonStatus) value, dest); break;
+            case 0x00000057: Write((global::blame_messages.DungeonType) value, dest); break;
+            case 0x00000058: Write((global::blame_messages.EnterDailyDungeonRepl) value, dest); break;
+            case 0x00000059: Write((global::blame_messages.EnterDailyDungeonReq) value, dest); break;
+            case 0x0000005a: Write((global::blame_messages.EnterDayDungeonRepl) value, dest); break;
+            case 0x0000005b: Write((global::blame_messages.EnterDayDungeonReq) value, dest); break;
+            case 0x0000005c: Write((global::blame_messages.EnterDungeonRepl) value, dest); break;
+            case 0x0000005d: Write((global::blame_messages.EnterDungeonReq) value, dest); break;
+            case 0x0000005e: Write((global::blame_messages.EnterGoldDungeonRepl) value, dest); break;
+            case 0x0000005f: Write((global::blame_messages.EnterGoldDungeonReq) value, dest); break;
+            case 0x00000060: Write((global::blame_messages.EnterServerRepl) value, dest); break;
+            case 0x00000061: Write((global::blame_messages.EnterServerReq) value, dest); break;
+            case 0x00000062: Write((global::blame_messages.EnterTrialDungeonRepl) value, dest); break;
+            case 0x00000063: Write((global::blame_messages.EnterTrialDungeonReq) value, dest); break;
+            case 0x00000064: Write((global::blame_messages.EquipItemRepl) value, dest); break;
+            case 0x00000065: Write((global::blame_messages.EquipItemReq) value, dest); break;
+            case 0x00000066: Write((global::blame_messages.EquipJewelRepl) value, dest); break;
+            case 0x00000067: Write((global::blame_messages.EquipJewelReq) value, dest); break;
+            case 0x00000068: Write((global::blame_messages.EquipPetRepl) value, dest); break;
+            case 0x00000069: Write((global::blame_messages.EquipPetReq) value, dest); break;
+            // This key belongs to the ErrorCode in blame_messages. It is not the same as the
+            // nested FunMulticastMessage.ErrorCode at 0x15e, so the two keys cannot be merged.
+            case 0x0000006a: Write((global::blame_messages.ErrorCode) value, dest); break;
+            case 0x0000006b: Write((global::blame_messages.ExitMultiRepl) value, dest); break;
+            case 0x0000006c: Write((global::blame_messages.ExitMultiReq) value, dest); break;
+            case 0x0000006d: Write((global::blame_messages.ExtendInvenSlotRepl) value, dest); break;
+            case 0x0000006e: Write((global::blame_messages.ExtendInvenSlotReq) value, dest); break;
+            case 0x0000006f: Write((global::blame_messages.ExtendSoulPageRepl) value, dest); break;
+            case 0x00000070: Write((global::blame_messages.ExtendSoulPageReq) value, dest); break;
+            case 0x00000071: Write((global::blame_messages.FindFriendRepl) value, dest); break;
+            case 0x00000072: Write((global::blame_messages.FindFriendReq) value, dest); break;
+            case 0x00000073: Write((global::blame_messages.FreeFightInfoRepl) value, dest); break;
+            case 0x00000074: Write((global::blame_messages.FreeFightInfoReq) value, dest); break;
+            case 0x00000075: Write((global::blame_messages.FreeFightResultRepl) value, dest); break;
+            case 0x00000076: Write((global::blame_messages.FreeGiftInfo) value, dest); break;
+            case 0x00000077: Write((global::blame_messages.FreeGiftRepl) value, dest); break;
+            case 0x00000078: Write((global::blame_messages.FreeGiftReq) value, dest); break;
+            case 0x00000079: Write((global::blame_messages.FriendInfo) value, dest); break;
+            case 0x0000007a: Write((global::blame_messages.FriendListRepl) value, dest); break;
+            case 0x0000007b: Write((global::blame_messages.FriendListReq) value, dest); break;
+            case 0x0000007c: Write((global::blame_messages.FriendMailInfo) value, dest); break;
+            case 0x0000007d: Write((global::blame_messages.FriendMailListRepl) value, dest); break;
+            case 0x0000007e: Write((global::blame_messages.FriendMailListreq) value, dest); break;
+            case 0x0000007f: Write((global::blame_messages.GetUserInfoRepl) value, dest); break;
+            case 0x00000080: Write((global::blame_messages.GetUserInfoReq) value, dest); break;
+            case 0x00000081: Write((global::blame_messages.HeartBeatRepl) value, dest); break;
+            case 0x00000082: Write((global::blame_messages.HeartBeatReq) value, dest); break;
+            case 0x00000083: Write((global::blame_messages.InDungeonRewardInfo) value, dest); break;
+            case 0x00000084: Write((global::blame_messages.Into4v4PvpLobbyRepl) value, dest); break;
+            case 0x00000085: Write((global::blame_messages.Into4v4PvpLobbyReq) value, dest); break;
+            case 0x00000086: Write((global::blame_messages.InvitePvpRepl) value, dest); break;
+            case 0x00000087: Write((global::blame_messages.InvitePvpReq) value, dest); break;
+            case 0x00000088: Write((global::blame_messages.InviteRaidMessageRepl) value, dest); break;
+            case 0x00000089: Write((global::blame_messages.InviteRaidMessageResultRepl) value, dest); break;
+            case 0x0000008a: Write((global::blame_messages.InviteRaidRepl) value, dest); break;
+            case 0x0000008b: Write((global::blame_messages.InviteRaidReq) value, dest); break;
+            case 0x0000008c: Write((global::blame_messages.InviteResultPvpRepl) value, dest); break;
+            case 0x0000008d: Write((global::blame_messages.InviteResultPvpReq) value, dest); break;
+            case 0x0000008e: Write((global::blame_messages.ItemInfo) value, dest); break;
+            case 0x0000008f: Write((global::blame_messages.ItemRandomOption) value, dest); break;
+            case 0x00000090: Write((global::blame_messages.ItemSocketProperty) value, dest); break;
+            case 0x00000091: Write((global::blame_messages.ItemStatus) value, dest); break;
+            case 0x00000092: Write((global::blame_messages.ItemType) value, dest); break;
+            case 0x00000093: Write((global::blame_messages.JewelInfo) value, dest); break;
+            case 0x00000094: Write((global::blame_messages.JoinMultiRepl) value, dest); break;
+            case 0x00000095: Write((global::blame_messages.JoinMultiReq) value, dest); break;
+            case 0x00000096: Write((global::blame_messages.KillMonsterRepl) value, dest); break;
+            case 0x00000097: Write((global::blame_messages.KillMonsterReq) value, dest); break;
+            case 0x00000098: Write((global::blame_messages.L4v4PvpHighRankersRepl) value, dest); break;
+            case 0x00000099: Write((global::blame_messages.L4v4PvpHighRankersReq) value, dest); break;
+            case 0x0000009a: Write((global::blame_messages.L4v4PvpResultRepl) value, dest); break;
+            case 0x0000009b: Write((global::blame_messages.L4v4PvpResultReq) value, dest); break;
+            case 0x0000009c: Write((global::blame_messages.LockItemRepl) value, dest); break;
+            case 0x0000009d: Write((global::blame_messages.LockItemReq) value, dest); break;
+            case 0x0000009e: Write((global::blame_messages.LoginRepl) value, dest); break;
+            case 0x0000009f: Write((global::blame_messages.LoginReq) value, dest); break;
+            case 0x000000a0: Write((global::blame_messages.LogOutRepl) value, dest); break;
+            case 0x000000a1: Write((global::blame_messages.LogOutReq) value, dest); break;
+            case 0x000000a2: Write((global::blame_messages.MailBoxInfo) value, dest); break;
+            case 0x000000a3: Write((global::blame_messages.MailBoxNewRepl) value, dest); break;
+            case 0x000000a4: Write((global::blame_messages.MailBoxNewReq) value, dest); break;
+            case 0x000000a5: Write((global::blame_messages.MailBoxOwn) value, dest); break;
+            case 0x000000a6: Write((global::blame_messages.MailBoxSource) value, dest); break;
+            case 0x000000a7: Write((global::blame_messages.MailBoxType) value, dest); break;
+            case 0x000000a8: Write((global::blame_messages.MailInfo) value, dest); break;
+            case 0x000000a9: Write((global::blame_messages.MailListRepl) value, dest); break;
+            case 0x000000aa: Write((global::blame_messages.MailListReq) value, dest); break;
+            case 0x000000ab: Write((global::blame_messages.MailReason) value, dest); break;
+            case 0x000000ac: Write((global::blame_messages.MakeItemRepl) value, dest); break;
+            case 0x000000ad: Write((global::blame_messages.MakeItemReq) value, dest); break;
+            case 0x000000ae: Write((global::blame_messages.MaterialInfo) value, dest); break;
+            // The type name is written in capitals exactly as declared. The cast must use that
+            // exact spelling because C# type names are case-sensitive.
+            case 0x000000af: Write((global::blame_messages.MISSION_CLEAR_STATE) value, dest); break;
+            case 0x000000b0: Write((global::blame_messages.MissionInfo) value, dest); break;
+            case 0x000000b1: Write((global::blame_messages.MissionType) value, dest); break;
+            case 0x000000b2: Write((global::blame_messages.MultiMemberInfo) value, dest); break;
+            case 0x000000b3: Write((global::blame_messages.MultiMode) value, dest); break;
+            case 0x000000b4: Write((global::blame_messages.MultiNpcInfo) value, dest); break;
+            case 0x000000b5: Write((global::blame_messages.MultiPcInfo) value, dest); break;
+            case 0x000000b6: Write((global::blame_messages.MultiSelfInfo) value, dest); break;
+            case 0x000000b7: Write((global::blame_messages.MyShopInfo) value, dest); break;
+            case 0x000000b8: Write((global::blame_messages.NewInfo) value, dest); break;
+            case 0x000000b9: Write((global::blame_messages.Node) value, dest); break;
+            case 0x000000ba: Write((global::blame_messages.NonSyncPvpPickPlayerRepl) value, dest); break;
+            case 0x000000bb: Write((global::blame_messages.NonSyncPvpPickPlayerReq) value, dest); break;
+            case 0x000000bc: Write((global::blame_messages.NpcAttackRepl) value, dest); break;
+            case 0x000000bd: Write((global::blame_messages.NpcAttackReq) value, dest); break;
+            case 0x000000be: Write((global::blame_messages.NpcControllerRepl) value, dest); break;
+            case 0x000000bf: Write((global::blame_messages.NpcMoveRepl) value, dest); break;
+            case 0x000000c0: Write((global::blame_messages.NpcMoveReq) value, dest); break;
+            case 0x000000c1: Write((global::blame_messages.NpcPattern) value, dest); break;
+            case 0x000000c2: Write((global::blame_messages.NpcUpdateReq) value, dest); break;
+            case 0x000000c3: Write((global::blame_messages.OpenScenarioRepl) value, dest); break;
+            case 0x000000c4: Write((global::blame_messages.OpenScenarioReq) value, dest); break;
+            case 0x000000c5: Write((global::blame_messages.PcActiveSkillRepl) value, dest); break;
+            case 0x000000c6: Write((global::blame_messages.PcActiveSkillReq) value, dest); break;
+            case 0x000000c7: Write((global::blame_messages.PcAttackRepl) value, dest); break;
+            case 0x000000c8: Write((global::blame_messages.PcAttackReq) value, dest); break;
+            case 0x000000c9: Write((global::blame_messages.PcIntroSkipReq) value, dest); break;
+            case 0x000000ca: Write((global::blame_messages.PcMoveRepl) value, dest); break;
+            case 0x000000cb: Write((global::blame_messages.PcMoveReq) value, dest); break;
+            case 0x000000cc: Write((global::blame_messages.PcReviveRepl) value, dest); break;
+            case 0x000000cd: Write((global::blame_messages.PcReviveReq) value, dest); break;
+            case 0x000000ce: Write((global::blame_messages.PetEnchantLevelRepl) value, dest); break;
+            case 0x000000cf: Write((global::blame_messages.PetEnchantLevelReq) value, dest); break;
+            case 0x000000d0: Write((global::blame_messages.PetExpLevelUpRepl) value, dest); break;
+            case 0x000000d1: Write((global::blame_messages.PetExpLevelUpReq) value, dest); break;
+            case 0x000000d2: Write((global::blame_messages.PetGradeUpRepl) value, dest); break;
+            case 0x000000d3: Write((global::blame_messages.PetGradeUpReq) value, dest); break;
+            case 0x000000d4: Write((global::blame_messages.PetInfo) value, dest); break;
+            case 0x000000d5: Write((global::blame_messages.PetLevelUpRepl) value, dest); break;
+            case 0x000000d6: Write((global::blame_messages.PetLevelUpReq) value, dest); break;
+            case 0x000000d7: Write((global::blame_messages.PlayerLevelUpRepl) value, dest); break;
+            case 0x000000d8: Write((global::blame_messages.PlayerLevelUpReq) value, dest); break;
+            case 0x000000d9: Write((global::blame_messages.PotionInfo) value, dest); break;
+            case 0x000000da: Write((global::blame_messages.PurchaseCoinBoxRepl) value, dest); break;
+            case 0x000000db: Write((global::blame_messages.PurchaseCoinBoxReq) value, dest); break;
+            case 0x000000dc: Write((global::blame_messages.PurchaseGoldBoxRepl) value, dest); break;
+            case 0x000000dd: Write((global::blame_messages.PurchaseGoldBoxReq) value, dest); break;
+            case 0x000000de: Write((global::blame_messages.PurchaseMultiTicketRepl) value, dest); break;
+            case 0x000000df: Write((global::blame_messages.PurchaseMultiTicketReq) value, dest); break;
+            case 0x000000e0: Write((global::blame_messages.PurchaseShopItemInfo) value, dest); break;
+            case 0x000000e1: Write((global::blame_messages.PurchaseShopItemRepl) value, dest); break;
+            case 0x000000e2: Write((global::blame_messages.PurchaseShopItemReq) value, dest); break;
+            case 0x000000e3: Write((global::blame_messages.PurchaseSkillPointRepl) value, dest); break;
+            case 0x000000e4: Write((global::blame_messages.PurchaseSkillPointReq) value, dest); break;
+            case 0x000000e5: Write((global::blame_messages.PutInCharacterInfoRepl) value, dest); break;
+            case 0x000000e6: Write((global::blame_messages.PutInCharacterInfoReq) value, dest); break;
+            case 0x000000e7: Write((global::blame_messages.PutInInventoryRepl) value, dest); break;
+            case 0x000000e8: Write((global::blame_messages.PutInInventoryReq) value, dest); break;
+            case 0x000000e9: Write((global::blame_messages.PutInPetRepl) value, dest); break;
+            case 0x000000ea: Write((global::blame_messages.PutInPetReq) value, dest); break;
+            case 0x000000eb: Write((global::blame_messages.PvpInfo) value, dest); break;
+            case 0x000000ec: Write((global::blame_messages.PvpInfoRepl) value, dest); break;
+            case 0x000000ed: Write((global::blame_messages.PvpInfoReq) value, dest); break;
+            case 0x000000ee: Write((global::blame_messages.PvpRankRewardRepl) value, dest); break;
+            case 0x000000ef: Write((global::blame_messages.PvpRankRewardReq) value, dest); break;
+            case 0x000000f0: Write((global::blame_messages.PvpUserLobbyInfo) value, dest); break;
+            case 0x000000f1: Write((global::blame_messages.RaidBossStatus) value, dest); break;
+            case 0x000000f2: Write((global::blame_messages.RaiddamageInfo) value, dest); break;
+            case 0x000000f3: Write((global::blame_messages.RankerInfo) value, dest); break;
+            case 0x000000f4: Write((global::blame_messages.RankGradeInfo) value, dest); break;
+            case 0x000000f5: Write((global::blame_messages.RankingInfo) value, dest); break;
+            case 0x000000f6: Write((global::blame_messages.RankingListRepl) value, dest); break;
+            case 0x000000f7: Write((global::blame_messages.RankingListReq) value, dest); break;
+            case 0x000000f8: Write((global::blame_messages.RankType) value, dest); break;
+            case 0x000000f9: Write((global::blame_messages.RebirthRewardRepl) value, dest); break;
+            case 0x000000fa: Write((global::blame_messages.RebirthRewardReq) value, dest); break;
+            case 0x000000fb: Write((global::blame_messages.ReceiveChapterRewardRepl) value, dest); break;
+            case 0x000000fc: Write((global::blame_messages.ReceiveChapterRewardReq) value, dest); break;
+            case 0x000000fd: Write((global::blame_messages.ReceiveInviteCancelPvpRepl) value, dest); break;
+            case 0x000000fe: Write((global::blame_messages.ReceiveInvitePvpRepl) value, dest); break;
+            case 0x000000ff: Write((global::blame_messages.ReceiveMailRepl) value, dest); break;
+            case 0x00000100: Write((global::blame_messages.ReceiveMailReq) value, dest); break;
+            case 0x00000101: Write((global::blame_messages.ReceiveMultiDayRewardRepl) value, dest); break;
+            case 0x00000102: Write((global::blame_messages.ReceiveMultiDayRewardReq) value, dest); break;
+            case 0x00000103: Write((global::blame_messages.ReceiveWeekRewardRepl) value, dest); break;
+            case 0x00000104: Write((global::blame_messages.ReceiveWeekRewardReq) value, dest); break;
+            case 0x00000105: Write((global::blame_messages.RemoveItemNewMarkRepl) value, dest); break;
+            case 0x00000106: Write((global::blame_messages.RemoveItemNewMarkReq) value, dest); break;
+            case 0x00000107: Write((global::blame_messages.RemoveSoulStoneRepl) value, dest); break;
+            case 0x00000108: Write((global::blame_messages.RemoveSoulStoneReq) value, dest); break;
+            case 0x00000109: Write((global::blame_messages.ReNameSoulPageRepl) value, dest); break;
+            case 0x0000010a: Write((global::blame_messages.ReNameSoulPageReq) value, dest); break;
+            case 0x0000010b: Write((global::blame_messages.ResetSkillRepl) value, dest); break;
+            case 0x0000010c: Write((global::blame_messages.ResetSkillReq) value, dest); break;
+            case 0x0000010d: Write((global::blame_messages.RewardDungeonRepl) value, dest); break;
+            case 0x0000010e: Write((global::blame_messages.RewardDungeonReq) value, dest); break;
+            case 0x0000010f: Write((global::blame_messages.RewardMissionRepl) value, dest); break;
+            case 0x00000110: Write((global::blame_messages.RewardMissionReq) value, dest); break;
+            case 0x00000111: Write((global::blame_messages.RewardScenarioRepl) value, dest); break;
+            case 0x00000112: Write((global::blame_messages.RewardScenarioReq) value, dest); break;
+            case 0x00000113: Write((global::blame_messages.RewardType) value, dest); break;
+            case 0x00000114: Write((global::blame_messages.RisenMode) value, dest); break;
+            case 0x00000115: Write((global::blame_messages.RisenRepl) value, dest); break;
+            case 0x00000116: Write((global::blame_messages.RisenReq) value, dest); break;
+            case 0x00000117: Write((global::blame_messages.ScenarioInfo) value, dest); break;
+            case 0x00000118: Write((global::blame_messages.SelectCharacterRepl) value, dest); break;
+            case 0x00000119: Write((global::blame_messages.SelectCharacterReq) value, dest); break;
+            case 0x0000011a: Write((global::blame_messages.SelectSoulPageRepl) value, dest); break;
+            case 0x0000011b: Write((global::blame_messages.SelectSoulPageReq) value, dest); break;
+            case 0x0000011c: Write((global::blame_messages.SellItemRepl) value, dest); break;
+            case 0x0000011d: Write((global::blame_messages.SellItemReq) value, dest); break;
+            case 0x0000011e: Write((global::blame_messages.SendFriendMailRepl) value, dest); break;
+            case 0x0000011f: Write((global::blame_messages.SendFriendMailReq) value, dest); break;
+            case 0x00000120: Write((global::blame_messages.SendFriendShipMailRepl) value, dest); break;
+            case 0x00000121: Write((global::blame_messages.SendFriendShipMailReq) value, dest); break;
+            case 0x00000122: Write((global::blame_messages.ServerList) value, dest); break;
+            case 0x00000123: Write((global::blame_messages.ServerListRepl) value, dest); break;
+            case 0x00000124: Write((global::blame_messages.ServerListReq) value, dest); break;
+            case 0x00000125: Write((global::blame_messages.ShopPurchasedInfo) value, dest); break;
+            case 0x00000126: Write((global::blame_messages.ShowFriendInfoRepl) value, dest); break;
+            case 0x00000127: Write((global::blame_messages.ShowFriendInfoReq) value, dest); break;
+            case 0x00000128: Write((global::blame_messages.SimpleCharacterInfoRepl) value, dest); break;
+            case 0x00000129: Write((global::blame_messages.SimpleCharacterInfoReq) value, dest); break;
+            case 0x0000012a: Write((global::blame_messages.SkillDamageType) value, dest); break;
+            case 0x0000012b: Write((global::blame_messages.SkillInfo) value, dest); break;
+            case 0x0000012c: Write((global::blame_messages.SkillType) value, dest); break;
+            case 0x0000012d: Write((global::blame_messages.SkipTutorialRepl) value, dest); break;
+            case 0x0000012e: Write((global::blame_messages.SkipTutorialReq) value, dest); break;
+            case 0x0000012f: Write((global::blame_messages.SocketProp) value, dest); break;
+            case 0x00000130: Write((global::blame_messages.SoulPageInfo) value, dest); break;
+            case 0x00000131: Write((global::blame_messages.SoulStoneInfo) value, dest); break;
+            case 0x00000132: Write((global::blame_messages.StageRankingListRepl) value, dest); break;
+            case 0x00000133: Write((global::blame_messages.StageRankingListReq) value, dest); break;
+            case 0x00000134: Write((global::blame_messages.StanceType) value, dest); break;
+            case 0x00000135: Write((global::blame_messages.StartBingoMissionRepl) value, dest); break;
+            case 0x00000136: Write((global::blame_messages.StartBingoMissionReq) value, dest); break;
+            case 0x00000137: Write((global::blame_messages.StartMultiRepl) value, dest); break;
+            case 0x00000138: Write((global::blame_messages.StartMultiReq) value, dest); break;
+            case 0x00000139: Write((global::blame_messages.State) value, dest); break;
+            case 0x0000013a: Write((global::blame_messages.StatInfo) value, dest); break;
+            case 0x0000013b: Write((global::blame_messages.StatType) value, dest); break;
+            case 0x0000013c: Write((global::blame_messages.StatusEffect) value, dest); break;
+            case 0x0000013d: Write((global::blame_messages.SyncDailyMissionsRepl) value, dest); break;
+            case 0x0000013e: Write((global::blame_messages.SyncDailyMissionsReq) value, dest); break;
+            case 0x0000013f: Write((global::blame_messages.TakeFreeGiftRepl) value, dest); break;
+            case 0x00000140: Write((global::blame_messages.TakeFreeGiftReq) value, dest); break;
+            case 0x00000141: Write((global::blame_messages.UnEquipJewelRepl) value, dest); break;
+            case 0x00000142: Write((global::blame_messages.UnEquipJewelReq) value, dest); break;
+            case 0x00000143: Write((global::blame_messages.UnEquipPetRepl) value, dest); break;
+            case 0x00000144: Write((global::blame_messages.UnEquipPetReq) value, dest); break;
+            case 0x00000145: Write((global::blame_messages.UnLockItemRepl) value, dest); break;
+            case 0x00000146: Write((global::blame_messages.UnLockItemReq) value, dest); break;
+            case 0x00000147: Write((global::blame_messages.UpdateSkillRepl) value, dest); break;
+            case 0x00000148: Write((global::blame_messages.UpdateSkillReq) value, dest); break;
+            case 0x00000149: Write((global::blame_messages.UpgradeItemRepl) value, dest); break;
+            case 0x0000014a: Write((global::blame_messages.UpgradeItemReq) value, dest); break;
+            case 0x0000014b: Write((global::blame_messages.UpgradeSkillRepl) value, dest); break;
+            case 0x0000014c: Write((global::blame_messages.UpgradeSkillReq) value, dest); break;
+            case 0x0000014d: Write((global::blame_messages.UseGoodsRepl) value, dest); break;
+            case 0x0000014e: Write((global::blame_messages.UseGoodsReq) value, dest); break;
+            case 0x0000014f: Write((global::blame_messages.UsePetRandomBoxRepl) value, dest); break;
+            case 0x00000150: Write((global::blame_messages.UsePetRandomBoxReq) value, dest); break;
+            case 0x00000151: Write((global::blame_messages.Vec3) value, dest); break;
+            case 0x00000152: Write((global::blame_messages.WalletInfo) value, dest); break;
+            case 0x00000153: Write((global::blame_messages.WorkSealRepl) value, dest); break;
+            case 0x00000154: Write((global::blame_messages.WorkSealReq) value, dest); break;
+            case 0x00000155: Write((global::blame_messages.WorkSoulstoneRepl) value, dest); break;
+            case 0x00000156: Write((global::blame_messages.WorkSoulstoneReq) value, dest); break;
+            case 0x00000157: Write((global::blame_messages.WorldMapInfo) value, dest); break;
+            // From this key onward the types come from the funapi namespaces rather than
+            // blame_messages. They share the same key space, so any new blame_messages type would
+            // push these keys up by one.
+            case 0x00000158: Write((global::funapi.management.maintenance_message.MaintenanceMessage) value, dest); break;
+            // FunMessage has its own key and is cast and written like any other entry. Nothing
+            // here unwraps or routes a message it might carry.
+            case 0x00000159: Write((global::funapi.network.fun_message.FunMessage) value, dest); break;
+            case 0x0000015a: Write((global::funapi.network.ping_message.FunPingMessage) value, dest); break;
+            case 0x0000015b: Write((global::funapi.service.multicast_message.FunChatMessage) value, dest); break;
+            case 0x0000015c: Write((global::funapi.service.multicast_message.FunMulticastChannelListMessage) value, dest); break;
+            case 0x0000015d: Write((global::funapi.service.multicast_message.FunMulticastMessage) value, dest); break;
+            // A nested type gets its own key, separate from its enclosing FunMulticastMessage at
+            // 0x15d. It is the highest key, so the switch covers 351 (0x15f) types in all.
+            case 0x0000015e: Write((global::funapi.service.multicast_message.FunMulticastMessage.ErrorCode) value, dest); break;
+        }
+    }
+}
+
+#endregion

@@ -1,0 +1,363 @@
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
+{
+    #region Read
+    /// <summary>
+    /// Reads the trial-dungeon clear request; field 1 is the clear flag and any other field is kept
+    /// as extension data.
+    /// </summary>
+    private static blame_messages.ClearTrialDungeonReq Read(blame_messages.ClearTrialDungeonReq obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (num == 1)
+            {
+                // The object is created lazily on the first field, and NoteObject registers it
+                // with the reader before it is filled in.
+                if (obj == null) { blame_messages.ClearTrialDungeonReq __obj = new blame_messages.ClearTrialDungeonReq(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                bool __item;
+                __item = reader.ReadBoolean();
+                obj.is_clear = __item;
+            }
+            else
+            {
+                if (obj == null) { blame_messages.ClearTrialDungeonReq __obj = new blame_messages.ClearTrialDungeonReq(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                reader.AppendExtensionData(obj);
+            }
+        }
+        // An empty message, or a null obj with no fields, still returns a fresh instance, so
+        // callers never get null back.
+        if (obj == null) { blame_messages.ClearTrialDungeonReq __obj = new blame_messages.ClearTrialDungeonReq(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+        return obj;
+    }
+    #endregion
+    #region Write
+    private static void Write(blame_messages.ClintItemDBInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        // Only the exact type is accepted, because a subclass's extra members have no field
+        // numbers here and would be silently dropped, so a derived instance throws instead.
+        if (obj.GetType() != typeof(blame_messages.ClintItemDBInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.ClintItemDBInfo), obj.GetType());
+        {
+            // Fields 1 to 3 are written unconditionally, even when zero, so every encoded item
+            // carries code, level and uids.
+            long __value = obj.code;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
+        }
+        {
+            long __value = obj.level;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
+        }
+        {
+            // A negative long as an Int64 varint takes ten bytes on the wire; for example, -1
+            // encodes as ten bytes, not one.
+            long __value = obj.uids;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
+        }
+        {
+            blame_messages.ItemStatus __value = obj.equipState;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+
+            // An undefined ItemStatus value throws here instead of being written as a raw number,
+            // so the wire only ever carries 0 or 1 for field 4.
+            switch (__value)
+            {
+                case blame_messages.ItemStatus.NotEquip:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                    break;
+                case blame_messages.ItemStatus.Equip:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, __value);
+                    break;
+            }
+        }
+        {
+            System.Collections.Generic.List<blame_messages.ItemRandomOption> __pendingValue = obj.rand_option;
+            // A null list writes nothing, and so does an empty one, so the reader cannot tell the
+            // two apart.
+            if (__pendingValue != null)
+            {
+                foreach (blame_messages.ItemRandomOption __item in __pendingValue)
+                {
+                    // Each element is its own length-delimited field 5 entry rather than a packed
+                    // block, which is the form the reader's repeated loop expects.
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+                    // The token from StartSubItem must be passed to the matching EndSubItem, which
+                    // writes the element's length; nesting order has to be kept.
+                    ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
+                    Write(__item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                }
+            }
+        }
+        {
+            System.Collections.Generic.List<blame_messages.ItemSocketProperty> __pendingValue = obj.socket_prop;
+            if (__pendingValue != null)
+            {
+                foreach (blame_messages.ItemSocketProperty __item in __pendingValue)
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
+                    Write(__item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                }
+            }
+        }
+        {
+            System.Collections.Generic.List<blame_messages.JewelInfo> __pendingValue = obj.jewels;
+            if (__pendingValue != null)
+            {
+                foreach (blame_messages.JewelInfo __item in __pendingValue)
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
+                    Write(__item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                }
+            }
+        }
+        {
+            System.Collections.Generic.List<blame_messages.StatInfo> __pendingValue = obj.statInfo;
+            if (__pendingValue != null)
+            {
+                foreach (blame_messages.StatInfo __item in __pendingValue)
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
+                    Write(__item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                }
+            }
+        }
+        {
+            bool __value;
+            bool __valueSpecified;
+            __value = obj.is_new;
+            __valueSpecified = obj.is_newSpecified;
+            // Field 9 is written only when flagged as specified, so an unset flag and an explicit
+            // false stay distinguishable to the reader.
+            if (__valueSpecified)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(__value, writer);
+            }
+        }
+        {
+            bool __value;
+            bool __valueSpecified;
+            __value = obj.is_lock;
+            __valueSpecified = obj.is_lockSpecified;
+            // Field 10 follows the same rule as field 9: it is omitted unless is_lockSpecified is
+            // set.
+            if (__valueSpecified)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(__value, writer);
+            }
+        }
+        // Unknown fields captured on read are written after the known ones, so data from a newer
+        // schema survives a read-then-write round trip.
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    #endregion
+    #region Read
+    /// <summary>
+    /// Reads an item record. A non-null obj is filled in place; fields absent from the stream keep
+    /// their current values.
+    /// </summary>
+    private static blame_messages.ClintItemDBInfo Read(blame_messages.ClintItemDBInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        // Kept outside the loop and assigned only on a recognised value; unknown values throw
+        // before it is stored.
+        blame_messages.ItemStatus equipState = default(blame_messages.ItemStatus);
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    {
+                        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                        long __item;
+                        __item = reader.ReadInt64();
+                        obj.code = __item;
+                        break;
+                    }
+                case 2:
+                    {
+                        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                        long __item;
+                        __item = reader.ReadInt64();
+                        obj.level = __item;
+                        break;
+                    }
+                case 3:
+                    {
+                        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                        long __item;
+                        __item = reader.ReadInt64();
+                        obj.uids = __item;
+                        break;
+                    }
+                case 4:
+                    {
+                        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                        int __enumValue = reader.ReadInt32();
+
+                        // Only 0 and 1 are accepted on the wire; any other number throws rather
+                        // than being kept as an undefined enum value, matching the write side.
+                        switch (__enumValue)
+                        {
+                            case 0: equipState = blame_messages.ItemStatus.NotEquip; break;
+                            case 1: equipState = blame_messages.ItemStatus.Equip; break;
+                            default: reader.ThrowEnumException(typeof(blame_messages.ItemStatus), __enumValue); break;
+                        }
+                        obj.equipState = equipState;
+                        break;
+                    }
+                case 5:
+                    {
+                        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                        System.Collections.Generic.List<blame_messages.ItemRandomOption> __pendingValue = obj.rand_option;
+                        if (__pendingValue == null)
+                        {
+                            __pendingValue = new System.Collections.Generic.List<blame_messages.ItemRandomOption>();
+                        }
+                        {
+                            // The current field number is remembered so the loop below keeps
+                            // reading only while the next header repeats the same field.
+                            int field = reader.FieldNumber;
+                            // A do-while is used because the header for the first element has
+                            // already been consumed by the outer loop.
+                            do
+                            {
+                                System.Collections.Generic.List<blame_messages.ItemRandomOption> __dest;
+                                ProtoBuf.SubItemToken __token;
+                                __dest = __pendingValue;
+                                // The sub-item token bounds the element so that its Read stops at
+                                // the element's length and does not run into the parent's fields.
+                                __token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                blame_messages.ItemRandomOption __item;
+                                // Passing null makes the element reader create a new instance for
+                                // each entry rather than reuse one.
+                                __item = Read((blame_messages.ItemRandomOption)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(__token, reader);
+                                __dest.Add(__item);
+                            } while (reader.TryReadFieldHeader(field));
+                        }
+                        break;
+                    }
+                case 6:
+                    {
+                        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                        System.Collections.Generic.List<blame_messages.ItemSocketProperty> __pendingValue = obj.socket_prop;
+                        if (__pendingValue == null)
+                        {
+                            __pendingValue = new System.Collections.Generic.List<blame_messages.ItemSocketProperty>();
+                        }
+                        {
+                            int field = reader.FieldNumber;
+                            do
+                            {
+                                System.Collections.Generic.List<blame_messages.ItemSocketProperty> __dest;
+                                ProtoBuf.SubItemToken __token;
+                                __dest = __pendingValue;
+                                __token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                blame_messages.ItemSocketProperty __item;
+                                __item = Read((blame_messages.ItemSocketProperty)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(__token, reader);
+                                __dest.Add(__item);
+                            } while (reader.TryReadFieldHeader(field));
+                        }
+                        break;
+                    }
+                case 7:
+                    {
+                        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                        System.Collections.Generic.List<blame_messages.JewelInfo> __pendingValue = obj.jewels;
+                        if (__pendingValue == null)
+                        {
+                            __pendingValue = new System.Collections.Generic.List<blame_messages.JewelInfo>();
+                        }
+                        {
+                            int field = reader.FieldNumber;
+                            do
+                            {
+                                System.Collections.Generic.List<blame_messages.JewelInfo> __dest;
+                                ProtoBuf.SubItemToken __token;
+                                __dest = __pendingValue;
+                                __token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                blame_messages.JewelInfo __item;
+                                __item = Read((blame_messages.JewelInfo)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(__token, reader);
+                                __dest.Add(__item);
+                            } while (reader.TryReadFieldHeader(field));
+                        }
+                        break;
+                    }
+                case 8:
+                    {
+                        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                        System.Collections.Generic.List<blame_messages.StatInfo> __pendingValue = obj.statInfo;
+                        if (__pendingValue == null)
+                        {
+                            __pendingValue = new System.Collections.Generic.List<blame_messages.StatInfo>();
+                        }
+                        {
+                            int field = reader.FieldNumber;
+                            do
+                            {
+                                System.Collections.Generic.List<blame_messages.StatInfo> __dest;
+                                ProtoBuf.SubItemToken __token;
+                                __dest = __pendingValue;
+                                __token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                blame_messages.StatInfo __item;
+                                __item = Read((blame_messages.StatInfo)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(__token, reader);
+                                __dest.Add(__item);
+                            } while (reader.TryReadFieldHeader(field));
+                        }
+                        break;
+                    }
+                case 9:
+                    {
+                        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                        // Seeing field 9 at all marks it as specified, even when the value read is
+                        // false, so a later write emits it again.
+                        bool __item;
+                        __item = reader.ReadBoolean();
+                        obj.is_new = __item;
+                        obj.is_newSpecified = true;
+                        break;
+                    }
+                case 10:
+                    {
+                        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                        bool __item;
+                        // As with field 9, the presence of field 10 on the wire sets
+                        // is_lockSpecified.
+                        __item = reader.ReadBoolean();
+                        obj.is_lock = __item;
+                        obj.is_lockSpecified = true;
+                        break;
+                    }
+                default:
+                    {
+                        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+                        // Unrecognised field numbers are stored on the object instead of being
+                        // skipped, so the write side can emit them back unchanged.
+                        reader.AppendExtensionData(obj);
+                        break;
+                    }
+            }
+        }
+        // A message with no fields still yields a new default item rather than null.
+        if (obj == null) { blame_messages.ClintItemDBInfo __obj = new blame_messages.ClintItemDBInfo(); ProtoBuf.ProtoReader.NoteObject(__obj, reader); obj = __obj; }
+        return obj;
+    }
+    #endregion
+}

@@ -1,0 +1,67 @@
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
+{
+            /// <summary>
+            /// Reads fields until the end of the message, creating the reply on first use when none
+            /// is supplied.
+            /// </summary>
+            private static blame_messages.EnterDayDungeonRepl Read(blame_messages.EnterDayDungeonRepl value, ProtoBuf.ProtoReader source)
+        {
+            blame_messages.ErrorCode _error_codeonum = default(blame_messages.ErrorCode);
+            int num2;
+            while ((num2 = source.ReadFieldHeader()) > 0)
+            {
+                var fieldNumber = 0;
+                switch (num2)
+                {
+                    case 1:
+                        if (value == null)
+                        {
+                            value = new blame_messages.EnterDayDungeonRepl();
+                            // Registers the new instance with the reader as soon as it is created,
+                            // before any of its fields are filled.
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
+                        }
+                        fieldNumber = source.ReadInt32();
+                        // An integer that is not a defined ErrorCode throws instead of being
+                        // stored as an undefined enum value.
+                        if (!System.Enum.IsDefined(typeof(blame_messages.ErrorCode), fieldNumber))
+                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), fieldNumber);
+                        _error_codeonum = (blame_messages.ErrorCode)fieldNumber;
+                        value.error_code = _error_codeonum;
+                        continue;
+
+                    case 2:
+                        if (value == null)
+                        {
+                            value = new blame_messages.EnterDayDungeonRepl();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
+                        }
+                        var _walletonum1 = value.wallet ?? new System.Collections.Generic.List<blame_messages.WalletInfo>();
+                        var _walletonum2 = source.FieldNumber;
+                        do
+                        {
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            blame_messages.WalletInfo item = Read(default(blame_messages.WalletInfo), source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            _walletonum1.Add(item);
+                        } while (source.TryReadFieldHeader(_walletonum2));
+                        continue;
+                }
+                // Any field number other than 1 or 2 is kept as extension data on the message
+                // rather than dropped.
+                if (value == null)
+                {
+                    value = new blame_messages.EnterDayDungeonRepl();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
+                }
+                source.AppendExtensionData(value);
+            }
+            // An empty message still returns a non-null instance with default values.
+            if (value == null)
+            {
+                value = new blame_messages.EnterDayDungeonRepl();
+                ProtoBuf.ProtoReader.NoteObject(value, source);
+            }
+            return value;
+        }
+}

@@ -1,0 +1,183 @@
+using System.Collections.Generic;
+using ProtoBuf.Meta;
+
+public sealed partial class AlvoTra : TypeModel
+{
+	private static blame_messages.EnterGoldDungeonRepl Read(blame_messages.EnterGoldDungeonRepl a, global::ProtoBuf.ProtoReader b)
+	{
+		blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (num == 1)
+			{
+				// The reply object is created lazily, on the first field, so a caller-supplied
+				// instance is filled in place rather than replaced.
+				if (a == null)
+				{
+					blame_messages.EnterGoldDungeonRepl obj = new blame_messages.EnterGoldDungeonRepl();
+					// NoteObject registers the new instance with the reader before its fields are
+					// read, so reference tracking sees it.
+					global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+					a = obj;
+				}
+				int num2 = b.ReadInt32();
+				switch (num2)
+				{
+				// Only these values are accepted as error codes; the gaps are deliberate, so 22,
+				// 24, 29 and 800 differ: 800 passes, 22 throws.
+				case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
+				case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
+				case 20: case 21: case 23: case 25: case 26: case 27: case 28: case 31:
+				case 41: case 42: case 43: case 44: case 45: case 46: case 47: case 48: case 49:
+				case 51: case 52: case 53: case 54:
+				case 61: case 62: case 64: case 65: case 66:
+				case 71: case 72: case 73:
+				case 81: case 82: case 83: case 84: case 85: case 86: case 87:
+				case 93:
+				case 101: case 102: case 104: case 105: case 106:
+				case 112: case 113: case 114: case 115:
+				case 121: case 122: case 123:
+				case 131: case 132: case 133: case 134:
+				case 141:
+				case 151: case 152: case 153:
+				case 171: case 172: case 173: case 174:
+				case 181:
+				case 191: case 192: case 193: case 194: case 195: case 196: case 197:
+				case 201: case 202: case 203: case 204: case 205:
+				case 211: case 212: case 214: case 215: case 216:
+				case 221: case 222: case 223:
+				case 231: case 232: case 233: case 234: case 235:
+				case 241: case 251: case 261: case 271: case 281: case 291: case 301: case 311:
+				case 321: case 322: case 323: case 324: case 325:
+				case 331: case 333: case 334:
+				case 341: case 342:
+				case 351: case 352: case 353:
+				case 361: case 362: case 363: case 364:
+				case 371: case 372: case 373: case 374: case 375:
+				case 381: case 382:
+				case 391: case 392: case 393:
+				case 401: case 402:
+				case 411: case 412: case 413:
+				case 461: case 462: case 471:
+				case 491: case 492:
+				case 511: case 512: case 521:
+				case 531: case 532: case 533: case 534:
+				case 541: case 542:
+				case 551: case 552: case 553: case 554: case 555: case 556:
+				case 561: case 571: case 581:
+				case 601: case 602: case 603: case 604:
+				case 611: case 612:
+				case 621: case 622: case 623:
+				case 631: case 632:
+				case 641: case 642: case 643:
+				case 651: case 652: case 653: case 654:
+				case 661:
+				case 671: case 672: case 673: case 674: case 675: case 676:
+				case 681: case 682: case 683:
+				case 691: case 692:
+				case 701: case 702: case 703:
+				case 711: case 712: case 713:
+				case 721:
+				case 731: case 732:
+				case 741: case 742:
+				case 751: case 752:
+				case 761: case 762: case 763:
+				case 771: case 772: case 773: case 774: case 775: case 776:
+				case 781:
+				case 790: case 791: case 792:
+				case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809:
+				case 810:
+					errorCode = (blame_messages.ErrorCode)num2;
+					break;
+				default:
+					// Any integer not in the listed set aborts the whole read; extending
+					// blame_messages.ErrorCode requires adding the new value to this switch, or
+					// replies carrying it fail to parse.
+					b.ThrowEnumException(typeof(blame_messages.ErrorCode), num2);
+					break;
+				}
+				// A repeated field 1 overwrites the earlier value; the last one on the wire wins.
+				a.error_code = errorCode;
+				continue;
+			}
+			if (num == 2)
+			{
+				if (a == null)
+				{
+					blame_messages.EnterGoldDungeonRepl obj3 = new blame_messages.EnterGoldDungeonRepl();
+					global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
+					a = obj3;
+				}
+				// Wallets are appended to any list already on the object, so reading into a reused
+				// instance keeps its old entries.
+				List<blame_messages.WalletInfo> list = a.wallets;
+				if (list == null)
+				{
+					// A fresh list is only used locally here and is never stored back to
+					// a.wallets, so when that property starts out null the parsed wallets do not
+					// reach the reply.
+					list = new List<blame_messages.WalletInfo>();
+				}
+				int fieldNumber = b.FieldNumber;
+				do
+				{
+					List<blame_messages.WalletInfo> list2 = list;
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+					blame_messages.WalletInfo walletInfo = Read((blame_messages.WalletInfo)null, b);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+					list2.Add(walletInfo);
+				}
+				while (b.TryReadFieldHeader(fieldNumber));
+				continue;
+			}
+			if (a == null)
+			{
+				blame_messages.EnterGoldDungeonRepl obj4 = new blame_messages.EnterGoldDungeonRepl();
+				global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
+				a = obj4;
+			}
+			// Unknown fields are kept as extension data so they survive a round trip.
+			b.AppendExtensionData(a);
+		}
+		// An empty message still yields a reply object, never null, with default error code and no
+		// wallets.
+		if (a == null)
+		{
+			blame_messages.EnterGoldDungeonRepl obj2 = new blame_messages.EnterGoldDungeonRepl();
+			global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
+			a = obj2;
+		}
+		return a;
+	}
+
+	private static void Write(blame_messages.EnterGoldDungeonReq a, global::ProtoBuf.ProtoWriter b)
+	{
+		// Subclasses are refused because only the base fields would be written.
+		if (a.GetType() != typeof(blame_messages.EnterGoldDungeonReq))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.EnterGoldDungeonReq), a.GetType());
+		}
+		long num = a.dungeon_id;
+		// Every field is written even at its default, so false flags and zero ids still take bytes
+		// on the wire.
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
+		bool flag = a.buff_1;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
+		bool flag2 = a.buff_2;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, b);
+		bool flag3 = a.buff_3;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteBoolean(flag3, b);
+		bool flag4 = a.is_auto;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteBoolean(flag4, b);
+		long num2 = a.buff_wallet;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+	}
+}

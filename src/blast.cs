@@ -1,0 +1,2 @@
+using ProtoBuf;
+using blame_messages;
