@@ -7,12 +7,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.FreeFightResultRepl), message.GetType());
         }
         // Field 1 is always written, even when the score is zero.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(message.score, dest);
         // Field 2 is written only when marked specified, so an unset drop kind is absent on the
         // wire rather than sent as FDGB, which is wire number 0.
         if(message.typeSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             global::blame_messages.DropType obj3 = message.type;
             // The enum is written by its wire number, not by its CLR value, so reordering or
             // renumbering the C# members leaves the format unchanged; a value with no case here
@@ -42,7 +42,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             }
         }
         if(message.valueSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(message.value, dest);
         }
         // Unknown fields captured on read are written back after the known ones, so a message
@@ -137,7 +137,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         }
         // Both fields are always written, with no specified flags, so zero values are sent
         // explicitly.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(message.drop_type, dest);
         // The amount travels as an 8-byte IEEE double in Fixed64, not a varint; it must be read
         // with ReadDouble to match.

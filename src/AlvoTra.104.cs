@@ -17,7 +17,7 @@ public sealed partial class AlvoTra : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(FriendInfo), value.GetType());
 		}
 		long i = value.index;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(i, writer);
 		string text = value.cname;
 		if (text != null)
@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : TypeModel
 			ProtoWriter.WriteString(text, writer);
 		}
 		blame_messages.CharacterClass attrclass = value.attrclass;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		// Each class maps to a fixed wire number from 1 to 3. Any other value throws rather than
 		// writing a number that Read would reject.
 		switch (attrclass)
@@ -45,7 +45,7 @@ public sealed partial class AlvoTra : TypeModel
 				break;
 		}
 		long level = value.level;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(level, writer);
 		string text2 = value.kakao_id;
 		if (text2 != null)
@@ -54,10 +54,10 @@ public sealed partial class AlvoTra : TypeModel
 			ProtoWriter.WriteString(text2, writer);
 		}
 		long giftdate = value.giftdate;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(giftdate, writer);
 		long logindate = value.logindate;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(logindate, writer);
 		// Unknown fields go after the known ones, so data kept from a read is written back out.
 		ProtoWriter.AppendExtensionData(value, writer);

@@ -27,7 +27,7 @@ public sealed partial class AlvoTra : TypeModel
         // The field-1 header goes out before the switch picks the number. Every path through the
         // switch must therefore write exactly one varint or throw. Skipping the write would leave
         // a header with no value and corrupt the rest of the stream.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The wire number comes from this table, not from the enum's underlying value, so the two
         // can differ without breaking the format. For example, TARGET_BUSY is sent as 5 whatever
         // integer the enum gives it. A new ErrorCode member has no wire form until a case is added

@@ -7,7 +7,7 @@ public sealed partial class AlvoTra
         if((object)obj.GetType()!= (object)typeof(blame_messages.FriendMailInfo)) ThrowUnexpectedSubtype(typeof(blame_messages.FriendMailInfo), obj.GetType());
     long val;
     val = obj.index;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(val, writer);
 
     string s;
@@ -23,7 +23,7 @@ public sealed partial class AlvoTra
 
     blame_messages.CharacterClass val1;
     val1 = obj.attrclass;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
     // Only Paladin, Wizard and Warrior are written; any other value throws after the field header
     // is already written, leaving the output unusable.
     switch(val1)
@@ -45,7 +45,7 @@ public sealed partial class AlvoTra
 
     long val2;
     val2 = obj.level;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(val2, writer);
 
     string s1;
@@ -59,7 +59,7 @@ public sealed partial class AlvoTra
 
     long val3;
     val3 = obj.date;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(val3, writer);
 
     // Fields kept from an earlier read with an unknown number are written back after the known

@@ -9,7 +9,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     blame_messages.ErrorCode c = a.error_code;
     // Field 1 is always written, even when the code is 0, so the reader always receives a result
     // code.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
     // Only the listed numeric codes are written; any other value, including one cast from an
     // unlisted integer, throws before anything else is written for this message.
     switch((int)(c)) {

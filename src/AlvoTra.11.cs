@@ -141,17 +141,17 @@ private static void Write(global::blame_messages.BroadCastRestApiMailRepl a, Pro
         if (a.mailbox_tap_new_0Specified) {
             bool n = a.mailbox_tap_new_0;
             // Bools are varints. Field 2 is tag (2 << 3) | 0 = 16, then one byte, 0 or 1.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteBoolean(n, b);
         }
         if (a.mailbox_tap_new_1Specified) {
             bool n = a.mailbox_tap_new_1;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteBoolean(n, b);
         }
         if (a.mailbox_tap_new_2Specified) {
             bool n = a.mailbox_tap_new_2;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteBoolean(n, b);
         }
         ProtoWriter.AppendExtensionData((IExtensible)a, b);
@@ -213,7 +213,7 @@ private static void Write(global::blame_messages.BroadCastReviveRepl a, ProtoWri
         {
 			// object_id has no flag, so it is always written, even when it is 0.
 			long n = a.object_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt64(n, b);
         }
         {
@@ -234,7 +234,7 @@ private static void Write(global::blame_messages.BroadCastReviveRepl a, ProtoWri
         {
 			// is_cash is always written as well, so false still costs a tag of 24 and a 0 byte.
 			bool n = a.is_cash;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteBoolean(n, b);
         }
         ProtoWriter.AppendExtensionData((IExtensible)a, b);

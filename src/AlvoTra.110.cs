@@ -28,7 +28,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // header is (1 << 3) | 0 = 0x08, a varint tag. The header goes out before the value is
         // validated. If the default branch throws, the writer is left part-way through a field,
         // and nothing written to dest in this call should be used.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each case writes an explicit wire number instead of casting the enum to int. The numbers
         // on the wire are fixed per member here and can stay stable even if the enum's own values
         // change. They are not contiguous. For example, 22, 24, 29 and 30 have no member. When a

@@ -366,12 +366,12 @@ public sealed partial class AlvoTra : TypeModel
         // varint, and every one is written unconditionally, so zero values still take space on the
         // wire.
         long npc_index = obj.npc_index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // A negative npc_index is written as a ten-byte varint, because int64 uses no zigzag
         // encoding; for example -1 takes ten bytes while 1 takes one.
         ProtoWriter.WriteInt64(npc_index, writer);
         global::blame_messages.DropType type = obj.type;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         // The enum is written as its underlying integer; only DropType values 0 to 5 are accepted,
         // matching the whitelist a reader would apply.
         int typeValue = (int)type;
@@ -392,7 +392,7 @@ public sealed partial class AlvoTra : TypeModel
                 break;
         }
         long value = obj.value;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         // The same applies to value: a negative reward amount costs ten bytes on the wire.
         ProtoWriter.WriteInt64(value, writer);
         // Extension data goes last so that unknown fields from an earlier read follow the known

@@ -88,10 +88,10 @@ public sealed partial class AlvoTra : TypeModel {
             long num = (long)instance.host_object_id;
             // Both ids are always written, even when zero, as varints. A negative long takes ten
             // bytes on the wire.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
             num = (long)instance.guest_object_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -147,7 +147,7 @@ public sealed partial class AlvoTra : TypeModel {
             } while(false);
             long num = (long)instance.dungeon_uid;
             // dungeon_uid is always written, even when its value is zero.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
             str = instance.inviter_name;
             do

@@ -22,7 +22,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         // Varint, the header byte is (1 << 3) | 0 = 0x08. The header is written before the value
         // is validated. If the default branch throws, dest already holds a header with no value
         // after it, and whatever dest has produced so far must be discarded rather than sent.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each named ErrorCode member is mapped explicitly to the number sent on the wire. The
         // wire number is written as a literal in each case, so it does not depend on the member's
         // own numeric value in the enum. Renumbering an enum member therefore does not change what

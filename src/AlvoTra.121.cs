@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     private static blame_messages.InviteRaidMessageResultRepl Read(blame_messages.InviteRaidMessageResultRepl value, ProtoBuf.ProtoReader source)
     {

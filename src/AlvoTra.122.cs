@@ -4,7 +4,7 @@ using blame_messages;
 /// Serializer model for the messages types; each Write overload writes one message type's fields
 /// straight to a ProtoWriter without reflection.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes an InviteRaidRepl as field 1 (the error code) followed by any stored extension

@@ -8,7 +8,7 @@ using System;
 /// has both a writer and a reader. The two Read methods are overloaded only on their first
 /// parameter, so a call that passes a bare null needs a cast to pick the message type.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Reads an InviteRaidRepl, merging into obj when one is given, and returns the same instance.

@@ -15,7 +15,7 @@ private static void Write(blame_messages.JoinMultiRepl obj, ProtoBuf.ProtoWriter
   blame_messages.ErrorCode enumValue = obj.error_code;
   // Field 1 is always written, even for UNDEFINED, so a result code is on the wire in every
   // message. The header is a single varint byte: (1 << 3) | 0 = 8.
-  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
   // Each case maps the enum member to its wire number explicitly instead of casting the enum. The
   // numbers have gaps and do not follow the order of the cases: SURVIVAL_GRID_CUT_OFF_WEIGHT
   // writes 21, the next case writes 23, and then 25. Renumbering or reordering the C# enum

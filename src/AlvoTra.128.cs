@@ -3,7 +3,7 @@
 /// protobuf stream, and each Write emits one with fixed field numbers. Changing a field number or
 /// wire type here breaks compatibility with the other side of the connection.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 /// <summary>
 /// Reads a JoinMultiRepl until ReadFieldHeader returns 0 (end of the stream or of the enclosing

@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : TypeModel {
         // The field header is emitted before the switch. If the value is unknown, the default
         // branch throws after the header is already in dest, so the caller must treat the output
         // as unusable once this method throws.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Each enum member is mapped to an explicit wire number rather than cast. This keeps the
         // wire numbers fixed even if the C# enum is reordered or renumbered. When adding a member,
         // add a case here with the wire number the peer expects, or the default branch will reject
@@ -771,40 +771,40 @@ public sealed partial class AlvoTra : TypeModel {
             // All six numeric fields are varint int64 values. Negative values are written with
             // WriteInt64, which as plain int64 takes 10 bytes on the wire for any negative number.
             // Values 0 to 127 take one byte, and 300, for example, takes two.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(backing_value, dest);
         }
         // Each block is guarded by its own Specified flag, so a set exp is sent even when level is
         // not.
         if (value.expSpecified) {
             var backing_value = value.exp;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(backing_value, dest);
         }
         // skillpoint1 and skillpoint2 are separate fields, 4 and 5. Swapping their numbers would
         // silently exchange the two pools on the receiving side.
         if (value.skillpoint1Specified) {
             var backing_value = value.skillpoint1;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(backing_value, dest);
         }
         if (value.skillpoint2Specified) {
             var backing_value = value.skillpoint2;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt64(backing_value, dest);
         }
         // ap and its last-update time are separate optional fields. Either can be sent without the
         // other, and the receiver has to handle one arriving alone.
         if (value.apSpecified) {
             var backing_value = value.ap;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt64(backing_value, dest);
         }
         // The timestamp is written as a raw int64 varint with no unit conversion. Whatever unit
         // the caller stores is what the peer receives.
         if (value.ap_lastUpdate_timeSpecified) {
             var backing_value = value.ap_lastUpdate_time;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt64(backing_value, dest);
         }
         // Unknown fields kept from an earlier deserialization are copied back out, so a round trip

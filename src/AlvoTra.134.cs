@@ -6,7 +6,7 @@
 /// message type to a ProtoWriter. Field numbers and enum wire values here must stay in step with
 /// the peer that produces or consumes these messages, or data will be rejected or misread.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Decodes the leaderboard reply. Field 1 is the result status and field 2 holds the repeated

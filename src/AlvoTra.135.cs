@@ -20,7 +20,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
     global::blame_messages.ErrorCode f = a.error_code;
     // The header is written once before the switch, and every case writes only the value. A new
     // case must not write its own header, or field 1 would appear twice.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     // Each enum member is mapped to an explicit wire number rather than cast, so the number on the
     // wire comes from this table and not from the member's underlying value. The numbers are not
     // contiguous: 22, 24, 29, 30 and many others never appear. The reader must use the same table,
@@ -279,7 +279,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       long nr = a.change_rank_gap;
       // Field 2 is written only when its flag is set. The header and the value are a pair and must
       // never be separated by another write.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
       // This is a plain int64 varint, not zigzag. A gap of +3 costs one byte, but any negative
       // gap, for example -1, is sign-extended to the full ten bytes. Switching to a signed
       // encoding would change the wire format for every reader.
@@ -330,7 +330,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       // The value is copied to a local before the header is written, so the header and value calls
       // read a single snapshot of the property.
       long num2 = a.reward_cash;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
     }
     // Same null-means-absent rule as the pet. The item body is length-prefixed by the start and
@@ -370,7 +370,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       long num3 = a.remain_cash;
       // The field numbers here have to match the reader's schema exactly. Renumbering any of 1 to
       // 11 breaks decoding for existing peers, even if this method still runs without error.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt64(num3, b);
     }
     // The name needs two conditions to be written: the flag must be set and the string must be

@@ -140,7 +140,7 @@ public sealed partial class AlvoTra : TypeModel {
         if(obj.GetType() != typeof(global::blame_messages.LockItemReq)) TypeModel.ThrowUnexpectedSubtype(typeof (global::blame_messages.LockItemReq), obj.GetType());
         long item_uid = obj.item_uid;
         // item_uid is always written, even when 0, as field 1 varint; negative ids take ten bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(item_uid, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -97,10 +97,10 @@ public sealed partial class AlvoTra : TypeModel {
 		}
 		long value = instance.buff_group;
 		// Both fields are always written, even when zero.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(value, dest);
 		long value2 = instance.buff_level;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(value2, dest);
 		// This re-emits unknown fields that were kept when the message was read.
 		ProtoWriter.AppendExtensionData(instance, dest);

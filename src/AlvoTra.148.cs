@@ -7,7 +7,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 private static void Write(blame_messages.MailReason obj, global::ProtoBuf.ProtoWriter writer) {
     // Field 1 is always written as a varint. Its header goes out before the value is checked, so
     // an unknown value throws after the header is already in the stream.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);if(obj == blame_messages.MailReason.blame_me) {
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);if(obj == blame_messages.MailReason.blame_me) {
         // Each member is written as a fixed number from 1 to 13 in this order, whatever its
         // numeric value in the enum is. Renumbering a member here changes what is written for it.
         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);

@@ -809,12 +809,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             // always contains both headers. The header byte is (field << 3) | wire type. Here that
             // is 1 << 3 | 0 = 0x08, so item_index 5 is encoded as 0x08 0x05. A negative value is
             // written as a ten-byte varint, because int64 is not zigzag-encoded.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(instance.item_index, dest);
             // Field 2 gives the header 2 << 3 | 0 = 0x10, so wallet 300 is encoded as 0x10 0xAC
             // 0x02. These field numbers and wire types must stay in step with the cases in the
             // matching Read.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(instance.wallet, dest);
     	    // Extension data is appended after the known fields. Unknown fields picked up when the
     	    // object was read are sent back out unchanged.

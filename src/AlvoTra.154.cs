@@ -11,7 +11,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         val = obj.character_uid;
         
         // Field 1 is always written, even when zero, so the reader always sees the character id.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
 
         string other_name;

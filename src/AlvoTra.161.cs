@@ -92,21 +92,21 @@ public sealed partial class AlvoTra : TypeModel
         if (instance.obj_idSpecified)
         {
             var tmp = instance.obj_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp, dest);
         }
 
         if (instance.page_indexSpecified)
         {
             var tmp2 = instance.page_index;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp2, dest);
         }
 
         if (instance.battle_statusSpecified)
         {
             var tmp3 = instance.battle_status;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp3, dest);
         }
 

@@ -14,7 +14,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		global::blame_messages.ErrorCode val = obj.error_code;
 		// The field header is written before the value is checked, so on a rejected code the
 		// output already holds a dangling header and must be discarded.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// The case list is the set of error codes this serializer accepts; a new enum member must
 		// be added here too or writing it will throw.
 		switch((int)val)

@@ -15,7 +15,7 @@ public sealed partial class AlvoTra : TypeModel {
 		// The header (field 1, varint, encoded as the single byte 0x08) is written before the
 		// value is validated. If the default branch throws, the header is already in the stream
 		// with no value after it, so the writer must not be reused for this message.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// Each known member maps to a fixed wire number. The protocol depends on these numbers and
 		// not on the enum's own ordering, so existing mappings must never change. The numbers are
 		// sparse; values such as 22, 24, 29, 30 and 32 to 40 are never emitted.

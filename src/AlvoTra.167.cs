@@ -4,7 +4,7 @@ using bcl = global::ProtoBuf.BclHelpers;
 /// Serializer for reply messages. Each Write overload emits one message type in protobuf binary
 /// form through a ProtoWriter.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Writes PcAttackRepl as a single varint field 1 (error code), followed by any stored extension
   /// data. Worked bytes for LowGameRank: header (1 &lt;&lt; 3) | 0 = 0x08, then 101 = 0x65, so two

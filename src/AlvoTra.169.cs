@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : TypeModel {
+public sealed partial class AlvoTra : TypeModel {
 	private static blame_messages.PcAttackReq Read(blame_messages.PcAttackReq obj, ProtoReader source) {
 		int num;
 		// Field headers are read until ReadFieldHeader returns 0 at the end of this message or
@@ -110,7 +110,7 @@ public sealed class AlvoTra : TypeModel {
 		if (obj.GetType() != typeof(blame_messages.PcIntroSkipReq))
 			TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PcIntroSkipReq), obj.GetType());
 		long objectId = obj.object_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(objectId, dest);
 		// Preserved unknown fields are written back after the known field.
 		ProtoWriter.AppendExtensionData(obj, dest);

@@ -1037,7 +1037,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         long object_id = obj.object_id;
         // object_id goes out as field 1 in varint form. A negative value is encoded as a full
         // ten-byte varint because WriteInt64 does not zigzag-encode.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(object_id, writer);
         blame_messages.Vec3 end_pos = obj.end_pos;
         // A null position writes nothing at all, so the reader cannot tell a missing end_pos from
@@ -1073,7 +1073,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         long type = obj.type;
         // type is written as field 5 in varint form, like object_id, with the same ten-byte cost
         // for negative values.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(type, writer);
         blame_messages.Vec3 direction = obj.direction;
         if ((object)direction != null)

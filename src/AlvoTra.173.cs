@@ -1,6 +1,6 @@
 using blame_messages;
 
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads a PcReviveRepl from the stream, filling the passed instance or creating one. Field 1

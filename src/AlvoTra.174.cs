@@ -22,7 +22,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             // It goes out before the value is checked. If the switch below reaches its default,
             // the stream already holds this header with no value after it, so the caller must
             // discard dest instead of sending or reusing it.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Only the values listed here can be written. The gaps are rejected just like
             // out-of-range numbers: 22, 24, 29, 30, 32 to 40, 50, 55 to 60 and more. A value added
             // to ErrorCode therefore also needs its own case here, or every reply carrying it

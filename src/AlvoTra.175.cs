@@ -859,7 +859,7 @@ public sealed partial class AlvoTra : TypeModel
 		// pet_index goes out as field 1 using varint encoding of the full 64-bit value. A negative
 		// index therefore takes ten bytes on the wire.
 		long pet_index = FunInstance.pet_index;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, funProtoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, funProtoWriter);
 		ProtoWriter.WriteInt64(pet_index, funProtoWriter);
 		// total_gold goes out as field 2 with Fixed64 wire type, so it always occupies exactly
 		// eight bytes after the header.

@@ -24,7 +24,7 @@ public sealed partial class AlvoTra : TypeModel
     // ends in a header with no value and must be thrown away. Field 1 is written every time, even
     // for success, so the reader always gets an explicit code and never falls back to its own
     // default.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // Each wire number comes from this table, not from the enum's own numeric value, so reordering
     // or renumbering ErrorCode members does not change what goes on the wire. The numbers are
     // sparse: 22, 24, 29, 30, 32 to 40 and many others have no case. A new enum member needs its

@@ -9,49 +9,49 @@ public sealed partial class AlvoTra : TypeModel {
         // Fields 1 to 8 are always written, even when zero or false, so a reader sees them
         // present; only fields 9 to 14 depend on their Specified flags.
         long index = (long)obj.index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Int64 uses plain varint encoding, so a negative value such as -1 takes 10 bytes on the
         // wire.
         ProtoWriter.WriteInt64(index, dest);
         long level = (long)obj.level;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(level, dest);
         bool is_equip = (bool)obj.is_equip;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(is_equip, dest);
         long equip_index = (long)obj.equip_index;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(equip_index, dest);
         bool acquire = (bool)obj.acquire;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(acquire, dest);
         bool is_acquire = (bool)obj.is_acquire;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(is_acquire, dest);
         bool is_die = (bool)obj.is_die;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(is_die, dest);
         long cont_index = (long)obj.cont_index;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt64(cont_index, dest);
         // Each optional field is emitted only when its Specified flag is set, so a value that was
         // never set is left out of the message rather than written as zero.
         if(obj.countSpecified)
         {
             long count = (long)obj.count;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt64(count, dest);
         }
         if(obj.gradeSpecified)
         {
             long grade = (long)obj.grade;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt64(grade, dest);
         }
         if(obj.toughen_levelSpecified)
         {
             long toughen_level = (long)obj.toughen_level;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt64(toughen_level, dest);
         }
         if(obj.exp_levelSpecified)
@@ -71,7 +71,7 @@ public sealed partial class AlvoTra : TypeModel {
         if(obj.enchant_levelSpecified)
         {
             long enchant_level = (long)obj.enchant_level;
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt64(enchant_level, dest);
         }
         // Unknown fields kept from an earlier read are appended after the known ones, so they are

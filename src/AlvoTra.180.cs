@@ -15,7 +15,7 @@ using global::System.Reflection;
 /// Serializer built on protobuf-net's TypeModel that writes messages field by field through
 /// ProtoWriter, without going through reflection.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     #region Nested serializers
     /// <summary>

@@ -374,7 +374,7 @@ public sealed partial class AlvoTra : TypeModel
         long characterUid = message.character_uid;
         // Field 1 uses the varint wire type to match ReadInt64 on the reading side. A negative id
         // is encoded in ten bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(characterUid, writer);
         float gainExp = message.gain_exp;
         // Field 2 is a 4-byte little-endian IEEE float, so its wire type must be Fixed32. If the

@@ -11,13 +11,13 @@ public sealed partial class AlvoTra : TypeModel {
         field = obj.code;  // blame_messages.PotionInfo.code
         // All three fields are written even when zero, so a default value still takes space on the
         // wire.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(field, dest);
         field = obj.count;  // blame_messages.PotionInfo.count
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(field, dest);
         field = obj.start_time;  // blame_messages.PotionInfo.start_time
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(field, dest);
         // Unknown fields kept by Read are written back after the known ones.
         ProtoWriter.AppendExtensionData(obj, dest);

@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable 675
 
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     #region Write Methods
     /// <summary>

@@ -24,7 +24,7 @@ public sealed partial class AlvoTra : TypeModel
             // The field header goes out before the value is checked. When the default branch
             // throws, field 1's header is already in dest, so whatever dest holds at that point is
             // not a complete message and must be discarded, not sent.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Each accepted code has its own case, and anything not listed falls to the default
             // branch and throws. The list has gaps (22, 24, 29, 30, 32 to 40 and more), and those
             // values are rejected just like codes outside the range. A new ErrorCode member needs

@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 		// The field header for field 1 is written before the code is checked. If the default
 		// branch throws, the header is already in dest with no value after it, so a caller that
 		// catches the exception must discard the whole output.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// Every labelled case writes exactly (int)x_error_code, the same number the default branch
 		// writes for a defined member. The switch only splits known members from unknown ones. A
 		// member added to ErrorCode later is still written, through the default branch, with no

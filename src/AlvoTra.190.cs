@@ -820,7 +820,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // wire, even when it is 0. The header goes out before the value is checked. An unknown
         // mode therefore throws only after this header has already been written to dest, so the
         // destination should be discarded on failure.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
             case (global::blame_messages.MultiMode)0:

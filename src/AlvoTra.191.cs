@@ -1,6 +1,6 @@
 using ProtoBuf.Serializers;
 
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 	private static blame_messages.PurchaseMultiTicketReq Read(blame_messages.PurchaseMultiTicketReq value, ProtoBuf.ProtoReader source)
 	{

@@ -14,7 +14,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     long num;
     num = instance.shopindex;
     // Field 1 is written always, even when shopindex is 0, because it has no Specified flag.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(num, writer);
     // An optional string goes out only when its Specified flag is set and it is not null. A
     // Specified field holding null is dropped, so it reads back as not specified.

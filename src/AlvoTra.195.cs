@@ -504,7 +504,7 @@ public sealed partial class AlvoTra : TypeModel
         // explicit count; for example a count of 5 goes out as header byte 0x08 followed by varint
         // 0x05.
         long skillPointNum = type.skillPoint_num;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(skillPointNum, dest);
         // Extension data captured on read is written back after the known field, preserving
         // unknown fields across a read then write.

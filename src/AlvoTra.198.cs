@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net model. The field numbers and wire types in Write and Read must match
 /// each other and the peer's schema, or values are misread.
 /// </summary>
-public sealed class AlvoTra : TypeModel {
+public sealed partial class AlvoTra : TypeModel {
 
 	private static void Write(blame_messages.PutInCharacterInfoReq obj, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted. A subclass would throw rather than be written with just

@@ -326,11 +326,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         long friendmailuid = message.friendmailuid;
         // Field numbers and wire types must match the Read below and the peer's schema. Field 1 is
         // a varint Int64, so a negative uid is encoded in ten bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(friendmailuid, writer);
         bool is_accept = message.is_accept;
         // Field 2 is a varint boolean: true is written as 1 and false as 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(is_accept, writer);
         // Extension data goes last, after the known fields. Its fields can reuse numbers that the
         // reader does not know, and they are written back as they were read.

@@ -1282,7 +1282,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         long num = message.character_uid;
         // character_uid is always written, even when zero, because no default check guards it.
         // Field 1 is a varint, so negative ids take the full ten bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 
         // List<blame_messages.ClintItemDBInfo> citeminfo

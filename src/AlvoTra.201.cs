@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(blame_messages.PutInPetRepl instance, ProtoBuf.ProtoWriter dest)
 	{
@@ -14,7 +14,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 		// throws after the header is already in the destination, leaving the output incomplete, so
 		// callers must treat a thrown writer as unusable. The field is always written, even for
 		// ERR_OK, so a reader always sees the code.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// Each enum member is written as its wire number, not as its C# value. This table is the
 		// contract with the other side: changing a number here changes what a peer decodes, so a
 		// number must never be reused or renumbered. Adding a member to ErrorCode needs a new case

@@ -15,7 +15,7 @@ public sealed partial class AlvoTra : TypeModel {
 		blame_messages.ErrorCode erc = a.error_code;
 		// The field header is written before the value is validated, so an unknown code throws
 		// after the header is already in the writer.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		int code = (int)erc;
 		// Only the listed numeric codes are written; the list has gaps (22, 24, 29 and more), so a
 		// value missing from it fails even if the enum defines it.

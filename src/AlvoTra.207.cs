@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// layout is fixed in code here. Changing a message's fields means changing its routines in this
 /// class as well.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
 	/// <summary>
 	/// Decodes a PvpRankRewardRepl from source. Field 1 is the error code as a varint int32, and

@@ -1,4 +1,4 @@
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Writes a RankingListRepl as protobuf fields 1 to 5 in ascending field order, then any
 	/// extension data the object carries. Field 1 is always written, so a reader always sees a
@@ -14,7 +14,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		// The result code is written as a varint header for field 1, followed by the wire number
 		// chosen by the switch below. The header goes out before the switch, so an unmapped value
 		// throws after the header has already been emitted.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// This switch translates each ErrorCode member into its fixed wire number instead of
 		// casting the enum's integer value. The wire numbers have gaps, for example 21 jumps to 23
 		// and 28 jumps to 31, so a new member must get its own case here with the number the
@@ -773,7 +773,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		// setting the flag sends nothing, and a value of 0 is sent whenever the flag is set.
 		if(obj.last_rankSpecified) {
 			long rank = obj.last_rank;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			// WriteInt64 writes a plain varint, not a zigzag encoding. A negative rank therefore
 			// takes ten bytes on the wire, for example -1 is encoded as ten bytes.
 			global::ProtoBuf.ProtoWriter.WriteInt64(rank, dest);
@@ -783,7 +783,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		// left out.
 		if(obj.is_pvp_rank_rewardSpecified) {
 			bool reward = obj.is_pvp_rank_reward;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(reward, dest);
 		}
 		// Unknown fields kept from an earlier read are appended after the known fields 1 to 5.

@@ -5,7 +5,7 @@ using Fun = blame_messages;
 /// as the subtype check, come from the base class. Each message type is written by a dedicated
 /// static method rather than through reflection at run time.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 
 	// int32 error_code (Field 1)
 	static void Write(Fun.ChangeStanceRepl message, ProtoBuf.ProtoWriter writer) {

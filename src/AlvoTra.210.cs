@@ -899,7 +899,7 @@ public sealed partial class AlvoTra : TypeModel
 		RankType rtype = rankingListReq.rtype;
 		// The header is written before the value is validated. An unsupported RankType therefore
 		// throws after field 1's header is already in the output.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		RankType rankType = rtype;
 		// RankType members are mapped to wire numbers explicitly, not cast. Name goes out as 1 and
 		// Pvp as 99, so the wire values do not depend on the enum's declared numbering.

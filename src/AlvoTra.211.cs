@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
 using blame_messages;
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
   private static blame_messages.RankingListReq Read(blame_messages.RankingListReq instance, ProtoBuf.ProtoReader source)
   {

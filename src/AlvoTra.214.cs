@@ -8,7 +8,7 @@ public sealed partial class AlvoTra : TypeModel {
         long val534 = obj520.character_uid;
         // Field 1 is always written, even when the identifier is zero, so a reader sees it on
         // every message.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest534);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest534);
             global::ProtoBuf.ProtoWriter.WriteInt64(val534, dest534);
         
         // Unknown fields kept from an earlier read are written back, so a round trip loses

@@ -12,7 +12,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // The field 1 header is written before the value is checked. If the default branch throws,
         // the writer is left holding a header with no value, so the caller must discard the whole
         // output rather than reuse it. The header byte is (1 << 3) | 0 = 0x08.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // This switch is a whitelist of the error codes the wire format knows. A value that casts
         // to ErrorCode but has no case here, such as 22 or 24, falls to the default branch and
         // throws. Adding an ErrorCode member therefore also means adding a case here.
@@ -285,7 +285,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             System.Int64 remainChapterCount = message.remain_chapter_count;
             // The header byte is (3 << 3) | 0 = 0x18. For example, a count of 5 is written as the
             // bytes 0x18 0x05.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             // The value is written as a plain varint, not zigzag. A negative count therefore
             // always takes 10 bytes, while 0 to 127 take one.
             ProtoBuf.ProtoWriter.WriteInt64(remainChapterCount, writer);

@@ -847,7 +847,7 @@ public sealed partial class AlvoTra : TypeModel
 		// carries an explicit chapter id. It is a varint, so small non-negative ids take few
 		// bytes, while negative ids always take ten.
 		long chapter_id = request.chapter_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, protoWriter);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, protoWriter);
 		ProtoBuf.ProtoWriter.WriteInt64(chapter_id, protoWriter);
 		// Extension data is appended after the known field, which round-trips fields this client
 		// does not recognize. A null request would fail at the GetType call above, before reaching

@@ -17,7 +17,7 @@ public sealed partial class AlvoTra : TypeModel {
       blame_messages.ErrorCode val = obj.error_code;
       // The field header is written before the value is checked. If the default branch throws,
       // dest is left holding a header with no value, so that writer's output cannot be used.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // Only the enum values listed here are accepted. Any other numeric value of ErrorCode, such
       // as one of the gaps like 22, 24 or 29, falls to the default branch and throws. A new
       // ErrorCode member therefore needs its own case here, or every reply carrying it fails to
@@ -281,7 +281,7 @@ public sealed partial class AlvoTra : TypeModel {
           // The repeated field is written unpacked, with one header per element. For field 2 with
           // Varint, that header is the single byte 0x10, i.e. (2 << 3) | 0. Duplicate ids are all
           // written, in list order.
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           // Ids are written as plain varints, not zigzag. A negative id always takes ten bytes,
           // while small positive ids take one or two.
           ProtoWriter.WriteInt64(en.Current, dest);
@@ -294,7 +294,7 @@ public sealed partial class AlvoTra : TypeModel {
     if (obj.add_goldSpecified)
     {
       long val = obj.add_gold;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       // Gold, cash and coin amounts are 64-bit signed varints. A negative amount costs ten bytes
       // on the wire.
       ProtoWriter.WriteInt64(val, dest);
@@ -302,25 +302,25 @@ public sealed partial class AlvoTra : TypeModel {
     if (obj.add_cashSpecified)
     {
       long val = obj.add_cash;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val, dest);
     }
     if (obj.add_coinSpecified)
     {
       long val = obj.add_coin;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val, dest);
     }
     if (obj.remain_cashSpecified)
     {
       long val = obj.remain_cash;
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val, dest);
     }
     if (obj.remain_coinSpecified)
     {
       long val = obj.remain_coin;
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val, dest);
     }
     // A null item writes nothing. There is no way to send an empty item as distinct from no item,

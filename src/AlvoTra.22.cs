@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Builds a ChangeStanceRepl from the stream, or fills the instance passed in when obj is not
@@ -804,7 +804,7 @@ public sealed class AlvoTra : TypeModel
         // The header is written unconditionally, before the value is checked. The stance is
         // therefore always sent, even when it equals its default, and never skipped as an omitted
         // field. The tag byte is (1 << 3) | 0 = 0x08.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Only OUTSIDE (sent as 1) and MOUNTAIN (sent as 2) have a wire form. Any other value,
         // including a zero default if that is not one of these two members, throws. The numbers
         // here must stay in step with the cases in the reader below, or a written request could
@@ -894,12 +894,12 @@ public sealed class AlvoTra : TypeModel
     {
         // Rejects derived types for the same reason as the request writer.
         if (((object)obj).GetType() != typeof( blame_messages.ChapterCount)) TypeModel.ThrowUnexpectedSubtype(typeof( blame_messages.ChapterCount), ((object)obj).GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative value is written as a 64-bit two's-complement varint and takes ten bytes. For
         // example, -1 becomes ten bytes, the first nine 0xFF and the last 0x01. Small non-negative
         // ids take one byte each.
         ProtoWriter.WriteInt64(obj.chapter_id, dest);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // The order of fields 1 then 2 matches the field numbers. Readers accept any order, but
         // keeping this one makes the output for equal values byte-for-byte identical.
         ProtoWriter.WriteInt64(obj.count, dest);

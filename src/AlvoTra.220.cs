@@ -767,7 +767,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         // returns false once those bytes are used up, so a packed run of three
                         // varints adds exactly three ids.
                         var xros0_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) xros0_list.Add(source.ReadInt64());
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) xros0_list.Add(source.ReadInt64());
                         // Closing the sub-item checks that the declared length was consumed
                         // exactly, and the outer message resumes after it.
                         global::ProtoBuf.ProtoReader.EndSubItem(xros0_token, source);

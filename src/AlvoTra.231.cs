@@ -104,7 +104,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         blame_messages.StanceType stancetype = obj.stancetype;
         // The field header is written before the value is checked, so an unknown stance throws
         // with the header already in the output.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Stance maps to fixed wire numbers: ST_NORMAL is 1 and ST_ZHANDOU is 2. Any other value
         // throws instead of being written.
         switch (stancetype)

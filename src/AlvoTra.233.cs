@@ -337,7 +337,7 @@ public sealed partial class AlvoTra : TypeModel
         long val = instance.count;
         // Field number 1 with varint wire type must match case 1 in the matching Read; changing
         // either one alone breaks decoding on the other side.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // WriteInt64 encodes negative values as a ten-byte varint rather than with zigzag
         // encoding, so negative counts are legal but large. For example, -1 takes ten bytes while
         // 1 takes one.

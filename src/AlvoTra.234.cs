@@ -23,7 +23,7 @@ static void Write(blame_messages.RewardMissionRepl obj, ProtoWriter dest) {
     // throws, the header is already in the output with no value after it. Callers must treat the
     // whole destination as unusable after that exception. The tag here is (1 << 3) | 0 = 0x08, a
     // single byte.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // Each error code is mapped to its wire number by an explicit case, not by casting the enum.
     // The wire numbers therefore do not depend on how the enum's members are numbered or ordered
     // in C#. Reordering or renumbering the enum changes nothing on the wire unless these cases
@@ -771,7 +771,7 @@ static void Write(blame_messages.RewardMissionRepl obj, ProtoWriter dest) {
         var value0 = obj.missionIndex;
         // The tag for field 2 as a varint is (2 << 3) | 0 = 0x10. Fields 3 and 4 below use 0x18
         // and 0x20 in the same way.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // WriteInt64 stores the value as a plain varint with no zigzag step. For example, 5 takes
         // one byte (0x05), while 300 takes two bytes (0xAC 0x02). Any negative value takes the
         // full ten bytes, because its sign bits are carried through all 64 bits.
@@ -780,7 +780,7 @@ static void Write(blame_messages.RewardMissionRepl obj, ProtoWriter dest) {
     if (obj.reward_goldSpecified)
     {
         var value1 = obj.reward_gold;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         // Gold uses the same varint encoding as the mission number, so its size grows with its
         // magnitude. A reward of 1000 takes two bytes (0xE8 0x07).
         ProtoWriter.WriteInt64(value1, dest);
@@ -788,7 +788,7 @@ static void Write(blame_messages.RewardMissionRepl obj, ProtoWriter dest) {
     if (obj.reward_cashSpecified)
     {
         var value2 = obj.reward_cash;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         // Cash follows the same rule as gold: it is written only under its flag, even when the
         // value is 0.
         ProtoWriter.WriteInt64(value2, dest);

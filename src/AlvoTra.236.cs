@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : TypeModel
         // The result code is always written, even when it would be the first value in the list, so
         // the reply always carries field 1. The header goes out before the switch, and each case
         // writes only the value that follows it.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Each enum member is translated to its wire number one case at a time instead of casting
         // the enum to an int. This keeps the bytes tied to the agreed protocol numbers even if the
         // C# enum's own underlying values were ever reordered or renumbered. When adding a code,
@@ -778,7 +778,7 @@ public sealed partial class AlvoTra : TypeModel
             // The value is copied to a local before the header is written, so the header and the
             // value are emitted back to back.
             long rewardScenarioId = message.reward_scenario_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Written as a signed 64-bit varint. A negative id therefore takes the full ten bytes
             // on the wire, while a small positive one such as 5 takes a single byte.
             ProtoWriter.WriteInt64(rewardScenarioId, writer);

@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 using blame_messages;
-public sealed class AlvoTra : TypeModel {
+public sealed partial class AlvoTra : TypeModel {
 	/// <summary>
 	/// Fills a CharacterInfo from the reader. When obj is null the instance is created on the first
 	/// field, so an existing object passed in is merged into rather than replaced.

@@ -2,7 +2,7 @@ using System;
 
 using ProtoBuf;
 		
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 
     /// <summary>
     /// Reads a SelectSoulPageRepl until ReadFieldHeader returns 0 (end of message). Field 1 is the
@@ -57,7 +57,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         System.Int64 value_soulpage = typedInstance.soulpage;
         // soulpage is always written, even when it is zero. For example, page 3 goes out as header
         // byte 0x08 followed by varint 0x03.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(value_soulpage, dest);
         // Unknown fields kept from an earlier read are written back after the known ones.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

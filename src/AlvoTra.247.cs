@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serializes a sell-item reply through the protobuf-net TypeModel write path, writing each field
 /// by hand in a fixed order.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes three fields in ascending number order: 1 is the result code, 2 holds the removed

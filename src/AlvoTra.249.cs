@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serializer model for the reply messages, written as a TypeModel so protobuf-net can call these
 /// fixed writers directly instead of inspecting the types at run time.
 /// </summary>
-public sealed class AlvoTra : TypeModel 
+public sealed partial class AlvoTra : TypeModel 
 {
 	/// <summary>
 	/// Writes one SendFriendMailRepl to dest as protobuf fields. The error code always goes out as

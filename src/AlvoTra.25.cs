@@ -2,7 +2,7 @@
 /// Serializer model for the blame_messages types. Each Write overload encodes one message type
 /// field by field against a ProtoWriter.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a CheatEraseIDRepl as protobuf. The order is fixed: check the exact type, write field

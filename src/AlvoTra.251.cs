@@ -24,7 +24,7 @@ public sealed partial class AlvoTra : TypeModel
         // bytes on the wire: tag 0x08, which is (1 << 3) | 0 for field 1 as a varint, followed by
         // 0x29 for 41.
         var tmp0 = obj.error_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Each enum member is mapped to a fixed wire number in this table; the member's position
         // in the enum does not set it. Renaming a member or reordering the enum leaves the wire
         // format alone. Adding a member needs a new case here, otherwise writing it throws.
@@ -778,7 +778,7 @@ public sealed partial class AlvoTra : TypeModel
                 // Every element gets its own tag, so field 2 is written as an unpacked repeated
                 // field. The tag byte is 0x10, which is (2 << 3) | 0. An id of 5 therefore costs
                 // two bytes: 0x10 0x05.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // Ids are written as plain int64 varints, not zigzag. A non-negative id under 128
                 // takes one byte. Any negative id is sign-extended to 64 bits and always takes ten
                 // bytes.

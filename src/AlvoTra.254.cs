@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     // The field 1 header goes out before the value is checked. If the default branch throws, the
     // writer already holds a header with no value, so the partial output cannot be used and must
     // be discarded.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
     // Every accepted code is written as the same integer it holds, so the wire value equals the
     // enum's numeric value. Values not listed, including the gaps such as 22, 24, 29 or 30, fall
     // to the default branch and throw. A new ErrorCode member therefore needs its own case here,

@@ -16,7 +16,7 @@ blame_messages.ErrorCode errorCode=message.error_code;
 // The header is written before the code is checked. If the switch reaches its default branch, the
 // stream already holds the field 1 header with no value after it. Callers should discard the
 // output when this method throws rather than send it on.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
 // The wire number comes from this table, not from casting the enum to int. Renumbering or
 // reordering the enum's members does not change what is sent, but every member needs its own case.
 // The numbers rise with the case order yet leave gaps, for example 22, 24, 29 and 30. No code here

@@ -17,16 +17,16 @@ public sealed partial class AlvoTra : TypeModel
     // throws instead of writing a partial message.
     if((object) message.GetType() != (object) typeof (global::blame_messages.SimpleCharacterInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof (global::blame_messages.SimpleCharacterInfoReq), message.GetType());
     long characterUid = message.character_uid;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(characterUid, writer);
     long characterLevel = message.character_level;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt64(characterLevel, writer);
     long characterExp = message.character_exp;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt64(characterExp, writer);
     long skillPoint = message.skillpoint_1;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt64(skillPoint, writer);
     if(message.pi_playtimeSpecified)
     {
@@ -46,13 +46,13 @@ public sealed partial class AlvoTra : TypeModel
     if(message.pi_killmonsterSpecified)
     {
       long killMonster = message.pi_killmonster;
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt64(killMonster, writer);
     }
     if(message.pi_total_killmonsterSpecified)
     {
       long totalKillMonster = message.pi_total_killmonster;
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt64(totalKillMonster, writer);
     }
     if(message.pi_gaingoldSpecified)
@@ -277,7 +277,7 @@ public sealed partial class AlvoTra : TypeModel
   /// </summary>
   private static void Write(global::blame_messages.SkillDamageType value, ProtoWriter writer)
   {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     if(value == global::blame_messages.SkillDamageType.None)
       ProtoWriter.WriteInt32(0, writer);
     else if(value == global::blame_messages.SkillDamageType.Physics)
@@ -384,30 +384,30 @@ public sealed partial class AlvoTra : TypeModel
     // Same exact-type rule as for SimpleCharacterInfoReq; subclasses are rejected.
     if((object) message.GetType() != (object) typeof (global::blame_messages.SkillInfo)) TypeModel.ThrowUnexpectedSubtype(typeof (global::blame_messages.SkillInfo), message.GetType());
     long id = message.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(id, writer);
     long stance = message.stance;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt64(stance, writer);
     long slotNo = message.slot_no;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt64(slotNo, writer);
     long first = message.first;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt64(first, writer);
     long second = message.second;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt64(second, writer);
     long third = message.third;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt64(third, writer);
     long fourth = message.fourth;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
     ProtoWriter.WriteInt64(fourth, writer);
     if(message.isopenSpecified)
     {
       bool isOpen = message.isopen;
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isOpen, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) message, writer);
@@ -526,7 +526,7 @@ public sealed partial class AlvoTra : TypeModel
   /// </summary>
   private static void Write(global::blame_messages.SkillType value, ProtoWriter writer)
   {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     if(value == global::blame_messages.SkillType.Target)
       ProtoWriter.WriteInt32(1, writer);
     else if(value == global::blame_messages.SkillType.Self)

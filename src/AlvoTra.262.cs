@@ -61,7 +61,7 @@ public sealed partial class AlvoTra : TypeModel {
         }
         long page_num = value.page_num;
         // page_num is written even when it is zero. A reader always sees field 1 for a page.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(page_num, dest);
         string page_name = value.page_name;
         // A null name is left out of the output completely. On reading, a missing field 2 leaves
@@ -163,10 +163,10 @@ public sealed partial class AlvoTra : TypeModel {
         long slot = value.slot;
         // slot and index are always written, even when zero. The reader then assigns both
         // explicitly.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(slot, dest);
         long index = value.index;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(index, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }

@@ -36,7 +36,7 @@ public sealed partial class AlvoTra : TypeModel
 
     private static void Write(global::blame_messages.StanceType obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Enum values are written as their wire numbers, not their C# values: righttype goes out
         // as 1, lefttype as 2. Any other value throws, so it cannot be sent.
         switch (obj)

@@ -22,7 +22,7 @@ private static void Write(StartMultiRepl obj, ProtoWriter writer) {
     // key (1 << 3) | 0 = 0x08, so Success goes out as the two bytes 0x08 0x00. The header goes out
     // before the value is checked. If the default branch throws, the writer already holds a key
     // with no value, and that output should not be used.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // Each case writes the same number as its label, so the wire value is the enum's numeric
     // value. For example, 23 is written as the varint 23 and 810 as the two bytes 0xAA 0x06.
     // Numbers with no case, such as 22, 24, 29, 30, 55 or any negative value, reach the default

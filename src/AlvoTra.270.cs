@@ -62,7 +62,7 @@ public sealed partial class AlvoTra : TypeModel{
         long typeValue = instance.type;
         // Field 1 is a varint int64 and field 2 a fixed 8-byte double. These numbers and wire
         // types must match the reader above, or existing messages will not decode.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(typeValue, writer);
         double statValue = instance.value;
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed64, writer);
@@ -113,7 +113,7 @@ public sealed partial class AlvoTra : TypeModel{
     /// written, so a partial field may already be in the stream.
     /// </summary>
     private static void Write(global::blame_messages.StatType value, ProtoWriter writer){
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value){
             case (global::blame_messages.StatType) 0:{
                 ProtoWriter.WriteInt32((int) 0, writer);
@@ -187,7 +187,7 @@ public sealed partial class AlvoTra : TypeModel{
     /// after the field header has been written.
     /// </summary>
     private static void Write(global::blame_messages.StatusEffect value, ProtoWriter writer){
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value){
             case (global::blame_messages.StatusEffect) 0:{
                 ProtoWriter.WriteInt32((int) 0, writer);

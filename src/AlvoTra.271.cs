@@ -17,7 +17,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         blame_messages.ErrorCode typedValue = instance.error_code;
         // The header always precedes the value, so field 1 is written even for SUCCESS. With field
         // number 1 and wire type Varint (0), the tag byte is (1 << 3) | 0 = 0x08.
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Each enum member maps to a fixed number on the wire. The numbers are not contiguous, so
         // this must stay an explicit table rather than a cast. Changing a number changes what
         // every reader of field 1 decodes.

@@ -1299,7 +1299,7 @@ public sealed partial class AlvoTra : TypeModel
             long wireValue = obj.character_uid;
             // Wire type Varint must match the ReadInt64 call in the reader below. Changing one
             // without the other makes the field unreadable.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(wireValue, dest);
             // A null mission list writes nothing for field 2, which reads back the same as an
             // empty list. The difference between null and empty is not kept on the wire.

@@ -26,7 +26,7 @@ public sealed partial class AlvoTra: TypeModel
         global::blame_messages.ErrorCode _error_code = obj.error_code;
         // The header goes out before the switch, so if the enum value is unmapped the stream
         // already holds a header for field 1 with no value after it when the exception is raised.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each C# enum member is mapped to its fixed wire number here rather than cast to int. The
         // wire numbers are sparse and need not match the members' underlying values. For example,
         // BAG_POTION_EMPTY goes out as 0 and BAG_POTION_EMPTY_2 as 93. Changing any number here
@@ -770,7 +770,7 @@ public sealed partial class AlvoTra: TypeModel
         if(obj.typeSpecified)
         {
             global::System.Int64 _type = obj.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // This is a plain signed varint, not zigzag, so a negative value takes the full ten
             // bytes on the wire. For example, -1 is written as ten bytes while 1 is written as
             // one.
@@ -781,7 +781,7 @@ public sealed partial class AlvoTra: TypeModel
         if(obj.add_goldSpecified)
         {
             global::System.Int64 _add_gold = obj.add_gold;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(_add_gold, dest);
         }
         // Remaining coins go out as field 4 under the same rule. Presence follows
@@ -789,14 +789,14 @@ public sealed partial class AlvoTra: TypeModel
         if(obj.remain_coinSpecified)
         {
             global::System.Int64 _remain_coin = obj.remain_coin;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(_remain_coin, dest);
         }
         // Remaining cash is field 5, and presence again follows only its flag.
         if(obj.remain_cashSpecified)
         {
             global::System.Int64 _remain_cash = obj.remain_cash;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(_remain_cash, dest);
         }
         {

@@ -28,7 +28,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.UnEquipJewelRepl), ((object)((object)value)).GetType());
         }
         blame_messages.ErrorCode errorCode = value.error_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The field header is already written before this check, so an unknown code throws with a
         // partial field in the output; only codes in this set are written, as plain int32 varints.
         if (UnEquipJewelReplErrorCodes.Contains((int)errorCode)) {
@@ -47,7 +47,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         // Slot is written only when flagged, so a slot of 0 is still sent if slotSpecified is set.
         if (value.slotSpecified) {
             long slot = value.slot;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(slot, writer);
         }
         // Unknown fields kept from an earlier read are written back after the known ones.

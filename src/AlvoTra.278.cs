@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using blame_messages;
 
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     private static UnEquipPetRepl Read(blame_messages.UnEquipPetRepl instance, ProtoBuf.ProtoReader source)
     {

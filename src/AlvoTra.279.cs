@@ -1,4 +1,4 @@
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one UnLockItemRepl to dest in this order: the error code as field 1, the item id as
@@ -10,7 +10,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // would pass the parameter type. A derived object could carry members this writer never
         // emits, so it is rejected rather than written with them dropped.
         if((object)obj.GetType() != (object)typeof(blame_messages.UnLockItemRepl)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.UnLockItemRepl), obj.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Field 1 has no "specified" check and is written on every call, even when the code is 0.
         // The header is written before the switch, so each case only has to add the varint value.
         // A new error code has to get a case of its own here, or serializing it will throw.
@@ -271,7 +271,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // therefore always takes ten bytes on the wire.
             System.Int64 tmp = (System.Int64)obj.item_uid;
             // Field 2 is written after field 1, so the output keeps ascending field order.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         // Extension data goes last, after the known fields, so fields this type does not model are

@@ -1293,7 +1293,7 @@ public sealed partial class AlvoTra : TypeModel
     long num = instance.item_uid;
     // Field 1 with wire type Varint. The header and the value must be written as a pair; the
     // header alone would leave a truncated field.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // Written as a plain signed varint, matching the ReadInt64 in the request reader and in reply
     // field 2. A value of 5 encodes as the single byte 0x05 after the header.
     ProtoWriter.WriteInt64(num, dest);

@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : TypeModel
         // throws, the writer already holds a field-1 tag with no value after it, so that output
         // must be discarded. The field is written unconditionally, even for OK: OK costs two bytes
         // (08 00) rather than being omitted as a default.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // The wire number comes from this table, not from the enum's underlying value. Changing a
         // member's numeric value in ErrorCode alone does not change what is sent. To change the
         // wire number, change the matching WriteInt32 argument.

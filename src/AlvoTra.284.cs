@@ -351,7 +351,7 @@ private static blame_messages.UpgradeItemRepl Read(blame_messages.UpgradeItemRep
             if (obj.GetType() != typeof(blame_messages.UpgradeItemReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.UpgradeItemReq), obj.GetType());
             // Field 1 is written even when zero, so the receiver always sees an explicit item uid.
             var __tmp_item_uid = obj.item_uid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // WriteInt64 writes a 64-bit varint; a negative uid takes the full ten bytes on the
             // wire, e.g. -1 encodes as ten bytes rather than one.
             ProtoBuf.ProtoWriter.WriteInt64(__tmp_item_uid, dest);
@@ -372,7 +372,7 @@ private static blame_messages.UpgradeItemRepl Read(blame_messages.UpgradeItemRep
                             // Each uid gets its own header as an unpacked repeated field, so three
                             // offered items produce three field-2 entries in list order, and
                             // duplicates are written as given.
-                            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                             ProtoBuf.ProtoWriter.WriteInt64(__tmp_in_offeritem_uids, dest);
                         }
                     }
@@ -385,7 +385,7 @@ private static blame_messages.UpgradeItemRepl Read(blame_messages.UpgradeItemRep
             }
             var __tmp_wallet = obj.wallet;
             // Wallet is always written as an int64 varint, including zero.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__tmp_wallet, dest);
             // Extension data captured when this object was read goes last, so unknown fields
             // round-trip after the known ones.

@@ -827,13 +827,13 @@ public sealed partial class AlvoTra : TypeModel
         var skillCode = obj.skill_code;
         // The field header is (field number << 3) | wire type. For field 1 as a varint that is (1
         // << 3) | 0 = 8, so skill_code 5 is written as the bytes 08 05.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // A negative Int64 is written as a full 10-byte varint, because no zigzag encoding is used
         // here.
         ProtoWriter.WriteInt64(skillCode, writer);
         var slot = obj.slot;
         // For field 2 the header is (2 << 3) | 0 = 16, so slot 2 is written as the bytes 10 02.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(slot, writer);
         // Extension data captured when the object was read is appended after the known fields, so
         // unknown fields survive a read and write round trip.

@@ -23,7 +23,7 @@ public sealed partial class AlvoTra : TypeModel
 		// Field 1 is required, so its header goes out before the value is checked. An unknown code
 		// then throws with the header already in the writer, which leaves the output unusable.
 		ErrorCode errorCode = a.error_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		// The wire number is not assumed to equal the enum's numeric value; each member is mapped
 		// to its number explicitly. The numbers have gaps (22, 24, 29, 30 and others never
 		// appear), so changing a case silently changes what a reader decodes.
@@ -758,7 +758,7 @@ public sealed partial class AlvoTra : TypeModel
 		if (a.cost_typeSpecified)
 		{
 			CostType costType = a.cost_type;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			// Cost kinds map to 0 to 5 with no gaps. As with the error code, an unknown value
 			// throws after its field header has been written.
 			switch (costType)

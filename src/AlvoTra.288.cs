@@ -4,7 +4,7 @@
 /// enum members are reordered or renumbered. A wire value with no case raises an error instead of
 /// being cast blindly into the enum.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
         /// <summary>
         /// Reads a UseGoodsRepl from the reader and returns the instance it filled. If the caller

@@ -24,7 +24,7 @@ public sealed partial class AlvoTra : TypeModel
         // The header for field 1 goes out before the value is checked. If the code is unknown, the
         // writer already holds a tag with no value when the exception from the default case is
         // thrown, so the whole output must be discarded.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // This switch is a whitelist of the ErrorCode values allowed on the wire. The gaps are
         // rejected, for example 22, 24, 29, 30, 32 to 40 and 50. A new ErrorCode member needs its
         // own case here or it will throw. Each case writes the same number it matched, so the wire

@@ -866,7 +866,7 @@ public sealed partial class AlvoTra : TypeModel
         // negative value is encoded as a 10-byte two's-complement varint, for example -1 takes 10
         // bytes where 1 takes 1.
         long shop_index = instance.shop_index;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(shop_index, dest);
         // Extension data comes last, so any unknown fields captured on read are sent back after
         // the known field.

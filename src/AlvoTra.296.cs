@@ -328,13 +328,13 @@ public sealed partial class AlvoTra : TypeModel
 			long fieldValue_base_soulpage = value.base_soulpage;
 			// WriteInt64 sign-extends negatives, so a negative value costs ten bytes on the wire.
 			// For example, slot 3 takes 1 byte after its header, while slot -1 takes 10.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(fieldValue_base_soulpage,dest);
 			long fieldValue_slot = value.slot;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(fieldValue_slot,dest);
 			long fieldValue_item_uid = value.item_uid;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(fieldValue_item_uid,dest);
 			// Unknown fields kept from an earlier read are written after the known ones, so a
 			// request passed through unchanged keeps them.

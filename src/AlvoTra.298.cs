@@ -10,7 +10,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     /// stays as it is, every later key will reach the wrong writer. The cast will then throw
     /// InvalidCastException instead of writing bytes.
     /// </summary>
-    protected internal override void Serialize(int messageId, object value, ProtoBuf.ProtoWriter dest) {
+    protected override void Serialize(int messageId, object value, ProtoBuf.ProtoWriter dest) {
         // There is no default branch, so a key outside 0x0–0x15e returns without writing anything
         // and without raising an error. A mismatched type raises InvalidCastException from the
         // cast, before dest is touched. If the target is a class, a null value passes the cast and

@@ -2,7 +2,7 @@
 /// Serializer model for the reply messages. Each Write overload emits one message type's fields in
 /// ascending field-number order, straight onto a ProtoWriter.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a CheatMailRepl as field 1 (error code), then field 2 (mail entries), then any

@@ -401,7 +401,7 @@ public sealed partial class AlvoTra : TypeModel {
 		// clear_time is written unconditionally, even when zero, so the receiver always sees field
 		// 1.
 		long val_99 = instance.clear_time;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// WriteInt64 uses plain varint rather than zigzag: a negative clear_time takes the full
 		// ten bytes on the wire, and the reader must use the matching int64 decoding.
 		ProtoBuf.ProtoWriter.WriteInt64(val_99, dest);

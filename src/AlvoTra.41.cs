@@ -805,10 +805,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // explicit false and an explicit 0 reward. For example, is_clear true with reward_gold
         // 1500 encodes as 08 01 10 DC 0B. Here 0x08 and 0x10 are the headers for fields 1 and 2,
         // and 1500 becomes the two varint bytes DC 0B.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(isClear, dest);
         long rewardGold = instance.reward_gold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // A negative reward_gold is written as a 10-byte varint, because Int64 values are not
         // zigzag-encoded.
         global::ProtoBuf.ProtoWriter.WriteInt64(rewardGold, dest);

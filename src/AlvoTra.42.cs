@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : TypeModel
 		// The header for field 1 goes out before the value is checked, so an unknown code throws
 		// after the header is already in the stream; the caller must treat the output as unusable
 		// once this method throws.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
 		// Each listed code is written as its own Int32 value, so adding a code to ErrorCode
 		// without adding a case here makes replies carrying it fail at the default branch rather
@@ -763,7 +763,7 @@ public sealed partial class AlvoTra : TypeModel
 
 			// Field 2 is a plain 64-bit varint, so a negative gauge takes the full ten bytes on
 			// the wire.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
         }
 

@@ -41,24 +41,24 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // Fields 1 to 3 are written unconditionally, even when zero, so every encoded item
             // carries code, level and uids.
             long __value = obj.code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }
         {
             long __value = obj.level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }
         {
             // A negative long as an Int64 varint takes ten bytes on the wire; for example, -1
             // encodes as ten bytes, not one.
             long __value = obj.uids;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }
         {
             blame_messages.ItemStatus __value = obj.equipState;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 
             // An undefined ItemStatus value throws here instead of being written as a raw number,
             // so the wire only ever carries 0 or 1 for field 4.
@@ -142,7 +142,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // false stay distinguishable to the reader.
             if (__valueSpecified)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(__value, writer);
             }
         }
@@ -155,7 +155,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // set.
             if (__valueSpecified)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(__value, writer);
             }
         }

@@ -3,7 +3,7 @@
 /// protobuf bytes without reflection, so the field numbers and enum wire values here are the wire
 /// contract. Both sides of a connection must agree on them exactly.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 		/// <summary>
 		/// Writes a CompleteMultiLoadRepl as a single field carrying its status code, followed by

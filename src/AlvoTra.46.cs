@@ -13,7 +13,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// reaches the default branch the writer already holds a header with no value; the
 		// exception thrown there is what stops a half-written message from being treated as
 		// complete.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Each enum member is written as an explicit wire number rather than cast to int, so the
 		// numbers on the wire stay fixed even if members are reordered or renumbered in C#. A new
 		// ErrorCode member needs its own case here, or it falls to the default branch and throws.
@@ -767,7 +767,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			// Field 2 always follows field 1 on the wire here. Readers of protocol buffers accept
 			// fields in any order, but keeping them in ascending field order keeps the output
 			// byte-for-byte stable.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 		}
 		// Extension data is appended last, after the known fields, so any fields kept from an

@@ -9,7 +9,7 @@ using blame_messages;
 /// Anything it writes must match what the server expects byte for byte, so field numbers, wire
 /// types and the numeric error codes below are part of the protocol, not local choices.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Writes a ComposeItemRepl as field 1 (error code, varint) and then an optional field 2 (the

@@ -15,7 +15,7 @@ sealed public partial class AlvoTra : ProtoBuf.Meta.TypeModel
       // Field 1 is written on every call, success included, and is never skipped for a default
       // value. Wire type Varint pairs with the WriteInt32 calls below. The header must come before
       // the switch because each case writes only the number, not the tag.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // This maps each ErrorCode member to a fixed wire number rather than writing the enum's own
       // value, so the wire contract lives in these case labels. Changing a number here changes
       // what every reader sees for that error. Two cases must never share a number, or a reader

@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : TypeModel
 			// Scalar fields are always written, even when zero, so a reader sees them explicitly
 			// rather than relying on defaults.
 			long tmp = obj.object_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		// A null position is omitted entirely; the reader then leaves the target's position
@@ -44,22 +44,22 @@ public sealed partial class AlvoTra : TypeModel
 		}
 		{
 			long tmp = obj.damage;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		{
 			long tmp = obj.status;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		{
 			long tmp = obj.extra_affected_code;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		{
 			long tmp = obj.extra_affected_value;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		{
@@ -69,7 +69,7 @@ public sealed partial class AlvoTra : TypeModel
 		}
 		{
 			long tmp = obj.remain_hp;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		// Field 10 is written only when the Specified flag is set, so a StatusEffect of None can
@@ -77,7 +77,7 @@ public sealed partial class AlvoTra : TypeModel
 		if(obj.status_effectSpecified)
 		{
 			StatusEffect tmp = obj.status_effect;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			switch(tmp)
 			{
 				case StatusEffect.None: ProtoWriter.WriteInt32((int) 0, dest); break;
@@ -97,7 +97,7 @@ public sealed partial class AlvoTra : TypeModel
 			// nothing.
 			foreach (var tmp in (List<long>)obj.buff_list)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmp, dest);
 			}
 		}
@@ -213,7 +213,7 @@ public sealed partial class AlvoTra : TypeModel
 				if(source.WireType == WireType.String)
 				{
 					var oldEndOffset = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						buff_list.Add(source.ReadInt64());
 					}

@@ -317,12 +317,12 @@ public sealed partial class AlvoTra : TypeModel {
         long tmpint64 = obj.first_jewel_uid;
         // Both uids are written every time, even when zero, so a reader always sees fields 1 and
         // 2.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // int64 is encoded as a plain varint, so a negative uid takes ten bytes on the wire while
         // small positive ones take one or two; for example 300 encodes as the two bytes 0xAC 0x02.
         ProtoWriter.WriteInt64(tmpint64, writer);
         tmpint64 = obj.second_jewel_uid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(tmpint64, writer);
         // Extension data goes after the known fields, so the known fields always come first on the
         // wire. Readers do not depend on field order, but changing this order changes the produced

@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // the same stream. The header is tag (1 << 3) | 0, which is 8, a single byte, because
         // field 1 uses the varint wire type. It must stay Varint to match WriteInt32 below, since
         // a readback expecting varint would misread any other wire type.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The enum is switched on its integer value, so only the numbers listed as cases pass. The
         // set has gaps: 22, 24, 29, 30 and 32 through 40 are among the values that reach the
         // default branch and throw. So does any negative number and anything above 810. A cast

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Reads a ConfirmRaidMessageRepl from the protobuf stream. Field 1 is the error code; any
@@ -897,7 +897,7 @@ public sealed class AlvoTra : TypeModel
         // The header is written before the value is checked. An unmapped value therefore throws
         // after the header is already in the output, leaving that output unusable, so the caller
         // should discard the writer after an exception.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
             case global::blame_messages.CostType.ENERGY:

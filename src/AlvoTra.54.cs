@@ -29,7 +29,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		blame_messages.ErrorCode prop1 = obj.error_code;
 		// The header is written before the switch. An unknown code therefore throws after the tag
 		// is already in dest, and the output stream must be treated as unusable once that happens.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(key = ProtoBuf.WireType.Varint), dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(key = ProtoBuf.WireType.Variant), dest);
 		// Each enum member is mapped to an explicit wire number instead of being cast. The number
 		// written depends only on this table, not on the enum's underlying values in C#. The
 		// numbers are sparse: for example 22, 24, 29 and 30 never appear. Reordering or
@@ -1054,7 +1054,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		if (obj.first_pet_indexSpecified)
 		{
 			long fld0 = obj.first_pet_index;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(key = ProtoBuf.WireType.Varint), dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(key = ProtoBuf.WireType.Variant), dest);
 			// WriteInt64 writes plain varints, not zigzag. Any negative value therefore takes the
 			// full 10 bytes, while for example 300 takes two (0xAC 0x02).
 			ProtoBuf.ProtoWriter.WriteInt64(fld0, dest);
@@ -1065,7 +1065,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		if (obj.start_cashSpecified)
 		{
 			long fld1 = obj.start_cash;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)(key = ProtoBuf.WireType.Varint), dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)(key = ProtoBuf.WireType.Variant), dest);
 			// Negative cash would likewise encode in 10 bytes, because the varint is not zigzag.
 			ProtoBuf.ProtoWriter.WriteInt64(fld1, dest);
 		}

@@ -99,7 +99,7 @@ public sealed partial class AlvoTra : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(CreateCharacterReq), instance.GetType());
 		}
 		CharacterClass attrclass = instance.attrclass;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Only Fire, Water and Thunder go out, as 1, 2 and 3; any other class value throws.
 		switch (attrclass)
 		{

@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     // header has already been written with no value after it, which is why a failed write must not
     // be used. Every case writes its value with WriteInt32, which encodes a varint and so agrees
     // with the Varint wire type given here.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     // Each case maps a named ErrorCode member to an explicit wire number, rather than casting the
     // enum to int. The number sent is therefore fixed by this table and does not follow the enum's
     // underlying values. Adding, reordering or renumbering members in ErrorCode does not change

@@ -16,7 +16,7 @@ public sealed partial class AlvoTra : TypeModel
         // its default case, the stream already holds a dangling header for field 1, so a caller
         // that catches the exception must discard the whole output. Field 1 is always written,
         // even for Success, so the reader always receives an explicit result code.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Each case writes a fixed wire number instead of casting the enum, so reordering or
         // renumbering the C# members never changes the bytes on the wire. A member added to
         // ErrorCode without a case here is rejected by the default case. Values up to 127 encode
@@ -279,7 +279,7 @@ public sealed partial class AlvoTra : TypeModel
         // Field 2 is also written unconditionally, and it has no specified flag, so every reply
         // carries a status.
         blame_messages.AttendanceStatus _status = obj.status;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // Only Done and NextReward have wire values, 1 and 2. No member maps to wire value 0, and
         // every other value, including one cast from an integer, throws below. That leaves the
         // header for field 2 already written in the output.
@@ -299,7 +299,7 @@ public sealed partial class AlvoTra : TypeModel
         if (obj.reward_typeSpecified)
         {
             blame_messages.RewardType _reward_type = obj.reward_type;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             // RewardType wire values are explicit and sparse: 1 to 4, 11, 21 to 25, 31 to 34, and
             // 40 to 43. Every one of them fits in a single varint byte.
             switch (_reward_type)
@@ -353,7 +353,7 @@ public sealed partial class AlvoTra : TypeModel
         if (obj.reward_countSpecified)
         {
             System.Int64 _reward_count = obj.reward_count;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             // The count is written as a plain Int64 varint, not zigzag-encoded. A count of 1000
             // takes two bytes, 0xE8 0x07, but any negative count always takes ten bytes.
             ProtoWriter.WriteInt64((System.Int64)_reward_count, dest);

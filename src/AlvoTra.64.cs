@@ -16,7 +16,7 @@ public sealed partial class AlvoTra : TypeModel {
 		ErrorCode errorcode = obj.error_code;
 		 // Field 1 is always written, even when the code is OK, so a reader sees the result code
 		 // in every reply.
-		 ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ErrorCode val = errorcode;
 		// The header is already written before this check, so an unknown code throws with the
 		// writer partly filled and the output must be discarded.

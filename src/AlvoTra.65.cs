@@ -349,13 +349,13 @@ public sealed partial class AlvoTra : TypeModel
         // Field numbers 1 and 2 must match the numbers the request Read below expects and the
         // numbers the server's message definition uses. Changing either side alone would misroute
         // item_uid and wallet.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Varint encoding of a signed 64-bit value: small non-negative ids take a few bytes, while
         // any negative value always takes ten bytes because it is not zigzag encoded.
         ProtoWriter.WriteInt64(val_item_uid, dest);
         long val_wallet = default(long);
         val_wallet = obj.wallet;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // wallet is sent as a plain 64-bit number in the request, whereas the reply's wallet in
         // field 3 is a nested message.
         ProtoWriter.WriteInt64(val_wallet, dest);

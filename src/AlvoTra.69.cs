@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// A TypeModel whose writers encode each message type field by field with fixed wire numbers rather
 /// than discovering them at run time.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
 	#region blame_messages.EnterDailyDungeonRepl
 	/// <summary>

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// 消息反序列化protobuf类,该类是根据protobuf.net生成的
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// obj may be null on entry; a new instance is created at the first field read.

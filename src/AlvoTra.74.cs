@@ -11,7 +11,7 @@ public sealed partial class AlvoTra : TypeModel
             // Only the exact type is accepted. Anything else, including a subclass, throws.
             if (tp != typeof(blame_messages.EnterDayDungeonReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.EnterDayDungeonReq), tp); }
             DayoftheWeek val = obj.day;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The wire number is mapped case by case, so it does not depend on the enum's own
             // numeric values. An undefined day throws instead of writing a stray number. The
             // header byte here is (1 << 3) | 0 = 8.
@@ -43,7 +43,7 @@ public sealed partial class AlvoTra : TypeModel
                 break;
             }
             DungeonLevel val2 = obj.level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Level uses the same explicit mapping: EASY to EXPERT go out as 0 to 3, and anything
             // else throws.
             switch(val2)
@@ -67,21 +67,21 @@ public sealed partial class AlvoTra : TypeModel
             // Every field is written, even when false or zero, so the output always holds all
             // seven.
             System.Boolean val3 = obj.buff_1;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
             System.Boolean val4 = obj.buff_2;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
             System.Boolean val5 = obj.buff_3;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val5, dest);
             System.Boolean val6 = obj.is_auto;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val6, dest);
             System.Int64 val7 = obj.buff_wallet;
             // This is a varint int64, so a negative amount such as -1 takes ten bytes, because it
             // is sent as its 64-bit two's complement.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val7, dest);
             // Unknown fields kept from an earlier read go out after the known ones, so a
             // read-then-write round trip keeps them.

@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             // The header goes out before the value is checked, so if the value turns out to be
             // unknown the exception is thrown after the header is already in the output. Callers
             // should treat the destination as unusable once this method throws.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Every listed case writes the enum's own integer value as a varint, so the switch
             // changes no values; it only sorts known members from everything else. Adding a member
             // to ErrorCode needs no new case here, because the default branch handles any defined

@@ -161,22 +161,22 @@ public sealed partial class AlvoTra : TypeModel
 		long num = a.dungeon_id;
 		// Every field is written even at its default, so false flags and zero ids still take bytes
 		// on the wire.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
 		bool flag = a.buff_1;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
 		bool flag2 = a.buff_2;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, b);
 		bool flag3 = a.buff_3;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(flag3, b);
 		bool flag4 = a.is_auto;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(flag4, b);
 		long num2 = a.buff_wallet;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}

@@ -55,7 +55,7 @@ public sealed partial class AlvoTra : TypeModel
   /// </summary>
   private static void Write(blame_messages.AttendanceStatus obj, ProtoWriter dest)
   {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (obj)
     {
       case blame_messages.AttendanceStatus.NOT_YET:
@@ -102,18 +102,18 @@ public sealed partial class AlvoTra : TypeModel
     // The four scalar fields are always written, even when zero or false, so the receiver sees
     // explicit values for all of them.
     long number1 = obj.number;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(number1, dest);
     long index = obj.index;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt64(index, dest);
     long count = obj.count;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt64(count, dest);
     // A bool goes on the wire as a varint of 0 or 1; the header for field 4 is the byte (4 << 3) |
     // 0 = 32.
     bool isReward = obj.is_reward;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(isReward, dest);
     // Unknown fields kept from an earlier read are appended after the known ones, so they survive
     // a read-write round trip.
@@ -196,10 +196,10 @@ public sealed partial class AlvoTra : TypeModel
     if (obj.GetType() != typeof(blame_messages.BroadcastActiveSkillRepl))
       TypeModel.ThrowUnexpectedSubtype(typeof (blame_messages.BroadcastActiveSkillRepl), obj.GetType());
     long objectId = obj.object_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(objectId, dest);
     long skillCode = obj.skill_code;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt64(skillCode, dest);
     // A null list writes nothing, and so does an empty list; on the wire the two cannot be told
     // apart.
@@ -236,10 +236,10 @@ public sealed partial class AlvoTra : TypeModel
       ProtoWriter.EndSubItem(token, dest);
     }
     bool isdamage = obj.isdamage;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(isdamage, dest);
     long normalAttackType = obj.normal_attack_type;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
     ProtoWriter.WriteInt64(normalAttackType, dest);
     if (obj.area != null)
     {
@@ -250,14 +250,14 @@ public sealed partial class AlvoTra : TypeModel
       ProtoWriter.EndSubItem(token, dest);
     }
     long remainHp = obj.remain_hp;
-    ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
     ProtoWriter.WriteInt64(remainHp, dest);
     // The fury gauge is written only when its Specified flag is set, so an unset gauge and a gauge
     // of 0 stay distinct on the wire.
     if (obj.remain_fury_gaugeSpecified)
     {
       long remainFuryGauge = obj.remain_fury_gauge;
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
       ProtoWriter.WriteInt64(remainFuryGauge, dest);
     }
     // Kept unknown fields are written last, after all known fields.
@@ -447,7 +447,7 @@ public sealed partial class AlvoTra : TypeModel
     if (obj.GetType() != typeof(blame_messages.BroadcastAttackRepl))
       TypeModel.ThrowUnexpectedSubtype(typeof (blame_messages.BroadcastAttackRepl), obj.GetType());
     long objectId = obj.object_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(objectId, dest);
     // A null pos is omitted, and the reader then leaves its pos unchanged.
     if (obj.pos != null)
@@ -470,10 +470,10 @@ public sealed partial class AlvoTra : TypeModel
       }
     }
     long normalAttackType = obj.normal_attack_type;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt64(normalAttackType, dest);
     long specialAttackType = obj.special_attack_type;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteInt64(specialAttackType, dest);
     if (obj.new_pos != null)
     {
@@ -484,17 +484,17 @@ public sealed partial class AlvoTra : TypeModel
       ProtoWriter.EndSubItem(token, dest);
     }
     long skillCode = obj.skill_code;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
     ProtoWriter.WriteInt64(skillCode, dest);
     long remainHp = obj.remain_hp;
-    ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
     ProtoWriter.WriteInt64(remainHp, dest);
     // The gauge is written only when its Specified flag is set, keeping an unset gauge distinct
     // from 0.
     if (obj.remain_fury_gaugeSpecified)
     {
       long remainFuryGauge = obj.remain_fury_gauge;
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
       ProtoWriter.WriteInt64(remainFuryGauge, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -655,7 +655,7 @@ public sealed partial class AlvoTra : TypeModel
     // is_public is always written, so false is sent explicitly rather than by leaving the field
     // out.
     bool isPublic = obj.is_public;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(isPublic, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -707,7 +707,7 @@ public sealed partial class AlvoTra : TypeModel
     if (obj.starttimeSpecified)
     {
       long starttime = obj.starttime;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(starttime, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);

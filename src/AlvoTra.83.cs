@@ -11,7 +11,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		if(obj.GetType() != typeof(EnterTrialDungeonRepl))
 			TypeModel.ThrowUnexpectedSubtype(typeof(EnterTrialDungeonRepl), obj.GetType());
 		global::blame_messages.ErrorCode errorCode = obj.error_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (errorCode) {
 			case global::blame_messages.ErrorCode.SUCCESS: ProtoWriter.WriteInt32(0, dest); break;
 			case global::blame_messages.ErrorCode.ERR_INVALID_REQUEST: ProtoWriter.WriteInt32(1, dest); break;
@@ -254,12 +254,12 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		}
 		if (obj.is_gauge_useSpecified) {
 			bool isGaugeUse = obj.is_gauge_use;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isGaugeUse, dest);
 		}
 		if (obj.remain_gaugeSpecified) {
 			long remainGauge = obj.remain_gauge;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(remainGauge, dest);
 		}
 		List<global::blame_messages.WalletInfo> wallets = obj.wallets;

@@ -3,7 +3,7 @@
 /// field with ProtoWriter instead of using reflection, so the field numbers, wire types and enum
 /// wire values in it must match the reader exactly.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one EquipJewelRepl in fixed field order: field 1 is the result code, always written;

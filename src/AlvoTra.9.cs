@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         // of a failed write rather than send it. Field 1 is always written, even for Unknown (0),
         // so a reader always finds the field. The header for field 1 with wire type Varint is (1
         // << 3) | 0, which gives the single byte 0x08.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         // Each case writes a fixed wire number taken from its case label, not the enum's
         // underlying value. Renaming a member or changing its C# value therefore leaves the bytes
         // the same, but changing one of these literals changes what every reader decodes. The list

@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612
 using ProtoBuf;
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 /// <summary>
 /// Maps one wire integer to its ErrorCode member. Only the listed integers are accepted, so a

@@ -9,7 +9,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // Field 1 is written unconditionally, even when the code is 0, and its header goes out
         // before the value is validated, so an unknown code throws with the header already in the
         // output.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Only the values listed below are accepted; the gaps (22, 24, 29, 32 to 40 and others)
         // are rejected.
         switch ((int)instance.error_code)
@@ -58,7 +58,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // while an unset id writes nothing at all.
         if (instance.friendmailuidSpecified)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(instance.friendmailuid, dest);
         }
         // Unknown fields kept on the instance are appended after the known fields, so they survive

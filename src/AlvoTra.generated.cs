@@ -18,7 +18,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         global::blame_messages.ErrorCode __value = obj.error_code;
         // The error code is written on every call, with no Specified check. Field 1 is therefore
         // always present, even when obj.error_code holds the enum's default value.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // The enum is mapped case by case to fixed wire numbers instead of a cast, so the numbers
         // sent never depend on the C# enum's own values. Renumbering or reordering enum members
         // leaves the wire format unchanged, but editing a number here changes what every reader
@@ -752,7 +752,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if (obj.cashSpecified)
         {
             long val = obj.cash;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // WriteInt64 uses a plain varint without zigzag. A negative value therefore takes ten
             // bytes on the wire, while non-negative values stay compact.
             ProtoWriter.WriteInt64(val, dest);
@@ -780,13 +780,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if (obj.current_timeSpecified)
         {
             long val = obj.current_time;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         if (obj.select_characterSpecified)
         {
             long val = obj.select_character;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         if (obj.attendance_typeSpecified)
@@ -794,13 +794,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // attendance_type and purchase_skillpoint are copied into a long before being written,
             // so they take the same Int64 varint path as the other numeric fields.
             long val = obj.attendance_type;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         if (obj.purchase_skillpointSpecified)
         {
             long val = obj.purchase_skillpoint;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         // Field 8 needs both the Specified flag and a non-null string. If

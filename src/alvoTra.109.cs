@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serializer for the friend mail list messages. Each message type has static Read and Write
 /// methods that work directly on the protobuf-net reader and writer.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
 	/// <summary>
 	/// Reads a FriendMailListRepl from the current message or sub-message. If obj is null, the

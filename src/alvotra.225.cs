@@ -318,7 +318,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         global::blame_messages.RankType rtype = obj.rtype;
         // The header is written before the value is checked. This is why an unknown enum value
         // fails only after output has started.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (rtype)
         {
             // Writing goes through the enum's numeric value, while reading maps wire 1 to kLevel

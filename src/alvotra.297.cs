@@ -7,11 +7,6 @@ using System.Collections.Generic;
 public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
-    /// This maps each handled type to the key that GetKeyImpl returns.
-    /// </summary>
-    private static readonly Dictionary<Type, int> knownTypes;
-
-    /// <summary>
     /// Fields are written in ascending field-number order, and unknown fields come last.
     /// </summary>
     private static void Write(blame_messages.WorldMapInfo value, ProtoBuf.ProtoWriter writer)

@@ -388,7 +388,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
       // scenario_id is always written, even when zero, so the field is present on the wire
       // whatever its value.
       long scenario_id = instance.scenario_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(scenario_id, dest);
       // Extension data goes after the known field so that fields captured by Read are emitted
       // again unchanged; reading them back lands them in the extension store once more.

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace AlvoTra
-{
   using global::ProtoBuf;
   using global::System;
   using global::System.Collections.Generic;
@@ -48,5 +46,4 @@ namespace AlvoTra
     
   }
   
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace MessageStream
-{
 
     public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     {
@@ -16,7 +14,7 @@ namespace MessageStream
             // The header for field 1 goes out before the value is checked, so a rejected code
             // throws with the header already in the stream; the writer's output should then be
             // discarded.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::blame_messages.ErrorCode selectedValue_0 = obj.error_code;
             // Only defined ErrorCode values are written; gaps such as 22, 24 and 29 fall to the
             // default branch and throw.
@@ -99,7 +97,7 @@ namespace MessageStream
             if(obj.remain_spSpecified)
             {
                 long val = obj.remain_sp;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // A negative count becomes a ten-byte varint under int64 encoding.
                 global::ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
             }
@@ -107,6 +105,5 @@ namespace MessageStream
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,4 +1,3 @@
-namespace Messages {
     using ProtoBuf;
     using ProtoBuf.Meta;
     
@@ -881,4 +880,3 @@ namespace Messages {
             return message;
         }
     }
-}

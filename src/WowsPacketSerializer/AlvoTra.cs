@@ -1,5 +1,3 @@
-namespace WowsPacketSerializer
-{
     using global::System;
     using global::System.IO;
 
@@ -122,4 +120,3 @@ namespace WowsPacketSerializer
             global::ProtoBuf.ProtoWriter.AppendExtensionData(@this, dest);
         }
     }
-}

@@ -2,8 +2,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace blame_messages
-{
+using blame_messages;
     public sealed partial class AlvoTra : TypeModel
     {
         /// <summary>
@@ -362,6 +361,5 @@ namespace blame_messages
             return obj;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

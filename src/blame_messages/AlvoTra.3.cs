@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 using System.Collections.Generic;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace blame_messages {
+using blame_messages;
     public sealed partial class AlvoTra : TypeModel {
         /// <summary>
         /// Serializes one PetExpLevelUpRepl as a protobuf message body: field 1 holds the result
@@ -797,5 +797,4 @@ namespace blame_messages {
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

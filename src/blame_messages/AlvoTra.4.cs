@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace blame_messages {
 
+using blame_messages;
     public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace blame_messages {
             // Field 1 has no Specified flag and is always written, even for SUCCESS. The client
             // therefore always receives a result code, and SUCCESS goes on the wire as 0 rather
             // than being left out as a default.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Each enum member is mapped to an explicit wire number instead of being cast. Keeping
             // the mapping explicit preserves the gaps in the numbering (for example, 21 is
             // followed by 23, then 25), so renaming or reordering enum members never changes what
@@ -284,7 +284,7 @@ namespace blame_messages {
             if (____instance.shopindexSpecified)
             {
                 var __field_shopindex = ____instance.shopindex;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // WriteInt64 writes a varint. A negative value takes the full ten bytes, because
                 // int64 is not zigzag-encoded.
                 global::ProtoBuf.ProtoWriter.WriteInt64(__field_shopindex, writer);
@@ -292,13 +292,13 @@ namespace blame_messages {
             if (____instance.p_cashSpecified)
             {
                 var __field_p_cash = ____instance.p_cash;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__field_p_cash, writer);
             }
             if (____instance.p_coinSpecified)
             {
                 var __field_p_coin = ____instance.p_coin;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__field_p_coin, writer);
             }
             // A null list writes nothing and an empty list also writes nothing, so the reader
@@ -325,13 +325,13 @@ namespace blame_messages {
             if (____instance.p_skillpointSpecified)
             {
                 var __field_p_skillpoint = ____instance.p_skillpoint;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__field_p_skillpoint, writer);
             }
             if (____instance.p_petcodeSpecified)
             {
                 var __field_p_petcode = ____instance.p_petcode;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__field_p_petcode, writer);
             }
             // The flag is only written when it is specified, so "false" and "not reported" reach
@@ -339,7 +339,7 @@ namespace blame_messages {
             if (____instance.is_receipt_validateSpecified)
             {
                 var __field_is_receipt_validate = ____instance.is_receipt_validate;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 // WriteBoolean puts a one-byte varint on the wire, either 0 or 1.
                 global::ProtoBuf.ProtoWriter.WriteBoolean(__field_is_receipt_validate, writer);
             }
@@ -349,13 +349,13 @@ namespace blame_messages {
             if (____instance.total_remain_cashSpecified)
             {
                 var __field_total_remain_cash = ____instance.total_remain_cash;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__field_total_remain_cash, writer);
             }
             if (____instance.total_remain_coinSpecified)
             {
                 var __field_total_remain_coin = ____instance.total_remain_coin;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__field_total_remain_coin, writer);
             }
             // Like field 5, null and empty both produce no output, and each element is written as
@@ -375,13 +375,13 @@ namespace blame_messages {
                 var __field_purchase_time = ____instance.purchase_time;
                 // purchase_time is sent as a plain int64 varint, and its unit and epoch are
                 // whatever the caller stored. The serializer does not convert it.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__field_purchase_time, writer);
             }
             if (____instance.max_coinSpecified)
             {
                 var __field_max_coin = ____instance.max_coin;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__field_max_coin, writer);
             }
             // Extension data is appended last, after all the known fields. Unknown fields that
@@ -390,6 +390,5 @@ namespace blame_messages {
             global::ProtoBuf.ProtoWriter.AppendExtensionData(____instance, writer);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

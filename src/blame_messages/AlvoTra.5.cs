@@ -1,11 +1,11 @@
 #pragma warning disable 1591, 0612, 3021
+using blame_messages;
 #region Designer generated code
 
 using pb = global::ProtoBuf;
 using pbm = global::ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace blame_messages {
   public sealed partial class AlvoTra : pb::Meta.TypeModel {
     /// <summary>
     /// Reads a RemoveItemNewMarkRepl, filling the instance passed in or creating one when it is
@@ -277,7 +277,7 @@ namespace blame_messages {
       long itemUid = message.item_uid;
       // Field 1 is written every time, even when item_uid is 0, so the receiver always sees an
       // explicit id rather than relying on the default.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // The id goes out as a plain varint, not zigzag, so a negative id costs the full ten bytes;
       // the Read below uses ReadInt64 and so expects this same encoding.
       ProtoWriter.WriteInt64(itemUid, writer);
@@ -332,7 +332,6 @@ namespace blame_messages {
     }
   }
 
-}
 
 #endregion
 #pragma warning restore 1591, 0612, 3021

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612
-namespace blame_messages
-{
+using blame_messages;
     public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -166,5 +165,4 @@ namespace blame_messages
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}
 #pragma warning restore CS1591, CS0612

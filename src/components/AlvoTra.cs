@@ -1,5 +1,4 @@
 #pragma warning disable CS0162
-namespace components {
     using System;
     using ProtoBuf;
     using ProtoBuf.Meta;
@@ -833,5 +832,4 @@ namespace components {
             ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
 #pragma warning restore CS0162

@@ -1,8 +1,7 @@
 using blame_messages;
 using ProtoBuf;
 using System.Runtime.CompilerServices;
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     #pragma warning disable CS1591, CS0612, CS3021, IDE1006
     public sealed partial class AlvoTra : TypeModel
     {
@@ -877,4 +876,3 @@ namespace ProtoBuf.Meta
 		}
     }
     #pragma warning restore CS1591, CS0612, CS3021, IDE1006
-}

@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class AlvoTra : TypeModel
     {
         /// <summary>
@@ -18,7 +18,7 @@ namespace ProtoBuf.Meta
             // The field header goes out before the value is checked. If the default branch throws,
             // the header has already been written and the destination holds a partial message, so
             // the output should not be used after an exception.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each member maps to an explicit wire number instead of a cast of the enum value. The
             // receiving side must decode the same numbers, so changing any number here breaks
             // compatibility with existing peers. The numbers are sparse: for example 22, 24, 29,
@@ -536,5 +536,4 @@ namespace ProtoBuf.Meta
             ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class AlvoTra : TypeModel
     {
         /// <summary>
@@ -22,7 +22,7 @@ namespace ProtoBuf.Meta
             // type, the header is the single byte 0x08, which is (1 << 3) | 0. If the default
             // branch throws, that header is already in b with no value after it. Output from a
             // call that threw should therefore not be sent or parsed.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // This switch works as an allow-list. Codes not listed here, such as 22, 24, 29, 30 or
             // 809's neighbours beyond 810, fall to the default branch and are never written. When
             // a member is added to ErrorCode, it needs a matching case here or any reply using it
@@ -285,5 +285,4 @@ namespace ProtoBuf.Meta
             ProtoWriter.AppendExtensionData(a, b);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

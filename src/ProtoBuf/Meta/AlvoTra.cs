@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, NU1608, CS3021
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -827,6 +827,5 @@ namespace ProtoBuf.Meta
             return instance;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, NU1608, CS3021
