@@ -787,7 +787,7 @@ using blame_messages;
                     ProtoBuf.SubItemToken token1=ProtoBuf.ProtoWriter.StartSubItem((object)lstValue, writer);
                     // Calls the PetInfo overload of Write in this serializer, which writes the
                     // pet's own fields inside the open sub-item.
-                    blame_messages.AlvoTra.Write(lstValue, writer);
+                    AlvoTra.Write(lstValue, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
                 }
             }
