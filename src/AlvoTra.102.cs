@@ -46,13 +46,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
             case blame_messages.ErrorCode.ERR_INCORRECT_IRON_HORSE_TID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                 break;
-            case blame_messages.ErrorCode.ERR_TIMEOUT:
+            case blame_messages.ErrorCode.SERVER_BUSY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                 break;
             case blame_messages.ErrorCode.ERR_STAFFROLL_UNLOCK_THE_KEY_IS_INSUFFICIENT:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case blame_messages.ErrorCode.ERR_PARAM:
+            case blame_messages.ErrorCode.MODULE_ID_MALL:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                 break;
             case blame_messages.ErrorCode.ERR_FAIL:

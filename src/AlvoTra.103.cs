@@ -54,7 +54,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             ctx_ErrorCode = global::blame_messages.ErrorCode.INVALID_USER;
                             break;
                         case 6:
-                            ctx_ErrorCode = global::blame_messages.ErrorCode.USER_NOT_EXIST;
+                            ctx_ErrorCode = global::blame_messages.ErrorCode.CONFIG_ERROR;
                             break;
                         case 7:
                             ctx_ErrorCode = global::blame_messages.ErrorCode.FIRST_WAIT_FOR_FOLLOW;
@@ -75,7 +75,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             ctx_ErrorCode = global::blame_messages.ErrorCode.CACHE_PAGE_INFO_NOT_EXIST;
                             break;
                         case 13:
-                            ctx_ErrorCode = global::blame_messages.ErrorCode.SERVER_BUSY;
+                            ctx_ErrorCode = global::blame_messages.ErrorCode.ORDER_DENIED;
                             break;
                         case 14:
                             ctx_ErrorCode = global::blame_messages.ErrorCode.RECORD_DATA_EMPTY;
@@ -87,7 +87,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             ctx_ErrorCode = global::blame_messages.ErrorCode.CACHE_TIME_OUT;
                             break;
                         case 17:
-                            ctx_ErrorCode = global::blame_messages.ErrorCode.PARAM_ERROR;
+                            ctx_ErrorCode = global::blame_messages.ErrorCode.PAY_COUPON_NOT_ENOUGH;
                             break;
                         case 18:
                             ctx_ErrorCode = global::blame_messages.ErrorCode.MUST_HUMAN;

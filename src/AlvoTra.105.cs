@@ -94,7 +94,7 @@ public sealed partial class AlvoTra : TypeModel
             case ErrorCode.NO_QUEUE_INFO:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
-            case ErrorCode.INVALID_PARAMETER:
+            case ErrorCode.MALL_PAY_FAILED:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
             case ErrorCode.TARGET_SENSITIVE:
@@ -295,7 +295,7 @@ public sealed partial class AlvoTra : TypeModel
             case ErrorCode.FRIEND_IN_BLACK_LIST:
                 ProtoWriter.WriteInt32(193, writer);
                 break;
-            case ErrorCode.FRIEND_LIST_LIMIT:
+            case ErrorCode.EXCHANGE_SN_WEEK_IS_ERROR:
                 ProtoWriter.WriteInt32(194, writer);
                 break;
             case ErrorCode.FRIEND_PARTNER_LIMIT:

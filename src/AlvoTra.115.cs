@@ -119,10 +119,10 @@ public sealed partial class AlvoTra : TypeModel {
         case global::blame_messages.ErrorCode.no_login:
             ProtoWriter.WriteInt32((int)26, b);
             break;
-        case global::blame_messages.ErrorCode.platform_error:
+        case global::blame_messages.ErrorCode.PAY_ADD_PROP_FAILED:
             ProtoWriter.WriteInt32((int)27, b);
             break;
-        case global::blame_messages.ErrorCode.maintenance:
+        case global::blame_messages.ErrorCode.PAY_ADD_ROLE_ITEM_FAILED:
             ProtoWriter.WriteInt32((int)28, b);
             break;
         case global::blame_messages.ErrorCode.validate_verification_error:

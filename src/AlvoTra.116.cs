@@ -44,7 +44,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         case 8: errorCode = blame_messages.ErrorCode.IDSERVER_CHANGED; break;
                         case 9: errorCode = blame_messages.ErrorCode.ID_SYNCING; break;
                         case 10: errorCode = blame_messages.ErrorCode.UTH_GAMESERVER_NA; break;
-                        case 11: errorCode = blame_messages.ErrorCode.SERVER_ERROR; break;
+                        case 11: errorCode = blame_messages.ErrorCode.MALL_LOADITEMS_FAILED; break;
                         case 12: errorCode = blame_messages.ErrorCode.WRONG_SVN; break;
                         case 13: errorCode = blame_messages.ErrorCode.ERR_CH_CANT_FIND; break;
                         case 14: errorCode = blame_messages.ErrorCode.ERR_CANT_FIND_CHARACTER; break;

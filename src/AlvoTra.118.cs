@@ -36,6 +36,20 @@ public sealed partial class AlvoTra : TypeModel {
             800, 801, 802, 803, 804, 805, 806, 807, 808, 809, 810
         };
 
+        private static void Write(blame_messages.InvitePvpRepl instance, ProtoWriter dest)
+        {
+            if(((object)instance).GetType() != typeof(blame_messages.InvitePvpRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.InvitePvpRepl), ((object)instance).GetType());
+            blame_messages.ErrorCode Eval = instance.error_code;
+            // error_code is always written; a code outside KnownErrorCodeValues throws, as Read would.
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            if(KnownErrorCodeValues.Contains((int)Eval)) {
+                ProtoWriter.WriteInt32((int)Eval, dest);
+            } else {
+                ProtoWriter.ThrowEnumException(dest, Eval);
+            }
+            ProtoWriter.AppendExtensionData(instance, dest);
+        }
+
         /// <summary>
         /// Reads an InvitePvpRepl from the wire. If the caller passes null, the object is created
         /// lazily on the first field, or at the end for an empty message, so the result is never

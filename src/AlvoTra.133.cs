@@ -29,7 +29,7 @@ public sealed partial class AlvoTra : TypeModel {
 			// Ok is written as 0. A reader that finds field 1 absent would also see 0, but this
 			// method never leaves the field out.
 			case blame_messages.ErrorCode.Ok: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b); break;
-			case blame_messages.ErrorCode.Maintenance: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break;
+			case blame_messages.ErrorCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break;
 			case blame_messages.ErrorCode.ForceUpdateClient: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b); break;
 			case blame_messages.ErrorCode.InvalidSession: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b); break;
 			case blame_messages.ErrorCode.InvalidUserInfo: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b); break;
@@ -72,7 +72,7 @@ public sealed partial class AlvoTra : TypeModel {
 			case blame_messages.ErrorCode.CannotEquiped: global::ProtoBuf.ProtoWriter.WriteInt32((int)51, b); break;
 			case blame_messages.ErrorCode.AlreadyEquiped: global::ProtoBuf.ProtoWriter.WriteInt32((int)52, b); break;
 			case blame_messages.ErrorCode.InconsistentBackupData: global::ProtoBuf.ProtoWriter.WriteInt32((int)53, b); break;
-			case blame_messages.ErrorCode.ItemAlreadyExists: global::ProtoBuf.ProtoWriter.WriteInt32((int)54, b); break;
+			case blame_messages.ErrorCode.BUY_ROAD_GROUP_CLOSED: global::ProtoBuf.ProtoWriter.WriteInt32((int)54, b); break;
 			// The numbers from 55 to 60 are unassigned, so MaxRankCount starts at 61.
 			case blame_messages.ErrorCode.MaxRankCount: global::ProtoBuf.ProtoWriter.WriteInt32((int)61, b); break;
 			case blame_messages.ErrorCode.TooShortPvPBattleSecond: global::ProtoBuf.ProtoWriter.WriteInt32((int)62, b); break;

@@ -56,7 +56,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       case global::blame_messages.ErrorCode.CDKEY_EXPIRE:  global::ProtoBuf.ProtoWriter.WriteInt32((int)26, b); break;
       case global::blame_messages.ErrorCode.CDKEY_ALREADY_USE:  global::ProtoBuf.ProtoWriter.WriteInt32((int)27, b); break;
       case global::blame_messages.ErrorCode.CDKEY_BATCH_ALREADY_USE:  global::ProtoBuf.ProtoWriter.WriteInt32((int)28, b); break;
-      case global::blame_messages.ErrorCode.DATABASE_ERROR:  global::ProtoBuf.ProtoWriter.WriteInt32((int)31, b); break;
+      case global::blame_messages.ErrorCode.PAY_COIN_NOT_ENOUGH:  global::ProtoBuf.ProtoWriter.WriteInt32((int)31, b); break;
       case global::blame_messages.ErrorCode.NO_LOGIN:  global::ProtoBuf.ProtoWriter.WriteInt32((int)41, b); break;
       case global::blame_messages.ErrorCode.ACCOUNT_NOT_FIND:  global::ProtoBuf.ProtoWriter.WriteInt32((int)42, b); break;
       case global::blame_messages.ErrorCode.ACCOUNT_NAME_ERROR:  global::ProtoBuf.ProtoWriter.WriteInt32((int)43, b); break;
@@ -70,7 +70,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       case global::blame_messages.ErrorCode.ROLE_NAME_ERROR:  global::ProtoBuf.ProtoWriter.WriteInt32((int)52, b); break;
       case global::blame_messages.ErrorCode.ROLE_NAME_ALREADY_USED:  global::ProtoBuf.ProtoWriter.WriteInt32((int)53, b); break;
       case global::blame_messages.ErrorCode.ROLE_ALREADY_CHOOSE:  global::ProtoBuf.ProtoWriter.WriteInt32((int)54, b); break;
-      case global::blame_messages.ErrorCode.TOKEN_EXPIRED:  global::ProtoBuf.ProtoWriter.WriteInt32((int)61, b); break;
+      case global::blame_messages.ErrorCode.TEST_ADD_ONE_ITEM_FAILED:  global::ProtoBuf.ProtoWriter.WriteInt32((int)61, b); break;
       case global::blame_messages.ErrorCode.TOKEN_MISSING_UID:  global::ProtoBuf.ProtoWriter.WriteInt32((int)62, b); break;
       case global::blame_messages.ErrorCode.AUTHORIZE_TOO_MUCH:  global::ProtoBuf.ProtoWriter.WriteInt32((int)64, b); break;
       case global::blame_messages.ErrorCode.AUTHORIZE_EXPIRED:  global::ProtoBuf.ProtoWriter.WriteInt32((int)65, b); break;
@@ -115,7 +115,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       case global::blame_messages.ErrorCode.ITEM_GROUP_LIMIT:  global::ProtoBuf.ProtoWriter.WriteInt32((int)192, b); break;
       case global::blame_messages.ErrorCode.POTION_GROUP_LIMIT:  global::ProtoBuf.ProtoWriter.WriteInt32((int)193, b); break;
       case global::blame_messages.ErrorCode.POTION_COUNT_LIMIT:  global::ProtoBuf.ProtoWriter.WriteInt32((int)194, b); break;
-      case global::blame_messages.ErrorCode.PET_COUNT_LIMIT:  global::ProtoBuf.ProtoWriter.WriteInt32((int)195, b); break;
+      case global::blame_messages.ErrorCode.EXCHANGE_SN_HOURS_IS_ERROR:  global::ProtoBuf.ProtoWriter.WriteInt32((int)195, b); break;
       case global::blame_messages.ErrorCode.PET_EVO_COUNT_LIMIT:  global::ProtoBuf.ProtoWriter.WriteInt32((int)196, b); break;
       case global::blame_messages.ErrorCode.PET_TRAIN_COUNT_LIMIT:  global::ProtoBuf.ProtoWriter.WriteInt32((int)197, b); break;
       case global::blame_messages.ErrorCode.SPELL_LEVEL_LIMIT:  global::ProtoBuf.ProtoWriter.WriteInt32((int)201, b); break;
@@ -133,7 +133,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       case global::blame_messages.ErrorCode.VIP_HAS_TAKEN:  global::ProtoBuf.ProtoWriter.WriteInt32((int)223, b); break;
       case global::blame_messages.ErrorCode.ACHIEVEMENT_INVALID:  global::ProtoBuf.ProtoWriter.WriteInt32((int)231, b); break;
       case global::blame_messages.ErrorCode.ACHIEVEMENT_NOT_MATCH:  global::ProtoBuf.ProtoWriter.WriteInt32((int)232, b); break;
-      case global::blame_messages.ErrorCode.ACHIEVEMENT_NOT_COMPLETED:  global::ProtoBuf.ProtoWriter.WriteInt32((int)233, b); break;
+      case global::blame_messages.ErrorCode.LEARN_SKILL_ID_NOT_EXIST:  global::ProtoBuf.ProtoWriter.WriteInt32((int)233, b); break;
       case global::blame_messages.ErrorCode.ACHIEVEMENT_HAS_TAKEN:  global::ProtoBuf.ProtoWriter.WriteInt32((int)234, b); break;
       case global::blame_messages.ErrorCode.ACHIEVEMENT_NO_REWARD:  global::ProtoBuf.ProtoWriter.WriteInt32((int)235, b); break;
       case global::blame_messages.ErrorCode.CANNOT_FIND_SKELETON:  global::ProtoBuf.ProtoWriter.WriteInt32((int)241, b); break;

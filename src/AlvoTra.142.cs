@@ -42,7 +42,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case blame_messages.ErrorCode.PING_TIMEOUT:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case blame_messages.ErrorCode.ERROR_UNKNOWN:
+            case blame_messages.ErrorCode.DB_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             case blame_messages.ErrorCode.CLIENT_ACCOUNT_UNKNOWN:

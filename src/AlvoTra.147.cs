@@ -5,6 +5,31 @@ using blame_messages;
 
 public sealed partial class AlvoTra : TypeModel {
   /// <summary>
+  /// Writes a MailListRepl: field 1 the error code, limited to the codes Read accepts, then one
+  /// length-delimited field 2 per mailbox entry in list order, then any kept extension data.
+  /// </summary>
+  private static void Write(global::blame_messages.MailListRepl instanceValue, global::ProtoBuf.ProtoWriter target)
+  {
+    if(!ReferenceEquals((object)instanceValue.GetType(), (object)typeof(global::blame_messages.MailListRepl)))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.MailListRepl), instanceValue.GetType());
+    global::blame_messages.ErrorCode value = instanceValue.error_code;
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, target);
+    if (KnownErrorCodeValues.Contains((int)value)) global::ProtoBuf.ProtoWriter.WriteInt32((int)value, target);
+    else global::ProtoBuf.ProtoWriter.ThrowEnumException(target, value);
+    global::System.Collections.Generic.List<global::blame_messages.MailBoxInfo> mails = instanceValue.mails;
+    if (mails != null)
+    {
+      foreach (global::blame_messages.MailBoxInfo mail in mails)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, target);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mail, target);
+        global::AlvoTra.Write(mail, target);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, target);
+      }
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instanceValue, target);
+  }
+  /// <summary>
   /// Reads a MailListRepl from the reader. If instanceValue is not null, fields are merged into it.
   /// Otherwise an instance is created on the first field, or at the end if the message is empty.
   /// Field 1 is the error code and field 2 the repeated mailbox entries. Every other field number

@@ -31,7 +31,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case ErrorCode.NotExistUser: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
             case ErrorCode.UserIdExist: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
             case ErrorCode.UserNameExist: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case ErrorCode.AlreadyLogin: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case ErrorCode.CONFIG_ERROR: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
             case ErrorCode.NotAuthority: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
             case ErrorCode.WrongUUID: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
             case ErrorCode.CannotCreateCharacter: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
@@ -49,7 +49,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case ErrorCode.OutdatedLoginRoute: ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
             // The numbering skips from 21 to 23 here. 22 has no name in this mapping, so a reader
             // that receives 22 cannot map it back through these cases.
-            case ErrorCode.FatalError: ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
+            case ErrorCode.PAYITEM_NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
             case ErrorCode.AlreadyWithdrawSpeaker: ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
             case ErrorCode.OverlapPledgeOpenDate: ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
             case ErrorCode.InvalidServerGroup: ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
@@ -122,13 +122,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case ErrorCode.FailEnchantItemBecauseEnchantId: ProtoBuf.ProtoWriter.WriteInt32(194, writer); break;
             case ErrorCode.FailEnchantItemBecauseChance: ProtoBuf.ProtoWriter.WriteInt32(195, writer); break;
             case ErrorCode.FailEnchantItemBecauseUseLimit: ProtoBuf.ProtoWriter.WriteInt32(196, writer); break;
-            case ErrorCode.NotExist: ProtoBuf.ProtoWriter.WriteInt32(197, writer); break;
+            case ErrorCode.EXCHANGE_USED_BY_OTHER: ProtoBuf.ProtoWriter.WriteInt32(197, writer); break;
             case ErrorCode.ExceedWeightLimit: ProtoBuf.ProtoWriter.WriteInt32(201, writer); break;
             case ErrorCode.ExceedItemMaxCountEnchantTransfer: ProtoBuf.ProtoWriter.WriteInt32(202, writer); break;
             case ErrorCode.CannotTransferAugmentFailEnchantFail: ProtoBuf.ProtoWriter.WriteInt32(203, writer); break;
             case ErrorCode.BagFull: ProtoBuf.ProtoWriter.WriteInt32(204, writer); break;
             case ErrorCode.CannotSealedItem: ProtoBuf.ProtoWriter.WriteInt32(205, writer); break;
-            case ErrorCode.InvalidCount: ProtoBuf.ProtoWriter.WriteInt32(211, writer); break;
+            case ErrorCode.NAVIGATION_NO_EVENT: ProtoBuf.ProtoWriter.WriteInt32(211, writer); break;
             case ErrorCode.NotExistRewardItem: ProtoBuf.ProtoWriter.WriteInt32(212, writer); break;
             case ErrorCode.NotExistMailItem: ProtoBuf.ProtoWriter.WriteInt32(214, writer); break;
             case ErrorCode.NotExistMail: ProtoBuf.ProtoWriter.WriteInt32(215, writer); break;
@@ -275,7 +275,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case ErrorCode.DestServerConnectionFail: ProtoBuf.ProtoWriter.WriteInt32(805, writer); break;
             case ErrorCode.DstServerEntranceFail: ProtoBuf.ProtoWriter.WriteInt32(806, writer); break;
             case ErrorCode.InvalidPledgePosition: ProtoBuf.ProtoWriter.WriteInt32(807, writer); break;
-            case ErrorCode.NotEnoughPoint: ProtoBuf.ProtoWriter.WriteInt32(808, writer); break;
+            case ErrorCode.BUY_GOODS_CMP_PROP_LESS_HAS: ProtoBuf.ProtoWriter.WriteInt32(808, writer); break;
             case ErrorCode.IsExceedDailyBuyCount: ProtoBuf.ProtoWriter.WriteInt32(809, writer); break;
             // This is the largest number written. 810 encodes as AA 06, because 810 & 0x7F = 0x2A,
             // plus the continuation bit gives 0xAA, and 810 >> 7 = 6. The whole field is therefore

@@ -78,8 +78,8 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
                 case (int)blame_messages.ErrorCode.SYSTEM_PARAMETER_INVALID: 
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.SYSTEM_PARAMETER_INVALID, b);
                     break;
-                case (int)blame_messages.ErrorCode.SERVER_BUSY: 
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.SERVER_BUSY, b);
+                case (int)blame_messages.ErrorCode.ADDROLE_FAILED: 
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.ADDROLE_FAILED, b);
                     break;
                 case (int)blame_messages.ErrorCode.PARTY_MAKE_SURE_THAT_ARE_AN_MEMBER_IN_PARTY: 
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.PARTY_MAKE_SURE_THAT_ARE_AN_MEMBER_IN_PARTY, b);
@@ -213,8 +213,8 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
                 case (int)blame_messages.ErrorCode.QUEST_LEVEL_NOT_FOUND: 
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.QUEST_LEVEL_NOT_FOUND, b);
                     break;
-                case (int)blame_messages.ErrorCode.QUEST_COMPLETED: 
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.QUEST_COMPLETED, b);
+                case (int)blame_messages.ErrorCode.ENCOUNTER_FIGHT_NOT_EXIST: 
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.ENCOUNTER_FIGHT_NOT_EXIST, b);
                     break;
                 case (int)blame_messages.ErrorCode.QUEST_NOT_AVAILABLE_YET: 
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.QUEST_NOT_AVAILABLE_YET, b);
@@ -420,8 +420,8 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
                 case (int)blame_messages.ErrorCode.MISSING_PARAMETER: 
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.MISSING_PARAMETER, b);
                     break;
-                case (int)blame_messages.ErrorCode.INVALID_PARAMETER: 
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.INVALID_PARAMETER, b);
+                case (int)blame_messages.ErrorCode.GROUPROLE_GROUP_ALRELEAD: 
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.GROUPROLE_GROUP_ALRELEAD, b);
                     break;
                 case (int)blame_messages.ErrorCode.SOCIAL_IDENTITY_INVALID: 
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.SOCIAL_IDENTITY_INVALID, b);
@@ -778,5 +778,50 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
             // The cast needs NpcControllerRepl to implement IExtensible; otherwise it throws
             // InvalidCastException at this point.
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        }
+
+        private static blame_messages.NpcControllerRepl Read(blame_messages.NpcControllerRepl a, global::ProtoBuf.ProtoReader b){
+            int c;
+            while ((c = b.ReadFieldHeader()) > 0){
+                // The instance is created and noted before any field is stored, so one passed in
+                // is merged into rather than replaced.
+                if (a == null){
+                    a = new blame_messages.NpcControllerRepl();
+                    global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                }
+                switch (c){
+                    case 1:
+                        // The same codes the Write switch accepts; any other number throws.
+                        int d = b.ReadInt32();
+                        if (!KnownErrorCodeValues.Contains(d))
+                            b.ThrowEnumException(typeof(blame_messages.ErrorCode), d);
+                        a.error_code = (blame_messages.ErrorCode)d;
+                        break;
+                    case 2:
+                        a.order_name = b.ReadString();
+                        break;
+                    case 3:
+                        // patterns has no initial list, so one is set when the first entry arrives;
+                        // later entries are appended in wire order.
+                        global::System.Collections.Generic.List<blame_messages.NpcPattern> e = a.patterns;
+                        if (e == null)
+                            a.patterns = e = new global::System.Collections.Generic.List<blame_messages.NpcPattern>();
+                        int f = b.FieldNumber;
+                        do {
+                            global::ProtoBuf.SubItemToken h = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                            e.Add(Read((blame_messages.NpcPattern)null, b));
+                            global::ProtoBuf.ProtoReader.EndSubItem(h, b);
+                        } while (b.TryReadFieldHeader(f));
+                        break;
+                    default:
+                        b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                        break;
+                }
+            }
+            if (a == null){
+                a = new blame_messages.NpcControllerRepl();
+                global::ProtoBuf.ProtoReader.NoteObject(a, b);
+            }
+            return a;
         }
 }

@@ -31,7 +31,7 @@ public sealed partial class AlvoTra : TypeModel {
 			case global::blame_messages.ErrorCode.EC_DB_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
 			case global::blame_messages.ErrorCode.EC_DB_OVERLAPPED: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
 			case global::blame_messages.ErrorCode.EC_LACK_PARAM: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-			case global::blame_messages.ErrorCode.EC_INVALID_PARAM: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+			case global::blame_messages.ErrorCode.USER_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
 			case global::blame_messages.ErrorCode.EC_INVALID_USER: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
 			case global::blame_messages.ErrorCode.EC_INVALID_PLAY: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
 			case global::blame_messages.ErrorCode.EC_INVALID_INDEX: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;

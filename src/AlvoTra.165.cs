@@ -52,7 +52,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         errorCode = blame_messages.ErrorCode.FAIL;
                         break;
                     case 2:
-                        errorCode = blame_messages.ErrorCode.INVALID_PARAM;
+                        errorCode = blame_messages.ErrorCode.PARAM_ERROR;
                         break;
                     case 3:
                         errorCode = blame_messages.ErrorCode.INVALID_DATA;
@@ -208,7 +208,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         errorCode = blame_messages.ErrorCode.ALREADY_OPERATOR;
                         break;
                     case 86:
-                        errorCode = blame_messages.ErrorCode.NOT_AVAILABLE;
+                        errorCode = blame_messages.ErrorCode.MAX_ITEM_NUMBER;
                         break;
                     case 87:
                         errorCode = blame_messages.ErrorCode.EXCHANGE_CONNECTION_FAIL;
@@ -523,7 +523,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         errorCode = blame_messages.ErrorCode.FAME_REWARD_INVEN_FULL;
                         break;
                     case 541:
-                        errorCode = blame_messages.ErrorCode.ALREADY_FRIEND;
+                        errorCode = blame_messages.ErrorCode.ONEWAR_TIME_ERR;
                         break;
                     case 542:
                         errorCode = blame_messages.ErrorCode.PARTY_INVITING;

@@ -56,7 +56,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         case blame_messages.ErrorCode.NotLogin:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
           break;
-        case blame_messages.ErrorCode.AlreadyLogin:
+        case blame_messages.ErrorCode.USER_NOT_EXIST:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
           break;
         case blame_messages.ErrorCode.WrongIdPw:

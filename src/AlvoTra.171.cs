@@ -123,7 +123,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             }
             else if (num2 == 18)
             {
-                tmp_error_code = ErrorCode.ItemNotFound;
+                tmp_error_code = ErrorCode.NOPAYITEM;
             }
             else if (num2 == 19)
             {
@@ -247,7 +247,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             }
             else if (num2 == 81)
             {
-                tmp_error_code = ErrorCode.NotFriend;
+                tmp_error_code = ErrorCode.ROLEITEM_NOT_EXIST;
             }
             else if (num2 == 82)
             {
@@ -279,7 +279,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             }
             else if (num2 == 101)
             {
-                tmp_error_code = ErrorCode.CharacterNotFound;
+                tmp_error_code = ErrorCode.ROADEVENT_NOT_EXIST;
             }
             else if (num2 == 102)
             {
@@ -367,7 +367,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             }
             else if (num2 == 173)
             {
-                tmp_error_code = ErrorCode.ProtocolError;
+                tmp_error_code = ErrorCode.SYSTEM_CREATED;
             }
             else if (num2 == 174)
             {
@@ -515,7 +515,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             }
             else if (num2 == 322)
             {
-                tmp_error_code = ErrorCode.CashNotEnough;
+                tmp_error_code = ErrorCode.CREATE_SPIRIT_FAILED;
             }
             else if (num2 == 323)
             {

@@ -52,7 +52,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				switch (rawValue)
 				{
 					case 0: errorCode = ErrorCode.NONE; break;
-					case 1: errorCode = ErrorCode.INVALID_REQUEST; break;
+					case 1: errorCode = ErrorCode.UNKNOWN_ERROR; break;
 					case 2: errorCode = ErrorCode.JSON_FORMAT; break;
 					case 3: errorCode = ErrorCode.UNKNOWN_GATE; break;
 					case 4: errorCode = ErrorCode.FULL_GATE; break;
@@ -64,7 +64,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					case 10: errorCode = ErrorCode.NOT_EXIST_ACCOUNT; break;
 					case 11: errorCode = ErrorCode.NOT_EXIST_CHARACTER; break;
 					case 12: errorCode = ErrorCode.INVALID_CSID; break;
-					case 13: errorCode = ErrorCode.INVALID_TOKEN; break;
+					case 13: errorCode = ErrorCode.ORDER_DENIED; break;
 					case 14: errorCode = ErrorCode.DUPLICATED_TOKEN; break;
 					case 15: errorCode = ErrorCode.INVALID_CHARACTER_NAME; break;
 					case 16: errorCode = ErrorCode.NOT_CACHE_ACCOUNT; break;
@@ -129,7 +129,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					case 152: errorCode = ErrorCode.NOT_USER_UI; break;
 					case 153: errorCode = ErrorCode.NOT_CATEGORY_CASH_CATALOG; break;
 					case 171: errorCode = ErrorCode.MISSING_ITEM; break;
-					case 172: errorCode = ErrorCode.NOT_EXIST_ITEM; break;
+					case 172: errorCode = ErrorCode.SYSTEM_ENDED; break;
 					case 173: errorCode = ErrorCode.INVALID_ITEM_STATE; break;
 					case 174: errorCode = ErrorCode.LIMIT_ENCHANT_LEVEL; break;
 					case 181: errorCode = ErrorCode.NOT_EXIST_DICE; break;
@@ -154,7 +154,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					case 222: errorCode = ErrorCode.LIMIT_MAIL_SLOT; break;
 					case 223: errorCode = ErrorCode.NOT_OWN_MAIL; break;
 					case 231: errorCode = ErrorCode.LIMIT_QUEST_STATE; break;
-					case 232: errorCode = ErrorCode.NOT_EXIST_QUEST; break;
+					case 232: errorCode = ErrorCode.LEARN_SKILL_COIN_ENOUGH; break;
 					case 233: errorCode = ErrorCode.NOT_OWN_QUEST; break;
 					case 234: errorCode = ErrorCode.ALREADY_MISSING_QUEST_ITEM; break;
 					case 235: errorCode = ErrorCode.NOT_EXIST_QUEST_SCHEDULE_GROUP; break;
@@ -188,8 +188,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					case 373: errorCode = ErrorCode.NOT_START_BATTLEGROUND; break;
 					case 374: errorCode = ErrorCode.ALREADY_BATTLEGROUND_USER; break;
 					case 375: errorCode = ErrorCode.FULL_BATTLEGROUND_USER; break;
-					case 381: errorCode = ErrorCode.NOT_ENOUGH_MONEY; break;
-					case 382: errorCode = ErrorCode.NOT_ENOUGH_ITEM; break;
+					case 381: errorCode = ErrorCode.GROUPMEMBER_FULL; break;
+					case 382: errorCode = ErrorCode.GFUNCNOTOPEN; break;
 					case 391: errorCode = ErrorCode.LIMIT_CHARACTER_SLOT; break;
 					case 392: errorCode = ErrorCode.MALE_CHARACTER; break;
 					case 393: errorCode = ErrorCode.FEMALE_CHARACTER; break;

@@ -289,7 +289,7 @@ public sealed partial class AlvoTra : TypeModel
 					memberDesignError = blame_messages.ErrorCode.ERR_CAN_BUY_TIMES_NO_ENOUGH;
 					break;
 				case 181:
-					memberDesignError = blame_messages.ErrorCode.ERR_VIP_LEVEL_NOT_ENOUGH;
+					memberDesignError = blame_messages.ErrorCode.STRONG_NOT_EXIST;
 					break;
 				case 191:
 					memberDesignError = blame_messages.ErrorCode.ERR_GOODS_NOT_EXIST;
@@ -430,7 +430,7 @@ public sealed partial class AlvoTra : TypeModel
 					memberDesignError = blame_messages.ErrorCode.ERR_SCIENCE_STUDYTIME_NOT_ENOUGH;
 					break;
 				case 361:
-					memberDesignError = blame_messages.ErrorCode.ERR_ENERGY_NOT_ENOUGH;
+					memberDesignError = blame_messages.ErrorCode.OTHERS_FIGHTING;
 					break;
 				case 362:
 					memberDesignError = blame_messages.ErrorCode.ERR_DAILY_ACTS_AWARD_GOT;

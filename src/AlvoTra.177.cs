@@ -186,13 +186,13 @@ public sealed partial class AlvoTra : TypeModel
       case ErrorCode.ERR_TeamIsLock:
         ProtoWriter.WriteInt32(81, writer);
         break;
-      case ErrorCode.ERR_TeamIsNotExist:
+      case ErrorCode.ROLEITEM_GRID_NOT_ENOUGH:
         ProtoWriter.WriteInt32(82, writer);
         break;
       case ErrorCode.ERR_TeamIsEmpty:
         ProtoWriter.WriteInt32(83, writer);
         break;
-      case ErrorCode.ERR_TeamIsFull:
+      case ErrorCode.ROLEITEM_LACK_COIN:
         ProtoWriter.WriteInt32(84, writer);
         break;
       case ErrorCode.ERR_TeamInLock:

@@ -45,10 +45,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 					// will fail to decode.
 					switch(keyref1) {
 						case (int)0:
-							pv1 = global::blame_messages.ErrorCode.FAIL;
+							pv1 = global::blame_messages.ErrorCode.OK;
 							break;
 						case (int)1:
-							pv1 = global::blame_messages.ErrorCode.SUCCESS;
+							pv1 = global::blame_messages.ErrorCode.UNKNOWN_ERROR;
 							break;
 						case (int)2:
 							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_SILVER_LIMIT;

@@ -199,7 +199,7 @@ public sealed partial class AlvoTra : TypeModel {
                 ProtoWriter.WriteInt32(54, dest);
                 break;
             }
-            case ErrorCode.MONEY_NOT_ENOUGH: {
+            case ErrorCode.TEST_ADD_ONE_ITEM_FAILED: {
                 ProtoWriter.WriteInt32(61, dest);
                 break;
             }
@@ -399,11 +399,11 @@ public sealed partial class AlvoTra : TypeModel {
                 ProtoWriter.WriteInt32(202, dest);
                 break;
             }
-            case ErrorCode.GUILD_NAME_ALREADY_EXIST: {
+            case ErrorCode.GM_MAIL_ATTCHMENT_INVALID: {
                 ProtoWriter.WriteInt32(203, dest);
                 break;
             }
-            case ErrorCode.GUILD_NOT_EXIST: {
+            case ErrorCode.GM_MONEY_OUT_OF_RANGE: {
                 ProtoWriter.WriteInt32(204, dest);
                 break;
             }

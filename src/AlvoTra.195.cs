@@ -90,8 +90,8 @@ public sealed partial class AlvoTra : TypeModel
                         case (int)blame_messages.ErrorCode.NOT_ENOUGH_CRADLE:
                             errorCode = blame_messages.ErrorCode.NOT_ENOUGH_CRADLE;
                             break;
-                        case (int)blame_messages.ErrorCode.NOT_ENOUGH_GOLD:
-                            errorCode = blame_messages.ErrorCode.NOT_ENOUGH_GOLD;
+                        case (int)blame_messages.ErrorCode.PAY_COUPON_NOT_ENOUGH:
+                            errorCode = blame_messages.ErrorCode.PAY_COUPON_NOT_ENOUGH;
                             break;
                         case (int)blame_messages.ErrorCode.NOT_ENOUGH_CROWN:
                             errorCode = blame_messages.ErrorCode.NOT_ENOUGH_CROWN;

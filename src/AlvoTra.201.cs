@@ -270,7 +270,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		case blame_messages.ErrorCode.ERR_INVITEE_UNONLINE:
 			ProtoBuf.ProtoWriter.WriteInt32(173, dest);
 			break;
-		case blame_messages.ErrorCode.ERR_INVITE_NOT_EXIST:
+		case blame_messages.ErrorCode.ERROR_REQ_TYPE:
 			ProtoBuf.ProtoWriter.WriteInt32(174, dest);
 			break;
 		case blame_messages.ErrorCode.ERR_TIMING_AREADY_EXIT:

@@ -72,7 +72,7 @@ break;
 }
 case 6:
 {
-d = blame_messages.ErrorCode.NO_PERMISSION;
+d = blame_messages.ErrorCode.CONFIG_ERROR;
 
 break;
 }
@@ -138,7 +138,7 @@ break;
 }
 case 17:
 {
-d = blame_messages.ErrorCode.NOT_FIND_NPC;
+d = blame_messages.ErrorCode.PAY_COUPON_NOT_ENOUGH;
 
 break;
 }
@@ -180,7 +180,7 @@ break;
 }
 case 26:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_GOLD;
+d = blame_messages.ErrorCode.PAY_ADD_ROLE_FAILED;
 
 break;
 }
@@ -840,7 +840,7 @@ break;
 }
 case 373:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_SKILLPOINT;
+d = blame_messages.ErrorCode.GROUPROLE_GROUP_ALRELEAD;
 
 break;
 }
@@ -918,7 +918,7 @@ break;
 }
 case 461:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_CASH;
+d = blame_messages.ErrorCode.ADDSHOP_NO_TIGGER;
 
 break;
 }
@@ -1368,7 +1368,7 @@ break;
 }
 case 781:
 {
-d = blame_messages.ErrorCode.COUNT_LIMIT;
+d = blame_messages.ErrorCode.QUICK_FINISH_BATTLE_LIMIT;
 
 break;
 }

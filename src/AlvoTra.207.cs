@@ -65,7 +65,7 @@ public sealed partial class AlvoTra : TypeModel
 				case 0:
 					// Wire value 0 is a real code here and is mapped like any other. Treat it as a
 					// normal entry, not as an absent or unset marker.
-					value = blame_messages.ErrorCode.INTERNAL_ERROR;
+					value = blame_messages.ErrorCode.OK;
 					break;
 				case 1:
 					value = blame_messages.ErrorCode.PARAMETER_ERROR;
@@ -98,13 +98,13 @@ public sealed partial class AlvoTra : TypeModel
 					value = blame_messages.ErrorCode.NAME_BUSY;
 					break;
 				case 11:
-					value = blame_messages.ErrorCode.NAME_TOO_LONG;
+					value = blame_messages.ErrorCode.MALL_LOADITEMS_FAILED;
 					break;
 				case 12:
 					value = blame_messages.ErrorCode.NAME_TOO_SHORT;
 					break;
 				case 13:
-					value = blame_messages.ErrorCode.SERVER_BUSY;
+					value = blame_messages.ErrorCode.ORDER_DENIED;
 					break;
 				case 14:
 					value = blame_messages.ErrorCode.NICKNAME_NO_MORE_CHANCE_TO_MODIFY;
@@ -428,7 +428,7 @@ public sealed partial class AlvoTra : TypeModel
 					value = blame_messages.ErrorCode.CHARACTER_FORBID;
 					break;
 				case 333:
-					value = blame_messages.ErrorCode.CONDITION_NOT_ENOUGH;
+					value = blame_messages.ErrorCode.SIGN_NOT_AUTO;
 					break;
 				case 334:
 					value = blame_messages.ErrorCode.ACTIVITY_NOT_ONLINE;
@@ -452,7 +452,7 @@ public sealed partial class AlvoTra : TypeModel
 					value = blame_messages.ErrorCode.GROUP_EXIST;
 					break;
 				case 362:
-					value = blame_messages.ErrorCode.GROUP_NO_EXIST;
+					value = blame_messages.ErrorCode.OTHERNOT_FIGHTING;
 					break;
 				case 363:
 					value = blame_messages.ErrorCode.GROUP_IN_GROUP;
@@ -542,7 +542,7 @@ public sealed partial class AlvoTra : TypeModel
 					value = blame_messages.ErrorCode.NO_IN_ACTIVITY_TIME;
 					break;
 				case 541:
-					value = blame_messages.ErrorCode.ALREADY_ADD_BLACK;
+					value = blame_messages.ErrorCode.ONEWAR_TIME_ERR;
 					break;
 				case 542:
 					value = blame_messages.ErrorCode.IN_BLACK_LIST;

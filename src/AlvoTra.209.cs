@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 			// result code still appears on the wire.
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
-		case (int)global::blame_messages.ErrorCode.PARAM_ERROR:
+		case (int)global::blame_messages.ErrorCode.UNKNOWN_ERROR:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 		case (int)global::blame_messages.ErrorCode.DEVICE_INVALID:
@@ -43,13 +43,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		case (int)global::blame_messages.ErrorCode.VERSION_NOTMATCH:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 			break;
-		case (int)global::blame_messages.ErrorCode.SESSION_INVALID:
+		case (int)global::blame_messages.ErrorCode.USER_NOT_EXIST:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 			break;
-		case (int)global::blame_messages.ErrorCode.SYSTEM_ERROR:
+		case (int)global::blame_messages.ErrorCode.SERVER_BUSY:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
 			break;
-		case (int)global::blame_messages.ErrorCode.ERROR_NOT_LOGIN:
+		case (int)global::blame_messages.ErrorCode.NO_PERMISSION:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
 			break;
 		case (int)global::blame_messages.ErrorCode.ERROR_DEVICE_UNRECOGNIZE:

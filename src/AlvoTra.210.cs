@@ -166,7 +166,7 @@ public sealed partial class AlvoTra : TypeModel
 					errorCode = ErrorCode.SessionKeyError;
 					break;
 				case 5:
-					errorCode = ErrorCode.ParameterError;
+					errorCode = ErrorCode.TIMEOUT;
 					break;
 				case 6:
 					errorCode = ErrorCode.GamePlayServerError;
@@ -388,7 +388,7 @@ public sealed partial class AlvoTra : TypeModel
 					errorCode = ErrorCode.PackageNoGoods;
 					break;
 				case 173:
-					errorCode = ErrorCode.ProductNotExist;
+					errorCode = ErrorCode.SYSTEM_CREATED;
 					break;
 				case 174:
 					errorCode = ErrorCode.PaymentRepetition;
@@ -610,7 +610,7 @@ public sealed partial class AlvoTra : TypeModel
 					errorCode = ErrorCode.ItemIsNotMax;
 					break;
 				case 512:
-					errorCode = ErrorCode.ItemNotMaterial;
+					errorCode = ErrorCode.COURAGE_RANDOM_MORE_INIT;
 					break;
 				case 521:
 					errorCode = ErrorCode.AdvanceCountIsMax;
@@ -679,7 +679,7 @@ public sealed partial class AlvoTra : TypeModel
 					errorCode = ErrorCode.PeakMaxLev;
 					break;
 				case 621:
-					errorCode = ErrorCode.NotEnoughMoney;
+					errorCode = ErrorCode.KIZUNA_NOT_ENOUGH;
 					break;
 				case 622:
 					errorCode = ErrorCode.ModifyNameFailed;

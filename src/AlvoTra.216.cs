@@ -47,7 +47,7 @@ public sealed partial class AlvoTra : TypeModel
 					error_code = ErrorCode.NONE;
 					break;
 				case 1:
-					error_code = ErrorCode.SUCCESS;
+					error_code = ErrorCode.UNKNOWN_ERROR;
 					break;
 				case 2:
 					error_code = ErrorCode.NOT_FIND_USER;
@@ -56,7 +56,7 @@ public sealed partial class AlvoTra : TypeModel
 					error_code = ErrorCode.UNDEFINED_ERROR;
 					break;
 				case 4:
-					error_code = ErrorCode.INVALID_PARAMETER;
+					error_code = ErrorCode.NOT_LOGIN;
 					break;
 				case 5:
 					error_code = ErrorCode.REQUEST_TIMEOUT;
@@ -77,7 +77,7 @@ public sealed partial class AlvoTra : TypeModel
 					error_code = ErrorCode.INVALID_ASSET_BUNDLE_VER;
 					break;
 				case 11:
-					error_code = ErrorCode.INVALID_CLIENT_VERSION;
+					error_code = ErrorCode.MALL_LOADITEMS_FAILED;
 					break;
 				case 12:
 					error_code = ErrorCode.INVALID_APP_VERSION;
@@ -86,7 +86,7 @@ public sealed partial class AlvoTra : TypeModel
 					error_code = ErrorCode.INVALID_PLATFORM;
 					break;
 				case 14:
-					error_code = ErrorCode.MAINTENANCE;
+					error_code = ErrorCode.PAY_OPENORDER_ERROR;
 					break;
 				case 15:
 					error_code = ErrorCode.ENTRANCE_CLOSE;
@@ -95,7 +95,7 @@ public sealed partial class AlvoTra : TypeModel
 					error_code = ErrorCode.NEED_UPGRADE;
 					break;
 				case 17:
-					error_code = ErrorCode.ACCOUNT_BLOCKED;
+					error_code = ErrorCode.PAY_COUPON_NOT_ENOUGH;
 					break;
 				case 18:
 					error_code = ErrorCode.CHEATER_ACCOUNT;
@@ -137,7 +137,7 @@ public sealed partial class AlvoTra : TypeModel
 					error_code = ErrorCode.EXIST_USER_NAME;
 					break;
 				case 44:
-					error_code = ErrorCode.INVALID_PARAM;
+					error_code = ErrorCode.BUY_ROAD_GAIN_ERROR;
 					break;
 				case 45:
 					error_code = ErrorCode.USER_ALREADY_LOGIN;
@@ -146,7 +146,7 @@ public sealed partial class AlvoTra : TypeModel
 					error_code = ErrorCode.NOT_MATCH;
 					break;
 				case 47:
-					error_code = ErrorCode.NOT_AVAILABLE;
+					error_code = ErrorCode.BUY_ROAD_CODE_ERROR;
 					break;
 				case 48:
 					error_code = ErrorCode.WRONG_NAME;
@@ -155,7 +155,7 @@ public sealed partial class AlvoTra : TypeModel
 					error_code = ErrorCode.INVALID_BAGSLOT_EXTENSION;
 					break;
 				case 51:
-					error_code = ErrorCode.WRONG_TARGET;
+					error_code = ErrorCode.BUY_ROAD_GROUPBUY_ERROR;
 					break;
 				case 52:
 					error_code = ErrorCode.ACHIEVEMENT_NOT_COMPLETED;
@@ -737,7 +737,7 @@ public sealed partial class AlvoTra : TypeModel
 					error_code = ErrorCode.NEED_PASSWORD;
 					break;
 				case 805:
-					error_code = ErrorCode.WRONG_PASSWORD;
+					error_code = ErrorCode.BUY_GOODS_COND_DAY_TIMES_LACK;
 					break;
 				case 806:
 					error_code = ErrorCode.FULL_HOLD;

@@ -94,7 +94,7 @@ public sealed partial class AlvoTra : TypeModel
 		case ErrorCode.bad_password:
 			ProtoWriter.WriteInt32(19, b);
 			break;
-		case ErrorCode.duplicate_login:
+		case ErrorCode.ADDROLE_FAILED:
 			ProtoWriter.WriteInt32(20, b);
 			break;
 		case ErrorCode.server_error:
@@ -196,7 +196,7 @@ public sealed partial class AlvoTra : TypeModel
 		case ErrorCode.QUEST_COMMITED:
 			ProtoWriter.WriteInt32(85, b);
 			break;
-		case ErrorCode.PURCHASE_FAILED:
+		case ErrorCode.MAX_ITEM_NUMBER:
 			ProtoWriter.WriteInt32(86, b);
 			break;
 		case ErrorCode.dbvalue_error:

@@ -151,7 +151,7 @@ public sealed partial class AlvoTra : TypeModel
                         read_error_code =  blame_messages.ErrorCode.CROSS_UID_NULL;
                         break;
                     case 49:
-                        read_error_code =  blame_messages.ErrorCode.ACCESS_DENIED;
+                        read_error_code =  blame_messages.ErrorCode.PAY_ROAD_ERROR;
                         break;
                     case 51:
                         read_error_code =  blame_messages.ErrorCode.BAZAAR_PACK_NOT_FOUND;
@@ -184,7 +184,7 @@ public sealed partial class AlvoTra : TypeModel
                         read_error_code =  blame_messages.ErrorCode.COIN_NOT_ENOUGH;
                         break;
                     case 72:
-                        read_error_code =  blame_messages.ErrorCode.ITEM_NOT_FOUND;
+                        read_error_code =  blame_messages.ErrorCode.MONSTER_ADD_MONSTER_FAILED;
                         break;
                     case 73:
                         read_error_code =  blame_messages.ErrorCode.ITEM_PRICE_NOT_FOUND;
@@ -211,7 +211,7 @@ public sealed partial class AlvoTra : TypeModel
                         read_error_code =  blame_messages.ErrorCode.WAIT_NEXT_CLAIM;
                         break;
                     case 93:
-                        read_error_code =  blame_messages.ErrorCode.ITEM_NOT_ENOUGH;
+                        read_error_code =  blame_messages.ErrorCode.LEVEL_FAIL;
                         break;
                     case 101:
                         read_error_code =  blame_messages.ErrorCode.CALLACK_RANK_PATTERN_SUCCESS;
@@ -292,7 +292,7 @@ public sealed partial class AlvoTra : TypeModel
                         read_error_code =  blame_messages.ErrorCode.NICK_EMPTY;
                         break;
                     case 192:
-                        read_error_code =  blame_messages.ErrorCode.NICK_TOO_LONG;
+                        read_error_code =  blame_messages.ErrorCode.EXCHANGE_SN_IS_USED;
                         break;
                     case 193:
                         read_error_code =  blame_messages.ErrorCode.NICK_ERR_USAGE;
@@ -358,10 +358,10 @@ public sealed partial class AlvoTra : TypeModel
                         read_error_code =  blame_messages.ErrorCode.MAIL_ALREADY_GET;
                         break;
                     case 234:
-                        read_error_code =  blame_messages.ErrorCode.MAIL_NOT_FOUND;
+                        read_error_code =  blame_messages.ErrorCode.LEARN_SKILL_LEVEL_MAX;
                         break;
                     case 235:
-                        read_error_code =  blame_messages.ErrorCode.MAIL_ALREADY_READ;
+                        read_error_code =  blame_messages.ErrorCode.LEARN_SKILL_NOT_SKILL;
                         break;
                     case 241:
                         read_error_code =  blame_messages.ErrorCode.PKG_FULL;
@@ -457,7 +457,7 @@ public sealed partial class AlvoTra : TypeModel
                         read_error_code =  blame_messages.ErrorCode.GOLD_ALREADY_CAST;
                         break;
                     case 382:
-                        read_error_code =  blame_messages.ErrorCode.GOLD_NOT_ENOUGH;
+                        read_error_code =  blame_messages.ErrorCode.GFUNCNOTOPEN;
                         break;
                     case 391:
                         read_error_code =  blame_messages.ErrorCode.SIGN_SIGNED_TODAY;
@@ -577,7 +577,7 @@ public sealed partial class AlvoTra : TypeModel
                         read_error_code =  blame_messages.ErrorCode.SEND_TO_MYSELF;
                         break;
                     case 623:
-                        read_error_code =  blame_messages.ErrorCode.NOT_ENOUGH_FOOD;
+                        read_error_code =  blame_messages.ErrorCode.KIZUNA_AWAKED;
                         break;
                     case 631:
                         read_error_code =  blame_messages.ErrorCode.MAX_DONATION;
@@ -628,7 +628,7 @@ public sealed partial class AlvoTra : TypeModel
                         read_error_code =  blame_messages.ErrorCode.EXCEED_MAX_COUNT;
                         break;
                     case 681:
-                        read_error_code =  blame_messages.ErrorCode.GUILD_NOT_EXIST;
+                        read_error_code =  blame_messages.ErrorCode.DAILY_STAMINA_NOT_ENOUGH;
                         break;
                     case 682:
                         read_error_code =  blame_messages.ErrorCode.NOT_ENOUGH_CONTRIBUTION;

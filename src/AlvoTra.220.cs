@@ -80,10 +80,10 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             xros0_obj = global::blame_messages.ErrorCode.UserNotExists;
                             break;
                         case 16:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughGold;
+                            xros0_obj = global::blame_messages.ErrorCode.PAY_CASH_NOT_ENOUGH;
                             break;
                         case 17:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughCash;
+                            xros0_obj = global::blame_messages.ErrorCode.PAY_COUPON_NOT_ENOUGH;
                             break;
                         case 18:
                             xros0_obj = global::blame_messages.ErrorCode.NotEnoughCoin;
@@ -572,7 +572,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             xros0_obj = global::blame_messages.ErrorCode.TermsNotAgreed;
                             break;
                         case 632:
-                            xros0_obj = global::blame_messages.ErrorCode.PermissionDenied;
+                            xros0_obj = global::blame_messages.ErrorCode.CLIMB_GRID_NOT_ENOUGH;
                             break;
                         case 641:
                             xros0_obj = global::blame_messages.ErrorCode.NotEnoughMeltPoint;
@@ -611,7 +611,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             xros0_obj = global::blame_messages.ErrorCode.IllegalTransCode;
                             break;
                         case 675:
-                            xros0_obj = global::blame_messages.ErrorCode.InvalidNickname;
+                            xros0_obj = global::blame_messages.ErrorCode.EV_ACEL_BUY_NO_COUNT;
                             break;
                         case 676:
                             xros0_obj = global::blame_messages.ErrorCode.AccountChangeMismatch;

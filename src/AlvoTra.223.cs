@@ -34,15 +34,15 @@ public sealed partial class AlvoTra : TypeModel {
           // default branch and throws.
           switch (value) {
             case 0: ec = ErrorCode.SUCCESS; break;
-            case 1: ec = ErrorCode.ERR_UNKNOWN; break;
+            case 1: ec = ErrorCode.UNKNOWN_ERROR; break;
             case 2: ec = ErrorCode.ERR_INTERNAL; break;
             case 3: ec = ErrorCode.ERR_PARSE; break;
             case 4: ec = ErrorCode.ERR_VERSION; break;
             case 5: ec = ErrorCode.ERR_TOO_MANY_REQ; break;
             case 6: ec = ErrorCode.ERR_SIGN_ERROR; break;
             case 7: ec = ErrorCode.ERR_VERIFY_FAIL; break;
-            case 8: ec = ErrorCode.ERR_NOT_LOGIN; break;
-            case 9: ec = ErrorCode.ERR_TIMEOUT; break;
+            case 8: ec = ErrorCode.SERVER_BUSY; break;
+            case 9: ec = ErrorCode.NO_PERMISSION; break;
             case 10: ec = ErrorCode.ERR_UNMATCH; break;
             case 11: ec = ErrorCode.ERR_USER_NON_EXIST; break;
             case 12: ec = ErrorCode.ERR_HEROID_NOT_EXIST; break;
@@ -156,7 +156,7 @@ public sealed partial class AlvoTra : TypeModel {
             case 331: ec = ErrorCode.ERR_ROOM_MAX_MEMBER; break;
             case 333: ec = ErrorCode.ERR_EQUIP_COUNT; break;
             case 334: ec = ErrorCode.ERR_EQUIP_TYPE; break;
-            case 341: ec = ErrorCode.ERR_LEVEL_LIMIT; break;
+            case 341: ec = ErrorCode.SEND_MAIL_ERROR; break;
             case 342: ec = ErrorCode.ERR_EXP_LIMIT; break;
             case 351: ec = ErrorCode.ERR_ARENA_TIMES; break;
             case 352: ec = ErrorCode.ERR_TIME_OUT; break;
@@ -231,7 +231,7 @@ public sealed partial class AlvoTra : TypeModel {
             case 681: ec = ErrorCode.ERR_TASK_COUNSE_EMPTY; break;
             case 682: ec = ErrorCode.ERR_TASK_SPLIT_COUNT_FULL; break;
             case 683: ec = ErrorCode.ERR_TASK_ALREADY_DONE; break;
-            case 691: ec = ErrorCode.ERR_TASK_NOT_EXIST; break;
+            case 691: ec = ErrorCode.DAILY_COUNT_NOT_ZERO; break;
             case 692: ec = ErrorCode.ERR_SYS_NOT_OPEN; break;
             case 701: ec = ErrorCode.ERR_REBEL_CLOSE; break;
             case 702: ec = ErrorCode.ERR_REBEL_MAX_COUNT; break;

@@ -37,7 +37,7 @@ public sealed partial class AlvoTra : TypeModel {
 			case blame_messages.ErrorCode.ERROR_WITH_INFO_MSG_BOX: ProtoWriter.WriteInt32(9, dest); break;
 			case blame_messages.ErrorCode.ERROR_CANNOT_USE_ITEM: ProtoWriter.WriteInt32(10, dest); break;
 			case blame_messages.ErrorCode.ERROR_HAS_UPGRADED_LEVEL: ProtoWriter.WriteInt32(11, dest); break;
-			case blame_messages.ErrorCode.ERROR_NOT_ENOUGH_CASH: ProtoWriter.WriteInt32(12, dest); break;
+			case blame_messages.ErrorCode.ORDER_CHECK_FAILED: ProtoWriter.WriteInt32(12, dest); break;
 			case blame_messages.ErrorCode.ERROR_SOLD_OUT_ITEM: ProtoWriter.WriteInt32(13, dest); break;
 			case blame_messages.ErrorCode.ERROR_NOT_UNLOCKED_CONTENTS: ProtoWriter.WriteInt32(14, dest); break;
 			case blame_messages.ErrorCode.ERROR_OFFLINE_ISLAND: ProtoWriter.WriteInt32(15, dest); break;

@@ -67,7 +67,7 @@ public sealed partial class AlvoTra : TypeModel
 			case ErrorCode.NotEnoughGP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 				break;
-			case ErrorCode.NotEnoughItem:
+			case ErrorCode.ORDER_DENIED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 				break;
 			case ErrorCode.NotEnoughCard:

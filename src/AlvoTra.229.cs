@@ -26,6 +26,20 @@ public sealed partial class AlvoTra : TypeModel
      790, 791, 792, 800, 801, 802, 803, 804, 805, 806, 807, 808, 809, 810
    };
 
+   private static void Write(blame_messages.ReNameSoulPageRepl value, ProtoBuf.ProtoWriter dest)
+   {
+     if (!object.ReferenceEquals(value.GetType(), typeof (blame_messages.ReNameSoulPageRepl)))
+       TypeModel.ThrowUnexpectedSubtype(typeof (blame_messages.ReNameSoulPageRepl), value.GetType());
+     blame_messages.ErrorCode errorCode = value.error_code;
+     // error_code is always written, and only with a code Read accepts.
+     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+     if (ReNameSoulPageReplErrorCodes.Contains((int) errorCode))
+       ProtoBuf.ProtoWriter.WriteInt32((int) errorCode, dest);
+     else
+       ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
+     ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+   }
+
    /// <summary>
    /// Reads fields until the header reader returns 0 (end of message or group). An empty message
    /// still yields a new, registered instance rather than null.

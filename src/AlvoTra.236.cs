@@ -38,7 +38,7 @@ public sealed partial class AlvoTra : TypeModel
         // default branch and makes the whole reply fail to serialize.
         switch (errorCode)
         {
-            case blame_messages.ErrorCode.FAILED:
+            case blame_messages.ErrorCode.OK:
                 // The first code maps to 0. Because field 1 is written unconditionally, a reader
                 // sees an explicit 0 rather than relying on a missing field to mean this value.
                 ProtoWriter.WriteInt32(0, writer);
@@ -82,13 +82,13 @@ public sealed partial class AlvoTra : TypeModel
             case blame_messages.ErrorCode.MIGRATION_CODE_IS_USED:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case blame_messages.ErrorCode.INVALID_TOKEN:
+            case blame_messages.ErrorCode.PAY_OPENORDER_ERROR:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
             case blame_messages.ErrorCode.NOT_AUTHORIZED_TRANSACTION:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case blame_messages.ErrorCode.INVALID_ACCOUNT:
+            case blame_messages.ErrorCode.PAY_CASH_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
             case blame_messages.ErrorCode.ALREADY_CASHED:
@@ -239,7 +239,7 @@ public sealed partial class AlvoTra : TypeModel
             case blame_messages.ErrorCode.FAIL_BET_MONEY:
                 ProtoWriter.WriteInt32(114, writer);
                 break;
-            case blame_messages.ErrorCode.NOT_ENOUGH_DIAMOND:
+            case blame_messages.ErrorCode.ENCOUNTER_FIGHT_NOT_EXIST:
                 ProtoWriter.WriteInt32(115, writer);
                 break;
             case blame_messages.ErrorCode.NOT_MATCH_TIME:
@@ -503,7 +503,7 @@ public sealed partial class AlvoTra : TypeModel
             case blame_messages.ErrorCode.ALREADY_USE_ITEM:
                 ProtoWriter.WriteInt32(511, writer);
                 break;
-            case blame_messages.ErrorCode.INVALID_ITEM:
+            case blame_messages.ErrorCode.COURAGE_RANDOM_MORE_INIT:
                 ProtoWriter.WriteInt32(512, writer);
                 break;
             case blame_messages.ErrorCode.WRONG_ITEMUPGRADE_REASON:

@@ -214,7 +214,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             error_code = blame_messages.ErrorCode.MAIL_LIMIT_LIST_OVER;
                             break;
                         case 105:
-                            error_code = blame_messages.ErrorCode.MAIL_ALREADY_READ;
+                            error_code = blame_messages.ErrorCode.ROADEVENT_TRIGGER_FAILED;
                             break;
                         case 106:
                             error_code = blame_messages.ErrorCode.MAIL_ALREADY_RECEIVED_REWARD;
@@ -445,7 +445,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             error_code = blame_messages.ErrorCode.EXCEEDED_PREMIUM_COUPON_LIMIT;
                             break;
                         case 381:
-                            error_code = blame_messages.ErrorCode.INVALID_COUPON;
+                            error_code = blame_messages.ErrorCode.GROUPMEMBER_FULL;
                             break;
                         case 382:
                             error_code = blame_messages.ErrorCode.COUPON_EXPIRED;

@@ -7,7 +7,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         // is rejected rather than written as its base. A derived message type needs its own
         // writer. A null message fails here on GetType() before anything is written, so callers
         // must pass a non-null message.
-        if(((object)(message.GetType())) != ((object)(typeof(blame_messages.SelectSoulPageRepl)))) ThrowUnexpectedSubtype(typeof(blame_messages.SelectSoulPageRepl), ((object)(message.GetType())));
+        if(((object)(message.GetType())) != ((object)(typeof(blame_messages.SelectSoulPageRepl)))) ThrowUnexpectedSubtype(typeof(blame_messages.SelectSoulPageRepl), message.GetType());
         blame_messages.ErrorCode errorCode=message.error_code;
         // The field 1 header is emitted before the value is validated. If the code is unknown, the
         // default case throws with the header already written and no value after it. Callers must

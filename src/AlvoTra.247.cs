@@ -84,7 +84,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case (int)global::blame_messages.ErrorCode.NO_PLAYBOX:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                 break;
-            case (int)global::blame_messages.ErrorCode.NO_ITEM:
+            case (int)global::blame_messages.ErrorCode.PAY_CASH_NOT_ENOUGH:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
                 break;
             case (int)global::blame_messages.ErrorCode.STATUS_BREAK:
@@ -201,7 +201,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case (int)global::blame_messages.ErrorCode.DATA_FRIEND:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
                 break;
-            case (int)global::blame_messages.ErrorCode.ALREADY_FRIEND:
+            case (int)global::blame_messages.ErrorCode.ROLEITEM_LACK_MONEY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
                 break;
             case (int)global::blame_messages.ErrorCode.ALREADY_ROOM_FULL:
@@ -255,7 +255,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case (int)global::blame_messages.ErrorCode.NOT_BLAMEDIA:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)131, dest);
                 break;
-            case (int)global::blame_messages.ErrorCode.INVALID_COLOR:
+            case (int)global::blame_messages.ErrorCode.SHIP_EXIST:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)132, dest);
                 break;
             case (int)global::blame_messages.ErrorCode.EYE_CANNOTPURCHASE:
@@ -446,7 +446,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case (int)global::blame_messages.ErrorCode.INV_BAZAAR_IDENTIFIER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)371, dest);
                 break;
-            case (int)global::blame_messages.ErrorCode.ALREADY_SOLD:
+            case (int)global::blame_messages.ErrorCode.GROUPROLE_GOODS_ZERO:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)372, dest);
                 break;
             case (int)global::blame_messages.ErrorCode.INV_SYMBOL:
@@ -657,7 +657,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case (int)global::blame_messages.ErrorCode.INV_TRADEATE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)702, dest);
                 break;
-            case (int)global::blame_messages.ErrorCode.INTERNAL_ERROR:
+            case (int)global::blame_messages.ErrorCode.RU_ASSIST_COUNT_NOT_ENOUGH:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)703, dest);
                 break;
             case (int)global::blame_messages.ErrorCode.NG_BANK:
@@ -732,9 +732,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case (int)global::blame_messages.ErrorCode.NG_CALLING:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)792, dest);
                 break;
-            // UNDEFINED is 800 and is an ordinary failure code. It is not the zero default; the
+            // MODULE_ID_BUY_GOODS_TYPE is 800 and is an ordinary failure code. It is not the zero default; the
             // zero value is NONE.
-            case (int)global::blame_messages.ErrorCode.UNDEFINED:
+            case (int)global::blame_messages.ErrorCode.MODULE_ID_BUY_GOODS_TYPE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)800, dest);
                 break;
             case (int)global::blame_messages.ErrorCode.DIRECTION_BAN:
@@ -746,13 +746,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case (int)global::blame_messages.ErrorCode.AVATAR_FROZEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)803, dest);
                 break;
-            case (int)global::blame_messages.ErrorCode.INVALID_REQUEST:
+            case (int)global::blame_messages.ErrorCode.BUY_GOODS_COND_WEEK_TIMES_LACK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)804, dest);
                 break;
             case (int)global::blame_messages.ErrorCode.FAIL_COST:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)805, dest);
                 break;
-            case (int)global::blame_messages.ErrorCode.DUPLICATE_REQUEST:
+            case (int)global::blame_messages.ErrorCode.BUY_GOODS_COND_YEAR_TIMES_LACK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)806, dest);
                 break;
             case (int)global::blame_messages.ErrorCode.REACH_PLAYER_LIMIT:

@@ -108,7 +108,7 @@ public sealed partial class AlvoTra : TypeModel
                             case 141: tmp = global::blame_messages.ErrorCode.ERR_GUILD_HELP_TIMES; break;
                             case 151: tmp = global::blame_messages.ErrorCode.ERR_OPERATION_ERROR; break;
                             case 152: tmp = global::blame_messages.ErrorCode.ERR_RANGE_EXCEED; break;
-                            case 153: tmp = global::blame_messages.ErrorCode.ERR_PARAM_INVALID; break;
+                            case 153: tmp = global::blame_messages.ErrorCode.BATTLE_REFURBISH_NAVIGATION; break;
                             case 171: tmp = global::blame_messages.ErrorCode.ERR_GOOD_TYPE; break;
                             case 172: tmp = global::blame_messages.ErrorCode.ERR_GOOD_TAG; break;
                             case 173: tmp = global::blame_messages.ErrorCode.ERR_GOOD_QULITY; break;
@@ -157,7 +157,7 @@ public sealed partial class AlvoTra : TypeModel
                             case 334: tmp = global::blame_messages.ErrorCode.ERR_PLACE_NOT_TRAIN; break;
                             case 341: tmp = global::blame_messages.ErrorCode.ERR_RING_NOT_ENOUGH; break;
                             case 342: tmp = global::blame_messages.ErrorCode.ERR_PLACE_NOT_RING; break;
-                            case 351: tmp = global::blame_messages.ErrorCode.ERR_ITEM_NOT_EXIST; break;
+                            case 351: tmp = global::blame_messages.ErrorCode.CHAT_ING; break;
                             case 352: tmp = global::blame_messages.ErrorCode.ERR_CONFIG_FRIEND; break;
                             case 353: tmp = global::blame_messages.ErrorCode.ERR_ITEM_NOT_CAN_GIFT; break;
                             case 361: tmp = global::blame_messages.ErrorCode.ERR_BONUS_NOT_PLACE; break;
@@ -250,7 +250,7 @@ public sealed partial class AlvoTra : TypeModel
                             case 763: tmp = global::blame_messages.ErrorCode.ERR_PET_IN_MERGE_HAVE_STAR7; break;
                             case 771: tmp = global::blame_messages.ErrorCode.PRODUCE_NO_OPEN; break;
                             case 772: tmp = global::blame_messages.ErrorCode.PLACE_NO_INFORM; break;
-                            case 773: tmp = global::blame_messages.ErrorCode.MONEY_NOT_ENOUGH; break;
+                            case 773: tmp = global::blame_messages.ErrorCode.ALL_ADD_BATTLE; break;
                             case 774: tmp = global::blame_messages.ErrorCode.MONEY_LIMIT; break;
                             case 775: tmp = global::blame_messages.ErrorCode.OTHER_MONEY_LIMIT; break;
                             case 776: tmp = global::blame_messages.ErrorCode.PRODUCE_TIMES_LIMIT; break;

@@ -252,7 +252,7 @@ public sealed partial class AlvoTra : TypeModel
 		case blame_messages.ErrorCode.GET_AWARD: ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.GET_AWARD, dest); break;
 		case blame_messages.ErrorCode.INVITE_MAX: ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.INVITE_MAX, dest); break;
 		case blame_messages.ErrorCode.EXPIRE: ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.EXPIRE, dest); break;
-			case blame_messages.ErrorCode.TYPE_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.TYPE_ERROR, dest); break;
+			case blame_messages.ErrorCode.LUCK_RESET_COUNT_LIMIT: ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.LUCK_RESET_COUNT_LIMIT, dest); break;
 		case blame_messages.ErrorCode.AGENT_MAX: ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.AGENT_MAX, dest); break;
 		case blame_messages.ErrorCode.SET_EXIST: ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.SET_EXIST, dest); break;
 		case blame_messages.ErrorCode.KICK_INLINK: ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.KICK_INLINK, dest); break;

@@ -307,7 +307,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.ProtoWriter.WriteInt32(122, writer);
         }
-        else if (code == blame_messages.ErrorCode.NAME_EXIST)
+        else if (code == blame_messages.ErrorCode.ADD_EFFECT_FAILED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(123, writer);
         }
@@ -627,7 +627,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.ProtoWriter.WriteInt32(461, writer);
         }
-        else if (code == blame_messages.ErrorCode.NOT_ENOUGH_ITEM)
+        else if (code == blame_messages.ErrorCode.TIGGER_ATTACH_ALREADY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(462, writer);
         }

@@ -229,7 +229,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 								break;
 							case 215: errorCode = blame_messages.ErrorCode.FriendIsSendApply;
 								break;
-							case 216: errorCode = blame_messages.ErrorCode.FriendIsFriend;
+							case 216: errorCode = blame_messages.ErrorCode.EVENT_NO_ADDGAIN;
 								break;
 							case 221: errorCode = blame_messages.ErrorCode.ChallengeLock;
 								break;
@@ -243,7 +243,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 								break;
 							case 233: errorCode = blame_messages.ErrorCode.TeamRoleNoLeader;
 								break;
-							case 234: errorCode = blame_messages.ErrorCode.TeamFull;
+							case 234: errorCode = blame_messages.ErrorCode.LEARN_SKILL_LEVEL_MAX;
 								break;
 							case 235: errorCode = blame_messages.ErrorCode.TeamIdNoMatch;
 								break;
@@ -273,7 +273,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 								break;
 							case 325: errorCode = blame_messages.ErrorCode.RunesItemEnough;
 								break;
-							case 331: errorCode = blame_messages.ErrorCode.MailNotExist;
+							case 331: errorCode = blame_messages.ErrorCode.SIGN_ALEREADY;
 								break;
 							case 333: errorCode = blame_messages.ErrorCode.MailUnreadOrOverDue;
 								break;

@@ -20,7 +20,7 @@ public sealed partial class AlvoTra : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.SendFriendShipMailRepl), obj.GetType());
         }
         // The header for field 1 is written before the switch and without any default-value test,
-        // so every reply carries an error_code, including NONE. A successful reply still costs two
+        // so every reply carries an error_code, including BUY_ROAD_ERROR. A successful reply still costs two
         // bytes on the wire: tag 0x08, which is (1 << 3) | 0 for field 1 as a varint, followed by
         // 0x29 for 41.
         var tmp0 = obj.error_code;
@@ -32,7 +32,7 @@ public sealed partial class AlvoTra : TypeModel
         // numbering would see a different code.
         switch (tmp0)
         {
-        // The wire value 0 belongs to WORD_ERR, not NONE, which is written as 41 further down. A
+        // The wire value 0 belongs to WORD_ERR, not BUY_ROAD_ERROR, which is written as 41 further down. A
         // reader that takes 0 to mean "no error" would misread this code.
         case blame_messages.ErrorCode.WORD_ERR:
             ProtoWriter.WriteInt32((int)0, dest);
@@ -118,9 +118,9 @@ public sealed partial class AlvoTra : TypeModel
         case blame_messages.ErrorCode.WORD_ERR_AREA_MAX:
             ProtoWriter.WriteInt32((int)31, dest);
             break;
-        // NONE goes out as 41, so a field missing on the wire does not decode as NONE for a reader
+        // BUY_ROAD_ERROR goes out as 41, so a field missing on the wire does not decode as BUY_ROAD_ERROR for a reader
         // that falls back to the varint default of 0.
-        case blame_messages.ErrorCode.NONE:
+        case blame_messages.ErrorCode.BUY_ROAD_ERROR:
             ProtoWriter.WriteInt32((int)41, dest);
             break;
         case blame_messages.ErrorCode.ERROR_ID_ERROR:

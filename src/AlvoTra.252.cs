@@ -490,7 +490,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					break;
 
 						case 301:
-							newc = blame_messages.ErrorCode.WALLET_ALREADY_EXISTS;
+							newc = blame_messages.ErrorCode.EQUIP_PROP_ENOUGH;
 					break;
 
 						case 311:
@@ -978,7 +978,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					break;
 
 						case 809:
-							newc = blame_messages.ErrorCode.SERVER_BUSY;
+							newc = blame_messages.ErrorCode.BUY_GOODS_NOT_BUY;
 					break;
 
 						case 810:

@@ -43,7 +43,7 @@ using ProtoBuf.Meta;
                         case blame_messages.ErrorCode.InvalidToken:
                         case blame_messages.ErrorCode.ServerFailed:
                         case blame_messages.ErrorCode.AgentFailed:
-                        case blame_messages.ErrorCode.UnknownError:
+                        case blame_messages.ErrorCode.CONFIG_ERROR:
                         case blame_messages.ErrorCode.ServerMaintaining:
                         case blame_messages.ErrorCode.PersonderMaintaining:
                         case blame_messages.ErrorCode.PersonderTimeNotReach:
@@ -64,7 +64,7 @@ using ProtoBuf.Meta;
                         case blame_messages.ErrorCode.CharacterNameForbiden:
                         case blame_messages.ErrorCode.CharacterNumberReachLimit:
                         case blame_messages.ErrorCode.CharacterNameAlreadyExsit:
-                        case blame_messages.ErrorCode.UnknowError:
+                        case blame_messages.ErrorCode.PAY_COIN_NOT_ENOUGH:
                         case blame_messages.ErrorCode.ApplyRelationFaild_ChcaracterUnknow:
                         case blame_messages.ErrorCode.ApplyRelationSendFaild:
                         case blame_messages.ErrorCode.ApplyRelationFaild_SelfFriendsFull:

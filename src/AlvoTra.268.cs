@@ -47,7 +47,7 @@ private static void Write(StartMultiRepl obj, ProtoWriter writer) {
         case (ErrorCode)12: ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.OutOfMemoryException, writer); break;
         case (ErrorCode)13: ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.ThreadTimeoutException, writer); break;
         case (ErrorCode)14: ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.NativeCodeBug, writer); break;
-        case (ErrorCode)15: ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.FatalError, writer); break;
+        case (ErrorCode)15: ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.PAY_NOPAYITEM, writer); break;
         case (ErrorCode)16: ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.InternalOverload, writer); break;
         case (ErrorCode)17: ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.InheritAfterCompile, writer); break;
         case (ErrorCode)18: ProtoWriter.WriteInt32((int)blame_messages.ErrorCode.NoInternetAccess, writer); break;

@@ -117,7 +117,7 @@ private static global::blame_messages.StartMultiRepl Read(global::blame_messages
                         tmp2 = global::blame_messages.ErrorCode.WALLET_ALREADY_EXISTS;
                         break;
                     case 28: 
-                        tmp2 = global::blame_messages.ErrorCode.WALLET_LOCKED;
+                        tmp2 = global::blame_messages.ErrorCode.PAY_ADD_ROLE_ITEM_FAILED;
                         break;
                     case 31: 
                         tmp2 = global::blame_messages.ErrorCode.PROOF_MAC_INCORRECT;
@@ -252,7 +252,7 @@ private static global::blame_messages.StartMultiRepl Read(global::blame_messages
                         tmp2 = global::blame_messages.ErrorCode.AUTHENTICATION_ERROR_x;
                         break;
                     case 133: 
-                        tmp2 = global::blame_messages.ErrorCode.INTERNAL_ERROR;
+                        tmp2 = global::blame_messages.ErrorCode.ONE_SHIP_ALEARDY;
                         break;
                     case 134: 
                         tmp2 = global::blame_messages.ErrorCode.INTERNAL_ERROR_x;
@@ -498,7 +498,7 @@ private static global::blame_messages.StartMultiRepl Read(global::blame_messages
                         tmp2 = global::blame_messages.ErrorCode.LOCK_RECORD_ERROR;
                         break;
                     case 512: 
-                        tmp2 = global::blame_messages.ErrorCode.DATABASE_ERROR;
+                        tmp2 = global::blame_messages.ErrorCode.COURAGE_RANDOM_MORE_INIT;
                         break;
                     case 521: 
                         tmp2 = global::blame_messages.ErrorCode.UNSUPPORTED_OS;
@@ -606,7 +606,7 @@ private static global::blame_messages.StartMultiRepl Read(global::blame_messages
                         tmp2 = global::blame_messages.ErrorCode.UPDATE_REQUIRED;
                         break;
                     case 671: 
-                        tmp2 = global::blame_messages.ErrorCode.SERVER_ERROR;
+                        tmp2 = global::blame_messages.ErrorCode.EV_ACEL_LACK_EVENT_POS;
                         break;
                     case 672: 
                         tmp2 = global::blame_messages.ErrorCode.NOT_BEING_PAID;

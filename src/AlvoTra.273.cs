@@ -18,7 +18,7 @@ public sealed partial class AlvoTra: TypeModel
             {
                 // Throws, so nothing after this point runs for a subtype and no partial fields are
                 // written for it.
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.TakeFreeGiftRepl), (object)(obj.GetType()));
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.TakeFreeGiftRepl), obj.GetType());
             }
         }
         // Read once into a local so the header and the value written below come from the same read
@@ -149,7 +149,7 @@ public sealed partial class AlvoTra: TypeModel
             case global::blame_messages.ErrorCode.TARGET_IS_SUB_BATTLING:
                 global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
-            case global::blame_messages.ErrorCode.CONF_ERROR:
+            case global::blame_messages.ErrorCode.BUY_ROAD_GROUPBUY_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
             case global::blame_messages.ErrorCode.DAY_NOT_MATCH:
@@ -256,7 +256,7 @@ public sealed partial class AlvoTra: TypeModel
             case global::blame_messages.ErrorCode.CANT_SET_ATT_TIP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(133, dest);
                 break;
-            case global::blame_messages.ErrorCode.PARAM_ERROR:
+            case global::blame_messages.ErrorCode.SHIP_NOT_EXIST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(134, dest);
                 break;
             case global::blame_messages.ErrorCode.LIST_IS_CHANGE:
@@ -388,13 +388,13 @@ public sealed partial class AlvoTra: TypeModel
             case global::blame_messages.ErrorCode.CASH_NOT_ENOUGH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(321, dest);
                 break;
-            case global::blame_messages.ErrorCode.ITEM_NOT_ENOUGH:
+            case global::blame_messages.ErrorCode.CREATE_SPIRIT_FAILED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(322, dest);
                 break;
             case global::blame_messages.ErrorCode.BAG_GRID_NOT_ENOUGH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(323, dest);
                 break;
-            case global::blame_messages.ErrorCode.COIN_NOT_ENOUGH:
+            case global::blame_messages.ErrorCode.CREATE_SPIRIT_LACK_ITEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(324, dest);
                 break;
             case global::blame_messages.ErrorCode.NO_MORE_ITEM_SOLD:
@@ -550,7 +550,7 @@ public sealed partial class AlvoTra: TypeModel
             case global::blame_messages.ErrorCode.ACTIVITY_NO_EXIST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(581, dest);
                 break;
-            case global::blame_messages.ErrorCode.NOT_LOGIN:
+            case global::blame_messages.ErrorCode.ACEL_SPEC_SOUL_DISABLED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(601, dest);
                 break;
             case global::blame_messages.ErrorCode.DAY_LIMIT:
@@ -637,7 +637,7 @@ public sealed partial class AlvoTra: TypeModel
             case global::blame_messages.ErrorCode.TREE_USED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(683, dest);
                 break;
-            case global::blame_messages.ErrorCode.RMB_NOT_ENOUGH:
+            case global::blame_messages.ErrorCode.DAILY_COUNT_NOT_ZERO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(691, dest);
                 break;
             case global::blame_messages.ErrorCode.RMB_NOT_ENOUGH2:
@@ -702,7 +702,7 @@ public sealed partial class AlvoTra: TypeModel
             case global::blame_messages.ErrorCode.SHIP_NO_EXITS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(773, dest);
                 break;
-            case global::blame_messages.ErrorCode.MONEY_NOT_ENOUGH:
+            case global::blame_messages.ErrorCode.SOME_ADD_BATTLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(774, dest);
                 break;
             case global::blame_messages.ErrorCode.LUCKY_INCARDPACK:

@@ -191,7 +191,7 @@ public sealed partial class AlvoTra : TypeModel {
                 }
                 else if (key2 == 4)
                 {
-                    key = blame_messages.ErrorCode.DB_ERROR;
+                    key = blame_messages.ErrorCode.NOT_LOGIN;
                 }
                 else if (key2 == 5)
                 {
@@ -283,7 +283,7 @@ public sealed partial class AlvoTra : TypeModel {
                 }
                 else if (key2 == 31)
                 {
-                    key = blame_messages.ErrorCode.INVALID_USER;
+                    key = blame_messages.ErrorCode.PAY_COIN_NOT_ENOUGH;
                 }
                 else if (key2 == 41)
                 {
@@ -319,7 +319,7 @@ public sealed partial class AlvoTra : TypeModel {
                 }
                 else if (key2 == 49)
                 {
-                    key = blame_messages.ErrorCode.INVALID_USER_ID;
+                    key = blame_messages.ErrorCode.PAY_ROAD_ERROR;
                 }
                 else if (key2 == 51)
                 {
@@ -743,7 +743,7 @@ public sealed partial class AlvoTra : TypeModel {
                 }
                 else if (key2 == 401)
                 {
-                    key = blame_messages.ErrorCode.GUILD_NOT_EXIST;
+                    key = blame_messages.ErrorCode.NOT_ENOUGH_POINT;
                 }
                 else if (key2 == 402)
                 {
@@ -795,7 +795,7 @@ public sealed partial class AlvoTra : TypeModel {
                 }
                 else if (key2 == 531)
                 {
-                    key = blame_messages.ErrorCode.TASK_NOT_EXIST;
+                    key = blame_messages.ErrorCode.NOT_TEAM_LEADER;
                 }
                 else if (key2 == 532)
                 {

@@ -411,7 +411,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					result = ErrorCode.ERR_ItemNotInBag;
 					break;
 				case 333:
-					result = ErrorCode.ERR_BagIsFull;
+					result = ErrorCode.SIGN_NOT_AUTO;
 					break;
 				case 334:
 					result = ErrorCode.ERR_NotInBagModel;
@@ -618,7 +618,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					result = ErrorCode.ERR_CanNotUse;
 					break;
 				case 672:
-					result = ErrorCode.ERR_ConfigError;
+					result = ErrorCode.EV_ACEL_SKILL_LACK_MONEY;
 					break;
 				case 673:
 					result = ErrorCode.ERR_CanNotUpgrade;

@@ -322,7 +322,7 @@ public sealed partial class AlvoTra : TypeModel
                 xerror_code = ErrorCode.ADD_FRIEND_REJECT_BLACKLIST;
                 break;
               case 212:
-                xerror_code = ErrorCode.FRIEND_ALREADY;
+                xerror_code = ErrorCode.CALCONTROL_NOT_EXIST;
                 break;
               case 214:
                 xerror_code = ErrorCode.FRIEND_UNFRIENDLY_REJECT;
@@ -685,7 +685,7 @@ public sealed partial class AlvoTra : TypeModel
                 xerror_code = ErrorCode.GUARD_LACK;
                 break;
               case 771:
-                xerror_code = ErrorCode.ACHIEVEMENT_NOT_EXIST;
+                xerror_code = ErrorCode.ALL_ADD_CELESTIAL;
                 break;
               case 772:
                 xerror_code = ErrorCode.ACHIEVEMENT_NOT_DONE;

@@ -48,12 +48,12 @@ public sealed partial class AlvoTra : TypeModel
           }
           if (num1 == 2)
           {
-            instance.error_code = ErrorCode.Fail;
+            instance.error_code = ErrorCode.PARAM_ERROR;
             break;
           }
           if (num1 == 3)
           {
-            instance.error_code = ErrorCode.DBError;
+            instance.error_code = ErrorCode.DB_ERROR;
             break;
           }
           if (num1 == 4)
@@ -146,7 +146,7 @@ public sealed partial class AlvoTra : TypeModel
           // message fails to decode.
           if (num1 == 21)
           {
-            instance.error_code = ErrorCode.NoSpace;
+            instance.error_code = ErrorCode.MUSEUM_GOODS_NOTENOUGH;
             break;
           }
           if (num1 == 23)

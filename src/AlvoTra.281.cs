@@ -41,19 +41,19 @@ public sealed partial class AlvoTra : TypeModel
             case blame_messages.ErrorCode.NOT_ENOUGH_GOLD:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case blame_messages.ErrorCode.NOT_ENOUGH_DIAMOND:
+            case blame_messages.ErrorCode.InvalidSession:
                 ProtoWriter.WriteInt32(3, b);
                 break;
             case blame_messages.ErrorCode.NO_EMPTY_ITEM:
                 ProtoWriter.WriteInt32(4, b);
                 break;
-            case blame_messages.ErrorCode.DB_ERROR:
+            case blame_messages.ErrorCode.TIMEOUT:
                 ProtoWriter.WriteInt32(5, b);
                 break;
             case blame_messages.ErrorCode.ALREADY_EXIST:
                 ProtoWriter.WriteInt32(6, b);
                 break;
-            case blame_messages.ErrorCode.ILLEGAL_PARAM:
+            case blame_messages.ErrorCode.USER_NOT_EXIST:
                 ProtoWriter.WriteInt32(7, b);
                 break;
             case blame_messages.ErrorCode.OVERLAP_MAX:
@@ -204,10 +204,10 @@ public sealed partial class AlvoTra : TypeModel
             case blame_messages.ErrorCode.NOT_SIGN:
                 ProtoWriter.WriteInt32(85, b);
                 break;
-            case blame_messages.ErrorCode.PARAM_INVALID:
+            case blame_messages.ErrorCode.MAX_ITEM_NUMBER:
                 ProtoWriter.WriteInt32(86, b);
                 break;
-            case blame_messages.ErrorCode.ALREADY_REWARD:
+            case blame_messages.ErrorCode.MONEY_EXCEED_MAX:
                 ProtoWriter.WriteInt32(87, b);
                 break;
             // PROJETION_OVER is the only accepted value between 88 and 100, and it is written as

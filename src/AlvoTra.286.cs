@@ -62,8 +62,8 @@ public sealed partial class AlvoTra : TypeModel
                         case (int)global::blame_messages.ErrorCode.LOGIN_DATA_NOT_EXIST:
                             errorCode = global::blame_messages.ErrorCode.LOGIN_DATA_NOT_EXIST;
                             break;
-                        case (int)global::blame_messages.ErrorCode.LOGIN_FAILED:
-                            errorCode = global::blame_messages.ErrorCode.LOGIN_FAILED;
+                        case (int)global::blame_messages.ErrorCode.SERVER_BUSY:
+                            errorCode = global::blame_messages.ErrorCode.SERVER_BUSY;
                             break;
                         case (int)global::blame_messages.ErrorCode.ID_CARD_CHECK:
                             errorCode = global::blame_messages.ErrorCode.ID_CARD_CHECK;

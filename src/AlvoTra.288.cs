@@ -57,13 +57,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                                 errorCode = blame_messages.ErrorCode.SUCCESS;
                                 break;
                             case 1:
-                                errorCode = blame_messages.ErrorCode.SESSION_EXPIRED;
+                                errorCode = blame_messages.ErrorCode.UNKNOWN_ERROR;
                                 break;
                             case 2:
                                 errorCode = blame_messages.ErrorCode.SYSTEM_EXCEPTION;
                                 break;
                             case 3:
-                                errorCode = blame_messages.ErrorCode.NO_ERROR;
+                                errorCode = blame_messages.ErrorCode.DB_ERROR;
                                 break;
                             case 4:
                                 errorCode = blame_messages.ErrorCode.LOGIN_CHECK_LIVE_FAILED;
@@ -75,7 +75,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                                 errorCode = blame_messages.ErrorCode.SERVER_ID_NOT_FOUND;
                                 break;
                             case 7:
-                                errorCode = blame_messages.ErrorCode.SERVER_TIMEOUT;
+                                errorCode = blame_messages.ErrorCode.USER_NOT_EXIST;
                                 break;
                             case 8:
                                 errorCode = blame_messages.ErrorCode.BATTLE_EVENT_OVER;
@@ -231,7 +231,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                                 errorCode = blame_messages.ErrorCode.GUILD_NAME_DUPLICATE;
                                 break;
                             case 104:
-                                errorCode = blame_messages.ErrorCode.ALREADY_IN_GUILD;
+                                errorCode = blame_messages.ErrorCode.ROADEVENT_CHECKCONDITION_FAILED;
                                 break;
                             case 105:
                                 errorCode = blame_messages.ErrorCode.GUILD_NOT_EXIST;
@@ -708,7 +708,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                                 errorCode = blame_messages.ErrorCode.ALREADY_ON_TASK;
                                 break;
                             case 773:
-                                errorCode = blame_messages.ErrorCode.TASK_NOT_FINISHED;
+                                errorCode = blame_messages.ErrorCode.ALL_ADD_BATTLE;
                                 break;
                             case 774:
                                 errorCode = blame_messages.ErrorCode.TASK_ALREADY_AWARED;

@@ -704,7 +704,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         case blame_messages.ErrorCode.ERR_UNCHARTEDISLAND_NO_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32((int) 781, dest);
             break;
-        case blame_messages.ErrorCode.ERR_STAMINA:
+        case blame_messages.ErrorCode.MODULE_ID_DIAMOND:
             // Wire numbers 790–792 come before 800, so 793–799 are never produced by this writer.
             ProtoBuf.ProtoWriter.WriteInt32((int) 790, dest);
             break;

@@ -56,7 +56,7 @@ public sealed partial class AlvoTra : TypeModel
                             error_code = blame_messages.ErrorCode.USER_IS_BANDED;
                             break;
                         case 3:
-                            error_code = blame_messages.ErrorCode.LOGIN_ALREADY;
+                            error_code = blame_messages.ErrorCode.DB_ERROR;
                             break;
                         case 4:
                             error_code = blame_messages.ErrorCode.NOT_IN_ROOM;
@@ -86,7 +86,7 @@ public sealed partial class AlvoTra : TypeModel
                             error_code = blame_messages.ErrorCode.BAD_ROOM_TYPE;
                             break;
                         case 13:
-                            error_code = blame_messages.ErrorCode.NO_PERMISSION;
+                            error_code = blame_messages.ErrorCode.ORDER_DENIED;
                             break;
                         case 14:
                             error_code = blame_messages.ErrorCode.KICK_OUT;
@@ -137,7 +137,7 @@ public sealed partial class AlvoTra : TypeModel
                             error_code = blame_messages.ErrorCode.WRONG_USERNAME;
                             break;
                         case 43:
-                            error_code = blame_messages.ErrorCode.WRONG_PASSWORD;
+                            error_code = blame_messages.ErrorCode.BUY_ROAD_TIME_ERROR2;
                             break;
                         case 44:
                             error_code = blame_messages.ErrorCode.DEVICE_LIMIT;
@@ -176,7 +176,7 @@ public sealed partial class AlvoTra : TypeModel
                             error_code = blame_messages.ErrorCode.ALREADY_RECEIVED_VIP_PRIZE;
                             break;
                         case 64:
-                            error_code = blame_messages.ErrorCode.USER_NOT_EXIST;
+                            error_code = blame_messages.ErrorCode.TEST_ADD_TCALSET_ITEMS_FAILED;
                             break;
                         case 65:
                             error_code = blame_messages.ErrorCode.LOTTERY_ALREADY_RECEIVED;
@@ -230,7 +230,7 @@ public sealed partial class AlvoTra : TypeModel
                             error_code = blame_messages.ErrorCode.SIGN_FAIL;
                             break;
                         case 106:
-                            error_code = blame_messages.ErrorCode.DIAMOND_NOT_ENOUGH;
+                            error_code = blame_messages.ErrorCode.ROADEVENT_ADDGAIN_FAILED;
                             break;
                         case 112:
                             error_code = blame_messages.ErrorCode.ALREADY_RECEIVED_TODAY;
@@ -401,7 +401,7 @@ public sealed partial class AlvoTra : TypeModel
                             error_code = blame_messages.ErrorCode.ITEM_ZERO_NUMBER;
                             break;
                         case 324:
-                            error_code = blame_messages.ErrorCode.NOT_ENOUGH_GOLD;
+                            error_code = blame_messages.ErrorCode.CREATE_SPIRIT_LACK_ITEM;
                             break;
                         case 325:
                             error_code = blame_messages.ErrorCode.ADVERT_NOT_OPENED;
@@ -452,7 +452,7 @@ public sealed partial class AlvoTra : TypeModel
                             error_code = blame_messages.ErrorCode.PLAYER_CLEANSER_CONST_NIL;
                             break;
                         case 374:
-                            error_code = blame_messages.ErrorCode.NOT_ENOUGH_DIAMOND;
+                            error_code = blame_messages.ErrorCode.GROUPROLE_GROUP_FULL;
                             break;
                         case 375:
                             error_code = blame_messages.ErrorCode.WRONG_EXCHANGE_INPUT;
@@ -695,7 +695,7 @@ public sealed partial class AlvoTra : TypeModel
                             error_code = blame_messages.ErrorCode.BAG_GOODS_DELETE_TODO;
                             break;
                         case 771:
-                            error_code = blame_messages.ErrorCode.LEVEL_NOT_ENOUGH;
+                            error_code = blame_messages.ErrorCode.ALL_ADD_CELESTIAL;
                             break;
                         case 772:
                             error_code = blame_messages.ErrorCode.PLAYTIME_NOT_ENOUGH;

@@ -109,7 +109,7 @@ public sealed partial class AlvoTra : TypeModel{
           else if (num == 13){
             value
             =
-            blame_messages.ErrorCode.ERR_TIMEOUT;
+            blame_messages.ErrorCode.ORDER_DENIED;
           }
           else if (num == 14){
             value
@@ -353,7 +353,7 @@ public sealed partial class AlvoTra : TypeModel{
           else if (num == 112){
             value
             =
-            blame_messages.ErrorCode.ERR_ACCOUNT_EXIST;
+            blame_messages.ErrorCode.ENCOUNTER_ADDMONSTERTOFIGHT_FAILED;
           }
           else if (num == 113){
             value
@@ -453,7 +453,7 @@ public sealed partial class AlvoTra : TypeModel{
           else if (num == 191){
             value
             =
-            blame_messages.ErrorCode.ERR_ROLE_NOT_EXIST;
+            blame_messages.ErrorCode.EXCHANGE_SN_NOT_EXIST;
           }
           else if (num == 192){
             value
@@ -508,7 +508,7 @@ public sealed partial class AlvoTra : TypeModel{
           else if (num == 205){
             value
             =
-            blame_messages.ErrorCode.ERR_ITEM_NOT_ENOUGH;
+            blame_messages.ErrorCode.GM_MAIL_NOTITLE;
           }
           else if (num == 211){
             value
@@ -618,7 +618,7 @@ public sealed partial class AlvoTra : TypeModel{
           else if (num == 321){
             value
             =
-            blame_messages.ErrorCode.ERR_NAME_LEN;
+            blame_messages.ErrorCode.CREATE_SPIRIT_HAVE;
           }
           else if (num == 322){
             value
@@ -752,7 +752,7 @@ public sealed partial class AlvoTra : TypeModel{
           else if (num == 401){
             value
             =
-            blame_messages.ErrorCode.ERR_NO_GUILD;
+            blame_messages.ErrorCode.NOT_ENOUGH_POINT;
           }
           else if (num == 402){
             value

@@ -72,7 +72,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case blame_messages.ErrorCode.ERR_RpcFailOverTime:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                 break;
-            case blame_messages.ErrorCode.ERR_ConnectGateKeyError:
+            case blame_messages.ErrorCode.ORDER_DENIED:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                 break;
             case blame_messages.ErrorCode.ERR_OuterMessageError:

@@ -49,7 +49,7 @@ public sealed partial class AlvoTra : TypeModel
                 case blame_messages.ErrorCode.INVALID_ATTENDANCE_DAY:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-                case blame_messages.ErrorCode.DB_ERROR:
+                case blame_messages.ErrorCode.CONFIG_ERROR:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
                 case blame_messages.ErrorCode.NOT_JOINED:
@@ -202,7 +202,7 @@ public sealed partial class AlvoTra : TypeModel
                 case blame_messages.ErrorCode.STUB_ERROR:
                 ProtoWriter.WriteInt32(93, dest);
                 break;
-                case blame_messages.ErrorCode.SERVER_ERROR:
+                case blame_messages.ErrorCode.ROADEVENT_NOT_EXIST:
                 ProtoWriter.WriteInt32(101, dest);
                 break;
                 case blame_messages.ErrorCode.INVALID_SERVER_SHUTDOWN_STATUS:
@@ -214,7 +214,7 @@ public sealed partial class AlvoTra : TypeModel
                 case blame_messages.ErrorCode.NO_MORE_ROOM:
                 ProtoWriter.WriteInt32(105, dest);
                 break;
-                case blame_messages.ErrorCode.INVALID_USER:
+                case blame_messages.ErrorCode.ROADEVENT_ADDGAIN_FAILED:
                 ProtoWriter.WriteInt32(106, dest);
                 break;
                 case blame_messages.ErrorCode.INVALID_INDEX:
@@ -229,7 +229,7 @@ public sealed partial class AlvoTra : TypeModel
                 case blame_messages.ErrorCode.CAN_GET_MAX_100:
                 ProtoWriter.WriteInt32(115, dest);
                 break;
-                case blame_messages.ErrorCode.UNKNOWN_ERROR:
+                case blame_messages.ErrorCode.NOT_ENOUGH_SPIRIT:
                 ProtoWriter.WriteInt32(121, dest);
                 break;
                 case blame_messages.ErrorCode.NOT_ENOUGH_MONEY:
@@ -274,7 +274,7 @@ public sealed partial class AlvoTra : TypeModel
                 case blame_messages.ErrorCode.INVALID_AUTH_OPTION:
                 ProtoWriter.WriteInt32(174, dest);
                 break;
-                case blame_messages.ErrorCode.INVALID_COUPON:
+                case blame_messages.ErrorCode.STRONG_NOT_EXIST:
                 ProtoWriter.WriteInt32(181, dest);
                 break;
                 case blame_messages.ErrorCode.EMPTY_CONTENTS:
@@ -418,7 +418,7 @@ public sealed partial class AlvoTra : TypeModel
                 case blame_messages.ErrorCode.INVALID_CONDITION:
                 ProtoWriter.WriteInt32(361, dest);
                 break;
-                case blame_messages.ErrorCode.ALREADY_REWARD:
+                case blame_messages.ErrorCode.OTHERNOT_FIGHTING:
                 ProtoWriter.WriteInt32(362, dest);
                 break;
                 case blame_messages.ErrorCode.OVER_REWARD:
@@ -637,7 +637,7 @@ public sealed partial class AlvoTra : TypeModel
                 case blame_messages.ErrorCode.SNS_INVALID_SEARCH_TYPE:
                 ProtoWriter.WriteInt32(702, dest);
                 break;
-                case blame_messages.ErrorCode.SNS_INVALID_URL:
+                case blame_messages.ErrorCode.RU_ASSIST_COUNT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(703, dest);
                 break;
                 case blame_messages.ErrorCode.MESSENGER_INVALID_MEMO:

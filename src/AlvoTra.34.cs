@@ -65,13 +65,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     t_error = blame_messages.ErrorCode.ERR_BLOCK;
                     break;
                 case 3:
-                    t_error = blame_messages.ErrorCode.ERR_PARAM;
+                    t_error = blame_messages.ErrorCode.DB_ERROR;
                     break;
                 case 4:
                     t_error = blame_messages.ErrorCode.ERR_GATE;
                     break;
                 case 5:
-                    t_error = blame_messages.ErrorCode.ERR_AUTH;
+                    t_error = blame_messages.ErrorCode.TIMEOUT;
                     break;
                 case 6:
                     t_error = blame_messages.ErrorCode.ERR_NOT_LOGIN;
@@ -92,10 +92,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     t_error = blame_messages.ErrorCode.ERR_NOT_AUTH;
                     break;
                 case 12:
-                    t_error = blame_messages.ErrorCode.ERR_SYSTEM;
+                    t_error = blame_messages.ErrorCode.ORDER_CHECK_FAILED;
                     break;
                 case 13:
-                    t_error = blame_messages.ErrorCode.ERR_NOT_EXIST;
+                    t_error = blame_messages.ErrorCode.ORDER_DENIED;
                     break;
                 case 14:
                     t_error = blame_messages.ErrorCode.ERR_DB_OPERATE;
@@ -203,7 +203,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     t_error = blame_messages.ErrorCode.ERR_IMEI_INVALID;
                     break;
                 case 81:
-                    t_error = blame_messages.ErrorCode.ERR_BUY_NOT_ENOUGH;
+                    t_error = blame_messages.ErrorCode.ROLEITEM_NOT_EXIST;
                     break;
                 case 82:
                     t_error = blame_messages.ErrorCode.ERR_FRIEND_MAX;
@@ -215,7 +215,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     t_error = blame_messages.ErrorCode.ERR_FRIEND_YOUR;
                     break;
                 case 85:
-                    t_error = blame_messages.ErrorCode.ERR_FRIEND_SELF;
+                    t_error = blame_messages.ErrorCode.ROLEITEM_LACK_MONEY;
                     break;
                 case 86:
                     t_error = blame_messages.ErrorCode.ERR_FRIEND_TARGET_MAX;
@@ -425,7 +425,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     t_error = blame_messages.ErrorCode.ERR_GUILD_ICON_ID;
                     break;
                 case 341:
-                    t_error = blame_messages.ErrorCode.ERR_NO_GUILD;
+                    t_error = blame_messages.ErrorCode.SEND_MAIL_ERROR;
                     break;
                 case 342:
                     t_error = blame_messages.ErrorCode.ERR_ALREADY_GUILD;

@@ -68,7 +68,7 @@ public sealed partial class AlvoTra : TypeModel {
                 d = blame_messages.ErrorCode.ERR_CONNECT_GATE_KEY_ERROR ;
                 break;
                 case 10: 
-                d = blame_messages.ErrorCode.ERR_EXCEPTION ;
+                d = blame_messages.ErrorCode.MODULE_ID_MALL ;
                 break;
                 case 11: 
                 d = blame_messages.ErrorCode.ERR_REQUEST_REPEATED ;
@@ -512,7 +512,7 @@ public sealed partial class AlvoTra : TypeModel {
                 d = blame_messages.ErrorCode.ERR_GROUP_PLAY_ID_NOT_EXIST ;
                 break;
                 case 534: 
-                d = blame_messages.ErrorCode.ERR_GROUP_NOT_EXIST ;
+                d = blame_messages.ErrorCode.ROLE_NAME_LENGTH ;
                 break;
                 case 541: 
                 d = blame_messages.ErrorCode.ERR_GROUP_NO_CHANGE ;

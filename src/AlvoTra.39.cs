@@ -97,7 +97,7 @@ public sealed partial class AlvoTra : TypeModel {
 				case 112: enumVal_b2f = blame_messages.ErrorCode.Shortage; break;
 				case 113: enumVal_b2f = blame_messages.ErrorCode.Unmatched; break;
 				case 114: enumVal_b2f = blame_messages.ErrorCode.InvalidCategory; break;
-				case 115: enumVal_b2f = blame_messages.ErrorCode.ItemNotFound; break;
+				case 115: enumVal_b2f = blame_messages.ErrorCode.ENCOUNTER_FIGHT_NOT_EXIST; break;
 				case 121: enumVal_b2f = blame_messages.ErrorCode.CSVC_NotStarted; break;
 				case 122: enumVal_b2f = blame_messages.ErrorCode.CSVC_RaceAlreadyFinished; break;
 				case 123: enumVal_b2f = blame_messages.ErrorCode.CSVC_NotEnoughScore; break;
@@ -126,7 +126,7 @@ public sealed partial class AlvoTra : TypeModel {
 				case 203: enumVal_b2f = blame_messages.ErrorCode.GiftLimitExceeded; break;
 				case 204: enumVal_b2f = blame_messages.ErrorCode.NotExistGiftInfo; break;
 				case 205: enumVal_b2f = blame_messages.ErrorCode.LongTimeGifting; break;
-				case 211: enumVal_b2f = blame_messages.ErrorCode.NotExistPresent; break;
+				case 211: enumVal_b2f = blame_messages.ErrorCode.NAVIGATION_NO_EVENT; break;
 				case 212: enumVal_b2f = blame_messages.ErrorCode.CSVC_TicketNotEnough; break;
 				case 214: enumVal_b2f = blame_messages.ErrorCode.AvailablePeriodHasExpired; break;
 				case 215: enumVal_b2f = blame_messages.ErrorCode.PresentReceivedFailure; break;
@@ -238,7 +238,7 @@ public sealed partial class AlvoTra : TypeModel {
 				case 711: enumVal_b2f = blame_messages.ErrorCode.CSVC_NotStarted_of_OngoingSeason; break;
 				case 712: enumVal_b2f = blame_messages.ErrorCode.CSVC_WrongRace_of_OngoingSeason; break;
 				case 713: enumVal_b2f = blame_messages.ErrorCode.CSVC_WrongRaceNumber_of_OngoingSeason; break;
-				case 721: enumVal_b2f = blame_messages.ErrorCode.NotExistGuild; break;
+				case 721: enumVal_b2f = blame_messages.ErrorCode.NORMALPVP_MATCH_FAILED; break;
 				case 731: enumVal_b2f = blame_messages.ErrorCode.CSVC_NotStarted_of_FATE_COURSE_SERVER; break;
 				case 732: enumVal_b2f = blame_messages.ErrorCode.CSVC_WrongExam_of_FATE_COURSE_SERVER; break;
 				case 741: enumVal_b2f = blame_messages.ErrorCode.CSVC_FestivalCoinNotEnough; break;

@@ -40,7 +40,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                     case 0: errorCode = blame_messages.ErrorCode.OK; break;
-                    case 1: errorCode = blame_messages.ErrorCode.ITEM_NOT_FOUND; break;
+                    case 1: errorCode = blame_messages.ErrorCode.UNKNOWN_ERROR; break;
                     case 2: errorCode = blame_messages.ErrorCode.ITEM_NOT_AT_TARGET_ENTITY; break;
                     case 3: errorCode = blame_messages.ErrorCode.ITEM_NOT_PICKABLE; break;
                     case 4: errorCode = blame_messages.ErrorCode.ITEM_NOT_OWNED; break;
@@ -80,7 +80,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     case 52: errorCode = blame_messages.ErrorCode.SKILLBOOK_USE_UNMET_CHAR_LEVEL; break;
                     case 53: errorCode = blame_messages.ErrorCode.SKILLBOOK_USE_NOT_ACQUIRED_BY_CHAR; break;
                     case 54: errorCode = blame_messages.ErrorCode.SKILLBOOK_USE_LAST_UPGRADE_IS_NOT_MAX; break;
-                    case 61: errorCode = blame_messages.ErrorCode.QUEST_NOT_FOUND; break;
+                    case 61: errorCode = blame_messages.ErrorCode.TEST_ADD_ONE_ITEM_FAILED; break;
                     case 62: errorCode = blame_messages.ErrorCode.QUEST_CANT_START; break;
                     case 64: errorCode = blame_messages.ErrorCode.QUEST_NOT_FINISHED; break;
                     case 65: errorCode = blame_messages.ErrorCode.QUEST_IN_PROGRESS; break;
@@ -138,17 +138,17 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     case 214: errorCode = blame_messages.ErrorCode.VIP_MI_ALREADY_SET; break;
                     case 215: errorCode = blame_messages.ErrorCode.VIP_VEHICLE_NO_INFO; break;
                     case 216: errorCode = blame_messages.ErrorCode.VIP_VEHICLE_WRONG_SLOT; break;
-                    case 221: errorCode = blame_messages.ErrorCode.MAIL_NOT_FOUND; break;
+                    case 221: errorCode = blame_messages.ErrorCode.FOR_THE_SHIP; break;
                     case 222: errorCode = blame_messages.ErrorCode.MAIL_SEND_DESTINATION_NOT_FOUND; break;
                     case 223: errorCode = blame_messages.ErrorCode.MAIL_BUFF_UNMET_CONDITION; break;
-                    case 231: errorCode = blame_messages.ErrorCode.FRIEND_NOT_FOUND; break;
+                    case 231: errorCode = blame_messages.ErrorCode.LEARN_SKILL_LEVEL_ROW; break;
                     case 232: errorCode = blame_messages.ErrorCode.FRIEND_ALREADY_FRIEND; break;
                     case 233: errorCode = blame_messages.ErrorCode.FRIEND_ALREADY_BLOCKED; break;
                     case 234: errorCode = blame_messages.ErrorCode.FRIEND_ALREADY_INVITED; break;
                     case 235: errorCode = blame_messages.ErrorCode.FRIEND_INVITE_OUT_OF_LIMIT; break;
                     case 241: errorCode = blame_messages.ErrorCode.TEAM_OTHER_ALREADY_IN; break;
                     case 251: errorCode = blame_messages.ErrorCode.BUFF_NOT_FOUND; break;
-                    case 261: errorCode = blame_messages.ErrorCode.GUILD_NOT_FOUND; break;
+                    case 261: errorCode = blame_messages.ErrorCode.SEND_INFORMATION_NO; break;
                     case 271: errorCode = blame_messages.ErrorCode.FFING_NOT_FOUND; break;
                     case 281: errorCode = blame_messages.ErrorCode.RANK_NOT_FOUND; break;
                     case 291: errorCode = blame_messages.ErrorCode.RACE_NOT_FOUND; break;

@@ -50,7 +50,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		case global::blame_messages.ErrorCode.REQUEST_PRECONDITION_FAILURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break; 
 		case global::blame_messages.ErrorCode.TOO_BUSY: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break; 
 		case global::blame_messages.ErrorCode.CLIENT_REDIRECT: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break; 
-		case global::blame_messages.ErrorCode.UNKNOWN_OBJECT: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break; 
+		case global::blame_messages.ErrorCode.PAY_NOPAYITEM: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break; 
 		case global::blame_messages.ErrorCode.ILLEGAL_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break; 
 		case global::blame_messages.ErrorCode.BAD_NAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break; 
 		case global::blame_messages.ErrorCode.BAD_BLOB: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break; 

@@ -649,7 +649,7 @@ public sealed partial class AlvoTra : TypeModel
             case blame_messages.ErrorCode.ERR_NOT_QUALIFIED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)691, dest);
                 break;
-            case blame_messages.ErrorCode.ERR_INVALID_REQUEST:
+            case blame_messages.ErrorCode.DAILY_BUY_COUNT_OVERFLOW:
                 ProtoBuf.ProtoWriter.WriteInt32((int)692, dest);
                 break;
             case blame_messages.ErrorCode.ERR_BAD_CLASS_CATE:

@@ -116,7 +116,7 @@ public sealed partial class AlvoTra : TypeModel
                     error_code = global::blame_messages.ErrorCode.ERR_RequestRepeatedly;
                     break;
                 case 16:
-                    error_code = global::blame_messages.ErrorCode.ERR_RpcFail;
+                    error_code = global::blame_messages.ErrorCode.PAY_CASH_NOT_ENOUGH;
                     break;
                 case 17:
                     error_code = global::blame_messages.ErrorCode.ERR_NetWorkError;
@@ -251,7 +251,7 @@ public sealed partial class AlvoTra : TypeModel
                     error_code = global::blame_messages.ErrorCode.ERR_ItemIdNotExist;
                     break;
                 case 106:
-                    error_code = global::blame_messages.ErrorCode.ERR_ItemNotUse;
+                    error_code = global::blame_messages.ErrorCode.ROADEVENT_ADDGAIN_FAILED;
                     break;
                 case 112:
                     error_code = global::blame_messages.ErrorCode.ERR_ItemPickUp;
@@ -906,7 +906,7 @@ public sealed partial class AlvoTra : TypeModel
             case global::blame_messages.CostType.COIN:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::blame_messages.CostType.DIAMOND:
+            case global::blame_messages.CostType.PROPORTION:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
             case global::blame_messages.CostType.COIN_BIND:

@@ -56,7 +56,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			
-			case blame_messages.ErrorCode.SERVER_ERROR:
+			case blame_messages.ErrorCode.InvalidUser:
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			
@@ -206,7 +206,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(54, dest);
 				break;
 			
-			case blame_messages.ErrorCode.LOGIN_FAILED:
+			case blame_messages.ErrorCode.TEST_ADD_ONE_ITEM_FAILED:
 				// Values at or above 128 need a two-byte varint. For example, 61 encodes as 0x3D,
 				// while 131 below encodes as 0x83 0x01.
 				ProtoBuf.ProtoWriter.WriteInt32(61, dest);
@@ -267,7 +267,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(86, dest);
 				break;
 			
-			case blame_messages.ErrorCode.NOT_LOGIN:
+			case blame_messages.ErrorCode.MONEY_EXCEED_MAX:
 				ProtoBuf.ProtoWriter.WriteInt32(87, dest);
 				break;
 			
@@ -625,7 +625,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(402, dest);
 				break;
 			
-			case blame_messages.ErrorCode.NOT_ENOUGH_MONEY:
+			case blame_messages.ErrorCode.TACTICS_UNLOCK_NOT_ENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(411, dest);
 				break;
 			

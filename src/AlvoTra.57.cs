@@ -40,8 +40,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
       case global::blame_messages.ErrorCode.INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
       case global::blame_messages.ErrorCode.NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
       case global::blame_messages.ErrorCode.DUPLICATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::blame_messages.ErrorCode.TIMEOUT: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-      case global::blame_messages.ErrorCode.NO_PERMISSION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+      case global::blame_messages.ErrorCode.DB_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+      case global::blame_messages.ErrorCode.NOT_LOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
       case global::blame_messages.ErrorCode.BADARGS: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
       case global::blame_messages.ErrorCode.TOOBIG: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
       case global::blame_messages.ErrorCode.CANT_START: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
@@ -117,9 +117,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
       case global::blame_messages.ErrorCode.NO_WHISPER_RANGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)141, dest); break;
       case global::blame_messages.ErrorCode.HALTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)151, dest); break;
       case global::blame_messages.ErrorCode.TOOMANYTASKS: global::ProtoBuf.ProtoWriter.WriteInt32((int)152, dest); break;
-      // NONE is sent as 153, not as 0. A reader must compare against 153 to recognise it and must
-      // not treat a zero or missing value as NONE.
-      case global::blame_messages.ErrorCode.NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)153, dest); break;
+      // BATTLE_REFURBISH_NAVIGATION is sent as 153, not as 0. A reader must compare against 153 to recognise it and must
+      // not treat a zero or missing value as BATTLE_REFURBISH_NAVIGATION.
+      case global::blame_messages.ErrorCode.BATTLE_REFURBISH_NAVIGATION: global::ProtoBuf.ProtoWriter.WriteInt32((int)153, dest); break;
       case global::blame_messages.ErrorCode.TYPE_CONNECT: global::ProtoBuf.ProtoWriter.WriteInt32((int)171, dest); break;
       case global::blame_messages.ErrorCode.INTERRUPTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)172, dest); break;
       case global::blame_messages.ErrorCode.TYPE_FLOAT: global::ProtoBuf.ProtoWriter.WriteInt32((int)173, dest); break;
@@ -240,9 +240,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
       case global::blame_messages.ErrorCode.CONN_LINE_TRUNCATED: global::ProtoBuf.ProtoWriter.WriteInt32((int)676, dest); break;
       case global::blame_messages.ErrorCode.HANDLER_ONLY: global::ProtoBuf.ProtoWriter.WriteInt32((int)681, dest); break;
       case global::blame_messages.ErrorCode.NOT_HANDLED: global::ProtoBuf.ProtoWriter.WriteInt32((int)682, dest); break;
-      case global::blame_messages.ErrorCode.INVALID_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)683, dest); break;
+      case global::blame_messages.ErrorCode.DAILY_SKILL_POINT_NOT_ENOUGH: global::ProtoBuf.ProtoWriter.WriteInt32((int)683, dest); break;
       case global::blame_messages.ErrorCode.INVALID_INTERNAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)691, dest); break;
-      case global::blame_messages.ErrorCode.INTERNAL_FAIL: global::ProtoBuf.ProtoWriter.WriteInt32((int)692, dest); break;
+      case global::blame_messages.ErrorCode.DAILY_BUY_COUNT_OVERFLOW: global::ProtoBuf.ProtoWriter.WriteInt32((int)692, dest); break;
       case global::blame_messages.ErrorCode.RUN_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)701, dest); break;
       case global::blame_messages.ErrorCode.RUN_ENCODING_UNKNOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int)702, dest); break;
       case global::blame_messages.ErrorCode.RUN_ENCODING_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)703, dest); break;

@@ -105,7 +105,7 @@ public sealed partial class AlvoTra : TypeModel
                             __value = blame_messages.ErrorCode.new_version;
                             break;
                         case 18:
-                            __value = blame_messages.ErrorCode.not_login;
+                            __value = blame_messages.ErrorCode.NOPAYITEM;
                             break;
                         case 19:
                             __value = blame_messages.ErrorCode.user_not_create;

@@ -99,8 +99,8 @@ public sealed partial class AlvoTra : TypeModel
         case blame_messages.ErrorCode.AlreadyInsertedData: ProtoWriter.WriteInt32((Int32)114, dest); break;
         case blame_messages.ErrorCode.InvalidActivate: ProtoWriter.WriteInt32((Int32)115, dest); break;
         case blame_messages.ErrorCode.InvalidArgument: ProtoWriter.WriteInt32((Int32)121, dest); break;
-        case blame_messages.ErrorCode.AlreadyFriend: ProtoWriter.WriteInt32((Int32)122, dest); break;
-        case blame_messages.ErrorCode.NotFriend: ProtoWriter.WriteInt32((Int32)123, dest); break;
+        case blame_messages.ErrorCode.ADD_FORMAT_FAILED: ProtoWriter.WriteInt32((Int32)122, dest); break;
+        case blame_messages.ErrorCode.ADD_EFFECT_FAILED: ProtoWriter.WriteInt32((Int32)123, dest); break;
         case blame_messages.ErrorCode.NotFindFaceBookID: ProtoWriter.WriteInt32((Int32)131, dest); break;
         case blame_messages.ErrorCode.NotFindWWFriendID: ProtoWriter.WriteInt32((Int32)132, dest); break;
         case blame_messages.ErrorCode.NotFindPendingID: ProtoWriter.WriteInt32((Int32)133, dest); break;
@@ -161,7 +161,7 @@ public sealed partial class AlvoTra : TypeModel
         case blame_messages.ErrorCode.NotFoundWWHash: ProtoWriter.WriteInt32((Int32)352, dest); break;
         case blame_messages.ErrorCode.LoginSimpleHash: ProtoWriter.WriteInt32((Int32)353, dest); break;
         case blame_messages.ErrorCode.NotFoundStarterPack: ProtoWriter.WriteInt32((Int32)361, dest); break;
-        case blame_messages.ErrorCode.NotEnoughCash: ProtoWriter.WriteInt32((Int32)362, dest); break;
+        case blame_messages.ErrorCode.OTHERNOT_FIGHTING: ProtoWriter.WriteInt32((Int32)362, dest); break;
         case blame_messages.ErrorCode.AlreadyPurchaseStarterPack: ProtoWriter.WriteInt32((Int32)363, dest); break;
         case blame_messages.ErrorCode.StarterPackPurchaseFailed: ProtoWriter.WriteInt32((Int32)364, dest); break;
         case blame_messages.ErrorCode.NotFoundChestDB: ProtoWriter.WriteInt32((Int32)371, dest); break;

@@ -56,7 +56,7 @@ public sealed partial class AlvoTra : TypeModel
                         case 21: subval800 = blame_messages.ErrorCode.ERR_INVALID_PREMISSION; break;
                         case 23: subval800 = blame_messages.ErrorCode.ERR_CONNECTION_ACCEPT; break;
                         case 25: subval800 = blame_messages.ErrorCode.ERR_DONT_MATCH_DISUSER; break;
-                        case 26: subval800 = blame_messages.ErrorCode.ERR_INVALID_PASSWORD; break;
+                        case 26: subval800 = blame_messages.ErrorCode.PAY_ADD_ROLE_FAILED; break;
                         case 27: subval800 = blame_messages.ErrorCode.ERR_NOT_MATCH_MASTER; break;
                         case 28: subval800 = blame_messages.ErrorCode.ERR_NOT_SERVER_ERR; break;
                         case 31: subval800 = blame_messages.ErrorCode.ERR_NOT_DIACHECK_ERR; break;
@@ -94,7 +94,7 @@ public sealed partial class AlvoTra : TypeModel
                         case 104: subval800 = blame_messages.ErrorCode.ERR_ALREADY_PLAY_INSTANCING; break;
                         case 105: subval800 = blame_messages.ErrorCode.ERR_NON_SCENARIO; break;
                         case 106: subval800 = blame_messages.ErrorCode.ERR_NOT_CLOSE_SCENARIO_QUEST; break;
-                        case 112: subval800 = blame_messages.ErrorCode.ERR_ALREADY_LOGIN; break;
+                        case 112: subval800 = blame_messages.ErrorCode.ENCOUNTER_ADDMONSTERTOFIGHT_FAILED; break;
                         case 113: subval800 = blame_messages.ErrorCode.ERR_ALREADY_CONNECTED_SESSION; break;
                         case 114: subval800 = blame_messages.ErrorCode.ERR_LOW_LOWEVL; break;
                         case 115: subval800 = blame_messages.ErrorCode.ERR_NOT_ALLOW_ACCESS; break;
@@ -119,7 +119,7 @@ public sealed partial class AlvoTra : TypeModel
                         case 193: subval800 = blame_messages.ErrorCode.ERR_IS_NOT_CURRENT_TIME_EXCHANGE; break;
                         case 194: subval800 = blame_messages.ErrorCode.ERR_NOT_EQUIEP; break;
                         case 195: subval800 = blame_messages.ErrorCode.ERR_INVALID_SLOT_USER; break;
-                        case 196: subval800 = blame_messages.ErrorCode.ERR_NOT_ENOUGH_ITEM; break;
+                        case 196: subval800 = blame_messages.ErrorCode.EXCHANGE_HAVE_CONFIRM; break;
                         case 197: subval800 = blame_messages.ErrorCode.ERR_ALREADY_EXPIRED_EXCHANGE_ITEM; break;
                         case 201: subval800 = blame_messages.ErrorCode.ERR_NOT_ENOUGH_CASH; break;
                         case 202: subval800 = blame_messages.ErrorCode.ERR_NOT_ENOUGH_GOLD; break;
@@ -227,7 +227,7 @@ public sealed partial class AlvoTra : TypeModel
                         case 674: subval800 = blame_messages.ErrorCode.ERR_NOT_CLAWED; break;
                         case 675: subval800 = blame_messages.ErrorCode.ERR_DO_NOT_CHANGE_CLAWED; break;
                         case 676: subval800 = blame_messages.ErrorCode.ERR_NOT_READY_CLAW; break;
-                        case 681: subval800 = blame_messages.ErrorCode.ERR_INVALID_STATE; break;
+                        case 681: subval800 = blame_messages.ErrorCode.DAILY_STAMINA_NOT_ENOUGH; break;
                         case 682: subval800 = blame_messages.ErrorCode.ERR_NOT_ASSOCIATED; break;
                         case 683: subval800 = blame_messages.ErrorCode.ERR_INVALID_REQUEST_ASSOCIATING; break;
                         case 691: subval800 = blame_messages.ErrorCode.ERR_FULL_WISH_LIST; break;

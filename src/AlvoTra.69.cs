@@ -75,10 +75,10 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case global::blame_messages.ErrorCode.ALREADY_REQ:
                     ProtoWriter.WriteInt32((int)13, dest);
                     break;
-                case global::blame_messages.ErrorCode.NOT_IN_ROOM:
+                case global::blame_messages.ErrorCode.PAY_OPENORDER_ERROR:
                     ProtoWriter.WriteInt32((int)14, dest);
                     break;
-                case global::blame_messages.ErrorCode.NOT_FRIEND:
+                case global::blame_messages.ErrorCode.PAY_NOPAYITEM:
                     ProtoWriter.WriteInt32((int)15, dest);
                     break;
                 case global::blame_messages.ErrorCode.ALREADY_IS_FRIEND:
@@ -193,13 +193,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case global::blame_messages.ErrorCode.PERMISSION_DENIED:
                     ProtoWriter.WriteInt32((int)84, dest);
                     break;
-                case global::blame_messages.ErrorCode.GUILD_FULL:
+                case global::blame_messages.ErrorCode.ROLEITEM_LACK_MONEY:
                     ProtoWriter.WriteInt32((int)85, dest);
                     break;
-                case global::blame_messages.ErrorCode.INVALID_COST:
+                case global::blame_messages.ErrorCode.MAX_ITEM_NUMBER:
                     ProtoWriter.WriteInt32((int)86, dest);
                     break;
-                case global::blame_messages.ErrorCode.INVALID_STATE:
+                case global::blame_messages.ErrorCode.MONEY_EXCEED_MAX:
                     ProtoWriter.WriteInt32((int)87, dest);
                     break;
                 case global::blame_messages.ErrorCode.GUILD_CENTER_NEED_UP:
@@ -552,10 +552,10 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case global::blame_messages.ErrorCode.MCARD_LIMIT_EXP:
                     ProtoWriter.WriteInt32((int)602, dest);
                     break;
-                case global::blame_messages.ErrorCode.LIMIT_NAME:
+                case global::blame_messages.ErrorCode.ACEL_SPEC_SOUL_INVALID:
                     ProtoWriter.WriteInt32((int)603, dest);
                     break;
-                case global::blame_messages.ErrorCode.LEVEL_NOT_ENOUGH:
+                case global::blame_messages.ErrorCode.ACEL_SPEC_POS_INVALID:
                     ProtoWriter.WriteInt32((int)604, dest);
                     break;
                 case global::blame_messages.ErrorCode.NO_ENOUGH_ENDLESS_COIN:
@@ -594,7 +594,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case global::blame_messages.ErrorCode.ALREADY_BE_BOUND:
                     ProtoWriter.WriteInt32((int)652, dest);
                     break;
-                case global::blame_messages.ErrorCode.WRONG_PASSWORD:
+                case global::blame_messages.ErrorCode.EVENT_NOT_FINISH:
                     ProtoWriter.WriteInt32((int)653, dest);
                     break;
                 case global::blame_messages.ErrorCode.WRONG_BIND_CODE:
@@ -630,7 +630,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case global::blame_messages.ErrorCode.ERROR_NO_EXCHANGE:
                     ProtoWriter.WriteInt32((int)683, dest);
                     break;
-                case global::blame_messages.ErrorCode.ERROR_TASK_TYPE:
+                case global::blame_messages.ErrorCode.DAILY_COUNT_NOT_ZERO:
                     ProtoWriter.WriteInt32((int)691, dest);
                     break;
                 case global::blame_messages.ErrorCode.ERROR_SD_PARAM:

@@ -612,7 +612,7 @@ public sealed partial class AlvoTra
 						}
 						case 301:
 						{
-							errorCode = blame_messages.ErrorCode.NOT_ENOUGH_CASH;
+							errorCode = blame_messages.ErrorCode.EQUIP_PROP_ENOUGH;
 							break;
 						}
 						case 311:
@@ -1097,7 +1097,7 @@ public sealed partial class AlvoTra
 						}
 						case 742:
 						{
-							errorCode = blame_messages.ErrorCode.NOT_ENOUGH_POINT;
+							errorCode = blame_messages.ErrorCode.POSITION_CHANGE_FAILED;
 							break;
 						}
 						case 751:

@@ -33,7 +33,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			case blame_messages.ErrorCode.ERR_INVLAID_CHECKSUM: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
 			case blame_messages.ErrorCode.ERR_INVLAID_PARAM: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
 			case blame_messages.ErrorCode.ERR_DB_RECORD_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest); break;
-			case blame_messages.ErrorCode.ERR_USER_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
+			case blame_messages.ErrorCode.USER_NOT_EXIST: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
 			case blame_messages.ErrorCode.ERR_USER_NOT_ONLINE: ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest); break;
 			case blame_messages.ErrorCode.ERR_ROOM_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest); break;
 			case blame_messages.ErrorCode.ERR_STUB_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest); break;
@@ -95,8 +95,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			case blame_messages.ErrorCode.ERR_MONSTERLV_NOT_MATCH: ProtoBuf.ProtoWriter.WriteInt32((int) 113, dest); break;
 			case blame_messages.ErrorCode.ERR_FATIGUE_NOT_ENGIHX: ProtoBuf.ProtoWriter.WriteInt32((int) 114, dest); break;
 			case blame_messages.ErrorCode.ERR_PASS_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int) 115, dest); break;
-			case blame_messages.ErrorCode.ERR_ACCOUNT_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int) 121, dest); break;
-			case blame_messages.ErrorCode.ERR_CHARACTER_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int) 122, dest); break;
+			case blame_messages.ErrorCode.NOT_ENOUGH_SPIRIT: ProtoBuf.ProtoWriter.WriteInt32((int) 121, dest); break;
+			case blame_messages.ErrorCode.ADD_FORMAT_FAILED: ProtoBuf.ProtoWriter.WriteInt32((int) 122, dest); break;
 			case blame_messages.ErrorCode.ERR_NICK_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int) 123, dest); break;
 			case blame_messages.ErrorCode.ERR_NICK_ALREADY_EXIST: ProtoBuf.ProtoWriter.WriteInt32((int) 131, dest); break;
 			case blame_messages.ErrorCode.ERR_ACCOUNT_ALREADY_EXIST: ProtoBuf.ProtoWriter.WriteInt32((int) 132, dest); break;
@@ -125,7 +125,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			case blame_messages.ErrorCode.ERR_RECHARGE_ACTIVITY_ALREADY_CLOSE: ProtoBuf.ProtoWriter.WriteInt32((int) 205, dest); break;
 			case blame_messages.ErrorCode.ERR_PAPER_NOT_OPEN: ProtoBuf.ProtoWriter.WriteInt32((int) 211, dest); break;
 			case blame_messages.ErrorCode.ERR_PAPER_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int) 212, dest); break;
-			case blame_messages.ErrorCode.ERR_ITEM_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int) 214, dest); break;
+			case blame_messages.ErrorCode.EVENTDONE_FAILED: ProtoBuf.ProtoWriter.WriteInt32((int) 214, dest); break;
 			case blame_messages.ErrorCode.ERR_PAPER_CFG_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int) 215, dest); break;
 			case blame_messages.ErrorCode.ERR_PAPER_USED: ProtoBuf.ProtoWriter.WriteInt32((int) 216, dest); break;
 			case blame_messages.ErrorCode.ERR_GAME_REWARD_LIMIT: ProtoBuf.ProtoWriter.WriteInt32((int) 221, dest); break;
@@ -242,7 +242,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			case blame_messages.ErrorCode.ERR_GUILD_FLAG_NOT_HAVE: ProtoBuf.ProtoWriter.WriteInt32((int) 742, dest); break;
 			case blame_messages.ErrorCode.ERR_GUILD_SKILL_NO_UPGRADE: ProtoBuf.ProtoWriter.WriteInt32((int) 751, dest); break;
 			case blame_messages.ErrorCode.ERR_GUILD_SKILL_UPGRADE_LESS: ProtoBuf.ProtoWriter.WriteInt32((int) 752, dest); break;
-			case blame_messages.ErrorCode.ERR_GUILD_NAME_EXIST: ProtoBuf.ProtoWriter.WriteInt32((int) 761, dest); break;
+			case blame_messages.ErrorCode.GIN_CELESTIAL_NOT_EXIST: ProtoBuf.ProtoWriter.WriteInt32((int) 761, dest); break;
 			case blame_messages.ErrorCode.ERR_GUILD_NO_EXIST: ProtoBuf.ProtoWriter.WriteInt32((int) 762, dest); break;
 			case blame_messages.ErrorCode.ERR_GUILD_FLAG_EXIST: ProtoBuf.ProtoWriter.WriteInt32((int) 763, dest); break;
 			case blame_messages.ErrorCode.ERR_GUILD_FLAG_NOT_EXIST: ProtoBuf.ProtoWriter.WriteInt32((int) 771, dest); break;

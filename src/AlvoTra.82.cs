@@ -36,7 +36,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                     case blame_messages.ErrorCode.unknown_user_type:
                     case blame_messages.ErrorCode.unknown_session_type:
                     case blame_messages.ErrorCode.unknown_session:
-                    case blame_messages.ErrorCode.invalid_data:
+                    case blame_messages.ErrorCode.TIMEOUT:
                     case blame_messages.ErrorCode.connection_error:
                     case blame_messages.ErrorCode.unexpected_disconnection:
                     case blame_messages.ErrorCode.insufficient_level:

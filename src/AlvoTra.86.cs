@@ -74,6 +74,24 @@ public sealed partial class AlvoTra : TypeModel {
     };
 
     /// <summary>
+    /// Writes field 1 and then any kept extension data; a result code outside the set Read accepts
+    /// throws, so what is written always reads back.
+    /// </summary>
+    private static void Write(blame_messages.EquipItemRepl message, ProtoWriter writer) {
+        if (message.GetType() != typeof(blame_messages.EquipItemRepl)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.EquipItemRepl), message.GetType());
+        }
+        blame_messages.ErrorCode errorCode = message.error_code;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (EquipItemReplErrorCodes.Contains((int)errorCode)) {
+            ProtoWriter.WriteInt32((int)errorCode, writer);
+        } else {
+            ProtoWriter.ThrowEnumException(writer, errorCode);
+        }
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
     /// Reads fields until the header reader returns zero at the end of the message, so one instance
     /// is filled from any number of fields in any order.
     /// </summary>

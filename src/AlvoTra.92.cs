@@ -9,10 +9,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 /// result depends only on the integer read from the stream.
 /// </summary>
 private static global::blame_messages.ErrorCode Read(global::blame_messages.ErrorCode value, ProtoBuf.ProtoReader source) { int wireValue = source.ReadInt32(); switch (wireValue) {
-// Zero maps to UNKNOWN_ERROR, so a field that arrives as 0 decodes to this member rather than
+// Zero maps to OK, so a field that arrives as 0 decodes to this member rather than
 // failing.
-case 0: value = global::blame_messages.ErrorCode.UNKNOWN_ERROR; break;
-case 1: value = global::blame_messages.ErrorCode.TIMEOUT; break;
+case 0: value = global::blame_messages.ErrorCode.OK; break;
+case 1: value = global::blame_messages.ErrorCode.UnknownError; break;
 case 2: value = global::blame_messages.ErrorCode.TIMEOUT_SERVICE; break;
 case 3: value = global::blame_messages.ErrorCode.TIMEOUT_MAIL_SERVICE; break;
 case 4: value = global::blame_messages.ErrorCode.TIMEOUT_DB_SERVICE; break;

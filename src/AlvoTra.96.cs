@@ -102,7 +102,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case global::blame_messages.ErrorCode.ERR_ACL_DENY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
-            case global::blame_messages.ErrorCode.ERR_OBJECT_NOT_FOUND:
+            case global::blame_messages.ErrorCode.PAY_ADD_PROP_FAILED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
             case global::blame_messages.ErrorCode.ERR_INCONSISTENT_STATE:
@@ -606,7 +606,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case global::blame_messages.ErrorCode.ERR_HTTP_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(672, writer);
                 break;
-            case global::blame_messages.ErrorCode.ERR_INIT_FAILED:
+            case global::blame_messages.ErrorCode.EV_ACEL_NO_COIN_BUY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(673, writer);
                 break;
             case global::blame_messages.ErrorCode.ERR_ALLOCATION_FAIL:
@@ -666,7 +666,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case global::blame_messages.ErrorCode.ERR_SERVER_FORBIDDEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(742, writer);
                 break;
-            case global::blame_messages.ErrorCode.ERR_UNAUTHORIZED:
+            case global::blame_messages.ErrorCode.LUCK_RESET_FREE_COUNT_ERR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(751, writer);
                 break;
             case global::blame_messages.ErrorCode.ERR_NOT_IMPLEMENT:

@@ -85,7 +85,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case 64: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_AddBagItemException)), dest); break;
             case 65: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_BagTypeConfused)), dest); break;
             case 66: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_ItemCountOverFlow)), dest); break;
-            case 71: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_EquipmentNotFound)), dest); break;
+            case 71: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.MONSTER_ADD_MONSTERGROUP_FAILED)), dest); break;
             case 72: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_EquipPlayerLevelLess)), dest); break;
             case 73: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_RandAttrNameError)), dest); break;
             case 81: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_FunctionNotExist)), dest); break;
@@ -241,7 +241,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case 681: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_BackTownFailSkillCD)), dest); break;
             case 682: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_BackTownFailMoveState)), dest); break;
             case 683: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_BackTownFailSkillState)), dest); break;
-            case 691: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_FashionNotExist)), dest); break;
+            case 691: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.DAILY_COUNT_NOT_ZERO)), dest); break;
             case 692: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_YuanbaoForbidChatNoEnough)), dest); break;
             case 701: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_EctypeInTeam)), dest); break;
             case 702: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_EctypeHasAwardGet)), dest); break;
@@ -252,7 +252,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case 721: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_OpenScratchOff_PointsNotEnough)), dest); break;
             case 731: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_Cofc_OpenState)), dest); break;
             case 732: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_Cofc_OperationType)), dest); break;
-            case 741: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_ActivityNotOpen)), dest); break;
+            case 741: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.POSITION_NEED_CHANGE)), dest); break;
             case 742: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_ActivityAlreadyGet)), dest); break;
             case 751: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_GmReplyTimeTooLong)), dest); break;
             case 752: ProtoBuf.ProtoWriter.WriteInt32((int)((int)(global::blame_messages.ErrorCode.ERR_GmReplyClose)), dest); break;

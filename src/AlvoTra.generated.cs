@@ -232,7 +232,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case global::blame_messages.ErrorCode.NICKNAME_BLINDSPOT:
                 ProtoWriter.WriteInt32((int)115, dest);
                 break;
-            case global::blame_messages.ErrorCode.ERROR_NOT_ENOUGH_GOLD:
+            case global::blame_messages.ErrorCode.NOT_ENOUGH_SPIRIT:
                 ProtoWriter.WriteInt32((int)121, dest);
                 break;
             case global::blame_messages.ErrorCode.ERROR_INVENTORY_EMPTY:
@@ -262,7 +262,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case global::blame_messages.ErrorCode.QUEST_NOT_START:
                 ProtoWriter.WriteInt32((int)152, dest);
                 break;
-            case global::blame_messages.ErrorCode.QUEST_NOT_FINISHED:
+            case global::blame_messages.ErrorCode.BATTLE_REFURBISH_NAVIGATION:
                 ProtoWriter.WriteInt32((int)153, dest);
                 break;
             case global::blame_messages.ErrorCode.WEDDINGCARD_FULL:

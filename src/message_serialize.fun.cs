@@ -90,7 +90,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
               case 1: error_code1 = ErrorCode.NotImplemented; break;
               case 2: error_code1 = ErrorCode.BadRequest; break;
               case 3: error_code1 = ErrorCode.ServerError; break;
-              case 4: error_code1 = ErrorCode.Timeout; break;
+              case 4: error_code1 = ErrorCode.NOT_LOGIN; break;
               case 5: error_code1 = ErrorCode.DataError; break;
               case 6: error_code1 = ErrorCode.ServiceUnavailable; break;
               case 7: error_code1 = ErrorCode.ConcurrentClientsExhausted; break;
@@ -159,7 +159,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
               case 132: error_code1 = ErrorCode.ArgumentTypeMisMatch; break;
               case 133: error_code1 = ErrorCode.CriticalCycle; break;
               case 134: error_code1 = ErrorCode.TooManyEditsTooIntrusive; break;
-              case 141: error_code1 = ErrorCode.InvalidOperation; break;
+              case 141: error_code1 = ErrorCode.UPGRADE_FAILD; break;
               case 151: error_code1 = ErrorCode.CompletionFailed; break;
               case 152: error_code1 = ErrorCode.ClaimsPreprocessFailed; break;
               case 153: error_code1 = ErrorCode.ClaimActiveContainsHoles; break;
@@ -243,7 +243,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
               case 521: error_code1 = ErrorCode.CurveDoesNotExist; break;
               case 531: error_code1 = ErrorCode.LocationAlreadyExists; break;
               case 532: error_code1 = ErrorCode.LocationNotUnique; break;
-              case 533: error_code1 = ErrorCode.LocationDoesNotExist; break;
+              case 533: error_code1 = ErrorCode.ROLE_NAME_ILLEGAL; break;
               case 534: error_code1 = ErrorCode.VarsOfDifferentTypes; break;
               case 541: error_code1 = ErrorCode.MinGreaterThanMax; break;
               case 542: error_code1 = ErrorCode.MinNotLessThanMaxOfClaim; break;
@@ -323,7 +323,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
               case 806: error_code1 = ErrorCode.RequestTooBig; break;
               case 807: error_code1 = ErrorCode.RpcServiceUnavailable; break;
               case 808: error_code1 = ErrorCode.RpcConcurrentClientsExhausted; break;
-              case 809: error_code1 = ErrorCode.InternalServerError; break;
+              case 809: error_code1 = ErrorCode.BUY_GOODS_NOT_BUY; break;
               case 810: error_code1 = ErrorCode.Busy; break;
               default:
                 // Any wire value outside the listed codes (for example 22, 24 or 811) throws

@@ -74,7 +74,7 @@
                                 errorCode = blame_messages.ErrorCode.ERR_INVALID_PASSWORD;
                                 break;
                             case 10:
-                                errorCode = blame_messages.ErrorCode.ERR_USER_NOT_FOUND;
+                                errorCode = blame_messages.ErrorCode.MODULE_ID_MALL;
                                 break;
                             case 11:
                                 errorCode = blame_messages.ErrorCode.ERR_USER_UPDATE_FAIL;
@@ -89,7 +89,7 @@
                                 errorCode = blame_messages.ErrorCode.ERR_USER_DUPLICATE_LOGINID_REF_USER;
                                 break;
                             case 15:
-                                errorCode = blame_messages.ErrorCode.ERR_INVALID_REQUEST;
+                                errorCode = blame_messages.ErrorCode.PAY_NOPAYITEM;
                                 break;
                             case 16:
                                 errorCode = blame_messages.ErrorCode.ERR_INVALID_CONDITION;
@@ -110,7 +110,7 @@
                                 errorCode = blame_messages.ErrorCode.ERR_USER_ALREADY_LOGOUTED;
                                 break;
                             case 23:
-                                errorCode = blame_messages.ErrorCode.ERR_INCORRECT_PASSWORD;
+                                errorCode = blame_messages.ErrorCode.PAYITEM_NOT_ENOUGH;
                                 break;
                             case 25:
                                 errorCode = blame_messages.ErrorCode.ERR_INVALID_NICKNAME_FORMAT;

@@ -20,7 +20,7 @@ using blame_messages;
                 // Uses obj.GetType() again because the first check is a cast to object. A null obj
                 // would already have failed at the GetType call above, so this method assumes a
                 // non-null message.
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PetExpLevelUpRepl),(object)obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PetExpLevelUpRepl),obj.GetType());
             }
             // The enum is read once into a local so that the value written and the value reported
             // on failure are always the same.

@@ -10,6 +10,7 @@ namespace blame_messages
     [ProtoContract]
     [Serializable]
     public class MailBoxInfo
+        : IExtensible
     {
         #region Fields
         /// <summary>
@@ -44,6 +45,46 @@ namespace blame_messages
         /// </summary>
         [ProtoMember(6, IsRequired = false)]
         private byte[] application_data;
+
+        /// <summary>
+        /// The members below are the ones the model's serializer (AlvoTra.144.cs) writes and
+        /// reads, under its tags 1 to 9 in the order index, order_index, own, type, source,
+        /// reward_type, value, is_new, reason. Tags 1 to 6 are taken above, so the first six carry
+        /// 10 to 15 here; on the wire of this model the serializer's tags count.
+        /// </summary>
+        [ProtoMember(10, IsRequired = true)]
+        public long index;
+
+        [ProtoMember(11, IsRequired = true)]
+        public long order_index;
+
+        [ProtoMember(12, IsRequired = true)]
+        public MailBoxOwn own;
+
+        [ProtoMember(13, IsRequired = true)]
+        public MailBoxType type;
+
+        [ProtoMember(14, IsRequired = true)]
+        public MailBoxSource source;
+
+        [ProtoMember(15, IsRequired = true)]
+        public RewardType reward_type;
+
+        [ProtoMember(7, IsRequired = true)]
+        public long value;
+
+        [ProtoMember(8, IsRequired = true)]
+        public bool is_new;
+
+        /// <summary>
+        /// Written only when reasonSpecified is set and the string is not null.
+        /// </summary>
+        [ProtoMember(9, IsRequired = false)]
+        public string reason;
+
+        public bool reasonSpecified;
+
+        private IExtension extensionObject;
         #endregion
 
         #region Property
@@ -83,6 +124,11 @@ namespace blame_messages
             set { application_data = value; }
         }
         #endregion
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
     }
 
     #region Mail List Reply

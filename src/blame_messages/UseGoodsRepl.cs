@@ -58,13 +58,13 @@ namespace blame_messages
 			}
 		/// <summary>
 		/// The presence of this field is derived from its value, so 0.0 counts as absent. Setting
-		/// the property to true throws; setting it to false resets the total to 0.
+		/// the property to true changes nothing; setting it to false resets the total to 0.
 		/// </summary>
 		[global::System.Xml.Serialization.XmlElement("remain_total")]
 		public bool remain_totalSpecified
 			{
 			get { return this.remain_total != default(double); }
-			set { if(value) throw new InvalidOperationException(); else this.remain_total = default(double); }
+			set { if(!value) this.remain_total = default(double); }
 			}
 		[global::System.ComponentModel.DefaultValue(default(double))]
 		private double _max_gain_total = default(double);
@@ -77,13 +77,13 @@ namespace blame_messages
 			}
 		/// <summary>
 		/// Presence follows the same rule as remain_totalSpecified: it is derived from the value,
-		/// with 0.0 treated as absent. Setting it to true throws.
+		/// with 0.0 treated as absent. Setting it to true changes nothing.
 		/// </summary>
 		[global::System.Xml.Serialization.XmlElement("max_gain_total")]
 		public bool max_gain_totalSpecified
 			{
 			get { return this.max_gain_total != default(double); }
-			set { if(value) throw new InvalidOperationException(); else this.max_gain_total = default(double); }
+			set { if(!value) this.max_gain_total = default(double); }
 			}
 		/// <summary>
 		/// This holds fields read from the wire that are not declared on the class, so they can be

@@ -127,7 +127,7 @@
                 case blame_messages.ErrorCode.GUILD_INVALID_NAME_LENGTH:
                     ProtoWriter.WriteInt32(((int)(43)), dest);
                     break;
-                case blame_messages.ErrorCode.GUILD_INVALID_NAME:
+                case blame_messages.ErrorCode.BUY_ROAD_GAIN_ERROR:
                     ProtoWriter.WriteInt32(((int)(44)), dest);
                     break;
                 case blame_messages.ErrorCode.GUILD_INVALID_INTRO_LENGTH:
@@ -243,7 +243,7 @@
                 case blame_messages.ErrorCode.SHOP_ITEM_CASH_ERR_NOT_ENOUGH_CACHSH:
                     ProtoWriter.WriteInt32(((int)(123)), dest);
                     break;
-                case blame_messages.ErrorCode.NOT_ENOUGH_GOLD:
+                case blame_messages.ErrorCode.SHIP_GRID_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(((int)(131)), dest);
                     break;
                 case blame_messages.ErrorCode.NOT_ENOUGH_ALZ:

@@ -96,10 +96,10 @@ using ProtoBuf.Meta;
 						errorCode = blame_messages.ErrorCode.INVALID_INPUT;
 						break;
 					case 20:
-						errorCode = blame_messages.ErrorCode.SYSTEM_ERROR;
+						errorCode = blame_messages.ErrorCode.ADDROLE_FAILED;
 						break;
 					case 21:
-						errorCode = blame_messages.ErrorCode.INVALID_REQUEST;
+						errorCode = blame_messages.ErrorCode.MUSEUM_GOODS_NOTENOUGH;
 						break;
 					case 23:
 						errorCode = blame_messages.ErrorCode.NO_ACHIEVE;
@@ -336,7 +336,7 @@ using ProtoBuf.Meta;
 						errorCode = blame_messages.ErrorCode.GUILD_BLACK_FULL;
 						break;
 					case 222:
-						errorCode = blame_messages.ErrorCode.GUILD_NOT_EXIST;
+						errorCode = blame_messages.ErrorCode.CONNECT_ING;
 						break;
 					case 223:
 						errorCode = blame_messages.ErrorCode.GUILD_IN_BLACKLIST;
@@ -645,7 +645,7 @@ using ProtoBuf.Meta;
 						errorCode = blame_messages.ErrorCode.ITEM_NOT_EXPIRED;
 						break;
 					case 711:
-						errorCode = blame_messages.ErrorCode.NOT_GM;
+						errorCode = blame_messages.ErrorCode.DE_THEME_NOT_OPEN;
 						break;
 					case 712:
 						errorCode = blame_messages.ErrorCode.GM_NOT_ONLINE;

@@ -320,7 +320,7 @@ using ProtoBuf.Meta;
                                 value = blame_messages.ErrorCode.CHEAT;
                                 break;
                             case 201:
-                                value = blame_messages.ErrorCode.INVALID_TIME;
+                                value = blame_messages.ErrorCode.GM_VERIFY_FAILED;
                                 break;
                             case 202:
                                 value = blame_messages.ErrorCode.NO_GIFT_ERROR;
@@ -452,7 +452,7 @@ using ProtoBuf.Meta;
                                 value = blame_messages.ErrorCode.INVALID_ITEM_DATA;
                                 break;
                             case 372:
-                                value = blame_messages.ErrorCode.ITEM_NOT_ENOUGH;
+                                value = blame_messages.ErrorCode.GROUPROLE_GOODS_ZERO;
                                 break;
                             case 373:
                                 value = blame_messages.ErrorCode.INVALID_EXPIRE_ITEM_TYPE;
@@ -656,7 +656,7 @@ using ProtoBuf.Meta;
                                 value = blame_messages.ErrorCode.DIAMOND_EXPIRE;
                                 break;
                             case 702:
-                                value = blame_messages.ErrorCode.DIAMOND_NOT_ENOUGH;
+                                value = blame_messages.ErrorCode.RU_BUY_COUNT_NOT_ENOUGH;
                                 break;
                             case 703:
                                 value = blame_messages.ErrorCode.ONLINE_GIFT_FULL;

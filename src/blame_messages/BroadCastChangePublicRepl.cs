@@ -1,0 +1,25 @@
+using ProtoBuf;
+using System.Collections.Generic;
+using System.ComponentModel;
+#pragma warning disable CS1591
+
+namespace blame_messages
+{
+[global::ProtoBuf.ProtoContract(Name=@"BroadCastChangePublicRepl")]
+public partial class BroadCastChangePublicRepl : global::ProtoBuf.IExtensible
+{
+  private bool _is_public;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"is_public", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public bool is_public
+  {
+    get { return _is_public;}
+    set { _is_public = value;}
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}
+#pragma warning restore CS1591

@@ -1,0 +1,33 @@
+using ProtoBuf;
+using System.Collections.Generic;
+using System.ComponentModel;
+#pragma warning disable CS1591
+
+namespace blame_messages
+{
+[global::ProtoBuf.ProtoContract(Name=@"CreateMultiReq")]
+public partial class CreateMultiReq : global::ProtoBuf.IExtensible
+{
+  private long _dungeon_uid;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"dungeon_uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public long dungeon_uid
+  {
+    get { return _dungeon_uid;}
+    set { _dungeon_uid = value;}
+  }
+
+  private bool _is_public;
+  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"is_public", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public bool is_public
+  {
+    get { return _is_public;}
+    set { _is_public = value;}
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}
+#pragma warning restore CS1591

@@ -1,0 +1,33 @@
+using ProtoBuf;
+using System.Collections.Generic;
+using System.ComponentModel;
+#pragma warning disable CS1591
+
+namespace blame_messages
+{
+[global::ProtoBuf.ProtoContract(Name=@"EquipPetReq")]
+public partial class EquipPetReq : global::ProtoBuf.IExtensible
+{
+  private long _pet_index;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"pet_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public long pet_index
+  {
+    get { return _pet_index;}
+    set { _pet_index = value;}
+  }
+
+  private long _slot_index;
+  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"slot_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public long slot_index
+  {
+    get { return _slot_index;}
+    set { _slot_index = value;}
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}
+#pragma warning restore CS1591

@@ -1,0 +1,32 @@
+using ProtoBuf;
+using System.Collections.Generic;
+using System.ComponentModel;
+#pragma warning disable CS1591
+
+namespace blame_messages
+{
+[global::ProtoBuf.ProtoContract(Name=@"FriendListRepl")]
+public partial class FriendListRepl : global::ProtoBuf.IExtensible
+{
+  private blame_messages.ErrorCode _error_code;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public blame_messages.ErrorCode error_code
+  {
+    get { return _error_code;}
+    set { _error_code = value;}
+  }
+
+  private readonly global::System.Collections.Generic.List<blame_messages.FriendInfo> _friends = new global::System.Collections.Generic.List<blame_messages.FriendInfo>();
+  [global::ProtoBuf.ProtoMember(2, Name=@"friends", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public global::System.Collections.Generic.List<blame_messages.FriendInfo> friends
+  {
+    get { return _friends;}
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}
+#pragma warning restore CS1591

@@ -1,0 +1,40 @@
+using ProtoBuf;
+using System.Collections.Generic;
+using System.ComponentModel;
+#pragma warning disable CS1591
+
+namespace blame_messages
+{
+[global::ProtoBuf.ProtoContract(Name=@"JoinMultiRepl")]
+public partial class JoinMultiRepl : global::ProtoBuf.IExtensible
+{
+  private blame_messages.ErrorCode _error_code;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public blame_messages.ErrorCode error_code
+  {
+    get { return _error_code;}
+    set { _error_code = value;}
+  }
+
+  private readonly global::System.Collections.Generic.List<blame_messages.MultiMemberInfo> _members = new global::System.Collections.Generic.List<blame_messages.MultiMemberInfo>();
+  [global::ProtoBuf.ProtoMember(2, Name=@"members", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public global::System.Collections.Generic.List<blame_messages.MultiMemberInfo> members
+  {
+    get { return _members;}
+  }
+
+  private blame_messages.WalletInfo _wallet;
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"wallet", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public blame_messages.WalletInfo wallet
+  {
+    get { return _wallet;}
+    set { _wallet = value;}
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}
+#pragma warning restore CS1591

@@ -1,0 +1,40 @@
+using ProtoBuf;
+using System.Collections.Generic;
+using System.ComponentModel;
+#pragma warning disable CS1591
+
+namespace blame_messages
+{
+[global::ProtoBuf.ProtoContract(Name=@"SkipTutorialRepl")]
+public partial class SkipTutorialRepl : global::ProtoBuf.IExtensible
+{
+  private blame_messages.ErrorCode _error_code;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public blame_messages.ErrorCode error_code
+  {
+    get { return _error_code;}
+    set { _error_code = value;}
+  }
+
+  private bool _result_skip;
+  [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result_skip", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public bool result_skip
+  {
+    get { return _result_skip;}
+    set { _result_skip = value;}
+  }
+
+  private bool _result_skipSpecified;
+  public bool result_skipSpecified
+  {
+    get { return _result_skipSpecified;}
+    set { _result_skipSpecified = value;}
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}
+#pragma warning restore CS1591

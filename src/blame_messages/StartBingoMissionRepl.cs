@@ -1,0 +1,40 @@
+using ProtoBuf;
+using System.Collections.Generic;
+using System.ComponentModel;
+#pragma warning disable CS1591
+
+namespace blame_messages
+{
+[global::ProtoBuf.ProtoContract(Name=@"StartBingoMissionRepl")]
+public partial class StartBingoMissionRepl : global::ProtoBuf.IExtensible
+{
+  private blame_messages.ErrorCode _error_code;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public blame_messages.ErrorCode error_code
+  {
+    get { return _error_code;}
+    set { _error_code = value;}
+  }
+
+  private readonly global::System.Collections.Generic.List<blame_messages.BingoMissionInfo> _bingomissions = new global::System.Collections.Generic.List<blame_messages.BingoMissionInfo>();
+  [global::ProtoBuf.ProtoMember(2, Name=@"bingomissions", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public global::System.Collections.Generic.List<blame_messages.BingoMissionInfo> bingomissions
+  {
+    get { return _bingomissions;}
+  }
+
+  private blame_messages.WalletInfo _wallet = null;
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"wallet", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public blame_messages.WalletInfo wallet
+  {
+    get { return _wallet;}
+    set { _wallet = value;}
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}
+#pragma warning restore CS1591

@@ -1,0 +1,7 @@
+namespace blame_messages
+{
+[global::ProtoBuf.ProtoContract(Name=@"StatType")]
+public enum StatType
+{
+}
+}

@@ -1,0 +1,32 @@
+using ProtoBuf;
+using System.Collections.Generic;
+using System.ComponentModel;
+#pragma warning disable CS1591
+
+namespace blame_messages
+{
+[global::ProtoBuf.ProtoContract(Name=@"SyncDailyMissionsReq")]
+public partial class SyncDailyMissionsReq : global::ProtoBuf.IExtensible
+{
+  private long _character_uid;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"character_uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public long character_uid
+  {
+    get { return _character_uid;}
+    set { _character_uid = value;}
+  }
+
+  private readonly global::System.Collections.Generic.List<blame_messages.MissionInfo> _missions = new global::System.Collections.Generic.List<blame_messages.MissionInfo>();
+  [global::ProtoBuf.ProtoMember(2, Name=@"missions", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public global::System.Collections.Generic.List<blame_messages.MissionInfo> missions
+  {
+    get { return _missions;}
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}
+#pragma warning restore CS1591

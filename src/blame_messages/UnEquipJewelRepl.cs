@@ -1,0 +1,49 @@
+using ProtoBuf;
+using System.Collections.Generic;
+using System.ComponentModel;
+#pragma warning disable CS1591
+
+namespace blame_messages
+{
+[global::ProtoBuf.ProtoContract(Name=@"UnEquipJewelRepl")]
+public partial class UnEquipJewelRepl : global::ProtoBuf.IExtensible
+{
+  private blame_messages.ErrorCode _error_code;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public blame_messages.ErrorCode error_code
+  {
+    get { return _error_code;}
+    set { _error_code = value;}
+  }
+
+  private blame_messages.ItemInfo _iteminfo = null;
+  [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"iteminfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public blame_messages.ItemInfo iteminfo
+  {
+    get { return _iteminfo;}
+    set { _iteminfo = value;}
+  }
+
+  private long _slot;
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"slot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  [global::System.ComponentModel.DefaultValue(default(long))]
+  public long slot
+  {
+    get { return _slot;}
+    set { _slot = value;}
+  }
+
+  private bool _slotSpecified;
+  public bool slotSpecified
+  {
+    get { return _slotSpecified;}
+    set { _slotSpecified = value;}
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}
+#pragma warning restore CS1591
