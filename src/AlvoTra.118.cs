@@ -6,8 +6,8 @@ public sealed partial class AlvoTra : TypeModel {
 
         /// <summary>
         /// Sorted but with gaps. This set is the whole list of error codes that the InvitePvpRepl
-        /// reader accepts. A code added to ErrorCode must also be added here, or replies carrying
-        /// it fail to read.
+        /// and PetExpLevelUpRepl readers accept. A code added to ErrorCode must also be added here,
+        /// or replies carrying it fail to read.
         /// </summary>
         private static readonly HashSet<int> KnownErrorCodeValues = new HashSet<int>
         {

@@ -11,7 +11,7 @@ namespace blame_messages
 public partial class EnterTrialDungeonRepl : global::ProtoBuf.IExtensible
 {
   private blame_messages.ErrorCode _error_code;
-  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
   public blame_messages.ErrorCode error_code
   {
     get { return _error_code;}

@@ -579,9 +579,6 @@ namespace blame_messages
         BUY_GOODS_CMP_PROP_LESS_HAS=808,
         [ProtoEnum(Name="BUY_GOODS_NOT_BUY", Value=809)]
         BUY_GOODS_NOT_BUY=809,
-        /// <summary>
-        /// The last member has no trailing comma. Add a comma here before appending a new code.
-        /// </summary>
         [ProtoEnum(Name="BUY_GOODS_BEKICK", Value=810)]
         BUY_GOODS_BEKICK=810,
         // <summary>
