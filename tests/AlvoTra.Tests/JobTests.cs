@@ -44,6 +44,14 @@ namespace ModelTests
             Assert.Equal(7, merged.friendmailuid);
             Assert.True(merged.is_accept);
             Assert.Equal(new byte[] { 0x08, 0x07, 0x10, 0x01, 0x48, 0x2A }, Bytes(merged));
+
+            var gift = new FreeGiftInfo { drop_type = 3, drop_value = 2.5 };
+            var nested = Read(new byte[] { 0x0A, 0x02, 0x08, 0x09 }, new TakeFreeGiftReq { gift_info = gift });
+            Assert.Same(gift, nested.gift_info);
+            Assert.Equal(9, gift.drop_type);
+            Assert.Equal(2.5, gift.drop_value);
+
+            Assert.NotNull(Read<AcceptFriendMailReq>(new byte[0]));
         }
 
         [Fact]
@@ -75,6 +83,8 @@ namespace ModelTests
             Assert.Throws<InvalidOperationException>(() => Bytes(withSub));
             Assert.Throws<ProtoException>(() => Bytes(new AcceptFriendMailRepl { error_code = (ErrorCode)22 }));
             Assert.Throws<ProtoException>(() => Read<AcceptFriendMailRepl>(new byte[] { 0x08, 0x16 }));
+            Assert.Throws<ProtoException>(() => Bytes((AttendanceStatus)3));
+            Assert.Throws<ProtoException>(() => model.Deserialize(new MemoryStream(new byte[] { 0x08, 0x03 }), null, typeof(AttendanceStatus)));
             Assert.Throws<InvalidOperationException>(() => Bytes(new NoContract()));
         }
     }
