@@ -316,7 +316,7 @@ namespace blame_messages
         LeastTimeRewardReward       = 276,
 
         MsStrengtheningBeg = 281,
-        MsStrengtheningBeginPos = MsLeastTimeRewardBegin,
+        MsStrengtheningBeginPos = MsStrengtheningBeg,
 
         StrengtheningPush      = 281,
         StrengtheningStage1End = 282,
@@ -371,7 +371,7 @@ namespace blame_messages
 
         // GuildBattle
         GuildBattlePush         = 333,
-        MsBattleFriendEnd       = 34,
+        MsBattleFriendEnd       = 334,
         MsSquareBegin           = 341,
 
         SquarePrize                 = 341,
