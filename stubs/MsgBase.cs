@@ -1,7 +1,7 @@
 // Stand-in for the outside message base that src/blame_messages/NpcControllerRepl.cs builds on
 // (namespaces words and PNet), which no registry serves. It holds only what this project calls:
 // the base class, with the extension store the serializer reaches through ProtoBuf.IExtensible
-// (AlvoTra.158.cs), the handler attribute, and the one message id the reply names.
+// (AlvoTra.NpcControllerRepl.cs), the handler attribute, and the one message id the reply names.
 
 using System;
 #pragma warning disable CS1591

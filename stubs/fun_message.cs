@@ -1,5 +1,5 @@
 // Stand-in for the outside client network library (its message envelope), which no registry
-// serves. It holds only what this project calls: the members that src/alvotra.297.cs writes and reads.
+// serves. It holds only what this project calls: the members that src/AlvoTra.WorldMapInfo-FunMulticastMessage.GetKeyImpl.cs writes and reads.
 
 using ProtoBuf;
 using System.Collections.Generic;

@@ -1,7 +1,7 @@
 // Stand-in for the outside client network library (its multicast and chat messages), which no
-// registry serves. It holds only what this project calls: the members that src/alvotra.297.cs
-// writes and reads, and the ErrorCode names it and src/alvotra.300.cs use, with the numbers
-// alvotra.297.cs gives them on the wire.
+// registry serves. It holds only what this project calls: the members that src/AlvoTra.WorldMapInfo-FunMulticastMessage.GetKeyImpl.cs
+// writes and reads, and the ErrorCode names it and src/AlvoTra.ConstructorAndEnumReaders.cs use, with the numbers
+// AlvoTra.WorldMapInfo-FunMulticastMessage.GetKeyImpl.cs gives them on the wire.
 
 using ProtoBuf;
 using System.Collections.Generic;

@@ -47,7 +47,7 @@ namespace blame_messages
         private byte[] application_data;
 
         /// <summary>
-        /// The members below are the ones the model's serializer (AlvoTra.144.cs) writes and
+        /// The members below are the ones the model's serializer (AlvoTra.MailBoxInfo.cs) writes and
         /// reads, under its tags 1 to 9 in the order index, order_index, own, type, source,
         /// reward_type, value, is_new, reason. Tags 1 to 6 are taken above, so the first six carry
         /// 10 to 15 here; on the wire of this model the serializer's tags count.

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using blame_messages;
 
-public sealed partial class @AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Reads fields until ReadFieldHeader returns 0 at the end of the message or sub-item. The

@@ -1,2 +1,0 @@
-using ProtoBuf;
-using blame_messages;
