@@ -52,9 +52,9 @@ if (newItem != null) {
 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 // The token from StartSubItem must be passed back to EndSubItem so the nested item's length prefix
 // is completed.
-SubItemToken st = ProtoWriter.StartSubItem(newItem, writer);
+SubItemToken token = ProtoWriter.StartSubItem(newItem, writer);
 Write(newItem, writer);
-ProtoWriter.EndSubItem(st, writer);
+ProtoWriter.EndSubItem(token, writer);
 }
 ProtoWriter.AppendExtensionData(value, writer);
 }

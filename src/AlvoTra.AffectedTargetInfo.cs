@@ -20,9 +20,9 @@ public sealed partial class AlvoTra : TypeModel
 		{
 			// Scalar fields are always written, even when zero, so a reader sees them explicitly
 			// rather than relying on defaults.
-			long tmp = obj.object_id;
+			long object_id = obj.object_id;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(tmp, dest);
+			ProtoWriter.WriteInt64(object_id, dest);
 		}
 		// A null position is omitted entirely; the reader then leaves the target's position
 		// untouched.
@@ -43,42 +43,42 @@ public sealed partial class AlvoTra : TypeModel
 			ProtoWriter.EndSubItem(oldToken, dest);
 		}
 		{
-			long tmp = obj.damage;
+			long damage = obj.damage;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(tmp, dest);
+			ProtoWriter.WriteInt64(damage, dest);
 		}
 		{
-			long tmp = obj.status;
+			long status = obj.status;
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(tmp, dest);
+			ProtoWriter.WriteInt64(status, dest);
 		}
 		{
-			long tmp = obj.extra_affected_code;
+			long extra_affected_code = obj.extra_affected_code;
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(tmp, dest);
+			ProtoWriter.WriteInt64(extra_affected_code, dest);
 		}
 		{
-			long tmp = obj.extra_affected_value;
+			long extra_affected_value = obj.extra_affected_value;
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(tmp, dest);
+			ProtoWriter.WriteInt64(extra_affected_value, dest);
 		}
 		{
-			float tmp = obj.extra_affected_value2;
+			float extra_affected_value2 = obj.extra_affected_value2;
 			ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, dest);
-			ProtoWriter.WriteSingle(tmp, dest);
+			ProtoWriter.WriteSingle(extra_affected_value2, dest);
 		}
 		{
-			long tmp = obj.remain_hp;
+			long remain_hp = obj.remain_hp;
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(tmp, dest);
+			ProtoWriter.WriteInt64(remain_hp, dest);
 		}
 		// Field 10 is written only when the Specified flag is set, so a StatusEffect of None can
 		// still be sent on purpose.
 		if(obj.status_effectSpecified)
 		{
-			StatusEffect tmp = obj.status_effect;
+			StatusEffect status_effect = obj.status_effect;
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-			switch(tmp)
+			switch(status_effect)
 			{
 				case StatusEffect.None: ProtoWriter.WriteInt32((int) 0, dest); break;
 				case StatusEffect.Regen: ProtoWriter.WriteInt32((int) 1, dest); break;
@@ -88,17 +88,17 @@ public sealed partial class AlvoTra : TypeModel
 				case StatusEffect.Bad: ProtoWriter.WriteInt32((int) 5, dest); break;
 				// Values outside 0..5 throw rather than emitting an number the other side cannot
 				// map back.
-				default: ProtoWriter.ThrowEnumException(dest, tmp); break;
+				default: ProtoWriter.ThrowEnumException(dest, status_effect); break;
 			}
 		}
 		if (obj.buff_list != null)
 		{
 			// Buffs are written unpacked, one header per element; an empty or null list writes
 			// nothing.
-			foreach (var tmp in (List<long>)obj.buff_list)
+			foreach (var buff in (List<long>)obj.buff_list)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-				ProtoWriter.WriteInt64(tmp, dest);
+				ProtoWriter.WriteInt64(buff, dest);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -132,18 +132,18 @@ public sealed partial class AlvoTra : TypeModel
 				var oldEndOffset = ProtoReader.StartSubItem(source);
 				// The current value is passed in, so a repeated field 2 merges into the same
 				// position object.
-				var tmp = Read(obj.current_pos, source);
+				var current_pos = Read(obj.current_pos, source);
 				ProtoReader.EndSubItem(oldEndOffset, source);
-				if(tmp != null) obj.current_pos = tmp;
+				if(current_pos != null) obj.current_pos = current_pos;
 				break;
 			}
 			case 3:
 			{
 				if(obj == null) { obj = new AffectedTargetInfo(); ProtoReader.NoteObject(obj, source); }
 				var oldEndOffset = ProtoReader.StartSubItem(source);
-				var tmp = Read(obj.new_pos, source);
+				var new_pos = Read(obj.new_pos, source);
 				ProtoReader.EndSubItem(oldEndOffset, source);
-				if(tmp != null) obj.new_pos = tmp;
+				if(new_pos != null) obj.new_pos = new_pos;
 				break;
 			}
 			case 4:

@@ -11,7 +11,7 @@ public sealed partial class AlvoTra : TypeModel
         // rejected with an exception before a single byte is written.
         if (obj.GetType() != typeof(blame_messages.AttendanceRewardRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.AttendanceRewardRepl), obj.GetType());
         // writes fields
-        blame_messages.ErrorCode _error_code = obj.error_code;
+        blame_messages.ErrorCode error_code = obj.error_code;
         // The field header is written before the value is validated. If the switch below reaches
         // its default case, the stream already holds a dangling header for field 1, so a caller
         // that catches the exception must discard the whole output. Field 1 is always written,
@@ -22,7 +22,7 @@ public sealed partial class AlvoTra : TypeModel
         // ErrorCode without a case here is rejected by the default case. Values up to 127 encode
         // as a one-byte varint, and values from 128 to 810 take two bytes. For example, 810 is
         // written as 0xAA 0x06.
-        switch (_error_code)
+        switch (error_code)
         {
         // Success maps to wire value 0. It is still emitted explicitly instead of being skipped as
         // a default.
@@ -273,24 +273,24 @@ public sealed partial class AlvoTra : TypeModel
         // ThrowEnumException always throws, so the break after it is never reached. Any ErrorCode
         // value without a case, including a raw integer cast to the enum, fails serialization
         // instead of being written as an unknown number.
-        default: ProtoWriter.ThrowEnumException(dest, _error_code); break;
+        default: ProtoWriter.ThrowEnumException(dest, error_code); break;
         }
 
         // Field 2 is also written unconditionally, and it has no specified flag, so every reply
         // carries a status.
-        blame_messages.AttendanceStatus _status = obj.status;
+        blame_messages.AttendanceStatus status = obj.status;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // Only Done and NextReward have wire values, 1 and 2. No member maps to wire value 0, and
         // every other value, including one cast from an integer, throws below. That leaves the
         // header for field 2 already written in the output.
-        switch (_status)
+        switch (status)
         {
         case blame_messages.AttendanceStatus.Done: ProtoWriter.WriteInt32((Int32)1, dest); break;
         case blame_messages.AttendanceStatus.NextReward: ProtoWriter.WriteInt32((Int32)2, dest); break;
 
         // This has the same effect as the error-code default: the exception propagates, and the
         // partially written output must not be sent.
-        default: ProtoWriter.ThrowEnumException(dest, _status); break;
+        default: ProtoWriter.ThrowEnumException(dest, status); break;
         }
 
         // reward_type is optional. When the specified flag is false, neither the header nor the
@@ -298,11 +298,11 @@ public sealed partial class AlvoTra : TypeModel
         // true, the value still has to be one of the listed members, or the default case throws.
         if (obj.reward_typeSpecified)
         {
-            blame_messages.RewardType _reward_type = obj.reward_type;
+            blame_messages.RewardType reward_type = obj.reward_type;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             // RewardType wire values are explicit and sparse: 1 to 4, 11, 21 to 25, 31 to 34, and
             // 40 to 43. Every one of them fits in a single varint byte.
-            switch (_reward_type)
+            switch (reward_type)
             {
             case blame_messages.RewardType.Point: ProtoWriter.WriteInt32((Int32)1, dest); break;
             case blame_messages.RewardType.Fuel: ProtoWriter.WriteInt32((Int32)2, dest); break;
@@ -327,36 +327,36 @@ public sealed partial class AlvoTra : TypeModel
 
             // Unknown reward types throw after field header 3 has been written. This can only
             // happen when reward_typeSpecified is true.
-            default: ProtoWriter.ThrowEnumException(dest, _reward_type); break;
+            default: ProtoWriter.ThrowEnumException(dest, reward_type); break;
             }
         }
 
         // new_info has no specified flag. A null value is what leaves field 4 out of the output
         // entirely.
-        blame_messages.NewInfo _new_info = obj.new_info;
-        if (_new_info != null)
+        blame_messages.NewInfo new_info = obj.new_info;
+        if (new_info != null)
         {
             // The nested message is length-delimited, so its wire type must be String.
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
             // StartSubItem and EndSubItem must always be called as a pair with the same token. The
             // length prefix is fixed up at EndSubItem, so any exception thrown between the two
             // calls leaves an unterminated sub-item in dest.
-            SubItemToken token3 = ProtoWriter.StartSubItem(_new_info, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(new_info, dest);
             // The cast selects the NewInfo overload of Write, so the nested fields are written by
             // that overload inside this sub-item, not by this method.
-            Write((blame_messages.NewInfo)_new_info, dest);
-            ProtoWriter.EndSubItem(token3, dest);
+            Write((blame_messages.NewInfo)new_info, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
 
         // reward_count is optional in the same way as reward_type. When the flag is false, field 5
         // is omitted, even if the stored count is nonzero.
         if (obj.reward_countSpecified)
         {
-            System.Int64 _reward_count = obj.reward_count;
+            System.Int64 reward_count = obj.reward_count;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             // The count is written as a plain Int64 varint, not zigzag-encoded. A count of 1000
             // takes two bytes, 0xE8 0x07, but any negative count always takes ten bytes.
-            ProtoWriter.WriteInt64((System.Int64)_reward_count, dest);
+            ProtoWriter.WriteInt64((System.Int64)reward_count, dest);
         }
         // Extension data is appended after the known fields 1 to 5. Fields that were read into
         // this object but are not known to this model are written back out, so a read-modify-write

@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.BroadCastDuplicatedLogInRepl), a.GetType());
         // The code is read into a local once, so the switch below tests the same value for the
         // whole write.
-        global::blame_messages.ErrorCode val = a.error_code;
+        global::blame_messages.ErrorCode errorCode = a.error_code;
         // The field header is written before the value is checked. If the default case throws, b
         // already holds this header without a value after it, so the caller should drop the output
         // of a failed write rather than send it. Field 1 is always written, even for Unknown (0),
@@ -32,14 +32,14 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         // has gaps, for example 22, 24, 29, 30 and 32 through 40. No member writes those numbers,
         // so a reader sees them only if some other writer produces them. C# does not depend on the
         // order of case labels, so the default label can stay first.
-        switch (val)
+        switch (errorCode)
         {
             // This case is reached by any ErrorCode value not listed below, including an integer
             // cast to ErrorCode. ThrowEnumException throws, so the break is never reached, and the
             // header already written to b stays there with no value after it. To support a new
             // member, add a case with its wire number. Without one, every message carrying that
             // member fails to serialize.
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, val); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, errorCode); break;
             // Zero is written explicitly rather than skipped, so a message with an Unknown code
             // still carries field 1. On the wire this is the two bytes 0x08 0x00.
             case global::blame_messages.ErrorCode.Unknown: global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), b); break;

@@ -61,21 +61,21 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // Int64 goes out as a plain varint, not zigzag. A negative id such as -1 therefore takes
         // 10 bytes, while 300 takes 2.
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.object_id, dest);
-        global::blame_messages.Vec3 prop;
+        global::blame_messages.Vec3 vector;
         if (instance.end_pos != null)
         {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            prop = instance.end_pos;
+            vector = instance.end_pos;
             // StartSubItem and EndSubItem frame the nested Vec3 as a length-prefixed block. Every
             // StartSubItem must be paired with its EndSubItem, or the length prefix is never
             // completed.
-            var token = global::ProtoBuf.ProtoWriter.StartSubItem(prop, dest);
-            Write(prop, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(vector, dest);
+            Write(vector, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);}
         if (instance.current_pos != null)
         {global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            prop = instance.current_pos;
-            var token = global::ProtoBuf.ProtoWriter.StartSubItem(prop, dest);
-            Write(prop, dest);
+            vector = instance.current_pos;
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(vector, dest);
+            Write(vector, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);}
         // Speed is a float sent as Fixed32. It always costs 4 bytes plus a 1-byte header, even
         // when it is zero.
@@ -85,9 +85,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.type, dest);
         if (instance.direction != null)
         {global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-            prop = instance.direction;
-            var token = global::ProtoBuf.ProtoWriter.StartSubItem(prop, dest);
-            Write(prop, dest);
+            vector = instance.direction;
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(vector, dest);
+            Write(vector, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);}
         // Unknown fields captured on read are written after the known ones.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -112,26 +112,26 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 {
                     // The current value is passed to Read so a repeated or split field merges into
                     // the same object instead of replacing it.
-                    global::blame_messages.Vec3 prop = instance.end_pos;
+                    global::blame_messages.Vec3 end_pos = instance.end_pos;
                     // The token bounds the nested read to the sub-item's length. EndSubItem checks
                     // that the sub-item was consumed exactly and restores the outer limit.
-                    var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::blame_messages.Vec3 tmp = Read(prop, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tok0, source);
-                    prop = tmp;
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::blame_messages.Vec3 result = Read(end_pos, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    end_pos = result;
                     // A null result keeps the previous vector.
-                    if (prop != null) instance.end_pos = prop;
+                    if (end_pos != null) instance.end_pos = end_pos;
                 }
                 continue;
             case 3:
                 if (instance == null) { instance = new global::blame_messages.BroadcastMoveRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 {
-                    global::blame_messages.Vec3 prop = instance.current_pos;
-                    var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::blame_messages.Vec3 tmp = Read(prop, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tok0, source);
-                    prop = tmp;
-                    if (prop != null) instance.current_pos = prop;
+                    global::blame_messages.Vec3 current_pos = instance.current_pos;
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::blame_messages.Vec3 result = Read(current_pos, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    current_pos = result;
+                    if (current_pos != null) instance.current_pos = current_pos;
                 }
                 continue;
             case 4:
@@ -147,12 +147,12 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case 6:
                 if (instance == null) { instance = new global::blame_messages.BroadcastMoveRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 {
-                    global::blame_messages.Vec3 prop = instance.direction;
-                    var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::blame_messages.Vec3 tmp = Read(prop, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tok0, source);
-                    prop = tmp;
-                    if (prop != null) instance.direction = prop;
+                    global::blame_messages.Vec3 direction = instance.direction;
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::blame_messages.Vec3 result = Read(direction, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    direction = result;
+                    if (direction != null) instance.direction = direction;
                 }
                 continue;
             default:
@@ -328,15 +328,15 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         {
             case 1:
                 if (instance == null) { instance = new global::blame_messages.BroadcastPutObjectsRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                // Items collect in privpcs, which starts from instance.pcs when that list is
+                // Items collect in pcs, which starts from instance.pcs when that list is
                 // non-null.
-                var privpcs = instance.pcs;
-                if(privpcs == null) privpcs = new List<global::blame_messages.MultiPcInfo>();
+                var pcs = instance.pcs;
+                if(pcs == null) pcs = new List<global::blame_messages.MultiPcInfo>();
                 {
                     // The current field number is kept so TryReadFieldHeader only continues while
                     // the next header repeats it. Any other field ends the run and goes back to
                     // the outer switch.
-                    int tmpfld = source.FieldNumber;
+                    int field = source.FieldNumber;
                     do
                     {
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -344,24 +344,24 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         // never share state.
                         global::blame_messages.MultiPcInfo item = Read((global::blame_messages.MultiPcInfo)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        privpcs.Add(item);
-                    } while (source.TryReadFieldHeader(tmpfld));
+                        pcs.Add(item);
+                    } while (source.TryReadFieldHeader(field));
                 }
                 continue;
             case 2:
                 if (instance == null) { instance = new global::blame_messages.BroadcastPutObjectsRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 // Same pattern as field 1, for the npc list.
-                var privnpcs = instance.npcs;
-                if(privnpcs == null) privnpcs = new List<global::blame_messages.MultiNpcInfo>();
+                var npcs = instance.npcs;
+                if(npcs == null) npcs = new List<global::blame_messages.MultiNpcInfo>();
                 {
-                    int tmpfld = source.FieldNumber;
+                    int field = source.FieldNumber;
                     do
                     {
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::blame_messages.MultiNpcInfo item = Read((global::blame_messages.MultiNpcInfo)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        privnpcs.Add(item);
-                    } while (source.TryReadFieldHeader(tmpfld));
+                        npcs.Add(item);
+                    } while (source.TryReadFieldHeader(field));
                 }
                 continue;
             default:
@@ -541,53 +541,53 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         {
             case 1:
                 if (instance == null) { instance = new global::blame_messages.BroadCastRaidResultRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                var privrdi = instance.rdi;
-                if(privrdi == null) privrdi = new List<global::blame_messages.RaiddamageInfo>();
+                var rdi = instance.rdi;
+                if(rdi == null) rdi = new List<global::blame_messages.RaiddamageInfo>();
                 {
                     // Consecutive field-1 entries are read in one loop. A later, non-adjacent
                     // field-1 entry comes back through this case.
-                    int tmpfld = source.FieldNumber;
+                    int field = source.FieldNumber;
                     do
                     {
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::blame_messages.RaiddamageInfo item = Read((global::blame_messages.RaiddamageInfo)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        privrdi.Add(item);
-                    } while (source.TryReadFieldHeader(tmpfld));
+                        rdi.Add(item);
+                    } while (source.TryReadFieldHeader(field));
                 }
                 continue;
             case 2:
                 if (instance == null) { instance = new global::blame_messages.BroadCastRaidResultRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 {
                     // An existing wallet is passed in so the incoming fields are merged into it.
-                    global::blame_messages.WalletInfo prop = instance.wallet;
-                    var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::blame_messages.WalletInfo tmp = Read(prop, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tok0, source);
-                    prop = tmp;
-                    if (prop != null) instance.wallet = prop;
+                    global::blame_messages.WalletInfo wallet = instance.wallet;
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::blame_messages.WalletInfo result = Read(wallet, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    wallet = result;
+                    if (wallet != null) instance.wallet = wallet;
                 }
                 continue;
             case 3:
                 if (instance == null) { instance = new global::blame_messages.BroadCastRaidResultRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     {
-                        global::blame_messages.ItemInfo prop = instance.getitem;
-                        var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::blame_messages.ItemInfo tmp = Read(prop, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok0, source);
-                        prop = tmp;
-                    if (prop != null) instance.getitem = prop;
+                        global::blame_messages.ItemInfo getitem = instance.getitem;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::blame_messages.ItemInfo result = Read(getitem, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        getitem = result;
+                    if (getitem != null) instance.getitem = getitem;
                 }
                 continue;
             case 4:
                 if (instance == null) { instance = new global::blame_messages.BroadCastRaidResultRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     {
-                        global::blame_messages.MaterialInfo prop = instance.getmaterial;
-                        var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::blame_messages.MaterialInfo tmp = Read(prop, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok0, source);
-                        prop = tmp;
-                    if (prop != null) instance.getmaterial = prop;
+                        global::blame_messages.MaterialInfo getmaterial = instance.getmaterial;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::blame_messages.MaterialInfo result = Read(getmaterial, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        getmaterial = result;
+                    if (getmaterial != null) instance.getmaterial = getmaterial;
                 }
                 continue;
             default:

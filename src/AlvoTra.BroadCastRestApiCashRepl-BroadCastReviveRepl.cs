@@ -17,25 +17,25 @@ private static global::blame_messages.BroadCastRestApiCashRepl Read(global::blam
         while ((num = b.ReadFieldHeader()) > 0) {
             if (num == 1) {
                 if ((object)a == null) {
-                    global::blame_messages.BroadCastRestApiCashRepl o = new global::blame_messages.BroadCastRestApiCashRepl();
+                    global::blame_messages.BroadCastRestApiCashRepl created = new global::blame_messages.BroadCastRestApiCashRepl();
                     // NoteObject registers the new instance with the reader as soon as it exists,
                     // before any field value is stored in it.
-                    ProtoReader.NoteObject((object)o, b);
-                    a = o;
+                    ProtoReader.NoteObject((object)created, b);
+                    a = created;
                 }
                 // Field 1 arrives as a fixed 8-byte double. If the field repeats, the last value
                 // read wins.
-                double n = b.ReadDouble();
-                a.total_cash = n;
+                double total_cash = b.ReadDouble();
+                a.total_cash = total_cash;
                 // Setting the flag on every read, even when the value is 0, means Write sends the
                 // field again. Only a field missing from the stream stays unset.
                 a.total_cashSpecified = true;
                 continue;
             }
             if ((object)a == null) {
-                global::blame_messages.BroadCastRestApiCashRepl o = new global::blame_messages.BroadCastRestApiCashRepl();
-                ProtoReader.NoteObject((object)o, b);
-                a = o;
+                global::blame_messages.BroadCastRestApiCashRepl created = new global::blame_messages.BroadCastRestApiCashRepl();
+                ProtoReader.NoteObject((object)created, b);
+                a = created;
             }
             // Unknown field numbers are kept as raw extension data, and Write re-emits them
             // through AppendExtensionData.
@@ -43,9 +43,9 @@ private static global::blame_messages.BroadCastRestApiCashRepl Read(global::blam
         }
         // With zero fields the loop never runs, so the instance is created here instead.
         if ((object)a == null) {
-            global::blame_messages.BroadCastRestApiCashRepl o = new global::blame_messages.BroadCastRestApiCashRepl();
-            ProtoReader.NoteObject((object)o, b);
-            a = o;
+            global::blame_messages.BroadCastRestApiCashRepl created = new global::blame_messages.BroadCastRestApiCashRepl();
+            ProtoReader.NoteObject((object)created, b);
+            a = created;
         }
         return a;
     }
@@ -57,11 +57,11 @@ private static void Write(global::blame_messages.BroadCastRestApiCoinRepl a, Pro
         // The field is written only when its flag is set, so an unset total is absent on the wire,
         // unlike a total of 0.
         if (a.total_coinSpecified) {
-            double n = a.total_coin;
+            double total_coin = a.total_coin;
             // Field 1 with Fixed64 gives tag byte (1 << 3) | 1 = 9, then the 8 bytes of the
             // double.
             ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, b);
-            ProtoWriter.WriteDouble(n, b);
+            ProtoWriter.WriteDouble(total_coin, b);
         }
         // Extension data goes last, after the known fields, so unknown fields survive a read and
         // write round trip.
@@ -73,26 +73,26 @@ private static global::blame_messages.BroadCastRestApiCoinRepl Read(global::blam
         while ((num = b.ReadFieldHeader()) > 0) {
             if (num == 1) {
                 if ((object)a == null) {
-                    global::blame_messages.BroadCastRestApiCoinRepl o = new global::blame_messages.BroadCastRestApiCoinRepl();
-                    ProtoReader.NoteObject((object)o, b);
-                    a = o;
+                    global::blame_messages.BroadCastRestApiCoinRepl created = new global::blame_messages.BroadCastRestApiCoinRepl();
+                    ProtoReader.NoteObject((object)created, b);
+                    a = created;
                 }
-                double n = b.ReadDouble();
-                a.total_coin = n;
+                double total_coin = b.ReadDouble();
+                a.total_coin = total_coin;
                 a.total_coinSpecified = true;
                 continue;
             }
             if ((object)a == null) {
-                global::blame_messages.BroadCastRestApiCoinRepl o = new global::blame_messages.BroadCastRestApiCoinRepl();
-                ProtoReader.NoteObject((object)o, b);
-                a = o;
+                global::blame_messages.BroadCastRestApiCoinRepl created = new global::blame_messages.BroadCastRestApiCoinRepl();
+                ProtoReader.NoteObject((object)created, b);
+                a = created;
             }
             b.AppendExtensionData((IExtensible)a);
         }
         if ((object)a == null) {
-            global::blame_messages.BroadCastRestApiCoinRepl o = new global::blame_messages.BroadCastRestApiCoinRepl();
-            ProtoReader.NoteObject((object)o, b);
-            a = o;
+            global::blame_messages.BroadCastRestApiCoinRepl created = new global::blame_messages.BroadCastRestApiCoinRepl();
+            ProtoReader.NoteObject((object)created, b);
+            a = created;
         }
         return a;
     }
@@ -100,9 +100,9 @@ private static global::blame_messages.BroadCastRestApiCoinRepl Read(global::blam
 private static void Write(global::blame_messages.BroadCastRestApiGoldRepl a, ProtoWriter b) {
         if ((object)a.GetType() != (object)typeof(global::blame_messages.BroadCastRestApiGoldRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.BroadCastRestApiGoldRepl), a.GetType());
         if (a.add_goldSpecified) {
-            double n = a.add_gold;
+            double add_gold = a.add_gold;
             ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, b);
-            ProtoWriter.WriteDouble(n, b);
+            ProtoWriter.WriteDouble(add_gold, b);
         }
         ProtoWriter.AppendExtensionData((IExtensible)a, b);
     }
@@ -112,26 +112,26 @@ private static global::blame_messages.BroadCastRestApiGoldRepl Read(global::blam
         while ((num = b.ReadFieldHeader()) > 0) {
             if (num == 1) {
                 if ((object)a == null) {
-                    global::blame_messages.BroadCastRestApiGoldRepl o = new global::blame_messages.BroadCastRestApiGoldRepl();
-                    ProtoReader.NoteObject((object)o, b);
-                    a = o;
+                    global::blame_messages.BroadCastRestApiGoldRepl created = new global::blame_messages.BroadCastRestApiGoldRepl();
+                    ProtoReader.NoteObject((object)created, b);
+                    a = created;
                 }
-                double n = b.ReadDouble();
-                a.add_gold = n;
+                double add_gold = b.ReadDouble();
+                a.add_gold = add_gold;
                 a.add_goldSpecified = true;
                 continue;
             }
             if ((object)a == null) {
-                global::blame_messages.BroadCastRestApiGoldRepl o = new global::blame_messages.BroadCastRestApiGoldRepl();
-                ProtoReader.NoteObject((object)o, b);
-                a = o;
+                global::blame_messages.BroadCastRestApiGoldRepl created = new global::blame_messages.BroadCastRestApiGoldRepl();
+                ProtoReader.NoteObject((object)created, b);
+                a = created;
             }
             b.AppendExtensionData((IExtensible)a);
         }
         if ((object)a == null) {
-            global::blame_messages.BroadCastRestApiGoldRepl o = new global::blame_messages.BroadCastRestApiGoldRepl();
-            ProtoReader.NoteObject((object)o, b);
-            a = o;
+            global::blame_messages.BroadCastRestApiGoldRepl created = new global::blame_messages.BroadCastRestApiGoldRepl();
+            ProtoReader.NoteObject((object)created, b);
+            a = created;
         }
         return a;
     }
@@ -139,20 +139,20 @@ private static global::blame_messages.BroadCastRestApiGoldRepl Read(global::blam
 private static void Write(global::blame_messages.BroadCastRestApiMailRepl a, ProtoWriter b) {
         if ((object)a.GetType() != (object)typeof(global::blame_messages.BroadCastRestApiMailRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.BroadCastRestApiMailRepl), a.GetType());
         if (a.mailbox_tap_new_0Specified) {
-            bool n = a.mailbox_tap_new_0;
+            bool mailbox_tap_new_0 = a.mailbox_tap_new_0;
             // Bools are varints. Field 2 is tag (2 << 3) | 0 = 16, then one byte, 0 or 1.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(n, b);
+            ProtoWriter.WriteBoolean(mailbox_tap_new_0, b);
         }
         if (a.mailbox_tap_new_1Specified) {
-            bool n = a.mailbox_tap_new_1;
+            bool mailbox_tap_new_1 = a.mailbox_tap_new_1;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(n, b);
+            ProtoWriter.WriteBoolean(mailbox_tap_new_1, b);
         }
         if (a.mailbox_tap_new_2Specified) {
-            bool n = a.mailbox_tap_new_2;
+            bool mailbox_tap_new_2 = a.mailbox_tap_new_2;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(n, b);
+            ProtoWriter.WriteBoolean(mailbox_tap_new_2, b);
         }
         ProtoWriter.AppendExtensionData((IExtensible)a, b);
     }
@@ -162,48 +162,48 @@ private static global::blame_messages.BroadCastRestApiMailRepl Read(global::blam
         while ((num = b.ReadFieldHeader()) > 0) {
             if (num == 1) {
                 if ((object)a == null) {
-                    global::blame_messages.BroadCastRestApiMailRepl o = new global::blame_messages.BroadCastRestApiMailRepl();
-                    ProtoReader.NoteObject((object)o, b);
-                    a = o;
+                    global::blame_messages.BroadCastRestApiMailRepl created = new global::blame_messages.BroadCastRestApiMailRepl();
+                    ProtoReader.NoteObject((object)created, b);
+                    a = created;
                 }
-                bool n = b.ReadBoolean();
-                a.mailbox_tap_new_0 = n;
+                bool mailbox_tap_new_0 = b.ReadBoolean();
+                a.mailbox_tap_new_0 = mailbox_tap_new_0;
                 a.mailbox_tap_new_0Specified = true;
                 continue;
             }
             if (num == 2) {
                 if ((object)a == null) {
-                    global::blame_messages.BroadCastRestApiMailRepl o = new global::blame_messages.BroadCastRestApiMailRepl();
-                    ProtoReader.NoteObject((object)o, b);
-                    a = o;
+                    global::blame_messages.BroadCastRestApiMailRepl created = new global::blame_messages.BroadCastRestApiMailRepl();
+                    ProtoReader.NoteObject((object)created, b);
+                    a = created;
                 }
-                bool n = b.ReadBoolean();
-                a.mailbox_tap_new_1 = n;
+                bool mailbox_tap_new_1 = b.ReadBoolean();
+                a.mailbox_tap_new_1 = mailbox_tap_new_1;
                 a.mailbox_tap_new_1Specified = true;
                 continue;
             }
             if (num == 3) {
                 if ((object)a == null) {
-                    global::blame_messages.BroadCastRestApiMailRepl o = new global::blame_messages.BroadCastRestApiMailRepl();
-                    ProtoReader.NoteObject((object)o, b);
-                    a = o;
+                    global::blame_messages.BroadCastRestApiMailRepl created = new global::blame_messages.BroadCastRestApiMailRepl();
+                    ProtoReader.NoteObject((object)created, b);
+                    a = created;
                 }
-                bool n = b.ReadBoolean();
-                a.mailbox_tap_new_2 = n;
+                bool mailbox_tap_new_2 = b.ReadBoolean();
+                a.mailbox_tap_new_2 = mailbox_tap_new_2;
                 a.mailbox_tap_new_2Specified = true;
                 continue;
             }
             if ((object)a == null) {
-                global::blame_messages.BroadCastRestApiMailRepl o = new global::blame_messages.BroadCastRestApiMailRepl();
-                ProtoReader.NoteObject((object)o, b);
-                a = o;
+                global::blame_messages.BroadCastRestApiMailRepl created = new global::blame_messages.BroadCastRestApiMailRepl();
+                ProtoReader.NoteObject((object)created, b);
+                a = created;
             }
             b.AppendExtensionData((IExtensible)a);
         }
         if ((object)a == null) {
-            global::blame_messages.BroadCastRestApiMailRepl o = new global::blame_messages.BroadCastRestApiMailRepl();
-            ProtoReader.NoteObject((object)o, b);
-            a = o;
+            global::blame_messages.BroadCastRestApiMailRepl created = new global::blame_messages.BroadCastRestApiMailRepl();
+            ProtoReader.NoteObject((object)created, b);
+            a = created;
         }
         return a;
     }
@@ -212,30 +212,30 @@ private static void Write(global::blame_messages.BroadCastReviveRepl a, ProtoWri
         if ((object)a.GetType() != (object)typeof(global::blame_messages.BroadCastReviveRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.BroadCastReviveRepl), a.GetType());
         {
 			// object_id has no flag, so it is always written, even when it is 0.
-			long n = a.object_id;
+			long object_id = a.object_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(n, b);
+            ProtoWriter.WriteInt64(object_id, b);
         }
         {
-            global::blame_messages.Vec3 n = a.revive_pos;
+            global::blame_messages.Vec3 revive_pos = a.revive_pos;
             // revive_pos is written only when it is not null. A null position is absent from the
             // wire.
-            if (n != null) {
+            if (revive_pos != null) {
                 // A nested message uses the length-prefixed wire type. Field 2 gives tag (2 << 3)
                 // | 2 = 18.
                 ProtoWriter.WriteFieldHeader(2, WireType.String, b);
                 // The StartSubItem and EndSubItem calls must wrap the nested Write so the writer
                 // can fill in the length prefix.
-                SubItemToken token = ProtoWriter.StartSubItem(n, b);
-                Write(n, b);
+                SubItemToken token = ProtoWriter.StartSubItem(revive_pos, b);
+                Write(revive_pos, b);
                 ProtoWriter.EndSubItem(token, b);
             }
         }
         {
 			// is_cash is always written as well, so false still costs a tag of 24 and a 0 byte.
-			bool n = a.is_cash;
+			bool is_cash = a.is_cash;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(n, b);
+            ProtoWriter.WriteBoolean(is_cash, b);
         }
         ProtoWriter.AppendExtensionData((IExtensible)a, b);
     }
@@ -245,60 +245,60 @@ private static global::blame_messages.BroadCastReviveRepl Read(global::blame_mes
         while ((num = b.ReadFieldHeader()) > 0) {
             if (num == 1) {
                 if ((object)a == null) {
-                    global::blame_messages.BroadCastReviveRepl h = new global::blame_messages.BroadCastReviveRepl();
-                    ProtoReader.NoteObject((object)h, b);
-                    a = h;
+                    global::blame_messages.BroadCastReviveRepl created = new global::blame_messages.BroadCastReviveRepl();
+                    ProtoReader.NoteObject((object)created, b);
+                    a = created;
                 }
                 // There is no flag here, so after a read nothing tells a value sent as 0 from one
                 // that was never sent.
-                long n = b.ReadInt64();
-                a.object_id = n;
+                long object_id = b.ReadInt64();
+                a.object_id = object_id;
                 continue;
             }
             if (num == 2) {
                 if ((object)a == null) {
-                    global::blame_messages.BroadCastReviveRepl h = new global::blame_messages.BroadCastReviveRepl();
-                    ProtoReader.NoteObject((object)h, b);
-                    a = h;
+                    global::blame_messages.BroadCastReviveRepl created = new global::blame_messages.BroadCastReviveRepl();
+                    ProtoReader.NoteObject((object)created, b);
+                    a = created;
                 }
 #region a.revive_pos = Read(a.revive_pos, b);
 {
             // The current revive_pos is passed into Read, so a repeated field 2 merges into the
             // same Vec3 instead of replacing it.
-            global::blame_messages.Vec3 n = a.revive_pos;
+            global::blame_messages.Vec3 revive_pos = a.revive_pos;
             // The nested Read only sees the bytes between StartSubItem and EndSubItem. Its loop
             // stops at the sub-item's length.
             SubItemToken token = ProtoReader.StartSubItem(b);
-            global::blame_messages.Vec3 h = Read(n, b);
+            global::blame_messages.Vec3 result = Read(revive_pos, b);
             ProtoReader.EndSubItem(token, b);
-            n = h;
+            revive_pos = result;
             // The old position is kept unless the nested Read returns an object.
-            if (n != null) a.revive_pos = n;
+            if (revive_pos != null) a.revive_pos = revive_pos;
         }
 #endregion
                 continue;
             }
             if (num == 3) {
                 if ((object)a == null) {
-                    global::blame_messages.BroadCastReviveRepl h = new global::blame_messages.BroadCastReviveRepl();
-                    ProtoReader.NoteObject((object)h, b);
-                    a = h;
+                    global::blame_messages.BroadCastReviveRepl created = new global::blame_messages.BroadCastReviveRepl();
+                    ProtoReader.NoteObject((object)created, b);
+                    a = created;
                 }
-                bool n = b.ReadBoolean();
-                a.is_cash = n;
+                bool is_cash = b.ReadBoolean();
+                a.is_cash = is_cash;
                 continue;
             }
             if ((object)a == null) {
-                global::blame_messages.BroadCastReviveRepl h = new global::blame_messages.BroadCastReviveRepl();
-                ProtoReader.NoteObject((object)h, b);
-                a = h;
+                global::blame_messages.BroadCastReviveRepl created = new global::blame_messages.BroadCastReviveRepl();
+                ProtoReader.NoteObject((object)created, b);
+                a = created;
             }
             b.AppendExtensionData((IExtensible)a);
         }
         if ((object)a == null) {
-            global::blame_messages.BroadCastReviveRepl h = new global::blame_messages.BroadCastReviveRepl();
-            ProtoReader.NoteObject((object)h, b);
-            a = h;
+            global::blame_messages.BroadCastReviveRepl created = new global::blame_messages.BroadCastReviveRepl();
+            ProtoReader.NoteObject((object)created, b);
+            a = created;
         }
         return a;
     }

@@ -17,7 +17,7 @@ public sealed partial class AlvoTra : TypeModel
 		// overwrites it, so the last one on the wire wins. It starts at the enum default, but when
 		// field 1 is absent the instance keeps whatever error_code it already had, because the
 		// assignment below is never reached.
-		global::blame_messages.ErrorCode xvalue = default(global::blame_messages.ErrorCode);
+		global::blame_messages.ErrorCode errorCode = default(global::blame_messages.ErrorCode);
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
 		// Fields may arrive in any order and may repeat.
@@ -36,13 +36,13 @@ public sealed partial class AlvoTra : TypeModel
 					// object.
 					if (instance == null)
 					{
-						var newKey = new global::blame_messages.BroadCastStartMultiRepl();
+						var created = new global::blame_messages.BroadCastStartMultiRepl();
 						// NoteObject registers the new object with the reader before any of its
 						// fields are filled, so the reader's reference tracking sees it as the
 						// object currently being built.
-						global::ProtoBuf.ProtoReader.NoteObject(newKey, source);
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
 
-						instance = newKey;
+						instance = created;
 					}
 
 					source.AppendExtensionData(instance);
@@ -51,742 +51,742 @@ public sealed partial class AlvoTra : TypeModel
 					{
 						if (instance == null)
 						{
-							var newKey = new global::blame_messages.BroadCastStartMultiRepl();
-							global::ProtoBuf.ProtoReader.NoteObject(newKey, source);
+							var created = new global::blame_messages.BroadCastStartMultiRepl();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
 
-							instance = newKey;
+							instance = created;
 						}
 
-						int num2 = source.ReadInt32();
+						int value = source.ReadInt32();
 						// Only the listed wire values are accepted. Gaps in the numbering, such as
 						// 22, 24, 29, 30 or anything above 810, fall to the default branch and
 						// make the read fail rather than store an unnamed enum value. A code added
 						// on the server must get its own case here before clients can decode it.
-						switch (num2)
+						switch (value)
 						{
 							default:
 								// ThrowEnumException throws, so the following break is never
 								// reached, and a reply carrying an unknown code yields no instance
 								// at all.
-								source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), num2);
+								source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), value);
 								break;
 							case 0:
-								xvalue = global::blame_messages.ErrorCode.BLAME_Ok;
+								errorCode = global::blame_messages.ErrorCode.BLAME_Ok;
 								break;
 							case 1:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GameNotExist;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GameNotExist;
 								break;
 							case 2:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GameWasStart;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GameWasStart;
 								break;
 							case 3:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NickNameRepeat;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NickNameRepeat;
 								break;
 							case 4:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GamerIndexRepeatOrOutWhateverRange;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GamerIndexRepeatOrOutWhateverRange;
 								break;
 							case 5:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GamerHasBeenSilenced;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GamerHasBeenSilenced;
 								break;
 							case 6:
-								xvalue = global::blame_messages.ErrorCode.BLAME_UserAccountOmiss;
+								errorCode = global::blame_messages.ErrorCode.BLAME_UserAccountOmiss;
 								break;
 							case 7:
-								xvalue = global::blame_messages.ErrorCode.BLAME_UserPasswdErr;
+								errorCode = global::blame_messages.ErrorCode.BLAME_UserPasswdErr;
 								break;
 							case 8:
-								xvalue = global::blame_messages.ErrorCode.BLAME_UserHasRobotRepeat;
+								errorCode = global::blame_messages.ErrorCode.BLAME_UserHasRobotRepeat;
 								break;
 							case 9:
-								xvalue = global::blame_messages.ErrorCode.BLAME_TokenErr;
+								errorCode = global::blame_messages.ErrorCode.BLAME_TokenErr;
 								break;
 							case 10:
-								xvalue = global::blame_messages.ErrorCode.BLAME_RobotNoByHuManToOver;
+								errorCode = global::blame_messages.ErrorCode.BLAME_RobotNoByHuManToOver;
 								break;
 							case 11:
-								xvalue = global::blame_messages.ErrorCode.BLAME_UserBannned;
+								errorCode = global::blame_messages.ErrorCode.BLAME_UserBannned;
 								break;
 							case 12:
-								xvalue = global::blame_messages.ErrorCode.BLAME_DBConnectionExhausted;
+								errorCode = global::blame_messages.ErrorCode.BLAME_DBConnectionExhausted;
 								break;
 							case 13:
-								xvalue = global::blame_messages.ErrorCode.BLAME_DBError;
+								errorCode = global::blame_messages.ErrorCode.BLAME_DBError;
 								break;
 							case 14:
-								xvalue = global::blame_messages.ErrorCode.BLAME_UserHaveBeenLogin;
+								errorCode = global::blame_messages.ErrorCode.BLAME_UserHaveBeenLogin;
 								break;
 							case 15:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotDataRecord;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotDataRecord;
 								break;
 							case 16:
-								xvalue = global::blame_messages.ErrorCode.BLAME_VersionIllegal;
+								errorCode = global::blame_messages.ErrorCode.BLAME_VersionIllegal;
 								break;
 							case 17:
-								xvalue = global::blame_messages.ErrorCode.BLAME_RequestHostIllegal;
+								errorCode = global::blame_messages.ErrorCode.BLAME_RequestHostIllegal;
 								break;
 							case 18:
-								xvalue = global::blame_messages.ErrorCode.BLAME_DatabaseUnconnect;
+								errorCode = global::blame_messages.ErrorCode.BLAME_DatabaseUnconnect;
 								break;
 							case 19:
-								xvalue = global::blame_messages.ErrorCode.BLAME_WhateverNotSuchUser;
+								errorCode = global::blame_messages.ErrorCode.BLAME_WhateverNotSuchUser;
 								break;
 							case 20:
-								xvalue = global::blame_messages.ErrorCode.BLAME_WhateverNotSuchOtherUser;
+								errorCode = global::blame_messages.ErrorCode.BLAME_WhateverNotSuchOtherUser;
 								break;
 							case 21:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoNewVersion;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoNewVersion;
 								break;
 							case 23:
-								xvalue = global::blame_messages.ErrorCode.BLAME_InvalidGameId;
+								errorCode = global::blame_messages.ErrorCode.BLAME_InvalidGameId;
 								break;
 							case 25:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrorCalledByOneClient;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrorCalledByOneClient;
 								break;
 							case 26:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ExportFailed;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ExportFailed;
 								break;
 							case 27:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ExpirePlayerCountNotMet;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ExpirePlayerCountNotMet;
 								break;
 							case 28:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GameIsMigrating;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GameIsMigrating;
 								break;
 							case 31:
-								xvalue = global::blame_messages.ErrorCode.BLAME_PlayerCountStillNotMet;
+								errorCode = global::blame_messages.ErrorCode.BLAME_PlayerCountStillNotMet;
 								break;
 							case 41:
-								xvalue = global::blame_messages.ErrorCode.BLAME_DbFaileGetItem;
+								errorCode = global::blame_messages.ErrorCode.BLAME_DbFaileGetItem;
 								break;
 							case 42:
-								xvalue = global::blame_messages.ErrorCode.BLAME_DbFailedPutItem;
+								errorCode = global::blame_messages.ErrorCode.BLAME_DbFailedPutItem;
 								break;
 							case 43:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotEnagle;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotEnagle;
 								break;
 							case 44:
-								xvalue = global::blame_messages.ErrorCode.BLAME_EmptyPackageOrBagSystemIsFulled;
+								errorCode = global::blame_messages.ErrorCode.BLAME_EmptyPackageOrBagSystemIsFulled;
 								break;
 							case 45:
-								xvalue = global::blame_messages.ErrorCode.BLAME_UpdateItemNotExist;
+								errorCode = global::blame_messages.ErrorCode.BLAME_UpdateItemNotExist;
 								break;
 							case 46:
-								xvalue = global::blame_messages.ErrorCode.BLAME_TransactionFailed;
+								errorCode = global::blame_messages.ErrorCode.BLAME_TransactionFailed;
 								break;
 							case 47:
-								xvalue = global::blame_messages.ErrorCode.BLAME_BeadCountLarge;
+								errorCode = global::blame_messages.ErrorCode.BLAME_BeadCountLarge;
 								break;
 							case 48:
-								xvalue = global::blame_messages.ErrorCode.BLAME_HucashCountLarge;
+								errorCode = global::blame_messages.ErrorCode.BLAME_HucashCountLarge;
 								break;
 							case 49:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoDbPermisson;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoDbPermisson;
 								break;
 							case 51:
-								xvalue = global::blame_messages.ErrorCode.BLAME_VipIsn30;
+								errorCode = global::blame_messages.ErrorCode.BLAME_VipIsn30;
 								break;
 							case 52:
-								xvalue = global::blame_messages.ErrorCode.BLAME_BeadCountEnoughM;
+								errorCode = global::blame_messages.ErrorCode.BLAME_BeadCountEnoughM;
 								break;
 							case 53:
-								xvalue = global::blame_messages.ErrorCode.BLAME_CopperCountMax;
+								errorCode = global::blame_messages.ErrorCode.BLAME_CopperCountMax;
 								break;
 							case 54:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotEnoughMoney;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotEnoughMoney;
 								break;
 							case 61:
-								xvalue = global::blame_messages.ErrorCode.BLAME_MailIsPicked;
+								errorCode = global::blame_messages.ErrorCode.BLAME_MailIsPicked;
 								break;
 							case 62:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotAccessThisMail;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotAccessThisMail;
 								break;
 							case 64:
-								xvalue = global::blame_messages.ErrorCode.BLAME_BackpackFull;
+								errorCode = global::blame_messages.ErrorCode.BLAME_BackpackFull;
 								break;
 							case 65:
-								xvalue = global::blame_messages.ErrorCode.BLAME_RepeatTradeWhateverNowTrading;
+								errorCode = global::blame_messages.ErrorCode.BLAME_RepeatTradeWhateverNowTrading;
 								break;
 							case 66:
-								xvalue = global::blame_messages.ErrorCode.BLAME_TradetargetInBlackList;
+								errorCode = global::blame_messages.ErrorCode.BLAME_TradetargetInBlackList;
 								break;
 							case 71:
-								xvalue = global::blame_messages.ErrorCode.ERR_SafeBox_PassWordNotRight;
+								errorCode = global::blame_messages.ErrorCode.ERR_SafeBox_PassWordNotRight;
 								break;
 							case 72:
-								xvalue = global::blame_messages.ErrorCode.ERR_SafeBox_EnsureAgainShouldMatchPassword;
+								errorCode = global::blame_messages.ErrorCode.ERR_SafeBox_EnsureAgainShouldMatchPassword;
 								break;
 							case 73:
-								xvalue = global::blame_messages.ErrorCode.BLAME_WhateverHadNoPassword;
+								errorCode = global::blame_messages.ErrorCode.BLAME_WhateverHadNoPassword;
 								break;
 							case 81:
-								xvalue = global::blame_messages.ErrorCode.BLAME_TargetIsOffLine;
+								errorCode = global::blame_messages.ErrorCode.BLAME_TargetIsOffLine;
 								break;
 							case 82:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotFindTarget;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotFindTarget;
 								break;
 							case 83:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ItemCannotTrade;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ItemCannotTrade;
 								break;
 							case 84:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotFindItem;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotFindItem;
 								break;
 							case 85:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ItemIsFrozen;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ItemIsFrozen;
 								break;
 							case 86:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ItemIsActive;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ItemIsActive;
 								break;
 							case 87:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ItemIsUnsal;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ItemIsUnsal;
 								break;
 							case 93:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotFindTaskNFind;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotFindTaskNFind;
 								break;
 							case 101:
-								xvalue = global::blame_messages.ErrorCode.BLAME_HostError;
+								errorCode = global::blame_messages.ErrorCode.BLAME_HostError;
 								break;
 							case 102:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotFindSuchTask;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotFindSuchTask;
 								break;
 							case 104:
-								xvalue = global::blame_messages.ErrorCode.BLAME_DbFailedGetOrPutItem;
+								errorCode = global::blame_messages.ErrorCode.BLAME_DbFailedGetOrPutItem;
 								break;
 							case 105:
-								xvalue = global::blame_messages.ErrorCode.BLAME_TaskIsNotInAbandonList;
+								errorCode = global::blame_messages.ErrorCode.BLAME_TaskIsNotInAbandonList;
 								break;
 							case 106:
-								xvalue = global::blame_messages.ErrorCode.BLAME_LackOfTaskSpace;
+								errorCode = global::blame_messages.ErrorCode.BLAME_LackOfTaskSpace;
 								break;
 							case 112:
-								xvalue = global::blame_messages.ErrorCode.BLAME_AchievementAlreadTase;
+								errorCode = global::blame_messages.ErrorCode.BLAME_AchievementAlreadTase;
 								break;
 							case 113:
-								xvalue = global::blame_messages.ErrorCode.BLAME_AchievementCfgErr;
+								errorCode = global::blame_messages.ErrorCode.BLAME_AchievementCfgErr;
 								break;
 							case 114:
-								xvalue = global::blame_messages.ErrorCode.BLAME_AchievementCountErr;
+								errorCode = global::blame_messages.ErrorCode.BLAME_AchievementCountErr;
 								break;
 							case 115:
-								xvalue = global::blame_messages.ErrorCode.BLAME_AlreadyReceiveAchievement;
+								errorCode = global::blame_messages.ErrorCode.BLAME_AlreadyReceiveAchievement;
 								break;
 							case 121:
-								xvalue = global::blame_messages.ErrorCode.BLAME_FriendAlreadyExist;
+								errorCode = global::blame_messages.ErrorCode.BLAME_FriendAlreadyExist;
 								break;
 							case 122:
-								xvalue = global::blame_messages.ErrorCode.BLAME_TargetWasFriendNow;
+								errorCode = global::blame_messages.ErrorCode.BLAME_TargetWasFriendNow;
 								break;
 							case 123:
-								xvalue = global::blame_messages.ErrorCode.BLAME_TargetWasBackListNow;
+								errorCode = global::blame_messages.ErrorCode.BLAME_TargetWasBackListNow;
 								break;
 							case 131:
-								xvalue = global::blame_messages.ErrorCode.BLAME_FenquanWasEquip;
+								errorCode = global::blame_messages.ErrorCode.BLAME_FenquanWasEquip;
 								break;
 							case 132:
-								xvalue = global::blame_messages.ErrorCode.BLAME_EquipNotExist;
+								errorCode = global::blame_messages.ErrorCode.BLAME_EquipNotExist;
 								break;
 							case 133:
-								xvalue = global::blame_messages.ErrorCode.BLAME_FenquanTypeNotExist;
+								errorCode = global::blame_messages.ErrorCode.BLAME_FenquanTypeNotExist;
 								break;
 							case 134:
-								xvalue = global::blame_messages.ErrorCode.BLAME_FenquanWasInUsedNow;
+								errorCode = global::blame_messages.ErrorCode.BLAME_FenquanWasInUsedNow;
 								break;
 							case 141:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ExceedMaxModifyLimit;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ExceedMaxModifyLimit;
 								break;
 							case 151:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoHaveFashion;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoHaveFashion;
 								break;
 							case 152:
-								xvalue = global::blame_messages.ErrorCode.BLAME_HaveTryonOrDressUp;
+								errorCode = global::blame_messages.ErrorCode.BLAME_HaveTryonOrDressUp;
 								break;
 							case 153:
-								xvalue = global::blame_messages.ErrorCode.BLAME_EquipWithoutCurSuit;
+								errorCode = global::blame_messages.ErrorCode.BLAME_EquipWithoutCurSuit;
 								break;
 							case 171:
-								xvalue = global::blame_messages.ErrorCode.BLAME_WhateverCountNotRight;
+								errorCode = global::blame_messages.ErrorCode.BLAME_WhateverCountNotRight;
 								break;
 							case 172:
-								xvalue = global::blame_messages.ErrorCode.BLAME_WhateverGiftCannotSend;
+								errorCode = global::blame_messages.ErrorCode.BLAME_WhateverGiftCannotSend;
 								break;
 							case 173:
-								xvalue = global::blame_messages.ErrorCode.BLAME_SameSexGiftFlowerCannotSend;
+								errorCode = global::blame_messages.ErrorCode.BLAME_SameSexGiftFlowerCannotSend;
 								break;
 							case 174:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotGiftCounts;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotGiftCounts;
 								break;
 							case 181:
-								xvalue = global::blame_messages.ErrorCode.BLAME_CopperNotEnough;
+								errorCode = global::blame_messages.ErrorCode.BLAME_CopperNotEnough;
 								break;
 							case 191:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NeedDownLoadRaceMods;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NeedDownLoadRaceMods;
 								break;
 							case 192:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoRaceChannelFindId;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoRaceChannelFindId;
 								break;
 							case 193:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoRaceMapFindId;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoRaceMapFindId;
 								break;
 							case 194:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoHaveBasicScore;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoHaveBasicScore;
 								break;
 							case 195:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoFindChampionMsg;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoFindChampionMsg;
 								break;
 							case 196:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoFindRaceInfos;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoFindRaceInfos;
 								break;
 							case 197:
-								xvalue = global::blame_messages.ErrorCode.BLAME_LackOfRaceMapID;
+								errorCode = global::blame_messages.ErrorCode.BLAME_LackOfRaceMapID;
 								break;
 							case 201:
-								xvalue = global::blame_messages.ErrorCode.BLAME_EquipOn;
+								errorCode = global::blame_messages.ErrorCode.BLAME_EquipOn;
 								break;
 							case 202:
-								xvalue = global::blame_messages.ErrorCode.BLAME_CountToLineMax;
+								errorCode = global::blame_messages.ErrorCode.BLAME_CountToLineMax;
 								break;
 							case 203:
-								xvalue = global::blame_messages.ErrorCode.BLAME_AddRepeat;
+								errorCode = global::blame_messages.ErrorCode.BLAME_AddRepeat;
 								break;
 							case 204:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotIdAtBagMap;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotIdAtBagMap;
 								break;
 							case 205:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotIdOrCountFromList;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotIdOrCountFromList;
 								break;
 							case 211:
-								xvalue = global::blame_messages.ErrorCode.BLAME_EventNoActivity;
+								errorCode = global::blame_messages.ErrorCode.BLAME_EventNoActivity;
 								break;
 							case 212:
-								xvalue = global::blame_messages.ErrorCode.BLAME_EventNoAward;
+								errorCode = global::blame_messages.ErrorCode.BLAME_EventNoAward;
 								break;
 							case 214:
-								xvalue = global::blame_messages.ErrorCode.BLAME_EventAlreadyGetThisAward;
+								errorCode = global::blame_messages.ErrorCode.BLAME_EventAlreadyGetThisAward;
 								break;
 							case 215:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ActivityIdNotExist;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ActivityIdNotExist;
 								break;
 							case 216:
-								xvalue = global::blame_messages.ErrorCode.BLAME_TimesNotEnough;
+								errorCode = global::blame_messages.ErrorCode.BLAME_TimesNotEnough;
 								break;
 							case 221:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GuildAlreadyExists;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GuildAlreadyExists;
 								break;
 							case 222:
-								xvalue = global::blame_messages.ErrorCode.BLAME_YouAlreadyHaveGuild;
+								errorCode = global::blame_messages.ErrorCode.BLAME_YouAlreadyHaveGuild;
 								break;
 							case 223:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ShenNotInGuild;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ShenNotInGuild;
 								break;
 							case 231:
-								xvalue = global::blame_messages.ErrorCode.BLAME_AlreadyInGuild;
+								errorCode = global::blame_messages.ErrorCode.BLAME_AlreadyInGuild;
 								break;
 							case 232:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GuildHasFulled;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GuildHasFulled;
 								break;
 							case 233:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GuildLearnExpSkillFirst;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GuildLearnExpSkillFirst;
 								break;
 							case 234:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GuildExpSkillMaxLvLimitation;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GuildExpSkillMaxLvLimitation;
 								break;
 							case 235:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GuildInApplyList;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GuildInApplyList;
 								break;
 							case 241:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ShenFen;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ShenFen;
 								break;
 							case 251:
-								xvalue = global::blame_messages.ErrorCode.BLAME_TongshifengHaveOpened;
+								errorCode = global::blame_messages.ErrorCode.BLAME_TongshifengHaveOpened;
 								break;
 							case 261:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GongXianNotEnough;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GongXianNotEnough;
 								break;
 							case 271:
-								xvalue = global::blame_messages.ErrorCode.BLAME_SilverNotEnough;
+								errorCode = global::blame_messages.ErrorCode.BLAME_SilverNotEnough;
 								break;
 							case 281:
-								xvalue = global::blame_messages.ErrorCode.BLAME_RelationNotExist;
+								errorCode = global::blame_messages.ErrorCode.BLAME_RelationNotExist;
 								break;
 							case 291:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoLearningSelf;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoLearningSelf;
 								break;
 							case 301:
-								xvalue = global::blame_messages.ErrorCode.BLAME_TargetTooLowLv;
+								errorCode = global::blame_messages.ErrorCode.BLAME_TargetTooLowLv;
 								break;
 							case 311:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrJobCode;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrJobCode;
 								break;
 							case 321:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrCurScore;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrCurScore;
 								break;
 							case 322:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrScoreCnf;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrScoreCnf;
 								break;
 							case 323:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrTaskGold;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrTaskGold;
 								break;
 							case 324:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrTaskRechargeAward;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrTaskRechargeAward;
 								break;
 							case 325:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrHasGettask;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrHasGettask;
 								break;
 							case 331:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ItemOrNumErr;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ItemOrNumErr;
 								break;
 							case 333:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrLvOrstart;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrLvOrstart;
 								break;
 							case 334:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrUnderGround;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrUnderGround;
 								break;
 							case 341:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrTitle;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrTitle;
 								break;
 							case 342:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrLength;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrLength;
 								break;
 							case 351:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrNoApply;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrNoApply;
 								break;
 							case 352:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrOver;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrOver;
 								break;
 							case 353:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrOutTime;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrOutTime;
 								break;
 							case 361:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrOutLevel;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrOutLevel;
 								break;
 							case 362:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrMaxCount;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrMaxCount;
 								break;
 							case 363:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrDiff;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrDiff;
 								break;
 							case 364:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrRound;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrRound;
 								break;
 							case 371:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrToLevel;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrToLevel;
 								break;
 							case 372:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrFromLevel;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrFromLevel;
 								break;
 							case 373:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrNOHalfExploit;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrNOHalfExploit;
 								break;
 							case 374:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrMaster;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrMaster;
 								break;
 							case 375:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrReceive;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrReceive;
 								break;
 							case 381:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrTaskScore;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrTaskScore;
 								break;
 							case 382:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrConfirm;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrConfirm;
 								break;
 							case 391:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GroupHasActivity;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GroupHasActivity;
 								break;
 							case 392:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GroupNotExists;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GroupNotExists;
 								break;
 							case 393:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GroupExists;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GroupExists;
 								break;
 							case 401:
-								xvalue = global::blame_messages.ErrorCode.BLAME_PasswordNotConsistent;
+								errorCode = global::blame_messages.ErrorCode.BLAME_PasswordNotConsistent;
 								break;
 							case 402:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotSetCash;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotSetCash;
 								break;
 							case 411:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ChangecashPasswordNotSame;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ChangecashPasswordNotSame;
 								break;
 							case 412:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotMatchAcount;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotMatchAcount;
 								break;
 							case 413:
-								xvalue = global::blame_messages.ErrorCode.BLAME_AlipayDone;
+								errorCode = global::blame_messages.ErrorCode.BLAME_AlipayDone;
 								break;
 							case 461:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGroupType;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGroupType;
 								break;
 							case 462:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGroupMemberNeedMoreAppearance;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGroupMemberNeedMoreAppearance;
 								break;
 							case 471:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGroupIsFull;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGroupIsFull;
 								break;
 							case 491:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGroupExceedMaxInviteCount;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGroupExceedMaxInviteCount;
 								break;
 							case 492:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGroupInPrepare;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGroupInPrepare;
 								break;
 							case 511:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGroupIsOnlyLeader;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGroupIsOnlyLeader;
 								break;
 							case 512:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGroupDestroy;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGroupDestroy;
 								break;
 							case 521:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGroupDelMember;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGroupDelMember;
 								break;
 							case 531:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGroupHadNoTarget;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGroupHadNoTarget;
 								break;
 							case 532:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGropHadNoSelf;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGropHadNoSelf;
 								break;
 							case 533:
-								xvalue = global::blame_messages.ErrorCode.BLAME_FriendOnly;
+								errorCode = global::blame_messages.ErrorCode.BLAME_FriendOnly;
 								break;
 							case 534:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoGroup;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoGroup;
 								break;
 							case 541:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoWhiteBlackAnything;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoWhiteBlackAnything;
 								break;
 							case 542:
-								xvalue = global::blame_messages.ErrorCode.BLAME_WhiteAlreadyIsWhite;
+								errorCode = global::blame_messages.ErrorCode.BLAME_WhiteAlreadyIsWhite;
 								break;
 							case 551:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotMarriage;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotMarriage;
 								break;
 							case 552:
-								xvalue = global::blame_messages.ErrorCode.BLAME_AlreadyMarriage;
+								errorCode = global::blame_messages.ErrorCode.BLAME_AlreadyMarriage;
 								break;
 							case 553:
-								xvalue = global::blame_messages.ErrorCode.BLAME_SeldomCantDivorce;
+								errorCode = global::blame_messages.ErrorCode.BLAME_SeldomCantDivorce;
 								break;
 							case 554:
-								xvalue = global::blame_messages.ErrorCode.BLAME_InvitationAlreadyExists;
+								errorCode = global::blame_messages.ErrorCode.BLAME_InvitationAlreadyExists;
 								break;
 							case 555:
-								xvalue = global::blame_messages.ErrorCode.BLAME_HadOthersLocation;
+								errorCode = global::blame_messages.ErrorCode.BLAME_HadOthersLocation;
 								break;
 							case 556:
-								xvalue = global::blame_messages.ErrorCode.BLAME_WeddingCircular;
+								errorCode = global::blame_messages.ErrorCode.BLAME_WeddingCircular;
 								break;
 							case 561:
-								xvalue = global::blame_messages.ErrorCode.BLAME_FriendlyIsFull;
+								errorCode = global::blame_messages.ErrorCode.BLAME_FriendlyIsFull;
 								break;
 							case 571:
-								xvalue = global::blame_messages.ErrorCode.BLAME_MorningPreparingCountLimit;
+								errorCode = global::blame_messages.ErrorCode.BLAME_MorningPreparingCountLimit;
 								break;
 							case 581:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoMonsterTrade;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoMonsterTrade;
 								break;
 							case 601:
-								xvalue = global::blame_messages.ErrorCode.BLAME_AreadlySubscribe;
+								errorCode = global::blame_messages.ErrorCode.BLAME_AreadlySubscribe;
 								break;
 							case 602:
-								xvalue = global::blame_messages.ErrorCode.BLAME_OutPlaylistNoRepeat;
+								errorCode = global::blame_messages.ErrorCode.BLAME_OutPlaylistNoRepeat;
 								break;
 							case 603:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoSubgrade;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoSubgrade;
 								break;
 							case 604:
-								xvalue = global::blame_messages.ErrorCode.BLAME_IsPunished;
+								errorCode = global::blame_messages.ErrorCode.BLAME_IsPunished;
 								break;
 							case 611:
-								xvalue = global::blame_messages.ErrorCode.BLAME_HadActivePlayer;
+								errorCode = global::blame_messages.ErrorCode.BLAME_HadActivePlayer;
 								break;
 							case 612:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ActivePlayerNotProceing;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ActivePlayerNotProceing;
 								break;
 							case 621:
-								xvalue = global::blame_messages.ErrorCode.BLAME_SameBuild;
+								errorCode = global::blame_messages.ErrorCode.BLAME_SameBuild;
 								break;
 							case 622:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoBuild;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoBuild;
 								break;
 							case 623:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrChangeBuild;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrChangeBuild;
 								break;
 							case 631:
-								xvalue = global::blame_messages.ErrorCode.BLAME_StartBuilding;
+								errorCode = global::blame_messages.ErrorCode.BLAME_StartBuilding;
 								break;
 							case 632:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoSuchBuild;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoSuchBuild;
 								break;
 							case 641:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrMoneyMin;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrMoneyMin;
 								break;
 							case 642:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrMoneyMax;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrMoneyMax;
 								break;
 							case 643:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrRatio;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrRatio;
 								break;
 							case 651:
-								xvalue = global::blame_messages.ErrorCode.BLAME_RecordDetailed;
+								errorCode = global::blame_messages.ErrorCode.BLAME_RecordDetailed;
 								break;
 							case 652:
-								xvalue = global::blame_messages.ErrorCode.BLAME_RecordList;
+								errorCode = global::blame_messages.ErrorCode.BLAME_RecordList;
 								break;
 							case 653:
-								xvalue = global::blame_messages.ErrorCode.BLAME_RecordType;
+								errorCode = global::blame_messages.ErrorCode.BLAME_RecordType;
 								break;
 							case 654:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrReSend;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrReSend;
 								break;
 							case 661:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrNoRt;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrNoRt;
 								break;
 							case 671:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGlobal;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGlobal;
 								break;
 							case 672:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGlobalOwn;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGlobalOwn;
 								break;
 							case 673:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrNotStart;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrNotStart;
 								break;
 							case 674:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrTopRound;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrTopRound;
 								break;
 							case 675:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrNoSameGroup;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrNoSameGroup;
 								break;
 							case 676:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGlobalNone;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGlobalNone;
 								break;
 							case 681:
-								xvalue = global::blame_messages.ErrorCode.BLAME_PayEerrCashPassword;
+								errorCode = global::blame_messages.ErrorCode.BLAME_PayEerrCashPassword;
 								break;
 							case 682:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrSilverNum;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrSilverNum;
 								break;
 							case 683:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrAlipayAccount;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrAlipayAccount;
 								break;
 							case 691:
-								xvalue = global::blame_messages.ErrorCode.BLAME_OverlappingAward;
+								errorCode = global::blame_messages.ErrorCode.BLAME_OverlappingAward;
 								break;
 							case 692:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoOverlappingAward;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoOverlappingAward;
 								break;
 							case 701:
-								xvalue = global::blame_messages.ErrorCode.BLAME_HuBelow40;
+								errorCode = global::blame_messages.ErrorCode.BLAME_HuBelow40;
 								break;
 							case 702:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotThisHu;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotThisHu;
 								break;
 							case 703:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotThisMedicament;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotThisMedicament;
 								break;
 							case 711:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotFindSpouse;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotFindSpouse;
 								break;
 							case 712:
-								xvalue = global::blame_messages.ErrorCode.BLAME_CannotReplaceCh;
+								errorCode = global::blame_messages.ErrorCode.BLAME_CannotReplaceCh;
 								break;
 							case 713:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotTheNeedItems;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotTheNeedItems;
 								break;
 							case 721:
-								xvalue = global::blame_messages.ErrorCode.BLAME_WorldChannelSilence;
+								errorCode = global::blame_messages.ErrorCode.BLAME_WorldChannelSilence;
 								break;
 							case 731:
-								xvalue = global::blame_messages.ErrorCode.BLAME_OutPlayableList;
+								errorCode = global::blame_messages.ErrorCode.BLAME_OutPlayableList;
 								break;
 							case 732:
-								xvalue = global::blame_messages.ErrorCode.BLAME_PlayableListExit;
+								errorCode = global::blame_messages.ErrorCode.BLAME_PlayableListExit;
 								break;
 							case 741:
-								xvalue = global::blame_messages.ErrorCode.BLAME_DounotHasPet;
+								errorCode = global::blame_messages.ErrorCode.BLAME_DounotHasPet;
 								break;
 							case 742:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotThisPet;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotThisPet;
 								break;
 							case 751:
-								xvalue = global::blame_messages.ErrorCode.BLAME_GameNotPause;
+								errorCode = global::blame_messages.ErrorCode.BLAME_GameNotPause;
 								break;
 							case 752:
-								xvalue = global::blame_messages.ErrorCode.BLAME_AlreadyPause;
+								errorCode = global::blame_messages.ErrorCode.BLAME_AlreadyPause;
 								break;
 							case 761:
-								xvalue = global::blame_messages.ErrorCode.BLAME_OutBeadMap;
+								errorCode = global::blame_messages.ErrorCode.BLAME_OutBeadMap;
 								break;
 							case 762:
-								xvalue = global::blame_messages.ErrorCode.BLAME_LackBeadMap;
+								errorCode = global::blame_messages.ErrorCode.BLAME_LackBeadMap;
 								break;
 							case 763:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ZhuangBeiCaoZuoTimeOut;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ZhuangBeiCaoZuoTimeOut;
 								break;
 							case 771:
-								xvalue = global::blame_messages.ErrorCode.BLAME_CrossArenaErrMsg;
+								errorCode = global::blame_messages.ErrorCode.BLAME_CrossArenaErrMsg;
 								break;
 							case 772:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoCrossArenaData;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoCrossArenaData;
 								break;
 							case 773:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoRank;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoRank;
 								break;
 							case 774:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoProtectTimes;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoProtectTimes;
 								break;
 							case 775:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NotOpenYet;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NotOpenYet;
 								break;
 							case 776:
-								xvalue = global::blame_messages.ErrorCode.BLAME_CrossArenaFighting;
+								errorCode = global::blame_messages.ErrorCode.BLAME_CrossArenaFighting;
 								break;
 							case 781:
-								xvalue = global::blame_messages.ErrorCode.BLAME_MailWrongContain;
+								errorCode = global::blame_messages.ErrorCode.BLAME_MailWrongContain;
 								break;
 							case 790:
-								xvalue = global::blame_messages.ErrorCode.BLAME_NoNextLv;
+								errorCode = global::blame_messages.ErrorCode.BLAME_NoNextLv;
 								break;
 							case 791:
-								xvalue = global::blame_messages.ErrorCode.BLAME_DidntHaveWorkingHuiShou;
+								errorCode = global::blame_messages.ErrorCode.BLAME_DidntHaveWorkingHuiShou;
 								break;
 							case 792:
-								xvalue = global::blame_messages.ErrorCode.BLAME_DidntHaveWorkingHuiShouType;
+								errorCode = global::blame_messages.ErrorCode.BLAME_DidntHaveWorkingHuiShouType;
 								break;
 							case 800:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrAllSiRs;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrAllSiRs;
 								break;
 							case 801:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrKillerCe;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrKillerCe;
 								break;
 							case 802:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrCanGz;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrCanGz;
 								break;
 							case 803:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrSendLess;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrSendLess;
 								break;
 							case 804:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrSilverLess;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrSilverLess;
 								break;
 							case 805:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrAlSelected;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrAlSelected;
 								break;
 							case 806:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrFamLess;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrFamLess;
 								break;
 							case 807:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrGuildLess;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrGuildLess;
 								break;
 							case 808:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrDaily;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrDaily;
 								break;
 							case 809:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrTemp;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrTemp;
 								break;
 							case 810:
-								xvalue = global::blame_messages.ErrorCode.BLAME_ErrMonthCard;
+								errorCode = global::blame_messages.ErrorCode.BLAME_ErrMonthCard;
 								break;
 						}
 
 						// Assigned after the switch so that every accepted case shares one store.
 						// This runs only when field 1 was present and its value matched a listed
 						// case.
-						instance.error_code = xvalue;
+						instance.error_code = errorCode;
 						break;
 					}
 			}
@@ -796,10 +796,10 @@ public sealed partial class AlvoTra : TypeModel
 		// rather than null. Callers can therefore rely on a non-null result.
 		if (instance == null)
 		{
-			var newKey = new global::blame_messages.BroadCastStartMultiRepl();
-			global::ProtoBuf.ProtoReader.NoteObject(newKey, source);
+			var created = new global::blame_messages.BroadCastStartMultiRepl();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
 
-			instance = newKey;
+			instance = created;
 		}
 
 		return instance;

@@ -27,10 +27,10 @@ public sealed partial class AlvoTra : TypeModel {
 					var value = new_members;
 					// Each member is a length-delimited sub-message; EndSubItem must pair with
 					// StartSubItem so the reader resumes at the right offset.
-					SubItemToken value_token = ProtoReader.StartSubItem(source);
-					blame_messages.MultiMemberInfo elem = Read((blame_messages.MultiMemberInfo)null, source);
-					ProtoReader.EndSubItem(value_token, source);
-					value.Add(elem);
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					blame_messages.MultiMemberInfo member = Read((blame_messages.MultiMemberInfo)null, source);
+					ProtoReader.EndSubItem(token, source);
+					value.Add(member);
 				} while (source.TryReadFieldHeader(new_membersField));
 				continue;
 			case 2:
@@ -95,13 +95,13 @@ public sealed partial class AlvoTra : TypeModel {
 		if (instance.GetType() != typeof(blame_messages.BuffInfo)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.BuffInfo), instance.GetType());
 		}
-		long value = instance.buff_group;
+		long buff_group = instance.buff_group;
 		// Both fields are always written, even when zero.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(value, dest);
-		long value2 = instance.buff_level;
+		ProtoWriter.WriteInt64(buff_group, dest);
+		long buff_level = instance.buff_level;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(value2, dest);
+		ProtoWriter.WriteInt64(buff_level, dest);
 		// This re-emits unknown fields that were kept when the message was read.
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -115,16 +115,16 @@ public sealed partial class AlvoTra : TypeModel {
 					instance = new blame_messages.BuffInfo();
 					ProtoReader.NoteObject(instance, source);
 				}
-				long num = source.ReadInt64();
-				instance.buff_group = num;
+				long buff_group = source.ReadInt64();
+				instance.buff_group = buff_group;
 				continue;
 			case 2:
 				if (instance == null) {
 					instance = new blame_messages.BuffInfo();
 					ProtoReader.NoteObject(instance, source);
 				}
-				long num2 = source.ReadInt64();
-				instance.buff_level = num2;
+				long buff_level = source.ReadInt64();
+				instance.buff_level = buff_level;
 				continue;
 			default:
 				if (instance == null) {

@@ -3,7 +3,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 
     private static blame_messages.CancelInvitePvpRepl Read(blame_messages.CancelInvitePvpRepl value, global::ProtoBuf.ProtoReader source)
     {
-        blame_messages.ErrorCode _error_code = default(global::blame_messages.ErrorCode);
+        blame_messages.ErrorCode error_code = default(global::blame_messages.ErrorCode);
         int num;
         // ReadFieldHeader returns zero at the end of the message, so an empty message skips the
         // loop entirely.
@@ -23,7 +23,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         int raw = source.ReadInt32();
                         if (global::System.Enum.IsDefined(typeof(blame_messages.ErrorCode), raw))
                         {
-                            _error_code = (blame_messages.ErrorCode) raw;
+                            error_code = (blame_messages.ErrorCode) raw;
                         }
                         else
                         {
@@ -31,7 +31,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             // rather than stored, so callers never see an undefined error code.
                             source.ThrowEnumException(typeof(blame_messages.ErrorCode), raw);
                         }
-                        value.error_code = _error_code;
+                        value.error_code = error_code;
                         break;
                     }
                 default: source.AppendExtensionData(value); break;

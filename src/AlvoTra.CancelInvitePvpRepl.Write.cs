@@ -13,7 +13,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 		// writing only the base fields. The check compares Type objects by reference, which is
 		// sufficient because each runtime type has a single Type instance.
 		if((object)obj.GetType() != (object)typeof(global::blame_messages.CancelInvitePvpRepl)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.CancelInvitePvpRepl), obj.GetType());
-		var val = obj.error_code;
+		var errorCode = obj.error_code;
 		// The header is written once, ahead of the switch, because every case writes exactly one
 		// varint value under it. Field number 1 and wire type Variant must match what the reader
 		// expects for error_code; changing either breaks compatibility with peers that already
@@ -23,7 +23,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 		// so the bytes on the wire depend only on this table and not on the enum's underlying
 		// values. When a member is added to ErrorCode it must also get a case here, or writing it
 		// will throw at the default branch.
-		switch(val)
+		switch(errorCode)
 		{
 			// OK is written as 0, which in varint form is a single zero byte after the header.
 			// With the header for field 1 as a varint (tag byte 0x08), the whole body for a
@@ -280,7 +280,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 			// its enum exception here instead. By this point the field header for field 1 has
 			// already been written to dest, so a throw leaves dest holding a dangling header and
 			// the partial output must not be sent or reused.
-			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
 		}
 		// Extension data is appended after the known field so that fields this build did not
 		// recognise when the message was read are written back out unchanged. Keeping it last

@@ -65,14 +65,14 @@ public sealed partial class AlvoTra : TypeModel
           ProtoReader.NoteObject((object)instance, source);
           obj = instance;
         }
-        int num2 = source.ReadInt32();
+        int value = source.ReadInt32();
         // The check runs before the cast because casting an int to an enum never fails in C#, so
         // an unlisted value would otherwise be stored silently.
-        if (!ChangeSkillSlotReplErrorCodes.Contains(num2))
+        if (!ChangeSkillSlotReplErrorCodes.Contains(value))
         {
-          source.ThrowEnumException(typeof(blame_messages.ErrorCode), num2);
+          source.ThrowEnumException(typeof(blame_messages.ErrorCode), value);
         }
-        blame_messages.ErrorCode errorCode = (blame_messages.ErrorCode)num2;
+        blame_messages.ErrorCode errorCode = (blame_messages.ErrorCode)value;
         obj.error_code = errorCode;
       }
     }
@@ -94,12 +94,12 @@ public sealed partial class AlvoTra : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.ChangeSkillSlotReq), obj.GetType());
     }
     // Both skill codes are always written, even when zero, as varints in field order 1 then 2.
-    long num = obj.skill_code1;
+    long skillCode1 = obj.skill_code1;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num, dest);
-    long num2 = obj.skill_code2;
+    ProtoWriter.WriteInt64(skillCode1, dest);
+    long skillCode2 = obj.skill_code2;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num2, dest);
+    ProtoWriter.WriteInt64(skillCode2, dest);
     ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
   }
 
@@ -117,8 +117,8 @@ public sealed partial class AlvoTra : TypeModel
           ProtoReader.NoteObject((object)instance, source);
           obj = instance;
         }
-        long num2 = source.ReadInt64();
-        obj.skill_code1 = num2;
+        long skillCode1 = source.ReadInt64();
+        obj.skill_code1 = skillCode1;
       }
       else if (num == 2)
       {
@@ -128,8 +128,8 @@ public sealed partial class AlvoTra : TypeModel
           ProtoReader.NoteObject((object)instance, source);
           obj = instance;
         }
-        long num2 = source.ReadInt64();
-        obj.skill_code2 = num2;
+        long skillCode2 = source.ReadInt64();
+        obj.skill_code2 = skillCode2;
       }
       else
       {

@@ -15,16 +15,16 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if((object)actualType != (object)typeof(global::blame_messages.ChangeSkillSlotRepl)) { ThrowUnexpectedSubtype(typeof(global::blame_messages.ChangeSkillSlotRepl), actualType); }
 		// The code is read once into a local, so the check and the write always use the same value
 		// even if obj.error_code were to change during the call.
-		blame_messages.ErrorCode x_error_code = obj.error_code;
+		blame_messages.ErrorCode errorCode = obj.error_code;
 		// The field header for field 1 is written before the code is checked. If the default
 		// branch throws, the header is already in dest with no value after it, so a caller that
 		// catches the exception must discard the whole output.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		// Every labelled case writes exactly (int)x_error_code, the same number the default branch
+		// Every labelled case writes exactly (int)errorCode, the same number the default branch
 		// writes for a defined member. The switch only splits known members from unknown ones. A
 		// member added to ErrorCode later is still written, through the default branch, with no
 		// new case needed.
-		switch (x_error_code) {
+		switch (errorCode) {
 		case global::blame_messages.ErrorCode.SUCCESS:
 			 // Field 1 is written on every path that does not throw, including SUCCESS. A result
 			 // code that equals the enum's default is therefore still sent, and a reader never has
@@ -534,18 +534,18 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 			 // numbers cast into the enum. Enum.IsDefined lets the first kind through and rejects
 			 // the second. A value that matches no single member, such as an OR of two members, is
 			 // also undefined and goes to the throw.
-			 if (global::System.Enum.IsDefined(typeof(global::blame_messages.ErrorCode), x_error_code))
+			 if (global::System.Enum.IsDefined(typeof(global::blame_messages.ErrorCode), errorCode))
 			 {
 				 // The enum is written as a signed 32-bit varint. Under the protobuf varint rules
 				 // a negative member takes ten bytes on the wire; for example, -1 takes ten bytes,
 				 // while 1 or 127 takes a single byte.
-				 global::ProtoBuf.ProtoWriter.WriteInt32((int)x_error_code, dest);
+				 global::ProtoBuf.ProtoWriter.WriteInt32((int)errorCode, dest);
 			 }
 			 else
 			 {
 				 // Throwing here keeps a number that ErrorCode does not define from ever reaching
 				 // a reader as a result code.
-				 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x_error_code);
+				 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
 			 }
 			 break;
 		}

@@ -800,7 +800,7 @@ public sealed partial class AlvoTra : TypeModel
         // Only the exact type is handled. A derived type would have members this writer knows
         // nothing about, so it throws instead of writing a partial message.
         if (((object)obj).GetType() != typeof( blame_messages.ChangeStanceReq)) TypeModel.ThrowUnexpectedSubtype(typeof( blame_messages.ChangeStanceReq), ((object)obj).GetType());
-        blame_messages.StanceType val = obj.stancetype;
+        blame_messages.StanceType stancetype = obj.stancetype;
         // The header is written unconditionally, before the value is checked. The stance is
         // therefore always sent, even when it equals its default, and never skipped as an omitted
         // field. The tag byte is (1 << 3) | 0 = 0x08.
@@ -809,7 +809,7 @@ public sealed partial class AlvoTra : TypeModel
         // including a zero default if that is not one of these two members, throws. The numbers
         // here must stay in step with the cases in the reader below, or a written request could
         // not be read back.
-        switch (val)
+        switch (stancetype)
         {
             case  blame_messages.StanceType.OUTSIDE:
                 ProtoWriter.WriteInt32(1, dest);
@@ -818,7 +818,7 @@ public sealed partial class AlvoTra : TypeModel
                 ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, val);
+                ProtoWriter.ThrowEnumException(dest, stancetype);
                 break;
         }
         // Extension data goes after the known fields, so unknown fields kept from a read come out

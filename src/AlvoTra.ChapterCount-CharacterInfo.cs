@@ -15,7 +15,7 @@ public sealed partial class AlvoTra : TypeModel
 		// the loop.
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			long num2;
+			long value;
 			switch (num)
 			{
 			case 1:
@@ -27,8 +27,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(chapterCount, source);
 					instance = chapterCount;
 				}
-				num2 = source.ReadInt64();
-				instance.chapter_id = num2;
+				value = source.ReadInt64();
+				instance.chapter_id = value;
 				continue;
 			case 2:
 				if (instance == null)
@@ -37,8 +37,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(chapterCount2, source);
 					instance = chapterCount2;
 				}
-				num2 = source.ReadInt64();
-				instance.count = num2;
+				value = source.ReadInt64();
+				instance.count = value;
 				continue;
 			}
 			// Unknown field numbers are kept as extension data rather than dropped, so a newer
@@ -179,35 +179,35 @@ public sealed partial class AlvoTra : TypeModel
 		global::System.Collections.Generic.List<global::blame_messages.ItemInfo> items = instance.items;
 		if (items != null)
 		{
-			foreach (global::blame_messages.ItemInfo current in items)
+			foreach (global::blame_messages.ItemInfo item in items)
 			{
 				ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
 				// The token from StartSubItem must be passed back to EndSubItem for the same item,
 				// since it marks where the nested length is completed.
-				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
-				AlvoTra.Write(current, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				AlvoTra.Write(item, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		global::System.Collections.Generic.List<global::blame_messages.MaterialInfo> materials = instance.materials;
 		if (materials != null)
 		{
-			foreach (global::blame_messages.MaterialInfo current2 in materials)
+			foreach (global::blame_messages.MaterialInfo material in materials)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem(current2, dest);
-				AlvoTra.Write(current2, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(material, dest);
+				AlvoTra.Write(material, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		global::System.Collections.Generic.List<global::blame_messages.WorldMapInfo> maps = instance.maps;
 		if (maps != null)
 		{
-			foreach (global::blame_messages.WorldMapInfo current3 in maps)
+			foreach (global::blame_messages.WorldMapInfo map in maps)
 			{
 				ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem(current3, dest);
-				AlvoTra.Write(current3, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(map, dest);
+				AlvoTra.Write(map, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
@@ -306,11 +306,11 @@ public sealed partial class AlvoTra : TypeModel
 		global::System.Collections.Generic.List<global::blame_messages.PurchaseShopItemInfo> purchaseShopInfo = instance.purchaseShopInfo;
 		if (purchaseShopInfo != null)
 		{
-			foreach (global::blame_messages.PurchaseShopItemInfo current4 in purchaseShopInfo)
+			foreach (global::blame_messages.PurchaseShopItemInfo purchaseShopItem in purchaseShopInfo)
 			{
 				ProtoWriter.WriteFieldHeader(27, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem(current4, dest);
-				AlvoTra.Write(current4, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(purchaseShopItem, dest);
+				AlvoTra.Write(purchaseShopItem, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}

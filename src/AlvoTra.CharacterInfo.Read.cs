@@ -26,9 +26,9 @@ public sealed partial class AlvoTra : TypeModel {
 	case 2:
 		if (obj == null) ProtoReader.NoteObject(obj = new blame_messages.CharacterInfo(), reader);
 		{
-			string tmp = reader.ReadString();
+			string name = reader.ReadString();
 			// A null string leaves the current name as it is instead of clearing it.
-			if (tmp != null) obj.name = tmp;
+			if (name != null) obj.name = name;
 		}
 		break;
 	case 3:

@@ -9,7 +9,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static blame_messages.CheatEraseIDRepl Read(blame_messages.CheatEraseIDRepl instance, global::ProtoBuf.ProtoReader source)
     {
-        blame_messages.ErrorCode __vale_error_code = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
@@ -24,18 +24,18 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             // the reader at once, so later references to it can resolve.
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int __pblm__vale_error_code = source.ReadInt32();
-                        if (Enum.IsDefined(typeof(blame_messages.ErrorCode), __pblm__vale_error_code))
+                        int value = source.ReadInt32();
+                        if (Enum.IsDefined(typeof(blame_messages.ErrorCode), value))
                         {
-                            __vale_error_code = (blame_messages.ErrorCode) __pblm__vale_error_code;
+                            errorCode = (blame_messages.ErrorCode) value;
                         }
                         else
                         {
                             // An error code outside the ErrorCode enum aborts the read here, so
                             // instance.error_code never holds an undefined value.
-                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), __pblm__vale_error_code);
+                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), value);
                         }
-                        instance.error_code = __vale_error_code;
+                        instance.error_code = errorCode;
                         continue;
                     }
                 default:
@@ -64,13 +64,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // Only the exact type is written; a subclass throws rather than losing its extra fields.
         if((object)instance.GetType() != typeof(blame_messages.CheatEraseIDReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.CheatEraseIDReq), instance.GetType());
 
-        string __pb__id = instance.id;
+        string id = instance.id;
         // A null id writes no field at all, so the reader leaves id at its default. An empty
         // string is still written.
-        if (__pb__id != null)
+        if (id != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(__pb__id, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(id, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -88,9 +88,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         instance = new blame_messages.CheatEraseIDReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string __pbv__id = source.ReadString();
+                    string id = source.ReadString();
                     // A null read leaves any existing id in place instead of clearing it.
-                    if(__pbv__id != null) instance.id = __pbv__id;
+                    if(id != null) instance.id = id;
                     break;
                 }
                 default:

@@ -1285,7 +1285,7 @@ public sealed partial class AlvoTra : TypeModel{
           // The same merge rule applies to field 3: an existing MaterialInfo is extended rather
           // than replaced.
           blame_messages.MaterialInfo
-          values2 =
+          material =
           instance.getmaterial;
           // This works like field 2: the bounds of the length-delimited material payload are
           // opened here and must be closed by EndSubItem after the nested Read.
@@ -1294,13 +1294,13 @@ public sealed partial class AlvoTra : TypeModel{
           ProtoReader.StartSubItem
           (source);
           blame_messages.MaterialInfo
-          values4 =
-          Read(values2, source);
+          material2 =
+          Read(material, source);
           ProtoReader.EndSubItem(token3,
           source);
           blame_messages.MaterialInfo
           obj3 =
-          values4;
+          material2;
           if (obj3 != null){
             instance.getmaterial =
             obj3;
@@ -1360,13 +1360,13 @@ public sealed partial class AlvoTra : TypeModel{
     // item_index is always written, even when it is 0; no default value is skipped. For example,
     // 300 is written as the header byte 0x08 followed by the varint bytes 0xAC 0x02. A negative
     // value is sign-extended and always takes 10 varint bytes.
-    long num =
+    long itemIndex =
     instance.item_index;
     // Field 1 uses the varint wire type. The reader below must read it with ReadInt64 to get the
     // same value back.
     ProtoWriter.WriteFieldHeader
     (1, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num, dest);
+    ProtoWriter.WriteInt64(itemIndex, dest);
     // Unknown fields are appended after the known field, so a message read by this program and
     // sent on keeps fields this layout does not define.
     ProtoWriter.AppendExtensionData
@@ -1401,8 +1401,8 @@ public sealed partial class AlvoTra : TypeModel{
           // If field 1 appears more than once, each read overwrites the previous one, so the last
           // value wins.
           long
-          num2 = source.ReadInt64();
-          instance.item_index = num2;
+          itemIndex = source.ReadInt64();
+          instance.item_index = itemIndex;
           continue;
       }
       // Reached for any field number other than 1; the raw field is attached to the instance so it

@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // The code is read into a local once, so the switch and the exception in the default
         // branch both see the same value, even if obj.error_code is a property that computes its
         // result.
-        blame_messages.ErrorCode var_error_code = obj.error_code;
+        blame_messages.ErrorCode error_code = obj.error_code;
         // The header for field 1 goes out before the value is known to be valid. If the switch
         // falls to default and throws, dest already holds a field key with no value after it. The
         // stream is then unusable and must be discarded, not flushed or continued.
@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // example, 22, 24, 29 and 30 are never written, and ERR_TASK_NOT_FINISH goes out as 23,
         // not 22. When a member is added to ErrorCode, it needs its own case here, or every reply
         // carrying it will throw at the default branch.
-        switch(var_error_code) {
+        switch(error_code) {
         // OK is written explicitly as 0, not skipped as a default value. Field 1 is therefore
         // present in every reply that gets past the switch, including successful ones.
         case blame_messages.ErrorCode.OK:
@@ -752,15 +752,15 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // that names no member, and a member added to the enum without a matching case.
             // ThrowEnumException raises an error and nothing more is written, so the partial
             // field-1 header stays in dest.
-            ProtoBuf.ProtoWriter.ThrowEnumException(dest, var_error_code);
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, error_code);
             break;
         }
         // The item is read once into a local, so the null test and the write use the same
         // reference. When it is null, field 2 is left out entirely. A reader sees the field as
         // absent, not as an empty message. This is how a reply with no granted item, such as an
         // error reply, is expected to look.
-        var tbl_getitem = obj.getitem;
-        if (tbl_getitem != null) {
+        var getitem = obj.getitem;
+        if (getitem != null) {
             // Nested messages are length-delimited on the wire, so the header uses WireType.String
             // even though the payload is a message and not text.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
@@ -768,27 +768,27 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // token. That token must be passed to the matching EndSubItem with no other field
             // header in between at this level. Otherwise the prefix gets the wrong length, and the
             // reader would swallow or cut short the fields that follow.
-            ProtoBuf.SubItemToken tbl_getitem_token = ProtoBuf.ProtoWriter.StartSubItem(tbl_getitem, dest);
+            ProtoBuf.SubItemToken getitem_token = ProtoBuf.ProtoWriter.StartSubItem(getitem, dest);
             // This calls the Write overload chosen for the static type of getitem. The nested
             // message is written with its own field numbers, counted from 1 inside its own length
             // prefix, so they do not collide with fields 1–3 of this reply.
-            Write(tbl_getitem, dest);
+            Write(getitem, dest);
             // EndSubItem fills in the length reserved by StartSubItem. If the nested Write throws,
             // this line never runs, and dest is left with an unfinished sub-item.
-            ProtoBuf.ProtoWriter.EndSubItem(tbl_getitem_token, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(getitem_token, dest);
         }
         // The material follows the same rule as the item: it is read once, left out when null, and
         // written as field 3 after field 2. Fields are emitted in ascending number order. protobuf
         // readers accept any order, but this writer always produces 1, 2, 3.
-        var tbl_getmaterial = obj.getmaterial;
-        if (tbl_getmaterial != null) {
+        var getmaterial = obj.getmaterial;
+        if (getmaterial != null) {
             // The header for field 3 is also length-delimited, for the same reason as field 2.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             // This token belongs to the material sub-item only. It must be closed before any later
             // field, including the extension data appended below.
-            ProtoBuf.SubItemToken tbl_getmaterial_token = ProtoBuf.ProtoWriter.StartSubItem(tbl_getmaterial, dest);
-            Write(tbl_getmaterial, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(tbl_getmaterial_token, dest);
+            ProtoBuf.SubItemToken getmaterial_token = ProtoBuf.ProtoWriter.StartSubItem(getmaterial, dest);
+            Write(getmaterial, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(getmaterial_token, dest);
         }
         #pragma warning restore 612, 618
         // Extension data is appended last, after all known fields. Any unknown fields that obj

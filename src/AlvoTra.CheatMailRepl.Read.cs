@@ -18,10 +18,10 @@ using ProtoBuf.Meta;
             // This loop therefore stops at the message's own boundary.
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                // The header number is copied into snum, which is later reused to hold the decoded
+                // The header number is copied into number, which is later reused to hold the decoded
                 // integer and the repeat field number. The switch reads this copy.
-                int snum = num;
-                switch (snum)
+                int number = num;
+                switch (number)
                 {
                     default:
                         if (instance == null)
@@ -46,8 +46,8 @@ using ProtoBuf.Meta;
                         }
                         // The code is read as a plain 32-bit integer. A negative value lands in
                         // the throwing default branch, because no negative case exists.
-                        snum = source.ReadInt32();
-                        switch (snum)
+                        number = source.ReadInt32();
+                        switch (number)
                         {
                             // Each wire integer maps to exactly one ErrorCode member. To accept a
                             // new server code, add its case here. Otherwise any reply carrying it
@@ -768,7 +768,7 @@ using ProtoBuf.Meta;
                                 // whole message. It is never mapped to a default. The gaps are
                                 // rejected too: 22, 24, 29, 30, 50, 63 and 103 throw even though
                                 // both of their neighbours are accepted.
-                                source.ThrowEnumException(typeof(blame_messages.ErrorCode), snum);
+                                source.ThrowEnumException(typeof(blame_messages.ErrorCode), number);
                                 break;
                         }
                         // If field 1 appears more than once, each occurrence overwrites the
@@ -794,7 +794,7 @@ using ProtoBuf.Meta;
                         // TryReadFieldHeader only consumes the next header when it carries this
                         // same number. It returns false, leaving the header unread, when the
                         // number differs or the message ends.
-                        snum = source.FieldNumber;
+                        number = source.FieldNumber;
                         // Consecutive mail entries are drained in one go here rather than by going
                         // round the outer loop for each one. Entries of field 2 that appear later,
                         // after another field, come back through this case and are read again.
@@ -812,7 +812,7 @@ using ProtoBuf.Meta;
                             // server sent.
                             list.Add(mail);
                         }
-                        while (source.TryReadFieldHeader(snum));
+                        while (source.TryReadFieldHeader(number));
                         // Reaching this point means the next header is either absent or a
                         // different field. Control returns to the outer loop to handle it.
                         break;

@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.CheatMailRepl), obj.GetType());
         }
         // The value is read once, so the value that is checked is the same value that is written.
-        blame_messages.ErrorCode val = obj.error_code;
+        blame_messages.ErrorCode errorCode = obj.error_code;
         // The field 1 header is written on every call, with no "is default" skip. ERR_Success
         // still goes out as tag 1 with value 0, so a reader always sees an explicit code.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -29,7 +29,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // what readers decode. The numbers are sparse, for example 21 then 23 then 25, and the
         // gaps are never emitted. Every value fits in an int, so WriteInt32 writes it as a plain
         // varint. For example, 810 becomes two bytes.
-        switch (val)
+        switch (errorCode)
         {
             // Wire value 0. Under proto rules this is also the value a reader falls back to when
             // field 1 is absent.
@@ -751,7 +751,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // no member. The field 1 header has already gone to dest, so when ThrowEnumException
             // throws, the output is left partly written and should be thrown away, not sent.
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
         // A null list writes nothing for field 2, and so does an empty list. A reader therefore
@@ -772,7 +772,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 // StartSubItem opens a length-prefixed region for this entry. It must be matched
                 // by the EndSubItem below, which closes the region and fixes its length. Skipping
                 // that call corrupts everything written after it.
-                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
                 // Overload resolution picks the Write that takes a MailInfo, because this method
                 // takes a CheatMailRepl. So this call writes the entry's own fields and does not
                 // recurse into this method.
@@ -780,7 +780,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 // Closes the region opened for this entry, using the token returned by
                 // StartSubItem for it. Regions have to be closed in the reverse order they were
                 // opened.
-                global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Extension data goes last, after all known fields. Fields that were kept from an earlier

@@ -13,8 +13,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // Holding slots for the decoded enum values. They are only copied into the instance after
         // the wire value has matched a known member, so an unknown number never reaches the
         // object.
-        blame_messages.ErrorCode t_error = default(blame_messages.ErrorCode);
-        blame_messages.AttendanceStatus t_status = default(blame_messages.AttendanceStatus);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
+        blame_messages.AttendanceStatus status = default(blame_messages.AttendanceStatus);
         int fieldNumber;
         // ReadFieldHeader returns zero or less at the end of this message or sub-item, which ends
         // the loop. A field may repeat, and a later occurrence of a scalar field overwrites the
@@ -56,715 +56,715 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                 case 0:
-                    t_error = blame_messages.ErrorCode.SUCCESS;
+                    errorCode = blame_messages.ErrorCode.SUCCESS;
                     break;
                 case 1:
-                    t_error = blame_messages.ErrorCode.ERR_STAT;
+                    errorCode = blame_messages.ErrorCode.ERR_STAT;
                     break;
                 case 2:
-                    t_error = blame_messages.ErrorCode.ERR_BLOCK;
+                    errorCode = blame_messages.ErrorCode.ERR_BLOCK;
                     break;
                 case 3:
-                    t_error = blame_messages.ErrorCode.DB_ERROR;
+                    errorCode = blame_messages.ErrorCode.DB_ERROR;
                     break;
                 case 4:
-                    t_error = blame_messages.ErrorCode.ERR_GATE;
+                    errorCode = blame_messages.ErrorCode.ERR_GATE;
                     break;
                 case 5:
-                    t_error = blame_messages.ErrorCode.TIMEOUT;
+                    errorCode = blame_messages.ErrorCode.TIMEOUT;
                     break;
                 case 6:
-                    t_error = blame_messages.ErrorCode.ERR_NOT_LOGIN;
+                    errorCode = blame_messages.ErrorCode.ERR_NOT_LOGIN;
                     break;
                 case 7:
-                    t_error = blame_messages.ErrorCode.ERR_BAN;
+                    errorCode = blame_messages.ErrorCode.ERR_BAN;
                     break;
                 case 8:
-                    t_error = blame_messages.ErrorCode.ERR_LOGIN;
+                    errorCode = blame_messages.ErrorCode.ERR_LOGIN;
                     break;
                 case 9:
-                    t_error = blame_messages.ErrorCode.ERR_READ_CONF;
+                    errorCode = blame_messages.ErrorCode.ERR_READ_CONF;
                     break;
                 case 10:
-                    t_error = blame_messages.ErrorCode.ERR_NO_USER;
+                    errorCode = blame_messages.ErrorCode.ERR_NO_USER;
                     break;
                 case 11:
-                    t_error = blame_messages.ErrorCode.ERR_NOT_AUTH;
+                    errorCode = blame_messages.ErrorCode.ERR_NOT_AUTH;
                     break;
                 case 12:
-                    t_error = blame_messages.ErrorCode.ORDER_CHECK_FAILED;
+                    errorCode = blame_messages.ErrorCode.ORDER_CHECK_FAILED;
                     break;
                 case 13:
-                    t_error = blame_messages.ErrorCode.ORDER_DENIED;
+                    errorCode = blame_messages.ErrorCode.ORDER_DENIED;
                     break;
                 case 14:
-                    t_error = blame_messages.ErrorCode.ERR_DB_OPERATE;
+                    errorCode = blame_messages.ErrorCode.ERR_DB_OPERATE;
                     break;
                 case 15:
-                    t_error = blame_messages.ErrorCode.ERR_ONCE;
+                    errorCode = blame_messages.ErrorCode.ERR_ONCE;
                     break;
                 case 16:
-                    t_error = blame_messages.ErrorCode.ERR_MCANCEL;
+                    errorCode = blame_messages.ErrorCode.ERR_MCANCEL;
                     break;
                 case 17:
-                    t_error = blame_messages.ErrorCode.ERR_CHOICE;
+                    errorCode = blame_messages.ErrorCode.ERR_CHOICE;
                     break;
                 case 18:
-                    t_error = blame_messages.ErrorCode.ERR_MISSION_LEVEL;
+                    errorCode = blame_messages.ErrorCode.ERR_MISSION_LEVEL;
                     break;
                 case 19:
-                    t_error = blame_messages.ErrorCode.ERR_DYNAMIC_END;
+                    errorCode = blame_messages.ErrorCode.ERR_DYNAMIC_END;
                     break;
                 case 20:
-                    t_error = blame_messages.ErrorCode.ERR_MISSION_FINISHED;
+                    errorCode = blame_messages.ErrorCode.ERR_MISSION_FINISHED;
                     break;
                 case 21:
-                    t_error = blame_messages.ErrorCode.ERR_MISSION_BEAUTILL;
+                    errorCode = blame_messages.ErrorCode.ERR_MISSION_BEAUTILL;
                     break;
                 case 23:
-                    t_error = blame_messages.ErrorCode.ERR_MISSION_DODGE;
+                    errorCode = blame_messages.ErrorCode.ERR_MISSION_DODGE;
                     break;
                 case 25:
-                    t_error = blame_messages.ErrorCode.ERR_ANSWER_QUESTION;
+                    errorCode = blame_messages.ErrorCode.ERR_ANSWER_QUESTION;
                     break;
                 case 26:
-                    t_error = blame_messages.ErrorCode.ERR_TIME;
+                    errorCode = blame_messages.ErrorCode.ERR_TIME;
                     break;
                 case 27:
-                    t_error = blame_messages.ErrorCode.ERR_LIST_NOT_MEET;
+                    errorCode = blame_messages.ErrorCode.ERR_LIST_NOT_MEET;
                     break;
                 case 28:
-                    t_error = blame_messages.ErrorCode.ERR_USE_ITEMSTACK;
+                    errorCode = blame_messages.ErrorCode.ERR_USE_ITEMSTACK;
                     break;
                 case 31:
-                    t_error = blame_messages.ErrorCode.ERR_MONSTER_LEVEL;
+                    errorCode = blame_messages.ErrorCode.ERR_MONSTER_LEVEL;
                     break;
                 case 41:
-                    t_error = blame_messages.ErrorCode.ERR_MONSTER_NO_BLOOD;
+                    errorCode = blame_messages.ErrorCode.ERR_MONSTER_NO_BLOOD;
                     break;
                 case 42:
-                    t_error = blame_messages.ErrorCode.ERR_CANT_ESCAPE;
+                    errorCode = blame_messages.ErrorCode.ERR_CANT_ESCAPE;
                     break;
                 case 43:
-                    t_error = blame_messages.ErrorCode.ERR_MONSTER_CAPTURED;
+                    errorCode = blame_messages.ErrorCode.ERR_MONSTER_CAPTURED;
                     break;
                 case 44:
-                    t_error = blame_messages.ErrorCode.ERR_MONSTER_NONE;
+                    errorCode = blame_messages.ErrorCode.ERR_MONSTER_NONE;
                     break;
                 case 45:
-                    t_error = blame_messages.ErrorCode.ERR_BALLSTACK;
+                    errorCode = blame_messages.ErrorCode.ERR_BALLSTACK;
                     break;
                 case 46:
-                    t_error = blame_messages.ErrorCode.ERR_SEAT;
+                    errorCode = blame_messages.ErrorCode.ERR_SEAT;
                     break;
                 case 47:
-                    t_error = blame_messages.ErrorCode.ERR_MONSTER_RARE;
+                    errorCode = blame_messages.ErrorCode.ERR_MONSTER_RARE;
                     break;
                 case 48:
-                    t_error = blame_messages.ErrorCode.ERR_MONSTER_CAPTIVE_ON;
+                    errorCode = blame_messages.ErrorCode.ERR_MONSTER_CAPTIVE_ON;
                     break;
                 case 49:
-                    t_error = blame_messages.ErrorCode.ERR_MONSTER_ELITE;
+                    errorCode = blame_messages.ErrorCode.ERR_MONSTER_ELITE;
                     break;
                 case 51:
-                    t_error = blame_messages.ErrorCode.ERR_VERSION_INFO;
+                    errorCode = blame_messages.ErrorCode.ERR_VERSION_INFO;
                     break;
                 case 52:
-                    t_error = blame_messages.ErrorCode.ERR_MAINTAIN;
+                    errorCode = blame_messages.ErrorCode.ERR_MAINTAIN;
                     break;
                 case 53:
-                    t_error = blame_messages.ErrorCode.ERR_NOT_END;
+                    errorCode = blame_messages.ErrorCode.ERR_NOT_END;
                     break;
                 case 54:
-                    t_error = blame_messages.ErrorCode.ERR_MISSION_UNDONE;
+                    errorCode = blame_messages.ErrorCode.ERR_MISSION_UNDONE;
                     break;
                 case 61:
-                    t_error = blame_messages.ErrorCode.ERR_NO_GPS;
+                    errorCode = blame_messages.ErrorCode.ERR_NO_GPS;
                     break;
                 case 62:
-                    t_error = blame_messages.ErrorCode.ERR_REPEAT;
+                    errorCode = blame_messages.ErrorCode.ERR_REPEAT;
                     break;
                 case 64:
-                    t_error = blame_messages.ErrorCode.ERR_LATITUDE_LONGITUE_OVERFLOW;
+                    errorCode = blame_messages.ErrorCode.ERR_LATITUDE_LONGITUE_OVERFLOW;
                     break;
                 case 65:
-                    t_error = blame_messages.ErrorCode.ERR_PARAM_OVERFLOW;
+                    errorCode = blame_messages.ErrorCode.ERR_PARAM_OVERFLOW;
                     break;
                 case 66:
-                    t_error = blame_messages.ErrorCode.ERR_AGE_LIMIT;
+                    errorCode = blame_messages.ErrorCode.ERR_AGE_LIMIT;
                     break;
                 case 71:
-                    t_error = blame_messages.ErrorCode.ERR_CARBOLE;
+                    errorCode = blame_messages.ErrorCode.ERR_CARBOLE;
                     break;
                 case 72:
-                    t_error = blame_messages.ErrorCode.ERR_AUTH_WRONG;
+                    errorCode = blame_messages.ErrorCode.ERR_AUTH_WRONG;
                     break;
                 case 73:
-                    t_error = blame_messages.ErrorCode.ERR_IMEI_INVALID;
+                    errorCode = blame_messages.ErrorCode.ERR_IMEI_INVALID;
                     break;
                 case 81:
-                    t_error = blame_messages.ErrorCode.ROLEITEM_NOT_EXIST;
+                    errorCode = blame_messages.ErrorCode.ROLEITEM_NOT_EXIST;
                     break;
                 case 82:
-                    t_error = blame_messages.ErrorCode.ERR_FRIEND_MAX;
+                    errorCode = blame_messages.ErrorCode.ERR_FRIEND_MAX;
                     break;
                 case 83:
-                    t_error = blame_messages.ErrorCode.ERR_FRIEND_EXIST;
+                    errorCode = blame_messages.ErrorCode.ERR_FRIEND_EXIST;
                     break;
                 case 84:
-                    t_error = blame_messages.ErrorCode.ERR_FRIEND_YOUR;
+                    errorCode = blame_messages.ErrorCode.ERR_FRIEND_YOUR;
                     break;
                 case 85:
-                    t_error = blame_messages.ErrorCode.ROLEITEM_LACK_MONEY;
+                    errorCode = blame_messages.ErrorCode.ROLEITEM_LACK_MONEY;
                     break;
                 case 86:
-                    t_error = blame_messages.ErrorCode.ERR_FRIEND_TARGET_MAX;
+                    errorCode = blame_messages.ErrorCode.ERR_FRIEND_TARGET_MAX;
                     break;
                 case 87:
-                    t_error = blame_messages.ErrorCode.ERR_FRIEND_REFUSE;
+                    errorCode = blame_messages.ErrorCode.ERR_FRIEND_REFUSE;
                     break;
                 case 93:
-                    t_error = blame_messages.ErrorCode.ERR_FRIEND_PRESENT;
+                    errorCode = blame_messages.ErrorCode.ERR_FRIEND_PRESENT;
                     break;
                 case 101:
-                    t_error = blame_messages.ErrorCode.ERR_MARKET;
+                    errorCode = blame_messages.ErrorCode.ERR_MARKET;
                     break;
                 case 102:
-                    t_error = blame_messages.ErrorCode.ERR_ITEM_TYPE;
+                    errorCode = blame_messages.ErrorCode.ERR_ITEM_TYPE;
                     break;
                 case 104:
-                    t_error = blame_messages.ErrorCode.ERR_LINEUP;
+                    errorCode = blame_messages.ErrorCode.ERR_LINEUP;
                     break;
                 case 105:
-                    t_error = blame_messages.ErrorCode.ERR_LINEUP_MAX;
+                    errorCode = blame_messages.ErrorCode.ERR_LINEUP_MAX;
                     break;
                 case 106:
-                    t_error = blame_messages.ErrorCode.ERR_LINEUP_ONLY;
+                    errorCode = blame_messages.ErrorCode.ERR_LINEUP_ONLY;
                     break;
                 case 112:
-                    t_error = blame_messages.ErrorCode.ERR_ITEM;
+                    errorCode = blame_messages.ErrorCode.ERR_ITEM;
                     break;
                 case 113:
-                    t_error = blame_messages.ErrorCode.ERR_ITEM_CANT_USE;
+                    errorCode = blame_messages.ErrorCode.ERR_ITEM_CANT_USE;
                     break;
                 case 114:
-                    t_error = blame_messages.ErrorCode.ERR_ITEM_STACK;
+                    errorCode = blame_messages.ErrorCode.ERR_ITEM_STACK;
                     break;
                 case 115:
-                    t_error = blame_messages.ErrorCode.ERR_STORAGE_MAX;
+                    errorCode = blame_messages.ErrorCode.ERR_STORAGE_MAX;
                     break;
                 case 121:
-                    t_error = blame_messages.ErrorCode.ERR_CONTRIBUTE;
+                    errorCode = blame_messages.ErrorCode.ERR_CONTRIBUTE;
                     break;
                 case 122:
-                    t_error = blame_messages.ErrorCode.ERR_CONTRIBUTE_MAX;
+                    errorCode = blame_messages.ErrorCode.ERR_CONTRIBUTE_MAX;
                     break;
                 case 123:
-                    t_error = blame_messages.ErrorCode.ERR_CONTRIBUTE_UNOPEN;
+                    errorCode = blame_messages.ErrorCode.ERR_CONTRIBUTE_UNOPEN;
                     break;
                 case 131:
-                    t_error = blame_messages.ErrorCode.ERR_CHAT_LIMIT;
+                    errorCode = blame_messages.ErrorCode.ERR_CHAT_LIMIT;
                     break;
                 case 132:
-                    t_error = blame_messages.ErrorCode.ERR_CHAT_FORBID;
+                    errorCode = blame_messages.ErrorCode.ERR_CHAT_FORBID;
                     break;
                 case 133:
-                    t_error = blame_messages.ErrorCode.ERR_FIND_ROOT;
+                    errorCode = blame_messages.ErrorCode.ERR_FIND_ROOT;
                     break;
                 case 134:
-                    t_error = blame_messages.ErrorCode.ERR_FIND_END;
+                    errorCode = blame_messages.ErrorCode.ERR_FIND_END;
                     break;
                 case 141:
-                    t_error = blame_messages.ErrorCode.ERR_INVITE_SELF;
+                    errorCode = blame_messages.ErrorCode.ERR_INVITE_SELF;
                     break;
                 case 151:
-                    t_error = blame_messages.ErrorCode.ERR_INVITE_NOT_EXIST;
+                    errorCode = blame_messages.ErrorCode.ERR_INVITE_NOT_EXIST;
                     break;
                 case 152:
-                    t_error = blame_messages.ErrorCode.ERR_INVITE_REPEAT;
+                    errorCode = blame_messages.ErrorCode.ERR_INVITE_REPEAT;
                     break;
                 case 153:
-                    t_error = blame_messages.ErrorCode.ERR_INVITE_EXPIRE;
+                    errorCode = blame_messages.ErrorCode.ERR_INVITE_EXPIRE;
                     break;
                 case 171:
-                    t_error = blame_messages.ErrorCode.ERR_COM_NAME;
+                    errorCode = blame_messages.ErrorCode.ERR_COM_NAME;
                     break;
                 case 172:
-                    t_error = blame_messages.ErrorCode.ERR_NAME_LEN;
+                    errorCode = blame_messages.ErrorCode.ERR_NAME_LEN;
                     break;
                 case 173:
-                    t_error = blame_messages.ErrorCode.ERR_NAME_EMPTY;
+                    errorCode = blame_messages.ErrorCode.ERR_NAME_EMPTY;
                     break;
                 case 174:
-                    t_error = blame_messages.ErrorCode.ERR_NO_PLAYER;
+                    errorCode = blame_messages.ErrorCode.ERR_NO_PLAYER;
                     break;
                 case 181:
-                    t_error = blame_messages.ErrorCode.ERR_WORLD_TIP_LEVEL;
+                    errorCode = blame_messages.ErrorCode.ERR_WORLD_TIP_LEVEL;
                     break;
                 case 191:
-                    t_error = blame_messages.ErrorCode.ERR_PET_NOT_NOIDLE;
+                    errorCode = blame_messages.ErrorCode.ERR_PET_NOT_NOIDLE;
                     break;
                 case 192:
-                    t_error = blame_messages.ErrorCode.ERR_PET_MAX_QUALITY;
+                    errorCode = blame_messages.ErrorCode.ERR_PET_MAX_QUALITY;
                     break;
                 case 193:
-                    t_error = blame_messages.ErrorCode.ERR_PET_MAX_LEVEL;
+                    errorCode = blame_messages.ErrorCode.ERR_PET_MAX_LEVEL;
                     break;
                 case 194:
-                    t_error = blame_messages.ErrorCode.ERR_PET_RACEID_NULL;
+                    errorCode = blame_messages.ErrorCode.ERR_PET_RACEID_NULL;
                     break;
                 case 195:
-                    t_error = blame_messages.ErrorCode.ERR_PET_SPECIAL;
+                    errorCode = blame_messages.ErrorCode.ERR_PET_SPECIAL;
                     break;
                 case 196:
-                    t_error = blame_messages.ErrorCode.ERR_PET_NULL;
+                    errorCode = blame_messages.ErrorCode.ERR_PET_NULL;
                     break;
                 case 197:
-                    t_error = blame_messages.ErrorCode.ERR_PET_IDLE;
+                    errorCode = blame_messages.ErrorCode.ERR_PET_IDLE;
                     break;
                 case 201:
-                    t_error = blame_messages.ErrorCode.ERR_QUEST_NOT_QUALIFY;
+                    errorCode = blame_messages.ErrorCode.ERR_QUEST_NOT_QUALIFY;
                     break;
                 case 202:
-                    t_error = blame_messages.ErrorCode.ERR_QUEST_ANSWER_MAX;
+                    errorCode = blame_messages.ErrorCode.ERR_QUEST_ANSWER_MAX;
                     break;
                 case 203:
-                    t_error = blame_messages.ErrorCode.ERR_QUEST_READY;
+                    errorCode = blame_messages.ErrorCode.ERR_QUEST_READY;
                     break;
                 case 204:
-                    t_error = blame_messages.ErrorCode.ERR_QUEST_FIND;
+                    errorCode = blame_messages.ErrorCode.ERR_QUEST_FIND;
                     break;
                 case 205:
-                    t_error = blame_messages.ErrorCode.ERR_QUEST_CARD_LIMIT;
+                    errorCode = blame_messages.ErrorCode.ERR_QUEST_CARD_LIMIT;
                     break;
                 case 211:
-                    t_error = blame_messages.ErrorCode.ERR_LOGIN_FREQ;
+                    errorCode = blame_messages.ErrorCode.ERR_LOGIN_FREQ;
                     break;
                 case 212:
-                    t_error = blame_messages.ErrorCode.ERR_DEVICE_BIND_FREQ;
+                    errorCode = blame_messages.ErrorCode.ERR_DEVICE_BIND_FREQ;
                     break;
                 case 214:
-                    t_error = blame_messages.ErrorCode.ERR_BLK_MAINTAIN_EX;
+                    errorCode = blame_messages.ErrorCode.ERR_BLK_MAINTAIN_EX;
                     break;
                 case 215:
-                    t_error = blame_messages.ErrorCode.ERR_BETA_CODE_INVALID;
+                    errorCode = blame_messages.ErrorCode.ERR_BETA_CODE_INVALID;
                     break;
                 case 216:
-                    t_error = blame_messages.ErrorCode.ERR_BETA_CODE_EXPIRED;
+                    errorCode = blame_messages.ErrorCode.ERR_BETA_CODE_EXPIRED;
                     break;
                 case 221:
-                    t_error = blame_messages.ErrorCode.ERR_PATROL_FIRST;
+                    errorCode = blame_messages.ErrorCode.ERR_PATROL_FIRST;
                     break;
                 case 222:
-                    t_error = blame_messages.ErrorCode.ERR_PATROL_OCCUP;
+                    errorCode = blame_messages.ErrorCode.ERR_PATROL_OCCUP;
                     break;
                 case 223:
-                    t_error = blame_messages.ErrorCode.ERR_PATROL_FULL;
+                    errorCode = blame_messages.ErrorCode.ERR_PATROL_FULL;
                     break;
                 case 231:
-                    t_error = blame_messages.ErrorCode.ERR_BUDDY_EXIST;
+                    errorCode = blame_messages.ErrorCode.ERR_BUDDY_EXIST;
                     break;
                 case 232:
-                    t_error = blame_messages.ErrorCode.ERR_BUDDY_REFUSE_ADD_WITH_YOU;
+                    errorCode = blame_messages.ErrorCode.ERR_BUDDY_REFUSE_ADD_WITH_YOU;
                     break;
                 case 233:
-                    t_error = blame_messages.ErrorCode.ERR_BUDDY_MAX;
+                    errorCode = blame_messages.ErrorCode.ERR_BUDDY_MAX;
                     break;
                 case 234:
-                    t_error = blame_messages.ErrorCode.ERR_BUDDY_TARGET_MAX;
+                    errorCode = blame_messages.ErrorCode.ERR_BUDDY_TARGET_MAX;
                     break;
                 case 235:
-                    t_error = blame_messages.ErrorCode.ERR_BUDDY_REFUSE;
+                    errorCode = blame_messages.ErrorCode.ERR_BUDDY_REFUSE;
                     break;
                 case 241:
-                    t_error = blame_messages.ErrorCode.ERR_MSGBOARD_SHIED_NUM;
+                    errorCode = blame_messages.ErrorCode.ERR_MSGBOARD_SHIED_NUM;
                     break;
                 case 251:
-                    t_error = blame_messages.ErrorCode.ERR_TREEHOLE_PURCHASE;
+                    errorCode = blame_messages.ErrorCode.ERR_TREEHOLE_PURCHASE;
                     break;
                 case 261:
-                    t_error = blame_messages.ErrorCode.ERR_NIGHTMARE_HP;
+                    errorCode = blame_messages.ErrorCode.ERR_NIGHTMARE_HP;
                     break;
                 case 271:
-                    t_error = blame_messages.ErrorCode.ERR_NIGHTMARE_CD;
+                    errorCode = blame_messages.ErrorCode.ERR_NIGHTMARE_CD;
                     break;
                 case 281:
-                    t_error = blame_messages.ErrorCode.ERR_STAMINA;
+                    errorCode = blame_messages.ErrorCode.ERR_STAMINA;
                     break;
                 case 291:
-                    t_error = blame_messages.ErrorCode.ERR_STATE_CHANGED;
+                    errorCode = blame_messages.ErrorCode.ERR_STATE_CHANGED;
                     break;
                 case 301:
-                    t_error = blame_messages.ErrorCode.ERR_BUFF_COVER;
+                    errorCode = blame_messages.ErrorCode.ERR_BUFF_COVER;
                     break;
                 case 311:
-                    t_error = blame_messages.ErrorCode.ERR_ONE_POKEMON;
+                    errorCode = blame_messages.ErrorCode.ERR_ONE_POKEMON;
                     break;
                 case 321:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_NAME_EMPTY;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_NAME_EMPTY;
                     break;
                 case 322:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_NAME_SIZE;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_NAME_SIZE;
                     break;
                 case 323:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_NAME_EXIST;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_NAME_EXIST;
                     break;
                 case 324:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_NAME_BANNED;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_NAME_BANNED;
                     break;
                 case 325:
-                    t_error = blame_messages.ErrorCode.ERR_MINICLIP_NAME_BANNED;
+                    errorCode = blame_messages.ErrorCode.ERR_MINICLIP_NAME_BANNED;
                     break;
                 case 331:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_EMBLEM_EMPTY;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_EMBLEM_EMPTY;
                     break;
                 case 333:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_EMBLEM_ID;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_EMBLEM_ID;
                     break;
                 case 334:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_ICON_ID;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_ICON_ID;
                     break;
                 case 341:
-                    t_error = blame_messages.ErrorCode.SEND_MAIL_ERROR;
+                    errorCode = blame_messages.ErrorCode.SEND_MAIL_ERROR;
                     break;
                 case 342:
-                    t_error = blame_messages.ErrorCode.ERR_ALREADY_GUILD;
+                    errorCode = blame_messages.ErrorCode.ERR_ALREADY_GUILD;
                     break;
                 case 351:
-                    t_error = blame_messages.ErrorCode.ERR_NO_GUILD_PERMISSION;
+                    errorCode = blame_messages.ErrorCode.ERR_NO_GUILD_PERMISSION;
                     break;
                 case 352:
-                    t_error = blame_messages.ErrorCode.ERR_EXCEED_GUILD_MAX_MEMBERS;
+                    errorCode = blame_messages.ErrorCode.ERR_EXCEED_GUILD_MAX_MEMBERS;
                     break;
                 case 353:
-                    t_error = blame_messages.ErrorCode.ERR_PLAYER_ALREADY_GUILD_MEMBER;
+                    errorCode = blame_messages.ErrorCode.ERR_PLAYER_ALREADY_GUILD_MEMBER;
                     break;
                 case 361:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_WEEKLY_CONTRIBUTE_MAX;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_WEEKLY_CONTRIBUTE_MAX;
                     break;
                 case 362:
-                    t_error = blame_messages.ErrorCode.ERR_ONE_GUILD_PROPOSE;
+                    errorCode = blame_messages.ErrorCode.ERR_ONE_GUILD_PROPOSE;
                     break;
                 case 363:
-                    t_error = blame_messages.ErrorCode.ERR_MUTUAL_ONLY;
+                    errorCode = blame_messages.ErrorCode.ERR_MUTUAL_ONLY;
                     break;
                 case 364:
-                    t_error = blame_messages.ErrorCode.ERR_DAILY_MAX_GUILD_PROPOSE;
+                    errorCode = blame_messages.ErrorCode.ERR_DAILY_MAX_GUILD_PROPOSE;
                     break;
                 case 371:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_ALREADY_ACQUIRE_FINISHED;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_ALREADY_ACQUIRE_FINISHED;
                     break;
                 case 372:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_ALREADY_ACQUIRE_INPROCESS;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_ALREADY_ACQUIRE_INPROCESS;
                     break;
                 case 373:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_NO_NEED_TO_UPLOAD_MATERIAL;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_NO_NEED_TO_UPLOAD_MATERIAL;
                     break;
                 case 374:
-                    t_error = blame_messages.ErrorCode.ERR_MAX_GUILD_CARD_ACQUIRE_REACHED;
+                    errorCode = blame_messages.ErrorCode.ERR_MAX_GUILD_CARD_ACQUIRE_REACHED;
                     break;
                 case 375:
-                    t_error = blame_messages.ErrorCode.ERR_MAX_GUILD_CARD_TODO_REACHED;
+                    errorCode = blame_messages.ErrorCode.ERR_MAX_GUILD_CARD_TODO_REACHED;
                     break;
                 case 381:
-                    t_error = blame_messages.ErrorCode.ERR_KTS_NEED_LIST_TO_START;
+                    errorCode = blame_messages.ErrorCode.ERR_KTS_NEED_LIST_TO_START;
                     break;
                 case 382:
-                    t_error = blame_messages.ErrorCode.ERR_KTS_FRIEND_ONLY_TO_VISIT;
+                    errorCode = blame_messages.ErrorCode.ERR_KTS_FRIEND_ONLY_TO_VISIT;
                     break;
                 case 391:
-                    t_error = blame_messages.ErrorCode.ERR_VISIT_GUILD_PET;
+                    errorCode = blame_messages.ErrorCode.ERR_VISIT_GUILD_PET;
                     break;
                 case 392:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_PET_SEAT;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_PET_SEAT;
                     break;
                 case 393:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_PET_INIT;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_PET_INIT;
                     break;
                 case 401:
-                    t_error = blame_messages.ErrorCode.ERR_GW_NOT_START;
+                    errorCode = blame_messages.ErrorCode.ERR_GW_NOT_START;
                     break;
                 case 402:
-                    t_error = blame_messages.ErrorCode.ERR_GW_NO_TARGET;
+                    errorCode = blame_messages.ErrorCode.ERR_GW_NO_TARGET;
                     break;
                 case 411:
-                    t_error = blame_messages.ErrorCode.ERR_NO_GYM_BADGE;
+                    errorCode = blame_messages.ErrorCode.ERR_NO_GYM_BADGE;
                     break;
                 case 412:
-                    t_error = blame_messages.ErrorCode.ERR_NO_ADVENTURE_POINT;
+                    errorCode = blame_messages.ErrorCode.ERR_NO_ADVENTURE_POINT;
                     break;
                 case 413:
-                    t_error = blame_messages.ErrorCode.ERR_NO_MINE_POINT;
+                    errorCode = blame_messages.ErrorCode.ERR_NO_MINE_POINT;
                     break;
                 case 461:
-                    t_error = blame_messages.ErrorCode.ERR_NPC_PROMOTION_ACTIVITY_IS_NOT_OPEN;
+                    errorCode = blame_messages.ErrorCode.ERR_NPC_PROMOTION_ACTIVITY_IS_NOT_OPEN;
                     break;
                 case 462:
-                    t_error = blame_messages.ErrorCode.ERR_NPC_PROMOTION_ACTIVITY_ALREADY_FINISH;
+                    errorCode = blame_messages.ErrorCode.ERR_NPC_PROMOTION_ACTIVITY_ALREADY_FINISH;
                     break;
                 case 471:
-                    t_error = blame_messages.ErrorCode.ERR_JOURNAL_FINISH;
+                    errorCode = blame_messages.ErrorCode.ERR_JOURNAL_FINISH;
                     break;
                 case 491:
-                    t_error = blame_messages.ErrorCode.ERR_H_ENERGY_NOTENOUGH;
+                    errorCode = blame_messages.ErrorCode.ERR_H_ENERGY_NOTENOUGH;
                     break;
                 case 492:
-                    t_error = blame_messages.ErrorCode.ERR_H_PETFROZED;
+                    errorCode = blame_messages.ErrorCode.ERR_H_PETFROZED;
                     break;
                 case 511:
-                    t_error = blame_messages.ErrorCode.ERR_UGC_MINICLIP_EXCEED_MAX_CAPACITY;
+                    errorCode = blame_messages.ErrorCode.ERR_UGC_MINICLIP_EXCEED_MAX_CAPACITY;
                     break;
                 case 512:
-                    t_error = blame_messages.ErrorCode.ERR_UGC_MINICLIP_NOT_ALLOWED_PLACE;
+                    errorCode = blame_messages.ErrorCode.ERR_UGC_MINICLIP_NOT_ALLOWED_PLACE;
                     break;
                 case 521:
-                    t_error = blame_messages.ErrorCode.ERR_SYNC_MINICLIP_FAILED;
+                    errorCode = blame_messages.ErrorCode.ERR_SYNC_MINICLIP_FAILED;
                     break;
                 case 531:
-                    t_error = blame_messages.ErrorCode.ERR_BERRY_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.ERR_BERRY_ENOUGH;
                     break;
                 case 532:
-                    t_error = blame_messages.ErrorCode.ERR_BERRY_NONE;
+                    errorCode = blame_messages.ErrorCode.ERR_BERRY_NONE;
                     break;
                 case 533:
-                    t_error = blame_messages.ErrorCode.ERR_BERRY_BEEN_PICKED;
+                    errorCode = blame_messages.ErrorCode.ERR_BERRY_BEEN_PICKED;
                     break;
                 case 534:
-                    t_error = blame_messages.ErrorCode.ERR_BERRY_MAX_DAILY;
+                    errorCode = blame_messages.ErrorCode.ERR_BERRY_MAX_DAILY;
                     break;
                 case 541:
-                    t_error = blame_messages.ErrorCode.ERR_FLIGHT_CHARGE_VALID_TIME;
+                    errorCode = blame_messages.ErrorCode.ERR_FLIGHT_CHARGE_VALID_TIME;
                     break;
                 case 542:
-                    t_error = blame_messages.ErrorCode.ERR_FLIGHT_CHARGE_SKY_HIGH;
+                    errorCode = blame_messages.ErrorCode.ERR_FLIGHT_CHARGE_SKY_HIGH;
                     break;
                 case 551:
-                    t_error = blame_messages.ErrorCode.ERR_WD_NEED_LESSER_EFFECT_PILL;
+                    errorCode = blame_messages.ErrorCode.ERR_WD_NEED_LESSER_EFFECT_PILL;
                     break;
                 case 552:
-                    t_error = blame_messages.ErrorCode.ERR_WD_NEED_SURGAR;
+                    errorCode = blame_messages.ErrorCode.ERR_WD_NEED_SURGAR;
                     break;
                 case 553:
-                    t_error = blame_messages.ErrorCode.ERR_WD_NEED_SURGAR_PILL;
+                    errorCode = blame_messages.ErrorCode.ERR_WD_NEED_SURGAR_PILL;
                     break;
                 case 554:
-                    t_error = blame_messages.ErrorCode.ERR_WD_NEED_LAST_POKEMON_LIVE;
+                    errorCode = blame_messages.ErrorCode.ERR_WD_NEED_LAST_POKEMON_LIVE;
                     break;
                 case 555:
-                    t_error = blame_messages.ErrorCode.ERR_WD_NEED_FULL_HEALTH;
+                    errorCode = blame_messages.ErrorCode.ERR_WD_NEED_FULL_HEALTH;
                     break;
                 case 556:
-                    t_error = blame_messages.ErrorCode.ERR_WD_NOT_ON_GW_SCOUT_LIST;
+                    errorCode = blame_messages.ErrorCode.ERR_WD_NOT_ON_GW_SCOUT_LIST;
                     break;
                 case 561:
-                    t_error = blame_messages.ErrorCode.ERR_NEED_TRANS_CHANGE_POSITION;
+                    errorCode = blame_messages.ErrorCode.ERR_NEED_TRANS_CHANGE_POSITION;
                     break;
                 case 571:
-                    t_error = blame_messages.ErrorCode.ERR_NEED_DOWNLOAD_UGC;
+                    errorCode = blame_messages.ErrorCode.ERR_NEED_DOWNLOAD_UGC;
                     break;
                 case 581:
-                    t_error = blame_messages.ErrorCode.ERR_NEED_UPLOAD_NEW_MINICLIP;
+                    errorCode = blame_messages.ErrorCode.ERR_NEED_UPLOAD_NEW_MINICLIP;
                     break;
                 case 601:
-                    t_error = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_TIME_EXPIRE;
+                    errorCode = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_TIME_EXPIRE;
                     break;
                 case 602:
-                    t_error = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_NUM_EXPIRE;
+                    errorCode = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_NUM_EXPIRE;
                     break;
                 case 603:
-                    t_error = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_NOT_IN_RECOMMEND;
+                    errorCode = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_NOT_IN_RECOMMEND;
                     break;
                 case 604:
-                    t_error = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_YOUR_FRIEND;
+                    errorCode = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_YOUR_FRIEND;
                     break;
                 case 611:
-                    t_error = blame_messages.ErrorCode.ERR_ATTENDANCE_ALREADY_CHECK;
+                    errorCode = blame_messages.ErrorCode.ERR_ATTENDANCE_ALREADY_CHECK;
                     break;
                 case 612:
-                    t_error = blame_messages.ErrorCode.ERR_ATTENDANCE_NOT_YET_SIGNING;
+                    errorCode = blame_messages.ErrorCode.ERR_ATTENDANCE_NOT_YET_SIGNING;
                     break;
                 case 621:
-                    t_error = blame_messages.ErrorCode.ERR_NEED_GW_FIELD;
+                    errorCode = blame_messages.ErrorCode.ERR_NEED_GW_FIELD;
                     break;
                 case 622:
-                    t_error = blame_messages.ErrorCode.ERR_GW_NO_SCOUT_TARGET;
+                    errorCode = blame_messages.ErrorCode.ERR_GW_NO_SCOUT_TARGET;
                     break;
                 case 623:
-                    t_error = blame_messages.ErrorCode.ERR_GW_SET_SQUAD_TARGET_NOT_IN_FIELD;
+                    errorCode = blame_messages.ErrorCode.ERR_GW_SET_SQUAD_TARGET_NOT_IN_FIELD;
                     break;
                 case 631:
-                    t_error = blame_messages.ErrorCode.ERR_NEW_BAG_REDEEM_NEED_CHAMPIONSHIP;
+                    errorCode = blame_messages.ErrorCode.ERR_NEW_BAG_REDEEM_NEED_CHAMPIONSHIP;
                     break;
                 case 632:
-                    t_error = blame_messages.ErrorCode.ERR_NEW_BAG_REDEEM_SPENT_OUT;
+                    errorCode = blame_messages.ErrorCode.ERR_NEW_BAG_REDEEM_SPENT_OUT;
                     break;
                 case 641:
-                    t_error = blame_messages.ErrorCode.ERR_MAIL_BOX_EMPTY;
+                    errorCode = blame_messages.ErrorCode.ERR_MAIL_BOX_EMPTY;
                     break;
                 case 642:
-                    t_error = blame_messages.ErrorCode.ERR_MAIL_BOX_NO_ATTACHMENT;
+                    errorCode = blame_messages.ErrorCode.ERR_MAIL_BOX_NO_ATTACHMENT;
                     break;
                 case 643:
-                    t_error = blame_messages.ErrorCode.ERR_MAIL_BOX_NO_READ;
+                    errorCode = blame_messages.ErrorCode.ERR_MAIL_BOX_NO_READ;
                     break;
                 case 651:
-                    t_error = blame_messages.ErrorCode.ERR_TREASURE_DIG_TARGET_TIMEOUT;
+                    errorCode = blame_messages.ErrorCode.ERR_TREASURE_DIG_TARGET_TIMEOUT;
                     break;
                 case 652:
-                    t_error = blame_messages.ErrorCode.ERR_TREASURE_DIG_PET_NOT_AVAILABLE;
+                    errorCode = blame_messages.ErrorCode.ERR_TREASURE_DIG_PET_NOT_AVAILABLE;
                     break;
                 case 653:
-                    t_error = blame_messages.ErrorCode.ERR_TREASURE_INSPECT_PET_NOT_AVAILABLE;
+                    errorCode = blame_messages.ErrorCode.ERR_TREASURE_INSPECT_PET_NOT_AVAILABLE;
                     break;
                 case 654:
-                    t_error = blame_messages.ErrorCode.ERR_TREASURE_INSPECT_PET_IS_SWAP_OUT;
+                    errorCode = blame_messages.ErrorCode.ERR_TREASURE_INSPECT_PET_IS_SWAP_OUT;
                     break;
                 case 661:
-                    t_error = blame_messages.ErrorCode.ERR_ITEM_AMULET_EXCEED_MAX;
+                    errorCode = blame_messages.ErrorCode.ERR_ITEM_AMULET_EXCEED_MAX;
                     break;
                 case 671:
-                    t_error = blame_messages.ErrorCode.ERR_BOTTLE_NOT_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.ERR_BOTTLE_NOT_ENOUGH;
                     break;
                 case 672:
-                    t_error = blame_messages.ErrorCode.ERR_BOTTLE_NOT_ACTIVE;
+                    errorCode = blame_messages.ErrorCode.ERR_BOTTLE_NOT_ACTIVE;
                     break;
                 case 673:
-                    t_error = blame_messages.ErrorCode.ERR_TREASURE_STREET_REACH_FINDER_HEAD_LIMIT;
+                    errorCode = blame_messages.ErrorCode.ERR_TREASURE_STREET_REACH_FINDER_HEAD_LIMIT;
                     break;
                 case 674:
-                    t_error = blame_messages.ErrorCode.ERR_TREASURE_STREET_REACH_FESTIVAL_LIMIT;
+                    errorCode = blame_messages.ErrorCode.ERR_TREASURE_STREET_REACH_FESTIVAL_LIMIT;
                     break;
                 case 675:
-                    t_error = blame_messages.ErrorCode.ERR_TREASURE_STREET_STICKER_NOT_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.ERR_TREASURE_STREET_STICKER_NOT_ENOUGH;
                     break;
                 case 676:
-                    t_error = blame_messages.ErrorCode.ERR_TREASURE_STREET_STICKER_MAX_DAILY;
+                    errorCode = blame_messages.ErrorCode.ERR_TREASURE_STREET_STICKER_MAX_DAILY;
                     break;
                 case 681:
-                    t_error = blame_messages.ErrorCode.ERR_HARBOR_STREET_REACH_FINDER_HEAD_LIMIT;
+                    errorCode = blame_messages.ErrorCode.ERR_HARBOR_STREET_REACH_FINDER_HEAD_LIMIT;
                     break;
                 case 682:
-                    t_error = blame_messages.ErrorCode.ERR_HARBOR_STREET_REACH_FESTIVAL_LIMIT;
+                    errorCode = blame_messages.ErrorCode.ERR_HARBOR_STREET_REACH_FESTIVAL_LIMIT;
                     break;
                 case 683:
-                    t_error = blame_messages.ErrorCode.ERR_HARBOR_STREET_STICKER_MAX_DAILY;
+                    errorCode = blame_messages.ErrorCode.ERR_HARBOR_STREET_STICKER_MAX_DAILY;
                     break;
                 case 691:
-                    t_error = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_COLLECTION_MAX_ONE_DAY;
+                    errorCode = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_COLLECTION_MAX_ONE_DAY;
                     break;
                 case 692:
-                    t_error = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_COLLECTION_MAX_EACH;
+                    errorCode = blame_messages.ErrorCode.ERR_EVOLUTION_VISIT_COLLECTION_MAX_EACH;
                     break;
                 case 701:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_WEEKLY_CONTI_NOT_FINISH;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_WEEKLY_CONTI_NOT_FINISH;
                     break;
                 case 702:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_CONTI_ALREADY_ACQUIRE;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_CONTI_ALREADY_ACQUIRE;
                     break;
                 case 703:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_CONTI_NOT_YET;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_CONTI_NOT_YET;
                     break;
                 case 711:
-                    t_error = blame_messages.ErrorCode.ERR_NIGHTMARE_INCOMPLETE;
+                    errorCode = blame_messages.ErrorCode.ERR_NIGHTMARE_INCOMPLETE;
                     break;
                 case 712:
-                    t_error = blame_messages.ErrorCode.ERR_NIGHTMARE_LOCK_THIS_TIME;
+                    errorCode = blame_messages.ErrorCode.ERR_NIGHTMARE_LOCK_THIS_TIME;
                     break;
                 case 713:
-                    t_error = blame_messages.ErrorCode.ERR_NIGHTMARE_DIFFICULTY_ISSUE;
+                    errorCode = blame_messages.ErrorCode.ERR_NIGHTMARE_DIFFICULTY_ISSUE;
                     break;
                 case 721:
-                    t_error = blame_messages.ErrorCode.ERR_GUILD_MEMBER_LEFT_TOO_MUCH_CONTI;
+                    errorCode = blame_messages.ErrorCode.ERR_GUILD_MEMBER_LEFT_TOO_MUCH_CONTI;
                     break;
                 case 731:
-                    t_error = blame_messages.ErrorCode.ERR_TRADE_MONEY_DEFICIENCE;
+                    errorCode = blame_messages.ErrorCode.ERR_TRADE_MONEY_DEFICIENCE;
                     break;
                 case 732:
-                    t_error = blame_messages.ErrorCode.ERR_TRADE_POKEMON;
+                    errorCode = blame_messages.ErrorCode.ERR_TRADE_POKEMON;
                     break;
                 case 741:
-                    t_error = blame_messages.ErrorCode.ERR_HEADWEAR_ACTIVEMENT;
+                    errorCode = blame_messages.ErrorCode.ERR_HEADWEAR_ACTIVEMENT;
                     break;
                 case 742:
-                    t_error = blame_messages.ErrorCode.ERR_HEADWEAR_UNLOCK;
+                    errorCode = blame_messages.ErrorCode.ERR_HEADWEAR_UNLOCK;
                     break;
                 case 751:
-                    t_error = blame_messages.ErrorCode.ERR_CAMPING_NOT_IN_FIELD;
+                    errorCode = blame_messages.ErrorCode.ERR_CAMPING_NOT_IN_FIELD;
                     break;
                 case 752:
-                    t_error = blame_messages.ErrorCode.ERR_CAMPING_ALREADY_FARM;
+                    errorCode = blame_messages.ErrorCode.ERR_CAMPING_ALREADY_FARM;
                     break;
                 case 761:
-                    t_error = blame_messages.ErrorCode.ERR_BALLTRICK_GIFT_NOT_QUALIFY;
+                    errorCode = blame_messages.ErrorCode.ERR_BALLTRICK_GIFT_NOT_QUALIFY;
                     break;
                 case 762:
-                    t_error = blame_messages.ErrorCode.ERR_BALLTRICK_GIFT_EXPIRED;
+                    errorCode = blame_messages.ErrorCode.ERR_BALLTRICK_GIFT_EXPIRED;
                     break;
                 case 763:
-                    t_error = blame_messages.ErrorCode.ERR_BALLTRICK_GIFT_MONEY_NOTENOUGH;
+                    errorCode = blame_messages.ErrorCode.ERR_BALLTRICK_GIFT_MONEY_NOTENOUGH;
                     break;
                 case 771:
-                    t_error = blame_messages.ErrorCode.ERR_GB_TOO_FAR_AWAY;
+                    errorCode = blame_messages.ErrorCode.ERR_GB_TOO_FAR_AWAY;
                     break;
                 case 772:
-                    t_error = blame_messages.ErrorCode.ERR_GB_TOO_LOW_LEVEL;
+                    errorCode = blame_messages.ErrorCode.ERR_GB_TOO_LOW_LEVEL;
                     break;
                 case 773:
-                    t_error = blame_messages.ErrorCode.ERR_GB_NONE_PET;
+                    errorCode = blame_messages.ErrorCode.ERR_GB_NONE_PET;
                     break;
                 case 774:
-                    t_error = blame_messages.ErrorCode.ERR_GB_PET_NOT_AVAILABLE;
+                    errorCode = blame_messages.ErrorCode.ERR_GB_PET_NOT_AVAILABLE;
                     break;
                 case 775:
-                    t_error = blame_messages.ErrorCode.ERR_GB_DIFFERENT_REGION;
+                    errorCode = blame_messages.ErrorCode.ERR_GB_DIFFERENT_REGION;
                     break;
                 case 776:
-                    t_error = blame_messages.ErrorCode.ERR_CANT_LEVELUP_TO_MAX;
+                    errorCode = blame_messages.ErrorCode.ERR_CANT_LEVELUP_TO_MAX;
                     break;
                 case 781:
-                    t_error = blame_messages.ErrorCode.ERR_REDEEM_CODE_IS_ONCE;
+                    errorCode = blame_messages.ErrorCode.ERR_REDEEM_CODE_IS_ONCE;
                     break;
                 case 790:
-                    t_error = blame_messages.ErrorCode.ERR_PED_IS_NOT_EGG;
+                    errorCode = blame_messages.ErrorCode.ERR_PED_IS_NOT_EGG;
                     break;
                 case 791:
-                    t_error = blame_messages.ErrorCode.ERR_POKEMON_TOTHER;
+                    errorCode = blame_messages.ErrorCode.ERR_POKEMON_TOTHER;
                     break;
                 case 792:
-                    t_error = blame_messages.ErrorCode.ERR_TRADE_TOO_MANY_TIME;
+                    errorCode = blame_messages.ErrorCode.ERR_TRADE_TOO_MANY_TIME;
                     break;
                 case 800:
-                    t_error = blame_messages.ErrorCode.ERR_EQUAL_NOTFOUND;
+                    errorCode = blame_messages.ErrorCode.ERR_EQUAL_NOTFOUND;
                     break;
                 case 801:
-                    t_error = blame_messages.ErrorCode.ERR_EQUAL_FULLSLOT;
+                    errorCode = blame_messages.ErrorCode.ERR_EQUAL_FULLSLOT;
                     break;
                 case 802:
-                    t_error = blame_messages.ErrorCode.ERR_REWARD_HASFECTCH;
+                    errorCode = blame_messages.ErrorCode.ERR_REWARD_HASFECTCH;
                     break;
                 case 803:
-                    t_error = blame_messages.ErrorCode.ERR_BALLTRICK_LIMITED_PRODUCT_IS_OFFSHELF;
+                    errorCode = blame_messages.ErrorCode.ERR_BALLTRICK_LIMITED_PRODUCT_IS_OFFSHELF;
                     break;
                 case 804:
-                    t_error = blame_messages.ErrorCode.ERR_CFT_SCOUT_FIELD_NOT_AVAIABLE;
+                    errorCode = blame_messages.ErrorCode.ERR_CFT_SCOUT_FIELD_NOT_AVAIABLE;
                     break;
                 case 805:
-                    t_error = blame_messages.ErrorCode.ERR_CFT_NOT_WITHIN_RADIUS;
+                    errorCode = blame_messages.ErrorCode.ERR_CFT_NOT_WITHIN_RADIUS;
                     break;
                 case 806:
-                    t_error = blame_messages.ErrorCode.ERR_CFT_NOT_FIGHT_IN_UPPER_LEVEL;
+                    errorCode = blame_messages.ErrorCode.ERR_CFT_NOT_FIGHT_IN_UPPER_LEVEL;
                     break;
                 case 807:
-                    t_error = blame_messages.ErrorCode.ERR_CFT_SCOUT_NOT_IN_SQUAD;
+                    errorCode = blame_messages.ErrorCode.ERR_CFT_SCOUT_NOT_IN_SQUAD;
                     break;
                 case 808:
-                    t_error = blame_messages.ErrorCode.ERR_BALLTRICK_SEND_MESSAGE_FORBIDDEN;
+                    errorCode = blame_messages.ErrorCode.ERR_BALLTRICK_SEND_MESSAGE_FORBIDDEN;
                     break;
                 case 809:
-                    t_error = blame_messages.ErrorCode.ERR_CAMPING_BUILD_COST_NOT_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.ERR_CAMPING_BUILD_COST_NOT_ENOUGH;
                     break;
                 case 810:
-                    t_error = blame_messages.ErrorCode.ERR_MISSION_NOT_OPEN;
+                    errorCode = blame_messages.ErrorCode.ERR_MISSION_NOT_OPEN;
                     break;
                 // Any number not listed above, including gaps such as 22 or 24, makes the reader
                 // throw. The error_code assignment below is then never reached and the whole
@@ -774,7 +774,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     break;
                 }
                 // The decoded code replaces any earlier value from a repeated field 1.
-                instance.error_code = t_error;
+                instance.error_code = errorCode;
                 continue;
             case 2:
                 if (instance == null)
@@ -790,10 +790,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                 case 1:
-                    t_status = blame_messages.AttendanceStatus.NOT_YET;
+                    status = blame_messages.AttendanceStatus.NOT_YET;
                     break;
                 case 2:
-                    t_status = blame_messages.AttendanceStatus.ALREADY_RECEIVE;
+                    status = blame_messages.AttendanceStatus.ALREADY_RECEIVE;
                     break;
                 default:
                     // Throws for an unknown status, so instance.status is assigned only with
@@ -801,7 +801,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     source.ThrowEnumException(typeof(blame_messages.AttendanceStatus), value);
                     break;
                 }
-                instance.status = t_status;
+                instance.status = status;
                 continue;
             case 3:
                 if (instance == null)

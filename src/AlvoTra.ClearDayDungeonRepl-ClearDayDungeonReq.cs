@@ -7,15 +7,15 @@ public sealed partial class AlvoTra : TypeModel {
     /// arrives, or at the end if none arrive, so empty input still yields a non-null reply.
     /// </summary>
     private static blame_messages.ClearDayDungeonRepl Read(blame_messages.ClearDayDungeonRepl a, global::ProtoBuf.ProtoReader b) {
-        int c;
+        int field;
         // Holds the decoded error code between the inner switch and the assignment. It starts at
         // the enum's zero default, but it is only copied into a.error_code after a field 1 value
         // has been matched, so a reply without field 1 leaves error_code as it already was.
-        blame_messages.ErrorCode d = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         // ReadFieldHeader returns the field number, or zero once the message or sub-item is
         // exhausted, which ends the loop. A field number that appears more than once is handled
         // each time, so for field 1 the last value read wins.
-        while ((c = b.ReadFieldHeader()) > 0) switch (c) {
+        while ((field = b.ReadFieldHeader()) > 0) switch (field) {
             // Any field number other than 1 or 2 is kept as extension data on the instance rather
             // than skipped. This lets a message from a newer schema pass through this reader and
             // be written back out without losing data.
@@ -32,731 +32,731 @@ public sealed partial class AlvoTra : TypeModel {
             // The raw wire number is read here and translated by the explicit table below instead
             // of being cast. Each case names its enum member directly, so the wire numbers do not
             // rely on the enum's underlying values matching them.
-            int e = b.ReadInt32();
+            int value = b.ReadInt32();
             // The accepted wire numbers are sparse. Gaps such as 22, 24, 29 or 30 have no case and
             // fall to the default branch, as do negative numbers and anything above 810. Adding a
             // new code means adding a case here as well as an enum member.
-            switch (e) {
+            switch (value) {
                 case 0: 
-                d = blame_messages.ErrorCode.ERR_NO ;
+                errorCode = blame_messages.ErrorCode.ERR_NO ;
                 break;
                 case 1: 
-                d = blame_messages.ErrorCode.ERR_ALREADY_LOGIN ;
+                errorCode = blame_messages.ErrorCode.ERR_ALREADY_LOGIN ;
                 break;
                 case 2: 
-                d = blame_messages.ErrorCode.ERR_AUTH ;
+                errorCode = blame_messages.ErrorCode.ERR_AUTH ;
                 break;
                 case 3: 
-                d = blame_messages.ErrorCode.ERR_DATABASE_FAIL ;
+                errorCode = blame_messages.ErrorCode.ERR_DATABASE_FAIL ;
                 break;
                 case 4: 
-                d = blame_messages.ErrorCode.ERR_REPEATED_LOGIN ;
+                errorCode = blame_messages.ErrorCode.ERR_REPEATED_LOGIN ;
                 break;
                 case 5: 
-                d = blame_messages.ErrorCode.ERR_NOT_EXIST ;
+                errorCode = blame_messages.ErrorCode.ERR_NOT_EXIST ;
                 break;
                 case 6: 
-                d = blame_messages.ErrorCode.ERR_STRTRANSTOINT ;
+                errorCode = blame_messages.ErrorCode.ERR_STRTRANSTOINT ;
                 break;
                 case 7: 
-                d = blame_messages.ErrorCode.ERR_REDISCONNECT ;
+                errorCode = blame_messages.ErrorCode.ERR_REDISCONNECT ;
                 break;
                 case 8: 
-                d = blame_messages.ErrorCode.ERR_REDIS_OPERATE ;
+                errorCode = blame_messages.ErrorCode.ERR_REDIS_OPERATE ;
                 break;
                 case 9: 
-                d = blame_messages.ErrorCode.ERR_CONNECT_GATE_KEY_ERROR ;
+                errorCode = blame_messages.ErrorCode.ERR_CONNECT_GATE_KEY_ERROR ;
                 break;
                 case 10: 
-                d = blame_messages.ErrorCode.MODULE_ID_MALL ;
+                errorCode = blame_messages.ErrorCode.MODULE_ID_MALL ;
                 break;
                 case 11: 
-                d = blame_messages.ErrorCode.ERR_REQUEST_REPEATED ;
+                errorCode = blame_messages.ErrorCode.ERR_REQUEST_REPEATED ;
                 break;
                 case 12: 
-                d = blame_messages.ErrorCode.ERR_ZONE_IS_ALREADY_DISCONNECTED ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_IS_ALREADY_DISCONNECTED ;
                 break;
                 case 13: 
-                d = blame_messages.ErrorCode.ERR_ONLY_BLIND_ZONE_CAN_BE_CONNECT ;
+                errorCode = blame_messages.ErrorCode.ERR_ONLY_BLIND_ZONE_CAN_BE_CONNECT ;
                 break;
                 case 14: 
-                d = blame_messages.ErrorCode.ERR_ZONE_NOT_EXIST ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_NOT_EXIST ;
                 break;
                 case 15: 
-                d = blame_messages.ErrorCode.ERR_ZONE_BINDACTOR_REPEAT ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_BINDACTOR_REPEAT ;
                 break;
                 case 16: 
-                d = blame_messages.ErrorCode.ERR_ZONE_BINDACTOR_FAILED ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_BINDACTOR_FAILED ;
                 break;
                 case 17: 
-                d = blame_messages.ErrorCode.ERR_ZONE_UNC ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_UNC ;
                 break;
                 case 18: 
-                d = blame_messages.ErrorCode.ERR_ZONE_DOTNET ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_DOTNET ;
                 break;
                 case 19: 
-                d = blame_messages.ErrorCode.ERR_ZONE_CONNECT ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_CONNECT ;
                 break;
                 case 20: 
-                d = blame_messages.ErrorCode.ERR_ZONE_LOGIN ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_LOGIN ;
                 break;
                 case 21: 
-                d = blame_messages.ErrorCode.ERR_ZONE_TIMEOUT ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_TIMEOUT ;
                 break;
                 case 23: 
-                d = blame_messages.ErrorCode.ERR_SIGN ;
+                errorCode = blame_messages.ErrorCode.ERR_SIGN ;
                 break;
                 case 25: 
-                d = blame_messages.ErrorCode.ERR_EQUIP_LEVEL_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_EQUIP_LEVEL_MAX ;
                 break;
                 case 26: 
-                d = blame_messages.ErrorCode.ERR_MONEY_NOT_ENOUGH ;
+                errorCode = blame_messages.ErrorCode.ERR_MONEY_NOT_ENOUGH ;
                 break;
                 case 27: 
-                d = blame_messages.ErrorCode.ERR_DIAMOND_NOT_ENOUGH ;
+                errorCode = blame_messages.ErrorCode.ERR_DIAMOND_NOT_ENOUGH ;
                 break;
                 case 28: 
-                d = blame_messages.ErrorCode.ERR_EQUIP_BASELEVEL_NOMATCH ;
+                errorCode = blame_messages.ErrorCode.ERR_EQUIP_BASELEVEL_NOMATCH ;
                 break;
                 case 31: 
-                d = blame_messages.ErrorCode.ERR_ACTOR_VIPMAX ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTOR_VIPMAX ;
                 break;
                 case 41: 
-                d = blame_messages.ErrorCode.ERR_MISS_ALREADY_FINISH ;
+                errorCode = blame_messages.ErrorCode.ERR_MISS_ALREADY_FINISH ;
                 break;
                 case 42: 
-                d = blame_messages.ErrorCode.ERR_MISS_ZONE ;
+                errorCode = blame_messages.ErrorCode.ERR_MISS_ZONE ;
                 break;
                 case 43: 
-                d = blame_messages.ErrorCode.ERR_MISS_DIALOG_POINT ;
+                errorCode = blame_messages.ErrorCode.ERR_MISS_DIALOG_POINT ;
                 break;
                 case 44: 
-                d = blame_messages.ErrorCode.ERR_MISS_TASK_DIC ;
+                errorCode = blame_messages.ErrorCode.ERR_MISS_TASK_DIC ;
                 break;
                 case 45: 
-                d = blame_messages.ErrorCode.ERR_MISS_OPEN_DOOR ;
+                errorCode = blame_messages.ErrorCode.ERR_MISS_OPEN_DOOR ;
                 break;
                 case 46: 
-                d = blame_messages.ErrorCode.ERR_MISS_FINISH_CONDITION ;
+                errorCode = blame_messages.ErrorCode.ERR_MISS_FINISH_CONDITION ;
                 break;
                 case 47: 
-                d = blame_messages.ErrorCode.ERR_MISS_FINDRANK ;
+                errorCode = blame_messages.ErrorCode.ERR_MISS_FINDRANK ;
                 break;
                 case 48: 
-                d = blame_messages.ErrorCode.ERR_MISS_SYS ;
+                errorCode = blame_messages.ErrorCode.ERR_MISS_SYS ;
                 break;
                 case 49: 
-                d = blame_messages.ErrorCode.ERR_MISS_UNOPEN ;
+                errorCode = blame_messages.ErrorCode.ERR_MISS_UNOPEN ;
                 break;
                 case 51: 
-                d = blame_messages.ErrorCode.ERR_WING_UNOPEN ;
+                errorCode = blame_messages.ErrorCode.ERR_WING_UNOPEN ;
                 break;
                 case 52: 
-                d = blame_messages.ErrorCode.ERR_TRIAL_ONE_HOUR ;
+                errorCode = blame_messages.ErrorCode.ERR_TRIAL_ONE_HOUR ;
                 break;
                 case 53: 
-                d = blame_messages.ErrorCode.ERR_IN_RETREAT ;
+                errorCode = blame_messages.ErrorCode.ERR_IN_RETREAT ;
                 break;
                 case 54: 
-                d = blame_messages.ErrorCode.ERR_GET_RETREAT ;
+                errorCode = blame_messages.ErrorCode.ERR_GET_RETREAT ;
                 break;
                 case 61: 
-                d = blame_messages.ErrorCode.ERR_CLIMB_CLEAR ;
+                errorCode = blame_messages.ErrorCode.ERR_CLIMB_CLEAR ;
                 break;
                 case 62: 
-                d = blame_messages.ErrorCode.ERR_CLIMB_FINISH ;
+                errorCode = blame_messages.ErrorCode.ERR_CLIMB_FINISH ;
                 break;
                 case 64: 
-                d = blame_messages.ErrorCode.ERR_HANG_COMBAT ;
+                errorCode = blame_messages.ErrorCode.ERR_HANG_COMBAT ;
                 break;
                 case 65: 
-                d = blame_messages.ErrorCode.ERR_HANG_SET ;
+                errorCode = blame_messages.ErrorCode.ERR_HANG_SET ;
                 break;
                 case 66: 
-                d = blame_messages.ErrorCode.ERR_HANG_UNUSE ;
+                errorCode = blame_messages.ErrorCode.ERR_HANG_UNUSE ;
                 break;
                 case 71: 
-                d = blame_messages.ErrorCode.ERR_RECOMMEND_RIDE_LEVEL ;
+                errorCode = blame_messages.ErrorCode.ERR_RECOMMEND_RIDE_LEVEL ;
                 break;
                 case 72: 
-                d = blame_messages.ErrorCode.ERR_RIDE_MONTH_LEVEL_NO ;
+                errorCode = blame_messages.ErrorCode.ERR_RIDE_MONTH_LEVEL_NO ;
                 break;
                 case 73: 
-                d = blame_messages.ErrorCode.ERR_RIDE_CHANCE_NO ;
+                errorCode = blame_messages.ErrorCode.ERR_RIDE_CHANCE_NO ;
                 break;
                 case 81: 
-                d = blame_messages.ErrorCode.ERR_MINERAL_MAX_LEVEL ;
+                errorCode = blame_messages.ErrorCode.ERR_MINERAL_MAX_LEVEL ;
                 break;
                 case 82: 
-                d = blame_messages.ErrorCode.ERR_MINERAL_MIN ;
+                errorCode = blame_messages.ErrorCode.ERR_MINERAL_MIN ;
                 break;
                 case 83: 
-                d = blame_messages.ErrorCode.ERR_MINERAL_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_MINERAL_MAX ;
                 break;
                 case 84: 
-                d = blame_messages.ErrorCode.ERR_EQUIP_UNIQUE_EXIST ;
+                errorCode = blame_messages.ErrorCode.ERR_EQUIP_UNIQUE_EXIST ;
                 break;
                 case 85: 
-                d = blame_messages.ErrorCode.ERR_BUY_ZERO ;
+                errorCode = blame_messages.ErrorCode.ERR_BUY_ZERO ;
                 break;
                 case 86: 
-                d = blame_messages.ErrorCode.ERR_RUNE_SUBMIT_FAIL ;
+                errorCode = blame_messages.ErrorCode.ERR_RUNE_SUBMIT_FAIL ;
                 break;
                 case 87: 
-                d = blame_messages.ErrorCode.ERR_EQUIP_COLLECTION_INSUFFICIENT ;
+                errorCode = blame_messages.ErrorCode.ERR_EQUIP_COLLECTION_INSUFFICIENT ;
                 break;
                 case 93: 
-                d = blame_messages.ErrorCode.ERR_GOD_EQUIP_CONDITION ;
+                errorCode = blame_messages.ErrorCode.ERR_GOD_EQUIP_CONDITION ;
                 break;
                 case 101: 
-                d = blame_messages.ErrorCode.ERR_STRENGTHEN_LEVEL_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_STRENGTHEN_LEVEL_MAX ;
                 break;
                 case 102: 
-                d = blame_messages.ErrorCode.ERR_EQUIP_NO_MAKE ;
+                errorCode = blame_messages.ErrorCode.ERR_EQUIP_NO_MAKE ;
                 break;
                 case 104: 
-                d = blame_messages.ErrorCode.ERR_STAR_NO_OPEN ;
+                errorCode = blame_messages.ErrorCode.ERR_STAR_NO_OPEN ;
                 break;
                 case 105: 
-                d = blame_messages.ErrorCode.ERR_STAR_RELATIVE_NO ;
+                errorCode = blame_messages.ErrorCode.ERR_STAR_RELATIVE_NO ;
                 break;
                 case 106: 
-                d = blame_messages.ErrorCode.ERR_god_stone_unequip_repeat ;
+                errorCode = blame_messages.ErrorCode.ERR_god_stone_unequip_repeat ;
                 break;
                 case 112: 
-                d = blame_messages.ErrorCode.ERR_HERO_UPGRADE_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_HERO_UPGRADE_MAX ;
                 break;
                 case 113: 
-                d = blame_messages.ErrorCode.ERR_CULTIVATE_TODAY_COMPLETE ;
+                errorCode = blame_messages.ErrorCode.ERR_CULTIVATE_TODAY_COMPLETE ;
                 break;
                 case 114: 
-                d = blame_messages.ErrorCode.ERR_CULTIVATE_BUY_TIMES_FULL ;
+                errorCode = blame_messages.ErrorCode.ERR_CULTIVATE_BUY_TIMES_FULL ;
                 break;
                 case 115: 
-                d = blame_messages.ErrorCode.ERR_HERO_WINE_NO ;
+                errorCode = blame_messages.ErrorCode.ERR_HERO_WINE_NO ;
                 break;
                 case 121: 
-                d = blame_messages.ErrorCode.ERR_GET_PRAY_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_GET_PRAY_MAX ;
                 break;
                 case 122: 
-                d = blame_messages.ErrorCode.ERR_BUY_PRAY_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_BUY_PRAY_MAX ;
                 break;
                 case 123: 
-                d = blame_messages.ErrorCode.ERR_GOD_OPEN_CONDITION ;
+                errorCode = blame_messages.ErrorCode.ERR_GOD_OPEN_CONDITION ;
                 break;
                 case 131: 
-                d = blame_messages.ErrorCode.ERR_MATERIAL_NO ;
+                errorCode = blame_messages.ErrorCode.ERR_MATERIAL_NO ;
                 break;
                 case 132: 
-                d = blame_messages.ErrorCode.ERR_ENGRAVE_COMPLETE ;
+                errorCode = blame_messages.ErrorCode.ERR_ENGRAVE_COMPLETE ;
                 break;
                 case 133: 
-                d = blame_messages.ErrorCode.ERR_CARVE_NO_SIT ;
+                errorCode = blame_messages.ErrorCode.ERR_CARVE_NO_SIT ;
                 break;
                 case 134: 
-                d = blame_messages.ErrorCode.ERR_PORTRAIT_UPGRADE_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_PORTRAIT_UPGRADE_MAX ;
                 break;
                 case 141: 
-                d = blame_messages.ErrorCode.ERR_BOUNTY_EXIST ;
+                errorCode = blame_messages.ErrorCode.ERR_BOUNTY_EXIST ;
                 break;
                 case 151: 
-                d = blame_messages.ErrorCode.ERR_HOLE_EQUIP_COMPLETE ;
+                errorCode = blame_messages.ErrorCode.ERR_HOLE_EQUIP_COMPLETE ;
                 break;
                 case 152: 
-                d = blame_messages.ErrorCode.ERR_STONE_HASHOLE_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_STONE_HASHOLE_MAX ;
                 break;
                 case 153: 
-                d = blame_messages.ErrorCode.ERR_STONE_UPGRADE_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_STONE_UPGRADE_MAX ;
                 break;
                 case 171: 
-                d = blame_messages.ErrorCode.ERR_SMITH_GROW_FULL ;
+                errorCode = blame_messages.ErrorCode.ERR_SMITH_GROW_FULL ;
                 break;
                 case 172: 
-                d = blame_messages.ErrorCode.ERR_SMITH_COUNT_FULL ;
+                errorCode = blame_messages.ErrorCode.ERR_SMITH_COUNT_FULL ;
                 break;
                 case 173: 
-                d = blame_messages.ErrorCode.ERR_SMITH_ACTIVE ;
+                errorCode = blame_messages.ErrorCode.ERR_SMITH_ACTIVE ;
                 break;
                 case 174: 
-                d = blame_messages.ErrorCode.ERR_SMITH_NO_OPEN ;
+                errorCode = blame_messages.ErrorCode.ERR_SMITH_NO_OPEN ;
                 break;
                 case 181: 
-                d = blame_messages.ErrorCode.ERR_TITLE_FULL ;
+                errorCode = blame_messages.ErrorCode.ERR_TITLE_FULL ;
                 break;
                 case 191: 
-                d = blame_messages.ErrorCode.ERR_CHAT_NO_CACHE ;
+                errorCode = blame_messages.ErrorCode.ERR_CHAT_NO_CACHE ;
                 break;
                 case 192: 
-                d = blame_messages.ErrorCode.ERR_MAIL_NO_IN_CACHE ;
+                errorCode = blame_messages.ErrorCode.ERR_MAIL_NO_IN_CACHE ;
                 break;
                 case 193: 
-                d = blame_messages.ErrorCode.ERR_CHAT_REPEAT ;
+                errorCode = blame_messages.ErrorCode.ERR_CHAT_REPEAT ;
                 break;
                 case 194: 
-                d = blame_messages.ErrorCode.ERR_MAIL_EXIST ;
+                errorCode = blame_messages.ErrorCode.ERR_MAIL_EXIST ;
                 break;
                 case 195: 
-                d = blame_messages.ErrorCode.ERR_FRIEND_COMPLETE ;
+                errorCode = blame_messages.ErrorCode.ERR_FRIEND_COMPLETE ;
                 break;
                 case 196: 
-                d = blame_messages.ErrorCode.ERR_FRIEND_BEINGED_SELF ;
+                errorCode = blame_messages.ErrorCode.ERR_FRIEND_BEINGED_SELF ;
                 break;
                 case 197: 
-                d = blame_messages.ErrorCode.ERR_HIRE_NO_CACHE ;
+                errorCode = blame_messages.ErrorCode.ERR_HIRE_NO_CACHE ;
                 break;
                 case 201: 
-                d = blame_messages.ErrorCode.ERR_WING_SKILL_POINT_NOT_ENOUGH ;
+                errorCode = blame_messages.ErrorCode.ERR_WING_SKILL_POINT_NOT_ENOUGH ;
                 break;
                 case 202: 
-                d = blame_messages.ErrorCode.ERR_WING_SKILL_LEVLE_OVER ;
+                errorCode = blame_messages.ErrorCode.ERR_WING_SKILL_LEVLE_OVER ;
                 break;
                 case 203: 
-                d = blame_messages.ErrorCode.ERR_WING_APPEARANCE_HAS_NOT_BEEN_ACTIVED ;
+                errorCode = blame_messages.ErrorCode.ERR_WING_APPEARANCE_HAS_NOT_BEEN_ACTIVED ;
                 break;
                 case 204: 
-                d = blame_messages.ErrorCode.ERR_WING_APPEARANCE_DURATION_INFINITE ;
+                errorCode = blame_messages.ErrorCode.ERR_WING_APPEARANCE_DURATION_INFINITE ;
                 break;
                 case 205: 
-                d = blame_messages.ErrorCode.ERR_WING_APPEARANCE_IS_SPECIAL ;
+                errorCode = blame_messages.ErrorCode.ERR_WING_APPEARANCE_IS_SPECIAL ;
                 break;
                 case 211: 
-                d = blame_messages.ErrorCode.ERR_PARTNER_NO_HIGH_ITEMID ;
+                errorCode = blame_messages.ErrorCode.ERR_PARTNER_NO_HIGH_ITEMID ;
                 break;
                 case 212: 
-                d = blame_messages.ErrorCode.ERR_PARTNER_COMBINE_ERR ;
+                errorCode = blame_messages.ErrorCode.ERR_PARTNER_COMBINE_ERR ;
                 break;
                 case 214: 
-                d = blame_messages.ErrorCode.ERR_PARTNER_ULTRA_LEVEL_LIMIT ;
+                errorCode = blame_messages.ErrorCode.ERR_PARTNER_ULTRA_LEVEL_LIMIT ;
                 break;
                 case 215: 
-                d = blame_messages.ErrorCode.ERR_PARTNER_ULTRA_COLOR_LIMIT ;
+                errorCode = blame_messages.ErrorCode.ERR_PARTNER_ULTRA_COLOR_LIMIT ;
                 break;
                 case 216: 
-                d = blame_messages.ErrorCode.ERR_PARTNER_ULTRA_MONEY_LIMIT ;
+                errorCode = blame_messages.ErrorCode.ERR_PARTNER_ULTRA_MONEY_LIMIT ;
                 break;
                 case 221: 
-                d = blame_messages.ErrorCode.ERR_VIPRIGHT_NO ;
+                errorCode = blame_messages.ErrorCode.ERR_VIPRIGHT_NO ;
                 break;
                 case 222: 
-                d = blame_messages.ErrorCode.ERR_GET_VIPGIFT ;
+                errorCode = blame_messages.ErrorCode.ERR_GET_VIPGIFT ;
                 break;
                 case 223: 
-                d = blame_messages.ErrorCode.ERR_VIPGIFT_NO ;
+                errorCode = blame_messages.ErrorCode.ERR_VIPGIFT_NO ;
                 break;
                 case 231: 
-                d = blame_messages.ErrorCode.ERR_GRYPHON_NO ;
+                errorCode = blame_messages.ErrorCode.ERR_GRYPHON_NO ;
                 break;
                 case 232: 
-                d = blame_messages.ErrorCode.ERR_GRYPHON_COLOR_LIMIT_ILLEGALITY ;
+                errorCode = blame_messages.ErrorCode.ERR_GRYPHON_COLOR_LIMIT_ILLEGALITY ;
                 break;
                 case 233: 
-                d = blame_messages.ErrorCode.ERR_GRYPHON_SKILL_LIMIT_ILLEGALITY ;
+                errorCode = blame_messages.ErrorCode.ERR_GRYPHON_SKILL_LIMIT_ILLEGALITY ;
                 break;
                 case 234: 
-                d = blame_messages.ErrorCode.ERR_GRYPHON_SKILL_LIMIT_NOT_SAT ;
+                errorCode = blame_messages.ErrorCode.ERR_GRYPHON_SKILL_LIMIT_NOT_SAT ;
                 break;
                 case 235: 
-                d = blame_messages.ErrorCode.ERR_GRYPHON_SKILL_SOLT_FULL ;
+                errorCode = blame_messages.ErrorCode.ERR_GRYPHON_SKILL_SOLT_FULL ;
                 break;
                 case 241: 
-                d = blame_messages.ErrorCode.ERR_PEDAR_LEVLE_OVERFLOW ;
+                errorCode = blame_messages.ErrorCode.ERR_PEDAR_LEVLE_OVERFLOW ;
                 break;
                 case 251: 
-                d = blame_messages.ErrorCode.ERR_SKILL_FAIL ;
+                errorCode = blame_messages.ErrorCode.ERR_SKILL_FAIL ;
                 break;
                 case 261: 
-                d = blame_messages.ErrorCode.ERR_SPIRIT_NO_OPEN ;
+                errorCode = blame_messages.ErrorCode.ERR_SPIRIT_NO_OPEN ;
                 break;
                 case 271: 
-                d = blame_messages.ErrorCode.ERR_JEWEL_NOT_EXIST ;
+                errorCode = blame_messages.ErrorCode.ERR_JEWEL_NOT_EXIST ;
                 break;
                 case 281: 
-                d = blame_messages.ErrorCode.ERR_SPORTS_LEVLE_OVER ;
+                errorCode = blame_messages.ErrorCode.ERR_SPORTS_LEVLE_OVER ;
                 break;
                 case 291: 
-                d = blame_messages.ErrorCode.ERR_ZHANLING_SKILL_NO ;
+                errorCode = blame_messages.ErrorCode.ERR_ZHANLING_SKILL_NO ;
                 break;
                 case 301: 
-                d = blame_messages.ErrorCode.ERR_MONTH_CARD_BACK_ALREADY ;
+                errorCode = blame_messages.ErrorCode.ERR_MONTH_CARD_BACK_ALREADY ;
                 break;
                 case 311: 
-                d = blame_messages.ErrorCode.ERR_ACTIVITY_ALREADY_FINISH ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_ALREADY_FINISH ;
                 break;
                 case 321: 
-                d = blame_messages.ErrorCode.ERR_EQUIPSOUL_UNAPPLICABLE ;
+                errorCode = blame_messages.ErrorCode.ERR_EQUIPSOUL_UNAPPLICABLE ;
                 break;
                 case 322: 
-                d = blame_messages.ErrorCode.ERR_EQUIPSOUL_OUTBOUND ;
+                errorCode = blame_messages.ErrorCode.ERR_EQUIPSOUL_OUTBOUND ;
                 break;
                 case 323: 
-                d = blame_messages.ErrorCode.ERR_EQUIPSOUL_LVLLIMIT ;
+                errorCode = blame_messages.ErrorCode.ERR_EQUIPSOUL_LVLLIMIT ;
                 break;
                 case 324: 
-                d = blame_messages.ErrorCode.ERR_EQUIPSOUL_NOMONEY ;
+                errorCode = blame_messages.ErrorCode.ERR_EQUIPSOUL_NOMONEY ;
                 break;
                 case 325: 
-                d = blame_messages.ErrorCode.ERR_EQUIPSOUL_NO_MAKE ;
+                errorCode = blame_messages.ErrorCode.ERR_EQUIPSOUL_NO_MAKE ;
                 break;
                 case 331: 
-                d = blame_messages.ErrorCode.ERR_SEAL_OPEN_FALL ;
+                errorCode = blame_messages.ErrorCode.ERR_SEAL_OPEN_FALL ;
                 break;
                 case 333: 
-                d = blame_messages.ErrorCode.ERR_SEAL_NUM_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_SEAL_NUM_MAX ;
                 break;
                 case 334: 
-                d = blame_messages.ErrorCode.ERR_SEAL_BETTER ;
+                errorCode = blame_messages.ErrorCode.ERR_SEAL_BETTER ;
                 break;
                 case 341: 
-                d = blame_messages.ErrorCode.ERR_PACKAGE_FULL ;
+                errorCode = blame_messages.ErrorCode.ERR_PACKAGE_FULL ;
                 break;
                 case 342: 
-                d = blame_messages.ErrorCode.ERR_PACKAGE_OVERLAY_FULL ;
+                errorCode = blame_messages.ErrorCode.ERR_PACKAGE_OVERLAY_FULL ;
                 break;
                 case 351: 
-                d = blame_messages.ErrorCode.ERR_EXCHANGE_TODAY_MONEY_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_EXCHANGE_TODAY_MONEY_MAX ;
                 break;
                 case 352: 
-                d = blame_messages.ErrorCode.ERR_EXCHANGE_TODAY_DIAMOND_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_EXCHANGE_TODAY_DIAMOND_MAX ;
                 break;
                 case 353: 
-                d = blame_messages.ErrorCode.ERR_EXCHANGE_TARGET_EQUIP_OUT ;
+                errorCode = blame_messages.ErrorCode.ERR_EXCHANGE_TARGET_EQUIP_OUT ;
                 break;
                 case 361: 
-                d = blame_messages.ErrorCode.ERR_MAGIC_ABSENT ;
+                errorCode = blame_messages.ErrorCode.ERR_MAGIC_ABSENT ;
                 break;
                 case 362: 
-                d = blame_messages.ErrorCode.ERR_MAGIC_UNLOCK ;
+                errorCode = blame_messages.ErrorCode.ERR_MAGIC_UNLOCK ;
                 break;
                 case 363: 
-                d = blame_messages.ErrorCode.ERR_MAGIC_PUTON ;
+                errorCode = blame_messages.ErrorCode.ERR_MAGIC_PUTON ;
                 break;
                 case 364: 
-                d = blame_messages.ErrorCode.ERR_MAGIC_TAKEOFF ;
+                errorCode = blame_messages.ErrorCode.ERR_MAGIC_TAKEOFF ;
                 break;
                 case 371: 
-                d = blame_messages.ErrorCode.ERR_RANK_NOTYOUR ;
+                errorCode = blame_messages.ErrorCode.ERR_RANK_NOTYOUR ;
                 break;
                 case 372: 
-                d = blame_messages.ErrorCode.ERR_RANK_NOTFOUND ;
+                errorCode = blame_messages.ErrorCode.ERR_RANK_NOTFOUND ;
                 break;
                 case 373: 
-                d = blame_messages.ErrorCode.ERR_RANK_OPEN ;
+                errorCode = blame_messages.ErrorCode.ERR_RANK_OPEN ;
                 break;
                 case 374: 
-                d = blame_messages.ErrorCode.ERR_RANK_TYPE ;
+                errorCode = blame_messages.ErrorCode.ERR_RANK_TYPE ;
                 break;
                 case 375: 
-                d = blame_messages.ErrorCode.ERR_RANK_VALUE ;
+                errorCode = blame_messages.ErrorCode.ERR_RANK_VALUE ;
                 break;
                 case 381: 
-                d = blame_messages.ErrorCode.ERR_COURAGE_CHALLENGE_LEVEL_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_COURAGE_CHALLENGE_LEVEL_MAX ;
                 break;
                 case 382: 
-                d = blame_messages.ErrorCode.ERR_COURAGE_WAVE_NOT_FINISH ;
+                errorCode = blame_messages.ErrorCode.ERR_COURAGE_WAVE_NOT_FINISH ;
                 break;
                 case 391: 
-                d = blame_messages.ErrorCode.ERR_SHENSHOU_REBIRTH_LEVEL_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_SHENSHOU_REBIRTH_LEVEL_MAX ;
                 break;
                 case 392: 
-                d = blame_messages.ErrorCode.ERR_SHENSHOU_REBIRTH_LEVEL_LIMIT ;
+                errorCode = blame_messages.ErrorCode.ERR_SHENSHOU_REBIRTH_LEVEL_LIMIT ;
                 break;
                 case 393: 
-                d = blame_messages.ErrorCode.ERR_SHENSHOU_EVOLVE_LEVEL_LIMIT ;
+                errorCode = blame_messages.ErrorCode.ERR_SHENSHOU_EVOLVE_LEVEL_LIMIT ;
                 break;
                 case 401: 
-                d = blame_messages.ErrorCode.ERR_SINGINASSGIN_REWARD_ALREADY_GETED ;
+                errorCode = blame_messages.ErrorCode.ERR_SINGINASSGIN_REWARD_ALREADY_GETED ;
                 break;
                 case 402: 
-                d = blame_messages.ErrorCode.ERR_SINGINASSGIN_SIGN_ALREADY ;
+                errorCode = blame_messages.ErrorCode.ERR_SINGINASSGIN_SIGN_ALREADY ;
                 break;
                 case 411: 
-                d = blame_messages.ErrorCode.ERR_STRENGTHEN_NOT_OPEN ;
+                errorCode = blame_messages.ErrorCode.ERR_STRENGTHEN_NOT_OPEN ;
                 break;
                 case 412: 
-                d = blame_messages.ErrorCode.ERR_CHAMPION_FINISH_AND_NO_FULSH ;
+                errorCode = blame_messages.ErrorCode.ERR_CHAMPION_FINISH_AND_NO_FULSH ;
                 break;
                 case 413: 
-                d = blame_messages.ErrorCode.ERR_BUY_COUNT_FULL ;
+                errorCode = blame_messages.ErrorCode.ERR_BUY_COUNT_FULL ;
                 break;
                 case 461: 
-                d = blame_messages.ErrorCode.ERR_TOWER_CLIMB_CLEAR ;
+                errorCode = blame_messages.ErrorCode.ERR_TOWER_CLIMB_CLEAR ;
                 break;
                 case 462: 
-                d = blame_messages.ErrorCode.ERR_TOWER_CLIMB_FINISH ;
+                errorCode = blame_messages.ErrorCode.ERR_TOWER_CLIMB_FINISH ;
                 break;
                 case 471: 
-                d = blame_messages.ErrorCode.ERR_THUNDERBALL_COMBAT ;
+                errorCode = blame_messages.ErrorCode.ERR_THUNDERBALL_COMBAT ;
                 break;
                 case 491: 
-                d = blame_messages.ErrorCode.ERR_CAROLMSGBOX_COMBAT ;
+                errorCode = blame_messages.ErrorCode.ERR_CAROLMSGBOX_COMBAT ;
                 break;
                 case 492: 
-                d = blame_messages.ErrorCode.ERR_CAROLMSGBOX_SETTING ;
+                errorCode = blame_messages.ErrorCode.ERR_CAROLMSGBOX_SETTING ;
                 break;
                 case 511: 
-                d = blame_messages.ErrorCode.ERR_ARMY_ENTER_CD ;
+                errorCode = blame_messages.ErrorCode.ERR_ARMY_ENTER_CD ;
                 break;
                 case 512: 
-                d = blame_messages.ErrorCode.ERR_ARMY_DYNASTY_NO_OPEN ;
+                errorCode = blame_messages.ErrorCode.ERR_ARMY_DYNASTY_NO_OPEN ;
                 break;
                 case 521: 
-                d = blame_messages.ErrorCode.ERR_ARMY_MARKET_NUMBER_FULL ;
+                errorCode = blame_messages.ErrorCode.ERR_ARMY_MARKET_NUMBER_FULL ;
                 break;
                 case 531: 
-                d = blame_messages.ErrorCode.ERR_GROUP_NAME_EXIST ;
+                errorCode = blame_messages.ErrorCode.ERR_GROUP_NAME_EXIST ;
                 break;
                 case 532: 
-                d = blame_messages.ErrorCode.ERR_GROUP_SET_OVER_LIMIT ;
+                errorCode = blame_messages.ErrorCode.ERR_GROUP_SET_OVER_LIMIT ;
                 break;
                 case 533: 
-                d = blame_messages.ErrorCode.ERR_GROUP_PLAY_ID_NOT_EXIST ;
+                errorCode = blame_messages.ErrorCode.ERR_GROUP_PLAY_ID_NOT_EXIST ;
                 break;
                 case 534: 
-                d = blame_messages.ErrorCode.ROLE_NAME_LENGTH ;
+                errorCode = blame_messages.ErrorCode.ROLE_NAME_LENGTH ;
                 break;
                 case 541: 
-                d = blame_messages.ErrorCode.ERR_GROUP_NO_CHANGE ;
+                errorCode = blame_messages.ErrorCode.ERR_GROUP_NO_CHANGE ;
                 break;
                 case 542: 
-                d = blame_messages.ErrorCode.ERR_SET_HIGH_LEVEL_GROUP_NOT_BIGGER_LEVEL ;
+                errorCode = blame_messages.ErrorCode.ERR_SET_HIGH_LEVEL_GROUP_NOT_BIGGER_LEVEL ;
                 break;
                 case 551: 
-                d = blame_messages.ErrorCode.ERR_WING_STEP_LEVEL_NODE_NOEXIST ;
+                errorCode = blame_messages.ErrorCode.ERR_WING_STEP_LEVEL_NODE_NOEXIST ;
                 break;
                 case 552: 
-                d = blame_messages.ErrorCode.ERR_TRANSFER_ITEM_ENOUGH ;
+                errorCode = blame_messages.ErrorCode.ERR_TRANSFER_ITEM_ENOUGH ;
                 break;
                 case 553: 
-                d = blame_messages.ErrorCode.ERR_TRANSFER_CONSUME_ITEM_NOEXIST ;
+                errorCode = blame_messages.ErrorCode.ERR_TRANSFER_CONSUME_ITEM_NOEXIST ;
                 break;
                 case 554: 
-                d = blame_messages.ErrorCode.ERR_TRANSFER_CONSUME_ITEM_ENOUGH ;
+                errorCode = blame_messages.ErrorCode.ERR_TRANSFER_CONSUME_ITEM_ENOUGH ;
                 break;
                 case 555: 
-                d = blame_messages.ErrorCode.ERR_TRANSFER_CONSUME_ITEM_CONFIGLOST ;
+                errorCode = blame_messages.ErrorCode.ERR_TRANSFER_CONSUME_ITEM_CONFIGLOST ;
                 break;
                 case 556: 
-                d = blame_messages.ErrorCode.ERR_WING_GRYPHON_SKILL_NOTFIND_OR_DISCARD ;
+                errorCode = blame_messages.ErrorCode.ERR_WING_GRYPHON_SKILL_NOTFIND_OR_DISCARD ;
                 break;
                 case 561: 
-                d = blame_messages.ErrorCode.ERR_WING_GRYPHON_LEARN_ITEM_AMOUNT_NOT_ENOUGH ;
+                errorCode = blame_messages.ErrorCode.ERR_WING_GRYPHON_LEARN_ITEM_AMOUNT_NOT_ENOUGH ;
                 break;
                 case 571: 
-                d = blame_messages.ErrorCode.ERR_WING_GRYPHON_LEARN_OR_LVL_UP_SOME_ELEMENT_NOT_SAT ;
+                errorCode = blame_messages.ErrorCode.ERR_WING_GRYPHON_LEARN_OR_LVL_UP_SOME_ELEMENT_NOT_SAT ;
                 break;
                 case 581: 
-                d = blame_messages.ErrorCode.ERR_WORLDBOSS_ROOM_NOHAVE ;
+                errorCode = blame_messages.ErrorCode.ERR_WORLDBOSS_ROOM_NOHAVE ;
                 break;
                 case 601: 
-                d = blame_messages.ErrorCode.ERR_REDPOINT_CONFIGLOST ;
+                errorCode = blame_messages.ErrorCode.ERR_REDPOINT_CONFIGLOST ;
                 break;
                 case 602: 
-                d = blame_messages.ErrorCode.ERR_REDPOINT_MODULE_CONFIGLOST ;
+                errorCode = blame_messages.ErrorCode.ERR_REDPOINT_MODULE_CONFIGLOST ;
                 break;
                 case 603: 
-                d = blame_messages.ErrorCode.ERR_REDPOINT_MODULE_HAVEINIT ;
+                errorCode = blame_messages.ErrorCode.ERR_REDPOINT_MODULE_HAVEINIT ;
                 break;
                 case 604: 
-                d = blame_messages.ErrorCode.ERR_REDPOINT_TABID_INCONSISTENT ;
+                errorCode = blame_messages.ErrorCode.ERR_REDPOINT_TABID_INCONSISTENT ;
                 break;
                 case 611: 
-                d = blame_messages.ErrorCode.ERR_INFORMATION_CONFIGLOST ;
+                errorCode = blame_messages.ErrorCode.ERR_INFORMATION_CONFIGLOST ;
                 break;
                 case 612: 
-                d = blame_messages.ErrorCode.ERR_INVITE_CODE_HADUSED ;
+                errorCode = blame_messages.ErrorCode.ERR_INVITE_CODE_HADUSED ;
                 break;
                 case 621: 
-                d = blame_messages.ErrorCode.ERR_GEMSTONE_CARVING_REFRESHED ;
+                errorCode = blame_messages.ErrorCode.ERR_GEMSTONE_CARVING_REFRESHED ;
                 break;
                 case 622: 
-                d = blame_messages.ErrorCode.ERR_GEMSTONE_CARVING_NOTMEET_CONDITION ;
+                errorCode = blame_messages.ErrorCode.ERR_GEMSTONE_CARVING_NOTMEET_CONDITION ;
                 break;
                 case 623: 
-                d = blame_messages.ErrorCode.ERR_GEMSTONE_CARVING_LACK_ITEMAMOUNT ;
+                errorCode = blame_messages.ErrorCode.ERR_GEMSTONE_CARVING_LACK_ITEMAMOUNT ;
                 break;
                 case 631: 
-                d = blame_messages.ErrorCode.ERR_REALPLAYS_REQUIRE_IN_COMBO ;
+                errorCode = blame_messages.ErrorCode.ERR_REALPLAYS_REQUIRE_IN_COMBO ;
                 break;
                 case 632: 
-                d = blame_messages.ErrorCode.ERR_REALPLAYS_CD ;
+                errorCode = blame_messages.ErrorCode.ERR_REALPLAYS_CD ;
                 break;
                 case 641: 
-                d = blame_messages.ErrorCode.ERR_DIVINATION_VALUE_NOTENOUGH ;
+                errorCode = blame_messages.ErrorCode.ERR_DIVINATION_VALUE_NOTENOUGH ;
                 break;
                 case 642: 
-                d = blame_messages.ErrorCode.ERR_DIVINATION_VALUE_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_DIVINATION_VALUE_MAX ;
                 break;
                 case 643: 
-                d = blame_messages.ErrorCode.ERR_DIVINATION_NOTACTIVED ;
+                errorCode = blame_messages.ErrorCode.ERR_DIVINATION_NOTACTIVED ;
                 break;
                 case 651: 
-                d = blame_messages.ErrorCode.AOITRIGGER_ERR_ACTOR_NOT_IN_ZONE ;
+                errorCode = blame_messages.ErrorCode.AOITRIGGER_ERR_ACTOR_NOT_IN_ZONE ;
                 break;
                 case 652: 
-                d = blame_messages.ErrorCode.AOITRIGGER_ERR_ACTOR_IN_ZONE ;
+                errorCode = blame_messages.ErrorCode.AOITRIGGER_ERR_ACTOR_IN_ZONE ;
                 break;
                 case 653: 
-                d = blame_messages.ErrorCode.AOITRIGGER_ERR_ACTOR_ALREADY_EXIST ;
+                errorCode = blame_messages.ErrorCode.AOITRIGGER_ERR_ACTOR_ALREADY_EXIST ;
                 break;
                 case 654: 
-                d = blame_messages.ErrorCode.AOITRIGGER_ERR_ZONEID_ERROR ;
+                errorCode = blame_messages.ErrorCode.AOITRIGGER_ERR_ZONEID_ERROR ;
                 break;
                 case 661: 
-                d = blame_messages.ErrorCode.ERR_ACTORZONE_JUDGE_VALID ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTORZONE_JUDGE_VALID ;
                 break;
                 case 671: 
-                d = blame_messages.ErrorCode.ERR_ZONECONFIG_IS_NULL ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONECONFIG_IS_NULL ;
                 break;
                 case 672: 
-                d = blame_messages.ErrorCode.ERR_ZONEHAVE_BAD_PRO ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONEHAVE_BAD_PRO ;
                 break;
                 case 673: 
-                d = blame_messages.ErrorCode.ERR_ZONE_NOT_HEAVEN_DEGREE ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_NOT_HEAVEN_DEGREE ;
                 break;
                 case 674: 
-                d = blame_messages.ErrorCode.ERR_ZONE_NOT_RUNZONEMAP_STATE ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_NOT_RUNZONEMAP_STATE ;
                 break;
                 case 675: 
-                d = blame_messages.ErrorCode.ERR_ZONE_LEVELMAP_STATE ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_LEVELMAP_STATE ;
                 break;
                 case 676: 
-                d = blame_messages.ErrorCode.ERR_ZONE_NO_SRART ;
+                errorCode = blame_messages.ErrorCode.ERR_ZONE_NO_SRART ;
                 break;
                 case 681: 
-                d = blame_messages.ErrorCode.ERR_ONLYGET_ONCE ;
+                errorCode = blame_messages.ErrorCode.ERR_ONLYGET_ONCE ;
                 break;
                 case 682: 
-                d = blame_messages.ErrorCode.ERR_SURPLUS_NOTZERO ;
+                errorCode = blame_messages.ErrorCode.ERR_SURPLUS_NOTZERO ;
                 break;
                 case 683: 
-                d = blame_messages.ErrorCode.ERR_CD_TIMENOTEND ;
+                errorCode = blame_messages.ErrorCode.ERR_CD_TIMENOTEND ;
                 break;
                 case 691: 
-                d = blame_messages.ErrorCode.ERR_REDRAWTYPE_ERROR ;
+                errorCode = blame_messages.ErrorCode.ERR_REDRAWTYPE_ERROR ;
                 break;
                 case 692: 
-                d = blame_messages.ErrorCode.ERR_PHASE_TIME_ERROR ;
+                errorCode = blame_messages.ErrorCode.ERR_PHASE_TIME_ERROR ;
                 break;
                 case 701: 
-                d = blame_messages.ErrorCode.ERR_FIT_THE_BILL ;
+                errorCode = blame_messages.ErrorCode.ERR_FIT_THE_BILL ;
                 break;
                 case 702: 
-                d = blame_messages.ErrorCode.ERR_USE_ITEM_LEVEL ;
+                errorCode = blame_messages.ErrorCode.ERR_USE_ITEM_LEVEL ;
                 break;
                 case 703: 
-                d = blame_messages.ErrorCode.ERR_USE_ITEM_FULL ;
+                errorCode = blame_messages.ErrorCode.ERR_USE_ITEM_FULL ;
                 break;
                 case 711: 
-                d = blame_messages.ErrorCode.ERR_FIGHTFORCE_COMONENTTYPE ;
+                errorCode = blame_messages.ErrorCode.ERR_FIGHTFORCE_COMONENTTYPE ;
                 break;
                 case 712: 
-                d = blame_messages.ErrorCode.ERR_FIGHTFORCE_NOCOMPONENT ;
+                errorCode = blame_messages.ErrorCode.ERR_FIGHTFORCE_NOCOMPONENT ;
                 break;
                 case 713: 
-                d = blame_messages.ErrorCode.ERR_ADDPROPERTY_NOTFORCE ;
+                errorCode = blame_messages.ErrorCode.ERR_ADDPROPERTY_NOTFORCE ;
                 break;
                 case 721: 
-                d = blame_messages.ErrorCode.ERR_ZERO ;
+                errorCode = blame_messages.ErrorCode.ERR_ZERO ;
                 break;
                 case 731: 
-                d = blame_messages.ErrorCode.ERR_FUNCTION_IN_CD_STILL ;
+                errorCode = blame_messages.ErrorCode.ERR_FUNCTION_IN_CD_STILL ;
                 break;
                 case 732: 
-                d = blame_messages.ErrorCode.ERR_RELIC_SKILL_LEVEL_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_RELIC_SKILL_LEVEL_MAX ;
                 break;
                 case 741: 
-                d = blame_messages.ErrorCode.ERR_SETTING_REMIND ;
+                errorCode = blame_messages.ErrorCode.ERR_SETTING_REMIND ;
                 break;
                 case 742: 
-                d = blame_messages.ErrorCode.ERR_SETTING_RESET_CLICK ;
+                errorCode = blame_messages.ErrorCode.ERR_SETTING_RESET_CLICK ;
                 break;
                 case 751: 
-                d = blame_messages.ErrorCode.ERR_CANT_CHALLENGE ;
+                errorCode = blame_messages.ErrorCode.ERR_CANT_CHALLENGE ;
                 break;
                 case 752: 
-                d = blame_messages.ErrorCode.ERR_NOT_TIPS_TIME ;
+                errorCode = blame_messages.ErrorCode.ERR_NOT_TIPS_TIME ;
                 break;
                 case 761: 
-                d = blame_messages.ErrorCode.ERR_NOT_FIND_ROOM ;
+                errorCode = blame_messages.ErrorCode.ERR_NOT_FIND_ROOM ;
                 break;
                 case 762: 
-                d = blame_messages.ErrorCode.ERR_PASSWORD_INCORRECT ;
+                errorCode = blame_messages.ErrorCode.ERR_PASSWORD_INCORRECT ;
                 break;
                 case 763: 
-                d = blame_messages.ErrorCode.ERR_IN_ANOTHER_ROOM ;
+                errorCode = blame_messages.ErrorCode.ERR_IN_ANOTHER_ROOM ;
                 break;
                 case 771: 
-                d = blame_messages.ErrorCode.ERR_ACTIVE_NOT_START ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVE_NOT_START ;
                 break;
                 case 772: 
-                d = blame_messages.ErrorCode.ERR_GETREWARD_CAT_NOT_EQUAL ;
+                errorCode = blame_messages.ErrorCode.ERR_GETREWARD_CAT_NOT_EQUAL ;
                 break;
                 case 773: 
-                d = blame_messages.ErrorCode.ERR_ASSIGN_ARGS ;
+                errorCode = blame_messages.ErrorCode.ERR_ASSIGN_ARGS ;
                 break;
                 case 774: 
-                d = blame_messages.ErrorCode.ERR_CANT_SCORE ;
+                errorCode = blame_messages.ErrorCode.ERR_CANT_SCORE ;
                 break;
                 case 775: 
-                d = blame_messages.ErrorCode.ERR_OVER_DAY_SEND ;
+                errorCode = blame_messages.ErrorCode.ERR_OVER_DAY_SEND ;
                 break;
                 case 776: 
-                d = blame_messages.ErrorCode.ERR_WORD_NUM_MAX ;
+                errorCode = blame_messages.ErrorCode.ERR_WORD_NUM_MAX ;
                 break;
                 case 781: 
-                d = blame_messages.ErrorCode.ERR_ACTIVE_SCORE_NOT_ALLOWED ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVE_SCORE_NOT_ALLOWED ;
                 break;
                 case 790: 
-                d = blame_messages.ErrorCode.ERR_WING_NOT_OPEN ;
+                errorCode = blame_messages.ErrorCode.ERR_WING_NOT_OPEN ;
                 break;
                 case 791: 
-                d = blame_messages.ErrorCode.ERR_SAME_NAME ;
+                errorCode = blame_messages.ErrorCode.ERR_SAME_NAME ;
                 break;
                 case 792: 
-                d = blame_messages.ErrorCode.ERR_HOROSCOPE_ROLLBACK ;
+                errorCode = blame_messages.ErrorCode.ERR_HOROSCOPE_ROLLBACK ;
                 break;
                 case 800: 
-                d = blame_messages.ErrorCode.ERR_ACTIVITY_BE_GOT ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_BE_GOT ;
                 break;
                 case 801: 
-                d = blame_messages.ErrorCode.ERR_ACTIVITY_CYCLE_NOT_SAME ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_CYCLE_NOT_SAME ;
                 break;
                 case 802: 
-                d = blame_messages.ErrorCode.ERR_ACTIVITY_COND_NOT_SATISFY ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_COND_NOT_SATISFY ;
                 break;
                 case 803: 
-                d = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_SIGNIN ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_SIGNIN ;
                 break;
                 case 804: 
-                d = blame_messages.ErrorCode.ERR_ACTIVITY_HAS_SIGNINED ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_HAS_SIGNINED ;
                 break;
                 case 805: 
-                d = blame_messages.ErrorCode.ERR_ACTIVITY_TARGET_NOT_FINISH ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_TARGET_NOT_FINISH ;
                 break;
                 case 806: 
-                d = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_OPEN ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_OPEN ;
                 break;
                 case 807: 
-                d = blame_messages.ErrorCode.ERR_ONLY_DURING_FESTIVALS ;
+                errorCode = blame_messages.ErrorCode.ERR_ONLY_DURING_FESTIVALS ;
                 break;
                 case 808: 
-                d = blame_messages.ErrorCode.ERR_ACTIVITY_HAD_REWARD ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_HAD_REWARD ;
                 break;
                 case 809: 
-                d = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_REWARD ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_REWARD ;
                 break;
                 case 810: 
-                d = blame_messages.ErrorCode.ERR_ACTIVITY_NO_SIGN_CFG ;
+                errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_NO_SIGN_CFG ;
                 break;
                 // A wire number with no case is rejected by ThrowEnumException instead of being
                 // stored as an out-of-range enum value. This means one unknown error code makes
                 // the whole reply fail to read.
                 default:
-                b.ThrowEnumException(typeof(blame_messages.ErrorCode), e); break;
+                b.ThrowEnumException(typeof(blame_messages.ErrorCode), value); break;
             }
-            // Reached only after a listed case has set d, because the default branch throws before
+            // Reached only after a listed case has set errorCode, because the default branch throws before
             // this point.
-            a.error_code = d;
+            a.error_code = errorCode;
             break;
             // Field 2 is the gained materials, a length-delimited nested MaterialInfo message.
             case 2:
@@ -764,14 +764,14 @@ public sealed partial class AlvoTra : TypeModel {
             // StartSubItem limits the reader to the nested message's length. It must always be
             // paired with the EndSubItem below on the same token, or the outer loop would read the
             // wrong bytes.
-            ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(b);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
             // The existing getmaterial is passed in, so a second field 2 in the same stream merges
             // into the first object instead of replacing it. When getmaterial is null, the nested
             // Read creates a new MaterialInfo.
-            blame_messages.MaterialInfo g = Read(a.getmaterial, b); ProtoBuf.ProtoReader.EndSubItem(f, b);
+            blame_messages.MaterialInfo getmaterial = Read(a.getmaterial, b); ProtoBuf.ProtoReader.EndSubItem(token, b);
             // Only a non-null result overwrites the property, so an existing value is never
             // cleared here.
-            if (g != null) a.getmaterial = g;
+            if (getmaterial != null) a.getmaterial = getmaterial;
             break;
         }
         // Covers input with no fields at all. The caller then still receives a registered instance
@@ -795,8 +795,8 @@ public sealed partial class AlvoTra : TypeModel {
     /// extension data, which the writer above emits again unchanged.
     /// </summary>
     private static blame_messages.ClearDayDungeonReq Read(blame_messages.ClearDayDungeonReq a, global::ProtoBuf.ProtoReader b) {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0) {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0) {
             // The instance is created lazily on the first field, the same way as in the reply
             // reader.
             if (a == null) ProtoReader.NoteObject(a = new blame_messages.ClearDayDungeonReq(), b);

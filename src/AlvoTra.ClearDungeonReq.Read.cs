@@ -9,21 +9,21 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
       case 1: {
         if(obj == null) {
-          var tmp = new blame_messages.ClearDungeonReq();
+          var created = new blame_messages.ClearDungeonReq();
           // Registers the new instance with the reader before filling it, so reference tracking
           // can resolve it.
-          ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-          obj = tmp;
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
+          obj = created;
         }
-        long x = reader.ReadInt64();
-        obj.clear_time = x;
+        long clearTime = reader.ReadInt64();
+        obj.clear_time = clearTime;
         break;
       }
       default: {
         if(obj == null) {
-          var tmp = new blame_messages.ClearDungeonReq();
-          ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-          obj = tmp;
+          var created = new blame_messages.ClearDungeonReq();
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
+          obj = created;
         }
         // Unknown field numbers are kept on obj rather than skipped, so they survive a round trip.
         reader.AppendExtensionData(obj);
@@ -31,9 +31,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
       }
     }
     if(obj == null) {
-      var tmp = new blame_messages.ClearDungeonReq();
-      ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-      obj = tmp;
+      var created = new blame_messages.ClearDungeonReq();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }

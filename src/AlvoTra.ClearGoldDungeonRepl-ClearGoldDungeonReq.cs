@@ -833,14 +833,14 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
               if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new ClearGoldDungeonReq()), source);
               // Any nonzero varint is read as true.
-              bool flag = source.ReadBoolean();
-              instance.is_clear = flag;
+              bool isClear = source.ReadBoolean();
+              instance.is_clear = isClear;
               continue;
             case 2:
               if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new ClearGoldDungeonReq()), source);
-              long num1 = source.ReadInt64();
-              instance.reward_gold = num1;
+              long rewardGold = source.ReadInt64();
+              instance.reward_gold = rewardGold;
               continue;
             default:
               if (instance == null)

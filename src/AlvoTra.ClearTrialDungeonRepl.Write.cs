@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : TypeModel
 
 
         // obj.error_code
-		blame_messages.ErrorCode error_codeSwitchVar = obj.error_code;
+		blame_messages.ErrorCode errorCode = obj.error_code;
 
 		// The header for field 1 goes out before the value is checked, so an unknown code throws
 		// after the header is already in the stream; the caller must treat the output as unusable
@@ -31,7 +31,7 @@ public sealed partial class AlvoTra : TypeModel
 		// Each listed code is written as its own Int32 value, so adding a code to ErrorCode
 		// without adding a case here makes replies carrying it fail at the default branch rather
 		// than go out with a number the reader might not know.
-		switch (error_codeSwitchVar)
+		switch (errorCode)
 		{
 			case blame_messages.ErrorCode.Success:
 				// Success is written like any other code rather than skipped as a default, so the
@@ -750,7 +750,7 @@ public sealed partial class AlvoTra : TypeModel
 			// Any value not named above, such as a number cast into the enum, is rejected here; no
 			// result code outside the fixed list ever reaches the wire.
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)error_codeSwitchVar);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)errorCode);
 			break;
 		}
 

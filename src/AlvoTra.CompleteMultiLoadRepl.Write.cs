@@ -16,10 +16,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		private static void Write(global::blame_messages.CompleteMultiLoadRepl obj, global::ProtoBuf.ProtoWriter dest) { if(obj.GetType() != typeof(global::blame_messages.CompleteMultiLoadRepl)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.CompleteMultiLoadRepl), obj.GetType());
 		// The enum value is copied to a local so the switch and the ThrowEnumException call in the
 		// default branch report the same value that was read from the object.
-		global::blame_messages.ErrorCode tmp;
+		global::blame_messages.ErrorCode errorCode;
 		// The cast is to the same enum type, so it changes nothing on the wire. It only pins the
 		// type the switch dispatches on.
-		tmp = ((global::blame_messages.ErrorCode)(obj.error_code));
+		errorCode = ((global::blame_messages.ErrorCode)(obj.error_code));
 		// The header for field 1 with the varint wire type is written before the value is known to
 		// be valid. For field 1 with wire type 0 the header byte is (1 << 3) | 0 = 0x08. If the
 		// switch then throws for an undefined code, the header has already gone into dest. The
@@ -32,7 +32,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// switch with a plain integer cast unless the enum's own numeric values are known to match
 		// this table. Any value that has no case here, including a number cast into the enum from
 		// outside, falls through to the default branch and throws.
-		switch(((global::blame_messages.ErrorCode)(tmp))) {
+		switch(((global::blame_messages.ErrorCode)(errorCode))) {
 		// OK is written as 0. On the wire the whole field is then the two bytes 0x08 0x00. Values
 		// up to 127 fit in one varint byte after the header.
 		case global::blame_messages.ErrorCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break; 
@@ -301,7 +301,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// exception leaves dest partly filled, and it must not be flushed as a valid reply.
 		// Returning a fallback code instead would hide the bad value from the caller, and the
 		// receiver would then act on a status nobody set.
-		default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);  break;
+		default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);  break;
 		}
 		// Any unknown fields that were kept on the object, for example from an earlier read of a
 		// newer message, are written back after field 1. This lets a message pass through this

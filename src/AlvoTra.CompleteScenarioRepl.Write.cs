@@ -763,12 +763,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		{
 			// The id is a signed 64-bit value written as a plain varint rather than zigzag, so a
 			// negative id takes the maximum varint length of ten bytes.
-			long num = message.complete_scenario_id;
+			long completeScenarioId = message.complete_scenario_id;
 			// Field 2 always follows field 1 on the wire here. Readers of protocol buffers accept
 			// fields in any order, but keeping them in ascending field order keeps the output
 			// byte-for-byte stable.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(completeScenarioId, writer);
 		}
 		// Extension data is appended last, after the known fields, so any fields kept from an
 		// earlier read go back out unchanged. Writing them before field 1 would still decode, but

@@ -33,8 +33,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             }
             // Field 1 is decoded as a varint int64; if the field repeats, the last value read
             // wins.
-            long scenario_id1 = source.ReadInt64();
-            value.scenario_id = scenario_id1;
+            long scenario_id = source.ReadInt64();
+            value.scenario_id = scenario_id;
             continue;
           // Unrecognised field numbers are not dropped: AppendExtensionData copies the raw field
           // into the instance's extension store so it survives a later Write.
@@ -82,8 +82,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             }
             // The code travels as a plain int32 and is mapped one by one onto ErrorCode; the
             // numbering has gaps, so the mapping is explicit rather than a cast.
-            int num1 = source.ReadInt32();
-            switch (num1)
+            int rawValue = source.ReadInt32();
+            switch (rawValue)
             {
               // Wire value 0 maps to NoError, which is also the enum default.
               case 0: error_code1 = ErrorCode.NoError; break;
@@ -329,7 +329,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 // Any wire value outside the listed codes (for example 22, 24 or 811) throws
                 // rather than being stored, so a reply carrying a newer code cannot be read until
                 // a case is added here.
-                source.ThrowEnumException(typeof (ErrorCode), num1);
+                source.ThrowEnumException(typeof (ErrorCode), rawValue);
                 break;
             }
             // Reached only after a recognized code, because the default branch throws; the copy
@@ -345,8 +345,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
               value = instance;
             }
             // Field 2 is a varint int64; a repeated field overwrites the earlier value.
-            long complete_scenario_id1 = source.ReadInt64();
-            value.complete_scenario_id = complete_scenario_id1;
+            long complete_scenario_id = source.ReadInt64();
+            value.complete_scenario_id = complete_scenario_id;
             // The Specified flag is what distinguishes an absent identifier from one that is
             // really zero, so set it whenever field 2 is read, even for 0.
             value.complete_scenario_idSpecified = true;
