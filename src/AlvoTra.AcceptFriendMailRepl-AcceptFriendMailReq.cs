@@ -300,7 +300,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 // AppendExtensionData copies the unread field's raw bytes into the message's
                 // extension store. Write can emit them again later, so a round trip keeps fields
                 // this model does not know about.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         // An empty payload with no fields and no caller instance still returns a new, registered
@@ -334,7 +334,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteBoolean(is_accept, writer);
         // Extension data goes last, after the known fields. Its fields can reuse numbers that the
         // reader does not know, and they are written back as they were read.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -371,7 +371,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 }
                 // Unknown fields are kept rather than skipped, so the message can be re-sent with
                 // them unchanged.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         // A message with no fields still yields a new, registered instance. The uid is then 0 and

@@ -63,7 +63,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         }
         // Unknown fields kept on the instance are appended after the known fields, so they survive
         // a decode and re-encode.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
 

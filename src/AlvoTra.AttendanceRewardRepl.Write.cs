@@ -344,7 +344,7 @@ public sealed partial class AlvoTra : TypeModel
             SubItemToken token = ProtoWriter.StartSubItem(new_info, dest);
             // The cast selects the NewInfo overload of Write, so the nested fields are written by
             // that overload inside this sub-item, not by this method.
-            Write((blame_messages.NewInfo)new_info, dest);
+            Write(new_info, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
 
@@ -356,11 +356,11 @@ public sealed partial class AlvoTra : TypeModel
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             // The count is written as a plain Int64 varint, not zigzag-encoded. A count of 1000
             // takes two bytes, 0xE8 0x07, but any negative count always takes ten bytes.
-            ProtoWriter.WriteInt64((System.Int64)reward_count, dest);
+            ProtoWriter.WriteInt64(reward_count, dest);
         }
         // Extension data is appended after the known fields 1 to 5. Fields that were read into
         // this object but are not known to this model are written back out, so a read-modify-write
         // cycle keeps them intact.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

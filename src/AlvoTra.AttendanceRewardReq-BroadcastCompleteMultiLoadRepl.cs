@@ -14,7 +14,7 @@ public sealed partial class AlvoTra : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (blame_messages.AttendanceRewardReq), obj.GetType());
     // This message has no known fields, so its whole payload is whatever unknown fields were kept
     // from an earlier read.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -36,7 +36,7 @@ public sealed partial class AlvoTra : TypeModel
         ProtoReader.NoteObject((object) req, source);
         obj = req;
       }
-      source.AppendExtensionData((IExtensible) obj);
+      source.AppendExtensionData(obj);
     }
     // An empty payload (ReadFieldHeader returns 0 at once) still yields a fresh default instance,
     // never null.
@@ -117,7 +117,7 @@ public sealed partial class AlvoTra : TypeModel
     ProtoWriter.WriteBoolean(isReward, dest);
     // Unknown fields kept from an earlier read are appended after the known ones, so they survive
     // a read-write round trip.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static blame_messages.BingoMissionInfo Read(blame_messages.BingoMissionInfo obj, ProtoReader source)
@@ -177,7 +177,7 @@ public sealed partial class AlvoTra : TypeModel
             ProtoReader.NoteObject((object) bingoMissionInfo, source);
             obj = bingoMissionInfo;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
@@ -261,7 +261,7 @@ public sealed partial class AlvoTra : TypeModel
       ProtoWriter.WriteInt64(remainFuryGauge, dest);
     }
     // Kept unknown fields are written last, after all known fields.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static blame_messages.BroadcastActiveSkillRepl Read(blame_messages.BroadcastActiveSkillRepl obj, ProtoReader source)
@@ -424,7 +424,7 @@ public sealed partial class AlvoTra : TypeModel
             ProtoReader.NoteObject((object) activeSkillRepl, source);
             obj = activeSkillRepl;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
@@ -497,7 +497,7 @@ public sealed partial class AlvoTra : TypeModel
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
       ProtoWriter.WriteInt64(remainFuryGauge, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static blame_messages.BroadcastAttackRepl Read(blame_messages.BroadcastAttackRepl obj, ProtoReader source)
@@ -635,7 +635,7 @@ public sealed partial class AlvoTra : TypeModel
             ProtoReader.NoteObject((object) broadcastAttackRepl, source);
             obj = broadcastAttackRepl;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
@@ -657,7 +657,7 @@ public sealed partial class AlvoTra : TypeModel
     bool isPublic = obj.is_public;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(isPublic, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static blame_messages.BroadCastChangePublicRepl Read(blame_messages.BroadCastChangePublicRepl obj, ProtoReader source)
@@ -685,7 +685,7 @@ public sealed partial class AlvoTra : TypeModel
             ProtoReader.NoteObject((object) changePublicRepl, source);
             obj = changePublicRepl;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
@@ -710,7 +710,7 @@ public sealed partial class AlvoTra : TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(starttime, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static blame_messages.BroadcastCompleteMultiLoadRepl Read(blame_messages.BroadcastCompleteMultiLoadRepl obj, ProtoReader source)
@@ -740,7 +740,7 @@ public sealed partial class AlvoTra : TypeModel
             ProtoReader.NoteObject((object) loadCompleteMultiLoadRepl, source);
             obj = loadCompleteMultiLoadRepl;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }

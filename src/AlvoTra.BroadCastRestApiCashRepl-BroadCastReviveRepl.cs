@@ -20,7 +20,7 @@ private static global::blame_messages.BroadCastRestApiCashRepl Read(global::blam
                     global::blame_messages.BroadCastRestApiCashRepl created = new global::blame_messages.BroadCastRestApiCashRepl();
                     // NoteObject registers the new instance with the reader as soon as it exists,
                     // before any field value is stored in it.
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
                 // Field 1 arrives as a fixed 8-byte double. If the field repeats, the last value
@@ -34,17 +34,17 @@ private static global::blame_messages.BroadCastRestApiCashRepl Read(global::blam
             }
             if ((object)a == null) {
                 global::blame_messages.BroadCastRestApiCashRepl created = new global::blame_messages.BroadCastRestApiCashRepl();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
             // Unknown field numbers are kept as raw extension data, and Write re-emits them
             // through AppendExtensionData.
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
         // With zero fields the loop never runs, so the instance is created here instead.
         if ((object)a == null) {
             global::blame_messages.BroadCastRestApiCashRepl created = new global::blame_messages.BroadCastRestApiCashRepl();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
         return a;
@@ -65,7 +65,7 @@ private static void Write(global::blame_messages.BroadCastRestApiCoinRepl a, Pro
         }
         // Extension data goes last, after the known fields, so unknown fields survive a read and
         // write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
  
 private static global::blame_messages.BroadCastRestApiCoinRepl Read(global::blame_messages.BroadCastRestApiCoinRepl a, ProtoReader b) {
@@ -74,7 +74,7 @@ private static global::blame_messages.BroadCastRestApiCoinRepl Read(global::blam
             if (num == 1) {
                 if ((object)a == null) {
                     global::blame_messages.BroadCastRestApiCoinRepl created = new global::blame_messages.BroadCastRestApiCoinRepl();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
                 double total_coin = b.ReadDouble();
@@ -84,14 +84,14 @@ private static global::blame_messages.BroadCastRestApiCoinRepl Read(global::blam
             }
             if ((object)a == null) {
                 global::blame_messages.BroadCastRestApiCoinRepl created = new global::blame_messages.BroadCastRestApiCoinRepl();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
         if ((object)a == null) {
             global::blame_messages.BroadCastRestApiCoinRepl created = new global::blame_messages.BroadCastRestApiCoinRepl();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
         return a;
@@ -104,7 +104,7 @@ private static void Write(global::blame_messages.BroadCastRestApiGoldRepl a, Pro
             ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, b);
             ProtoWriter.WriteDouble(add_gold, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
  
 private static global::blame_messages.BroadCastRestApiGoldRepl Read(global::blame_messages.BroadCastRestApiGoldRepl a, ProtoReader b) {
@@ -113,7 +113,7 @@ private static global::blame_messages.BroadCastRestApiGoldRepl Read(global::blam
             if (num == 1) {
                 if ((object)a == null) {
                     global::blame_messages.BroadCastRestApiGoldRepl created = new global::blame_messages.BroadCastRestApiGoldRepl();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
                 double add_gold = b.ReadDouble();
@@ -123,14 +123,14 @@ private static global::blame_messages.BroadCastRestApiGoldRepl Read(global::blam
             }
             if ((object)a == null) {
                 global::blame_messages.BroadCastRestApiGoldRepl created = new global::blame_messages.BroadCastRestApiGoldRepl();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
         if ((object)a == null) {
             global::blame_messages.BroadCastRestApiGoldRepl created = new global::blame_messages.BroadCastRestApiGoldRepl();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
         return a;
@@ -154,7 +154,7 @@ private static void Write(global::blame_messages.BroadCastRestApiMailRepl a, Pro
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteBoolean(mailbox_tap_new_2, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
  
 private static global::blame_messages.BroadCastRestApiMailRepl Read(global::blame_messages.BroadCastRestApiMailRepl a, ProtoReader b) {
@@ -163,7 +163,7 @@ private static global::blame_messages.BroadCastRestApiMailRepl Read(global::blam
             if (num == 1) {
                 if ((object)a == null) {
                     global::blame_messages.BroadCastRestApiMailRepl created = new global::blame_messages.BroadCastRestApiMailRepl();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
                 bool mailbox_tap_new_0 = b.ReadBoolean();
@@ -174,7 +174,7 @@ private static global::blame_messages.BroadCastRestApiMailRepl Read(global::blam
             if (num == 2) {
                 if ((object)a == null) {
                     global::blame_messages.BroadCastRestApiMailRepl created = new global::blame_messages.BroadCastRestApiMailRepl();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
                 bool mailbox_tap_new_1 = b.ReadBoolean();
@@ -185,7 +185,7 @@ private static global::blame_messages.BroadCastRestApiMailRepl Read(global::blam
             if (num == 3) {
                 if ((object)a == null) {
                     global::blame_messages.BroadCastRestApiMailRepl created = new global::blame_messages.BroadCastRestApiMailRepl();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
                 bool mailbox_tap_new_2 = b.ReadBoolean();
@@ -195,14 +195,14 @@ private static global::blame_messages.BroadCastRestApiMailRepl Read(global::blam
             }
             if ((object)a == null) {
                 global::blame_messages.BroadCastRestApiMailRepl created = new global::blame_messages.BroadCastRestApiMailRepl();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
         if ((object)a == null) {
             global::blame_messages.BroadCastRestApiMailRepl created = new global::blame_messages.BroadCastRestApiMailRepl();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
         return a;
@@ -237,7 +237,7 @@ private static void Write(global::blame_messages.BroadCastReviveRepl a, ProtoWri
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteBoolean(is_cash, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
  
 private static global::blame_messages.BroadCastReviveRepl Read(global::blame_messages.BroadCastReviveRepl a, ProtoReader b) {
@@ -246,7 +246,7 @@ private static global::blame_messages.BroadCastReviveRepl Read(global::blame_mes
             if (num == 1) {
                 if ((object)a == null) {
                     global::blame_messages.BroadCastReviveRepl created = new global::blame_messages.BroadCastReviveRepl();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
                 // There is no flag here, so after a read nothing tells a value sent as 0 from one
@@ -258,7 +258,7 @@ private static global::blame_messages.BroadCastReviveRepl Read(global::blame_mes
             if (num == 2) {
                 if ((object)a == null) {
                     global::blame_messages.BroadCastReviveRepl created = new global::blame_messages.BroadCastReviveRepl();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 #region a.revive_pos = Read(a.revive_pos, b);
@@ -281,7 +281,7 @@ private static global::blame_messages.BroadCastReviveRepl Read(global::blame_mes
             if (num == 3) {
                 if ((object)a == null) {
                     global::blame_messages.BroadCastReviveRepl created = new global::blame_messages.BroadCastReviveRepl();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
                 bool is_cash = b.ReadBoolean();
@@ -290,14 +290,14 @@ private static global::blame_messages.BroadCastReviveRepl Read(global::blame_mes
             }
             if ((object)a == null) {
                 global::blame_messages.BroadCastReviveRepl created = new global::blame_messages.BroadCastReviveRepl();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
         if ((object)a == null) {
             global::blame_messages.BroadCastReviveRepl created = new global::blame_messages.BroadCastReviveRepl();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
         return a;

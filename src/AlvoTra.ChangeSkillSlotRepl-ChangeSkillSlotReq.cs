@@ -50,7 +50,7 @@ public sealed partial class AlvoTra : TypeModel
         if (obj == null)
         {
           blame_messages.ChangeSkillSlotRepl instance = new blame_messages.ChangeSkillSlotRepl();
-          ProtoReader.NoteObject((object)instance, source);
+          ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
         // Fields other than 1 are kept as extension data instead of being dropped, so they survive
@@ -62,7 +62,7 @@ public sealed partial class AlvoTra : TypeModel
         if (obj == null)
         {
           blame_messages.ChangeSkillSlotRepl instance = new blame_messages.ChangeSkillSlotRepl();
-          ProtoReader.NoteObject((object)instance, source);
+          ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
         int value = source.ReadInt32();
@@ -80,7 +80,7 @@ public sealed partial class AlvoTra : TypeModel
     if (obj == null)
     {
       blame_messages.ChangeSkillSlotRepl instance = new blame_messages.ChangeSkillSlotRepl();
-      ProtoReader.NoteObject((object)instance, source);
+      ProtoReader.NoteObject(instance, source);
       obj = instance;
     }
     return obj;
@@ -100,7 +100,7 @@ public sealed partial class AlvoTra : TypeModel
     long skillCode2 = obj.skill_code2;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt64(skillCode2, dest);
-    ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static blame_messages.ChangeSkillSlotReq Read(blame_messages.ChangeSkillSlotReq obj, ProtoBuf.ProtoReader source)
@@ -114,7 +114,7 @@ public sealed partial class AlvoTra : TypeModel
         if (obj == null)
         {
           blame_messages.ChangeSkillSlotReq instance = new blame_messages.ChangeSkillSlotReq();
-          ProtoReader.NoteObject((object)instance, source);
+          ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
         long skillCode1 = source.ReadInt64();
@@ -125,7 +125,7 @@ public sealed partial class AlvoTra : TypeModel
         if (obj == null)
         {
           blame_messages.ChangeSkillSlotReq instance = new blame_messages.ChangeSkillSlotReq();
-          ProtoReader.NoteObject((object)instance, source);
+          ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
         long skillCode2 = source.ReadInt64();
@@ -136,7 +136,7 @@ public sealed partial class AlvoTra : TypeModel
         if (obj == null)
         {
           blame_messages.ChangeSkillSlotReq instance = new blame_messages.ChangeSkillSlotReq();
-          ProtoReader.NoteObject((object)instance, source);
+          ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
         source.AppendExtensionData(obj);
@@ -145,7 +145,7 @@ public sealed partial class AlvoTra : TypeModel
     if (obj == null)
     {
       blame_messages.ChangeSkillSlotReq instance = new blame_messages.ChangeSkillSlotReq();
-      ProtoReader.NoteObject((object)instance, source);
+      ProtoReader.NoteObject(instance, source);
       obj = instance;
     }
     return obj;

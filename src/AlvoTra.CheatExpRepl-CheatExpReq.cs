@@ -798,7 +798,7 @@ public sealed partial class AlvoTra : TypeModel
             // Unknown field numbers are stored in the instance's extension data instead of being
             // skipped. The cast requires CheatExpRepl to implement IExtensible; otherwise this
             // line throws at runtime.
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -830,7 +830,7 @@ public sealed partial class AlvoTra : TypeModel
       ProtoWriter.WriteInt64(exp, dest);
       // Extension data kept from an earlier read is written after the known field. This means a
       // request that was read and then written again carries any unknown fields along unchanged.
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static CheatExpReq Read(CheatExpReq instance, ProtoReader source)
@@ -861,7 +861,7 @@ public sealed partial class AlvoTra : TypeModel
             }
             // As in the reply, unrecognised fields are kept in extension data, which requires
             // CheatExpReq to implement IExtensible.
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }

@@ -81,7 +81,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32((int)errorCode, writer);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)( (errorCode) ));
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
 				break;
 		}
 		// Fields 2 and 3 are written only when their Specified flag is set, so an unset field is
@@ -100,6 +100,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		}
 		// Unknown fields kept from an earlier read are written back last, after the known fields,
 		// so data this serializer cannot interpret survives a round trip.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)( (message) ), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 }

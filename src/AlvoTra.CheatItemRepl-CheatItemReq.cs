@@ -1322,7 +1322,7 @@ public sealed partial class AlvoTra : TypeModel{
       // The cast requires CheatItemRepl to implement IExtensible; if it did not, the cast would
       // throw.
       source.AppendExtensionData
-      ((ProtoBuf.IExtensible)instance);
+      (instance);
     }
     // Covers a message with no fields at all: the loop never ran, so the object is created here so
     // that callers always receive an instance.
@@ -1370,7 +1370,7 @@ public sealed partial class AlvoTra : TypeModel{
     // Unknown fields are appended after the known field, so a message read by this program and
     // sent on keeps fields this layout does not define.
     ProtoWriter.AppendExtensionData
-    ((ProtoBuf.IExtensible)instance,
+    (instance,
     dest);
   }
 
@@ -1418,7 +1418,7 @@ public sealed partial class AlvoTra : TypeModel{
       // The cast requires CheatItemReq to implement IExtensible. The kept bytes are written back
       // by Write after item_index.
       source.AppendExtensionData
-      ((ProtoBuf.IExtensible)instance);
+      (instance);
     }
     // An empty message still produces an instance, with item_index at its default.
     if (instance == null)

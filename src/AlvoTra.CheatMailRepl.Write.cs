@@ -772,7 +772,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 // StartSubItem opens a length-prefixed region for this entry. It must be matched
                 // by the EndSubItem below, which closes the region and fixes its length. Skipping
                 // that call corrupts everything written after it.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 // Overload resolution picks the Write that takes a MailInfo, because this method
                 // takes a CheatMailRepl. So this call writes the entry's own fields and does not
                 // recurse into this method.
@@ -786,6 +786,6 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // Extension data goes last, after all known fields. Fields that were kept from an earlier
         // read, but that this model does not define, are written back out unchanged. The cast
         // requires CheatMailRepl to implement IExtensible.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

@@ -96,6 +96,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     }
     // Unknown fields kept from an earlier read are written back after the known ones, so they
     // survive a round trip.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
   }
 }

@@ -779,7 +779,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new ClearGoldDungeonRepl()), source);
               // Unknown field numbers are kept as extension data instead of being dropped, so
               // fields added by a newer peer survive a read and a later write.
-              source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+              source.AppendExtensionData(instance);
               continue;
           }
         }
@@ -814,7 +814,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt64(rewardGold, dest);
         // Unknown fields kept from an earlier read are written after the known fields, so a
         // message passed on unchanged keeps them.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
       }
 
       /// <summary>
@@ -845,7 +845,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             default:
               if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new ClearGoldDungeonReq()), source);
-              source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+              source.AppendExtensionData(instance);
               continue;
           }
         }

@@ -750,7 +750,7 @@ public sealed partial class AlvoTra : TypeModel
 			// Any value not named above, such as a number cast into the enum, is rejected here; no
 			// result code outside the fixed list ever reaches the wire.
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)errorCode);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
 			break;
 		}
 
@@ -827,6 +827,6 @@ public sealed partial class AlvoTra : TypeModel
 
         // Fields the model does not define are appended last, after field 5, through the cast to
         // IExtensible, so unknown fields that were read in earlier are written back out.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }    
 }

@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		global::blame_messages.ErrorCode errorCode;
 		// The cast is to the same enum type, so it changes nothing on the wire. It only pins the
 		// type the switch dispatches on.
-		errorCode = ((global::blame_messages.ErrorCode)(obj.error_code));
+		errorCode = obj.error_code;
 		// The header for field 1 with the varint wire type is written before the value is known to
 		// be valid. For field 1 with wire type 0 the header byte is (1 << 3) | 0 = 0x08. If the
 		// switch then throws for an undefined code, the header has already gone into dest. The
@@ -32,7 +32,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// switch with a plain integer cast unless the enum's own numeric values are known to match
 		// this table. Any value that has no case here, including a number cast into the enum from
 		// outside, falls through to the default branch and throws.
-		switch(((global::blame_messages.ErrorCode)(errorCode))) {
+		switch(errorCode) {
 		// OK is written as 0. On the wire the whole field is then the two bytes 0x08 0x00. Values
 		// up to 127 fit in one varint byte after the header.
 		case global::blame_messages.ErrorCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break; 
@@ -308,6 +308,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// code without losing data this table does not know. The cast requires
 		// CompleteMultiLoadRepl to implement IExtensible, so the type must keep that interface.
 		// The extension data goes last, so it always follows the status field in the output.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 }

@@ -28,7 +28,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
               // NoteObject registers the new instance with the reader before its fields are
               // filled, which keeps reference tracking in step with the order objects appear in
               // the stream.
-              ProtoReader.NoteObject((object) instance, source);
+              ProtoReader.NoteObject(instance, source);
               value = instance;
             }
             // Field 1 is decoded as a varint int64; if the field repeats, the last value read
@@ -42,10 +42,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             if (value == null)
             {
               CompleteScenarioReq instance = new CompleteScenarioReq();
-              ProtoReader.NoteObject((object) instance, source);
+              ProtoReader.NoteObject(instance, source);
               value = instance;
             }
-            source.AppendExtensionData((IExtensible) value);
+            source.AppendExtensionData(value);
             continue;
         }
       // Reached when the stream held no fields at all; a fresh, registered instance is still
@@ -53,7 +53,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
       if (value == null)
       {
         CompleteScenarioReq instance = new CompleteScenarioReq();
-        ProtoReader.NoteObject((object) instance, source);
+        ProtoReader.NoteObject(instance, source);
         value = instance;
       }
       return value;
@@ -77,7 +77,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             if (value == null)
             {
               CompleteScenarioRepl instance = new CompleteScenarioRepl();
-              ProtoReader.NoteObject((object) instance, source);
+              ProtoReader.NoteObject(instance, source);
               value = instance;
             }
             // The code travels as a plain int32 and is mapped one by one onto ErrorCode; the
@@ -341,7 +341,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             if (value == null)
             {
               CompleteScenarioRepl instance = new CompleteScenarioRepl();
-              ProtoReader.NoteObject((object) instance, source);
+              ProtoReader.NoteObject(instance, source);
               value = instance;
             }
             // Field 2 is a varint int64; a repeated field overwrites the earlier value.
@@ -355,12 +355,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             if (value == null)
             {
               CompleteScenarioRepl instance = new CompleteScenarioRepl();
-              ProtoReader.NoteObject((object) instance, source);
+              ProtoReader.NoteObject(instance, source);
               value = instance;
             }
             // As in the request, unknown fields are preserved for round-tripping instead of being
             // skipped.
-            source.AppendExtensionData((IExtensible) value);
+            source.AppendExtensionData(value);
             continue;
         }
       // An empty reply still returns a new instance; error_code then holds its type's default and
@@ -368,7 +368,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
       if (value == null)
       {
         CompleteScenarioRepl instance = new CompleteScenarioRepl();
-        ProtoReader.NoteObject((object) instance, source);
+        ProtoReader.NoteObject(instance, source);
         value = instance;
       }
       return value;
@@ -392,6 +392,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
       ProtoWriter.WriteInt64(scenario_id, dest);
       // Extension data goes after the known field so that fields captured by Read are emitted
       // again unchanged; reading them back lands them in the extension store once more.
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
