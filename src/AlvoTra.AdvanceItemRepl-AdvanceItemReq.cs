@@ -311,12 +311,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 // recursive call of this method.
                 blame_messages.ItemInfo itemInfo2 = Read(itemInfo, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                blame_messages.ItemInfo itemInfo3 = itemInfo2;
                 // new_item is replaced only by a non-null result, so a read that yields nothing
                 // keeps any earlier item.
-                if ((object)itemInfo3 != null)
+                if (itemInfo2 != null)
                 {
-                    message.new_item = itemInfo3;
+                    message.new_item = itemInfo2;
                 }
                 continue;
             }

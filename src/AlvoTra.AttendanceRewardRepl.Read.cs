@@ -1415,12 +1415,11 @@ public sealed partial class AlvoTra
 					// the argument type. It is not a recursive call to this method.
 					blame_messages.NewInfo readNewInfo = Read(existingNewInfo, source);
 					ProtoReader.EndSubItem(token, source);
-					blame_messages.NewInfo newInfo = readNewInfo;
 					// The guard keeps an already assigned new_info from being overwritten with
 					// null.
-					if (newInfo != null)
+					if (readNewInfo != null)
 					{
-						obj.new_info = newInfo;
+						obj.new_info = readNewInfo;
 					}
 					continue;
 				}

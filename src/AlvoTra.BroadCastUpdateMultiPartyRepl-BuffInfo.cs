@@ -24,13 +24,12 @@ public sealed partial class AlvoTra : TypeModel {
 				// Repeated entries with the same field number are read in one pass;
 				// TryReadFieldHeader moves past the next header only when its number matches.
 				do {
-					var value = new_members;
 					// Each member is a length-delimited sub-message; EndSubItem must pair with
 					// StartSubItem so the reader resumes at the right offset.
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					blame_messages.MultiMemberInfo member = Read((blame_messages.MultiMemberInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
-					value.Add(member);
+					new_members.Add(member);
 				} while (source.TryReadFieldHeader(new_membersField));
 				continue;
 			case 2:

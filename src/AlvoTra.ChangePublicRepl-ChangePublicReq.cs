@@ -295,8 +295,7 @@ public sealed partial class AlvoTra : TypeModel {
             }
             // The value is assigned on every occurrence of field 1, so if the field is repeated,
             // the last occurrence wins.
-            blame_messages.ErrorCode value = errorCode;
-            message.error_code = value;
+            message.error_code = errorCode;
         }
         // This covers a stream with no fields at all. The caller always gets a registered
         // instance, never null.

@@ -326,7 +326,6 @@ public sealed partial class AlvoTra : TypeModel {
 				// field-4 entries the loop runs three times and leaves the list three longer.
 				do
 				{
-					System.Collections.Generic.List<global::blame_messages.ItemInfo> list = items;
 					SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each element is read into a new ItemInfo rather than merged into an existing
 					// one, so every wire entry adds a separate list element.
@@ -334,7 +333,7 @@ public sealed partial class AlvoTra : TypeModel {
 					ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
 					// Items are appended, never cleared first, so reading into an instance that
 					// already holds items keeps the old ones ahead of the new.
-					list.Add(item);
+					items.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				break;
@@ -354,13 +353,12 @@ public sealed partial class AlvoTra : TypeModel {
 				fieldNumber = source.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<global::blame_messages.MaterialInfo> list = materials;
 					SubItemToken materialToken = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each material entry becomes its own MaterialInfo, appended in wire order
 					// after any already held.
 					global::blame_messages.MaterialInfo material = Read((global::blame_messages.MaterialInfo) null, source);
 					ProtoBuf.ProtoReader.EndSubItem(materialToken, source);
-					list.Add(material);
+					materials.Add(material);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				break;

@@ -766,11 +766,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
               // replace earlier wallet data with only the latest occurrence.
               WalletInfo walletInfo = AlvoTra.Read(instance.wallet, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-              WalletInfo wallet = walletInfo;
               // A null result leaves any wallet already on the instance untouched.
-              if (wallet != null)
+              if (walletInfo != null)
               {
-                instance.wallet = wallet;
+                instance.wallet = walletInfo;
                 continue;
               }
               continue;

@@ -109,13 +109,12 @@ public sealed partial class AlvoTra : TypeModel {
 					// already present.
 					number = reader.FieldNumber;
 					do {
-						List<blame_messages.ItemInfo> list = itemInfo;
 						token = ProtoReader.StartSubItem(reader);
 						// Each item starts from a new object, so entries are never merged into one
 						// another.
 						blame_messages.ItemInfo item = Read(default(blame_messages.ItemInfo), reader);
 						ProtoReader.EndSubItem(token, reader);
-						list.Add(item);
+						itemInfo.Add(item);
 					}
 					while (reader.TryReadFieldHeader(number));
 					continue;

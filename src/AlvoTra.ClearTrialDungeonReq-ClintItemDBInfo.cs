@@ -235,9 +235,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             // already been consumed by the outer loop.
                             do
                             {
-                                System.Collections.Generic.List<blame_messages.ItemRandomOption> list;
                                 ProtoBuf.SubItemToken token;
-                                list = rand_option;
                                 // The sub-item token bounds the element so that its Read stops at
                                 // the element's length and does not run into the parent's fields.
                                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -246,7 +244,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                                 // each entry rather than reuse one.
                                 option = Read((blame_messages.ItemRandomOption)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                list.Add(option);
+                                rand_option.Add(option);
                             } while (reader.TryReadFieldHeader(field));
                         }
                         break;
@@ -263,14 +261,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             int field = reader.FieldNumber;
                             do
                             {
-                                System.Collections.Generic.List<blame_messages.ItemSocketProperty> list;
                                 ProtoBuf.SubItemToken token;
-                                list = socket_prop;
                                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 blame_messages.ItemSocketProperty property;
                                 property = Read((blame_messages.ItemSocketProperty)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                list.Add(property);
+                                socket_prop.Add(property);
                             } while (reader.TryReadFieldHeader(field));
                         }
                         break;
@@ -287,14 +283,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             int field = reader.FieldNumber;
                             do
                             {
-                                System.Collections.Generic.List<blame_messages.JewelInfo> list;
                                 ProtoBuf.SubItemToken token;
-                                list = jewels;
                                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 blame_messages.JewelInfo jewel;
                                 jewel = Read((blame_messages.JewelInfo)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                list.Add(jewel);
+                                jewels.Add(jewel);
                             } while (reader.TryReadFieldHeader(field));
                         }
                         break;
@@ -311,14 +305,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             int field = reader.FieldNumber;
                             do
                             {
-                                System.Collections.Generic.List<blame_messages.StatInfo> list;
                                 ProtoBuf.SubItemToken token;
-                                list = statInfo;
                                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 blame_messages.StatInfo stat;
                                 stat = Read((blame_messages.StatInfo)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                list.Add(stat);
+                                statInfo.Add(stat);
                             } while (reader.TryReadFieldHeader(field));
                         }
                         break;

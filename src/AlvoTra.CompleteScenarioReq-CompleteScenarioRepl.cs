@@ -332,10 +332,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 source.ThrowEnumException(typeof (ErrorCode), rawValue);
                 break;
             }
-            // Reached only after a recognized code, because the default branch throws; the copy
-            // through error_code2 has no effect on the stored value.
-            ErrorCode error_code2 = error_code1;
-            value.error_code = error_code2;
+            // Reached only after a recognized code, because the default branch throws.
+            value.error_code = error_code1;
             continue;
           case 2:
             if (value == null)
