@@ -14,222 +14,222 @@ public sealed partial class AlvoTra : pbm.TypeModel {
   /// argument means no prior value exists; otherwise it must be a boxed value that unboxes to the
   /// named enum, or the cast throws InvalidCastException.
   /// </summary>
-  internal static object _7(object a, ProtoBuf.ProtoReader b) {
+  internal static object ReadBoxedAttendanceStatus(object value, ProtoBuf.ProtoReader source) {
     // Unboxing a null reference to a value type throws, so the null check must come before the
     // cast.
-    if (a != null) {
-      return Read((blame_messages.AttendanceStatus)a, b);
+    if (value != null) {
+      return Read((blame_messages.AttendanceStatus)value, source);
     }
     // With no prior value, the enum's default, numerically zero, is passed on, even when no named
     // member has that value.
-    return Read(default(blame_messages.AttendanceStatus), b);
+    return Read(default(blame_messages.AttendanceStatus), source);
   }
   
-  internal static object _39(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.CharacterClass)a, b);
+  internal static object ReadBoxedCharacterClass(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.CharacterClass)value, source);
     }
-    return Read(default(blame_messages.CharacterClass), b);
+    return Read(default(blame_messages.CharacterClass), source);
   }
   
-  internal static object _70(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.CostType)a, b);
+  internal static object ReadBoxedCostType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.CostType)value, source);
     }
-    return Read(default(blame_messages.CostType), b);
+    return Read(default(blame_messages.CostType), source);
   }
   
-  internal static object _75(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.DayoftheWeek)a, b);
+  internal static object ReadBoxedDayoftheWeek(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.DayoftheWeek)value, source);
     }
-    return Read(default(blame_messages.DayoftheWeek), b);
+    return Read(default(blame_messages.DayoftheWeek), source);
   }
   
-  internal static object _84(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.DropType)a, b);
+  internal static object ReadBoxedDropType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.DropType)value, source);
     }
-    return Read(default(blame_messages.DropType), b);
+    return Read(default(blame_messages.DropType), source);
   }
   
-  internal static object _85(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.DungeonLevel)a, b);
+  internal static object ReadBoxedDungeonLevel(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.DungeonLevel)value, source);
     }
-    return Read(default(blame_messages.DungeonLevel), b);
+    return Read(default(blame_messages.DungeonLevel), source);
   }
   
-  internal static object _86(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.DungeonStatus)a, b);
+  internal static object ReadBoxedDungeonStatus(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.DungeonStatus)value, source);
     }
-    return Read(default(blame_messages.DungeonStatus), b);
+    return Read(default(blame_messages.DungeonStatus), source);
   }
   
-  internal static object _87(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.DungeonType)a, b);
+  internal static object ReadBoxedDungeonType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.DungeonType)value, source);
     }
-    return Read(default(blame_messages.DungeonType), b);
+    return Read(default(blame_messages.DungeonType), source);
   }
   
   /// <summary>
   /// The game's error codes and the multicast service's error codes below are different enum types,
   /// so each needs its own reader. Passing a boxed value of the other enum type can fail the cast.
   /// </summary>
-  internal static object _106(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.ErrorCode)a, b);
+  internal static object ReadBoxedErrorCode(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.ErrorCode)value, source);
     }
-    return Read(default(blame_messages.ErrorCode), b);
+    return Read(default(blame_messages.ErrorCode), source);
   }
   
-  internal static object _145(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.ItemStatus)a, b);
+  internal static object ReadBoxedItemStatus(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.ItemStatus)value, source);
     }
-    return Read(default(blame_messages.ItemStatus), b);
+    return Read(default(blame_messages.ItemStatus), source);
   }
   
-  internal static object _146(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.ItemType)a, b);
+  internal static object ReadBoxedItemType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.ItemType)value, source);
     }
-    return Read(default(blame_messages.ItemType), b);
+    return Read(default(blame_messages.ItemType), source);
   }
   
-  internal static object _165(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.MailBoxOwn)a, b);
+  internal static object ReadBoxedMailBoxOwn(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.MailBoxOwn)value, source);
     }
-    return Read(default(blame_messages.MailBoxOwn), b);
+    return Read(default(blame_messages.MailBoxOwn), source);
   }
   
-  internal static object _166(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.MailBoxSource)a, b);
+  internal static object ReadBoxedMailBoxSource(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.MailBoxSource)value, source);
     }
-    return Read(default(blame_messages.MailBoxSource), b);
+    return Read(default(blame_messages.MailBoxSource), source);
   }
   
-  internal static object _167(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.MailBoxType)a, b);
+  internal static object ReadBoxedMailBoxType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.MailBoxType)value, source);
     }
-    return Read(default(blame_messages.MailBoxType), b);
+    return Read(default(blame_messages.MailBoxType), source);
   }
   
-  internal static object _171(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.MailReason)a, b);
+  internal static object ReadBoxedMailReason(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.MailReason)value, source);
     }
-    return Read(default(blame_messages.MailReason), b);
+    return Read(default(blame_messages.MailReason), source);
   }
   
   /// <summary>
   /// The upper-case type name is used as it stands in the message namespace; renaming it here alone
   /// would break the build.
   /// </summary>
-  internal static object _175(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.MISSION_CLEAR_STATE)a, b);
+  internal static object ReadBoxedMISSION_CLEAR_STATE(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.MISSION_CLEAR_STATE)value, source);
     }
-    return Read(default(blame_messages.MISSION_CLEAR_STATE), b);
+    return Read(default(blame_messages.MISSION_CLEAR_STATE), source);
   }
   
-  internal static object _177(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.MissionType)a, b);
+  internal static object ReadBoxedMissionType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.MissionType)value, source);
     }
-    return Read(default(blame_messages.MissionType), b);
+    return Read(default(blame_messages.MissionType), source);
   }
   
-  internal static object _179(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.MultiMode)a, b);
+  internal static object ReadBoxedMultiMode(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.MultiMode)value, source);
     }
-    return Read(default(blame_messages.MultiMode), b);
+    return Read(default(blame_messages.MultiMode), source);
   }
   
-  internal static object _241(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.RaidBossStatus)a, b);
+  internal static object ReadBoxedRaidBossStatus(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.RaidBossStatus)value, source);
     }
-    return Read(default(blame_messages.RaidBossStatus), b);
+    return Read(default(blame_messages.RaidBossStatus), source);
   }
   
-  internal static object _248(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.RankType)a, b);
+  internal static object ReadBoxedRankType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.RankType)value, source);
     }
-    return Read(default(blame_messages.RankType), b);
+    return Read(default(blame_messages.RankType), source);
   }
   
-  internal static object _275(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.RewardType)a, b);
+  internal static object ReadBoxedRewardType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.RewardType)value, source);
     }
-    return Read(default(blame_messages.RewardType), b);
+    return Read(default(blame_messages.RewardType), source);
   }
   
-  internal static object _276(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.RisenMode)a, b);
+  internal static object ReadBoxedRisenMode(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.RisenMode)value, source);
     }
-    return Read(default(blame_messages.RisenMode), b);
+    return Read(default(blame_messages.RisenMode), source);
   }
   
-  internal static object _298(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.SkillDamageType)a, b);
+  internal static object ReadBoxedSkillDamageType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.SkillDamageType)value, source);
     }
-    return Read(default(blame_messages.SkillDamageType), b);
+    return Read(default(blame_messages.SkillDamageType), source);
   }
   
-  internal static object _300(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.SkillType)a, b);
+  internal static object ReadBoxedSkillType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.SkillType)value, source);
     }
-    return Read(default(blame_messages.SkillType), b);
+    return Read(default(blame_messages.SkillType), source);
   }
 
-  internal static object _308(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.StanceType)a, b);
+  internal static object ReadBoxedStanceType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.StanceType)value, source);
     }
-    return Read(default(blame_messages.StanceType), b);
+    return Read(default(blame_messages.StanceType), source);
   }
   
-  internal static object _313(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.State)a, b);
+  internal static object ReadBoxedState(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.State)value, source);
     }
-    return Read(default(blame_messages.State), b);
+    return Read(default(blame_messages.State), source);
   }
 
-  internal static object _315(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.StatType)a, b);
+  internal static object ReadBoxedStatType(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.StatType)value, source);
     }
-    return Read(default(blame_messages.StatType), b);
+    return Read(default(blame_messages.StatType), source);
   }
   
-  internal static object _316(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((blame_messages.StatusEffect)a, b);
+  internal static object ReadBoxedStatusEffect(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((blame_messages.StatusEffect)value, source);
     }
-    return Read(default(blame_messages.StatusEffect), b);
+    return Read(default(blame_messages.StatusEffect), source);
   }
 
   /// <summary>
   /// The only reader outside blame_messages, taking the nested FunMulticastMessage.ErrorCode type
   /// from the funapi multicast namespace.
   /// </summary>
-  internal static object _350(object a, ProtoBuf.ProtoReader b) {
-    if (a != null) {
-      return Read((funapi.service.multicast_message.FunMulticastMessage.ErrorCode)a, b);
+  internal static object ReadBoxedFunMulticastMessageErrorCode(object value, ProtoBuf.ProtoReader source) {
+    if (value != null) {
+      return Read((funapi.service.multicast_message.FunMulticastMessage.ErrorCode)value, source);
     }
-    return Read(default(funapi.service.multicast_message.FunMulticastMessage.ErrorCode), b);
+    return Read(default(funapi.service.multicast_message.FunMulticastMessage.ErrorCode), source);
   }
 }

@@ -37,11 +37,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 6:
 	        return Read((blame_messages.AttendanceRewardReq)value, source);
 	    case 7:
-	        // Some keys call a numbered helper instead of a typed Read overload. Their message
-	        // type is not named at the call site, and the cast, if any, happens inside the helper.
-	        // The helper's number always equals its case key, so a helper has to be renamed
-	        // whenever its key shifts.
-	        return _7(value, source);
+	        // Some keys call a boxed enum reader instead of a typed Read overload. Their enum
+	        // type is named only in the helper's name, and the cast, if any, happens inside the
+	        // helper. The helpers are named after their enum type, not their key, so they keep
+	        // their names when keys shift.
+	        return ReadBoxedAttendanceStatus(value, source);
 	    case 8:
 	        return Read((blame_messages.BingoMissionInfo)value, source);
 	    case 9:
@@ -105,10 +105,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 38:
 	        return Read((blame_messages.ChapterCount)value, source);
 	    case 39:
-	        // Another numbered helper. Like key 7, this type is not named here, so the list of
+	        // Another boxed enum reader. Like key 7, no cast names this type here, so the list of
 	        // type names shows a gap at this position. Do not reuse key 39 for a new named type on
 	        // the strength of that gap.
-	        return _39(value, source);
+	        return ReadBoxedCharacterClass(value, source);
 	    case 40:
 	        return Read((blame_messages.CharacterInfo)value, source);
 	    case 41:
@@ -174,7 +174,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	        // four in a row between DropItemReq and EnterDailyDungeonRepl. Their alphabetical
 	        // slots therefore fall between those two names, which matters when counting positions
 	        // for a new type.
-	        return _70(value, source);
+	        return ReadBoxedCostType(value, source);
 	    case 71:
 	        return Read((blame_messages.CreateCharacterRepl)value, source);
 	    case 72:
@@ -184,7 +184,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 74:
 	        return Read((blame_messages.CreateMultiReq)value, source);
 	    case 75:
-	        return _75(value, source);
+	        return ReadBoxedDayoftheWeek(value, source);
 	    case 76:
 	        return Read((blame_messages.DeleteCharacterRepl)value, source);
 	    case 77:
@@ -202,13 +202,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 83:
 	        return Read((blame_messages.DropItemReq)value, source);
 	    case 84:
-	        return _84(value, source);
+	        return ReadBoxedDropType(value, source);
 	    case 85:
-	        return _85(value, source);
+	        return ReadBoxedDungeonLevel(value, source);
 	    case 86:
-	        return _86(value, source);
+	        return ReadBoxedDungeonStatus(value, source);
 	    case 87:
-	        return _87(value, source);
+	        return ReadBoxedDungeonType(value, source);
 	    case 88:
 	        return Read((blame_messages.EnterDailyDungeonRepl)value, source);
 	    case 89:
@@ -246,7 +246,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 105:
 	        return Read((blame_messages.EquipPetReq)value, source);
 	    case 106:
-	        return _106(value, source);
+	        return ReadBoxedErrorCode(value, source);
 	    case 107:
 	        return Read((blame_messages.ExitMultiRepl)value, source);
 	    case 108:
@@ -330,9 +330,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 144:
 	        return Read((blame_messages.ItemSocketProperty)value, source);
 	    case 145:
-	        return _145(value, source);
+	        return ReadBoxedItemStatus(value, source);
 	    case 146:
-	        return _146(value, source);
+	        return ReadBoxedItemType(value, source);
 	    case 147:
 	        return Read((blame_messages.JewelInfo)value, source);
 	    case 148:
@@ -370,11 +370,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 164:
 	        return Read((blame_messages.MailBoxNewReq)value, source);
 	    case 165:
-	        return _165(value, source);
+	        return ReadBoxedMailBoxOwn(value, source);
 	    case 166:
-	        return _166(value, source);
+	        return ReadBoxedMailBoxSource(value, source);
 	    case 167:
-	        return _167(value, source);
+	        return ReadBoxedMailBoxType(value, source);
 	    case 168:
 	        return Read((blame_messages.MailInfo)value, source);
 	    case 169:
@@ -382,7 +382,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 170:
 	        return Read((blame_messages.MailListReq)value, source);
 	    case 171:
-	        return _171(value, source);
+	        return ReadBoxedMailReason(value, source);
 	    case 172:
 	        return Read((blame_messages.MakeItemRepl)value, source);
 	    case 173:
@@ -390,15 +390,15 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 174:
 	        return Read((blame_messages.MaterialInfo)value, source);
 	    case 175:
-	        return _175(value, source);
+	        return ReadBoxedMISSION_CLEAR_STATE(value, source);
 	    case 176:
 	        return Read((blame_messages.MissionInfo)value, source);
 	    case 177:
-	        return _177(value, source);
+	        return ReadBoxedMissionType(value, source);
 	    case 178:
 	        return Read((blame_messages.MultiMemberInfo)value, source);
 	    case 179:
-	        return _179(value, source);
+	        return ReadBoxedMultiMode(value, source);
 	    case 180:
 	        return Read((blame_messages.MultiNpcInfo)value, source);
 	    case 181:
@@ -525,7 +525,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 240:
 	        return Read((blame_messages.PvpUserLobbyInfo)value, source);
 	    case 241:
-	        return _241(value, source);
+	        return ReadBoxedRaidBossStatus(value, source);
 	    case 242:
 	        // RaiddamageInfo keeps its lower-case d as generated. Changing it here alone would
 	        // break the cast, since it has to match the type's exact name.
@@ -541,7 +541,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 247:
 	        return Read((blame_messages.RankingListReq)value, source);
 	    case 248:
-	        return _248(value, source);
+	        return ReadBoxedRankType(value, source);
 	    case 249:
 	        return Read((blame_messages.RebirthRewardRepl)value, source);
 	    case 250:
@@ -595,9 +595,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 274:
 	        return Read((blame_messages.RewardScenarioReq)value, source);
 	    case 275:
-	        return _275(value, source);
+	        return ReadBoxedRewardType(value, source);
 	    case 276:
-	        return _276(value, source);
+	        return ReadBoxedRisenMode(value, source);
 	    case 277:
 	        return Read((blame_messages.RisenRepl)value, source);
 	    case 278:
@@ -641,11 +641,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 297:
 	        return Read((blame_messages.SimpleCharacterInfoReq)value, source);
 	    case 298:
-	        return _298(value, source);
+	        return ReadBoxedSkillDamageType(value, source);
 	    case 299:
 	        return Read((blame_messages.SkillInfo)value, source);
 	    case 300:
-	        return _300(value, source);
+	        return ReadBoxedSkillType(value, source);
 	    case 301:
 	        return Read((blame_messages.SkipTutorialRepl)value, source);
 	    case 302:
@@ -661,7 +661,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 307:
 	        return Read((blame_messages.StageRankingListReq)value, source);
 	    case 308:
-	        return _308(value, source);
+	        return ReadBoxedStanceType(value, source);
 	    case 309:
 	        return Read((blame_messages.StartBingoMissionRepl)value, source);
 	    case 310:
@@ -671,13 +671,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 312:
 	        return Read((blame_messages.StartMultiReq)value, source);
 	    case 313:
-	        return _313(value, source);
+	        return ReadBoxedState(value, source);
 	    case 314:
 	        return Read((blame_messages.StatInfo)value, source);
 	    case 315:
-	        return _315(value, source);
+	        return ReadBoxedStatType(value, source);
 	    case 316:
-	        return _316(value, source);
+	        return ReadBoxedStatusEffect(value, source);
 	    case 317:
 	        return Read((blame_messages.SyncDailyMissionsRepl)value, source);
 	    case 318:
@@ -751,10 +751,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	    case 349:
 	        return Read((funapi.service.multicast_message.FunMulticastMessage)value, source);
 	    case 350:
-	        // Key 350 is the last valid key and again goes through a numbered helper. A new type
+	        // Key 350 is the last valid key and again goes through a boxed enum reader. A new type
 	        // sorted after it takes key 351 and needs its own case. Without a case it falls
 	        // through to the null return below.
-	        return _350(value, source);
+	        return ReadBoxedFunMulticastMessageErrorCode(value, source);
 	    }
 	    // Any key that no case covers, including negative numbers or 351 and above, returns null
 	    // without reading from source. The reader position is left unchanged. Callers must treat
