@@ -13,9 +13,9 @@ public sealed partial class AlvoTra : TypeModel {
             if (field == 1) {
                 {
                     if (ph == null) {
-                        var tmp = new blame_messages.ComposeItemRepl();
-                        ProtoBuf.ProtoReader.NoteObject((object) tmp, source);
-                        ph = tmp;
+                        var created = new blame_messages.ComposeItemRepl();
+                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ph = created;
                     }
                     int value = source.ReadInt32();
                     // An error code number not in ErrorCode is rejected with an exception instead
@@ -31,9 +31,9 @@ public sealed partial class AlvoTra : TypeModel {
             if (field == 2) {
                 {
                     if (ph == null) {
-                        var tmp = new blame_messages.ComposeItemRepl();
-                        ProtoBuf.ProtoReader.NoteObject((object) tmp, source);
-                        ph = tmp;
+                        var created = new blame_messages.ComposeItemRepl();
+                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ph = created;
                     }
                     blame_messages.ItemInfo itemInfo = ph.new_item;
                     // The nested message is length-prefixed; StartSubItem limits the reader to
@@ -53,9 +53,9 @@ public sealed partial class AlvoTra : TypeModel {
             }
             {
                 if (ph == null) {
-                    var tmp = new blame_messages.ComposeItemRepl();
-                    ProtoBuf.ProtoReader.NoteObject((object) tmp, source);
-                    ph = tmp;
+                    var created = new blame_messages.ComposeItemRepl();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                    ph = created;
                 }
                 // Any field other than 1 or 2 is kept as extension data on the message, so it
                 // survives a later write.
@@ -64,9 +64,9 @@ public sealed partial class AlvoTra : TypeModel {
         }
         {
             if (ph == null) {
-                var tmp = new blame_messages.ComposeItemRepl();
-                ProtoBuf.ProtoReader.NoteObject((object) tmp, source);
-                ph = tmp;
+                var created = new blame_messages.ComposeItemRepl();
+                ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                ph = created;
             }
             return ph;
         }
@@ -91,9 +91,9 @@ public sealed partial class AlvoTra : TypeModel {
             if (field == 1) {
                 {
                     if (ph == null) {
-                        var tmp = new blame_messages.ComposeItemReq();
-                        ProtoBuf.ProtoReader.NoteObject((object) tmp, source);
-                        ph = tmp;
+                        var created = new blame_messages.ComposeItemReq();
+                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ph = created;
                     }
                     // The last occurrence of a repeated field 1 wins.
                     long value = source.ReadInt64();
@@ -104,9 +104,9 @@ public sealed partial class AlvoTra : TypeModel {
             if (field == 2) {
                 {
                     if (ph == null) {
-                        var tmp = new blame_messages.ComposeItemReq();
-                        ProtoBuf.ProtoReader.NoteObject((object) tmp, source);
-                        ph = tmp;
+                        var created = new blame_messages.ComposeItemReq();
+                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ph = created;
                     }
                     long value = source.ReadInt64();
                     ph.second_item_uid = value;
@@ -115,18 +115,18 @@ public sealed partial class AlvoTra : TypeModel {
             }
             {
                 if (ph == null) {
-                    var tmp = new blame_messages.ComposeItemReq();
-                    ProtoBuf.ProtoReader.NoteObject((object) tmp, source);
-                    ph = tmp;
+                    var created = new blame_messages.ComposeItemReq();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                    ph = created;
                 }
                 source.AppendExtensionData(ph);
             }
         }
         {
             if (ph == null) {
-                var tmp = new blame_messages.ComposeItemReq();
-                ProtoBuf.ProtoReader.NoteObject((object) tmp, source);
-                ph = tmp;
+                var created = new blame_messages.ComposeItemReq();
+                ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                ph = created;
             }
             return ph;
         }

@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : TypeModel
         // derived type would be silently dropped and the peer would read a different object than
         // was sent.
         if (obj.GetType() != typeof(blame_messages.ComposeItemRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.ComposeItemRepl), obj.GetType());
-        blame_messages.ErrorCode v1 = obj.error_code;
+        blame_messages.ErrorCode errorCode = obj.error_code;
         // The field header is written before the value is checked. When the default branch below
         // throws, the header for field 1 has already gone into dest with no value after it. This
         // field is written unconditionally, even for SUCCESS, so a reader always finds an explicit
@@ -36,7 +36,7 @@ public sealed partial class AlvoTra : TypeModel
         // or renumbering the ErrorCode enum changes nothing on the wire, but changing a number
         // here changes the protocol. A new ErrorCode member with no case here cannot be sent and
         // throws in the default branch.
-        switch (v1)
+        switch (errorCode)
         {
             // Zero is the only value that means success. Every other number in this table is an
             // error code.
@@ -773,14 +773,14 @@ public sealed partial class AlvoTra : TypeModel
                 // to the enum type that are not declared members. protobuf-net raises an exception
                 // here instead of writing a value, which leaves dest after the field-1 header as
                 // described above.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, v1);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
         // Field 2 is optional. A null new_item writes nothing for it at all, not even a header, so
         // the reader sees the field as absent rather than as an empty item. This is the expected
         // shape of a failed crafting reply.
-        ItemInfo v2 = obj.new_item;
-        if (v2 != null)
+        ItemInfo newItem = obj.new_item;
+        if (newItem != null)
         {
             // Header byte 0x12 is field 2 with wire type 2 (length-delimited). An embedded message
             // needs a length prefix because its size is not known from the header alone.
@@ -789,14 +789,14 @@ public sealed partial class AlvoTra : TypeModel
             // write, using the token returned here. The length prefix for field 2 is settled by
             // the time EndSubItem returns. Writing to dest between them without closing, or losing
             // the token, leaves the length wrong and corrupts everything after it.
-            ProtoBuf.SubItemToken v4 = ProtoBuf.ProtoWriter.StartSubItem(v2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(newItem, dest);
             // The nested write goes through the Write overload chosen by the static type ItemInfo.
             // Only the item's own fields belong between the sub-item start and end.
-            Write(v2, dest);
+            Write(newItem, dest);
             // Closes the nested item so that later bytes belong to ComposeItemRepl again. It must
             // run before the extension data below, or that data would be counted inside the item's
             // length.
-            ProtoBuf.ProtoWriter.EndSubItem(v4, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Extension data comes last, after all known fields. This carries fields that were read
         // into obj but are not described by this type, so a round-tripped message keeps them.

@@ -281,12 +281,12 @@ public sealed partial class AlvoTra : TypeModel {
                 // field 2 or a merge into a populated reply adds to that item instead of replacing
                 // it. For example, a first occurrence that sets some item fields followed by a
                 // second that sets others leaves both sets in place.
-                blame_messages.ItemInfo tmpItemInfo = obj.new_item;
+                blame_messages.ItemInfo itemInfo = obj.new_item;
                 // StartSubItem and EndSubItem must bracket the nested read. The token limits the
                 // item reader to the length-prefixed bytes of field 2; without the pair, the item
                 // reader would consume the reply's remaining fields as its own.
                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                blame_messages.ItemInfo readItem = Read(tmpItemInfo, reader);
+                blame_messages.ItemInfo readItem = Read(itemInfo, reader);
                 ProtoReader.EndSubItem(token, reader);
                 blame_messages.ItemInfo newItem = readItem;
                 // The result is stored only when non-null, so a failed or empty nested read never
@@ -314,16 +314,16 @@ public sealed partial class AlvoTra : TypeModel {
         // because its extra members have no field numbers here and would otherwise be dropped
         // without notice.
         if (obj.GetType() == typeof(blame_messages.ComposeJewelReq)) { } else ThrowUnexpectedSubtype(typeof(blame_messages.ComposeJewelReq), obj.GetType());
-        long tmpint64 = obj.first_jewel_uid;
+        long jewelUid = obj.first_jewel_uid;
         // Both uids are written every time, even when zero, so a reader always sees fields 1 and
         // 2.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // int64 is encoded as a plain varint, so a negative uid takes ten bytes on the wire while
         // small positive ones take one or two; for example 300 encodes as the two bytes 0xAC 0x02.
-        ProtoWriter.WriteInt64(tmpint64, writer);
-        tmpint64 = obj.second_jewel_uid;
+        ProtoWriter.WriteInt64(jewelUid, writer);
+        jewelUid = obj.second_jewel_uid;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(tmpint64, writer);
+        ProtoWriter.WriteInt64(jewelUid, writer);
         // Extension data goes after the known fields, so the known fields always come first on the
         // wire. Readers do not depend on field order, but changing this order changes the produced
         // bytes.
@@ -339,17 +339,17 @@ public sealed partial class AlvoTra : TypeModel {
         {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new blame_messages.ComposeJewelReq(), reader);
-                long tmpint64 = reader.ReadInt64();
+                long firstJewelUid = reader.ReadInt64();
                 // A repeated field 1 overwrites the earlier value; the last uid on the wire is
                 // kept.
-                obj.first_jewel_uid = tmpint64;
+                obj.first_jewel_uid = firstJewelUid;
                 break;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new blame_messages.ComposeJewelReq(), reader);
-                long tmpint640 = reader.ReadInt64();
+                long secondJewelUid = reader.ReadInt64();
                 // Same overwrite rule for the second jewel uid. A message missing this field
                 // leaves the existing value, or zero on a new object.
-                obj.second_jewel_uid = tmpint640;
+                obj.second_jewel_uid = secondJewelUid;
                 break;
             default:
                 if (obj == null) ProtoReader.NoteObject(obj = new blame_messages.ComposeJewelReq(), reader);

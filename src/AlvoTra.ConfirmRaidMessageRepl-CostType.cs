@@ -35,13 +35,13 @@ public sealed partial class AlvoTra : TypeModel
                 // and a new one is made only when none was passed in.
                 if (value == null)
                 {
-                    global::blame_messages.ConfirmRaidMessageRepl obj = new global::blame_messages.ConfirmRaidMessageRepl();
+                    global::blame_messages.ConfirmRaidMessageRepl created = new global::blame_messages.ConfirmRaidMessageRepl();
                     // NoteObject registers the new instance with the reader as soon as it is
                     // created, before any of its fields are filled. Registering before filling
                     // lets references back to this object, resolved through the reader, find it
                     // while it is still being read.
-                    ProtoReader.NoteObject(obj, source);
-                    value = obj;
+                    ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 // The double cast through object is needed for the extension call, so the message
                 // type must implement IExtensible. Without that interface this cast fails at run
@@ -51,18 +51,18 @@ public sealed partial class AlvoTra : TypeModel
             }
             if (value == null)
             {
-                global::blame_messages.ConfirmRaidMessageRepl obj2 = new global::blame_messages.ConfirmRaidMessageRepl();
-                ProtoReader.NoteObject(obj2, source);
-                value = obj2;
+                global::blame_messages.ConfirmRaidMessageRepl created = new global::blame_messages.ConfirmRaidMessageRepl();
+                ProtoReader.NoteObject(created, source);
+                value = created;
             }
             // The wire value is a varint read as Int32 and then mapped case by case to the enum.
             // This is an explicit table, not a numeric cast, so adding a member to ErrorCode also
             // requires adding a case here.
-            int num2 = source.ReadInt32();
+            int rawValue = source.ReadInt32();
             // The table has gaps: 22, 24, 29, 30, 32 to 40, 50, 55 to 60, 63 and others have no
             // case. A reply carrying any of these numbers falls to the default branch and is
             // rejected instead of producing an unnamed enum value.
-            switch (num2)
+            switch (rawValue)
             {
                 // Zero maps to ERR_SUCCEED, which is also what an absent field would typically
                 // mean if the enum's default member is zero. A successful reply may therefore omit
@@ -787,7 +787,7 @@ public sealed partial class AlvoTra : TypeModel
                 // An out-of-table number throws through the reader, which aborts the whole
                 // deserialization. No partial reply is returned to the caller.
                 default:
-                    source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), num2);
+                    source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), rawValue);
                     break;
             }
             // Assigning inside the loop means a message that repeats field 1 ends with the last
@@ -799,9 +799,9 @@ public sealed partial class AlvoTra : TypeModel
         // default-constructed reply, so the caller never receives null from an empty message.
         if (value == null)
         {
-            global::blame_messages.ConfirmRaidMessageRepl obj3 = new global::blame_messages.ConfirmRaidMessageRepl();
-            ProtoReader.NoteObject(obj3, source);
-            value = obj3;
+            global::blame_messages.ConfirmRaidMessageRepl created = new global::blame_messages.ConfirmRaidMessageRepl();
+            ProtoReader.NoteObject(created, source);
+            value = created;
         }
         return value;
     }
@@ -854,18 +854,18 @@ public sealed partial class AlvoTra : TypeModel
             {
                 if (value == null)
                 {
-                    global::blame_messages.ConfirmRaidMessageReq obj = new global::blame_messages.ConfirmRaidMessageReq();
-                    ProtoReader.NoteObject(obj, source);
-                    value = obj;
+                    global::blame_messages.ConfirmRaidMessageReq created = new global::blame_messages.ConfirmRaidMessageReq();
+                    ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 source.AppendExtensionData((IExtensible)(object)value);
                 continue;
             }
             if (value == null)
             {
-                global::blame_messages.ConfirmRaidMessageReq obj2 = new global::blame_messages.ConfirmRaidMessageReq();
-                ProtoReader.NoteObject(obj2, source);
-                value = obj2;
+                global::blame_messages.ConfirmRaidMessageReq created = new global::blame_messages.ConfirmRaidMessageReq();
+                ProtoReader.NoteObject(created, source);
+                value = created;
             }
             // A repeated field 1 overwrites the earlier key, so the last occurrence wins.
             string text = source.ReadString();
@@ -880,9 +880,9 @@ public sealed partial class AlvoTra : TypeModel
         // key stays at the type's initial value.
         if (value == null)
         {
-            global::blame_messages.ConfirmRaidMessageReq obj3 = new global::blame_messages.ConfirmRaidMessageReq();
-            ProtoReader.NoteObject(obj3, source);
-            value = obj3;
+            global::blame_messages.ConfirmRaidMessageReq created = new global::blame_messages.ConfirmRaidMessageReq();
+            ProtoReader.NoteObject(created, source);
+            value = created;
         }
         return value;
     }

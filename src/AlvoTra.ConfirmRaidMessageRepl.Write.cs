@@ -18,7 +18,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(blame_messages.ConfirmRaidMessageRepl)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.ConfirmRaidMessageRepl), instance.GetType());
         // The enum is read into a local once, so the switch and the exception in the default
         // branch both see the same value.
-        blame_messages.ErrorCode val = instance.error_code;
+        blame_messages.ErrorCode errorCode = instance.error_code;
         // The field header goes out before the value is checked. If the switch falls to the
         // default branch, the tag for field 1 is already on the wire with no value after it, and
         // the stream cannot be decoded from that point. Callers must treat an exception from this
@@ -33,7 +33,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // such as (ErrorCode)22 compiles and can sit in error_code, but this method will refuse
         // it. Adding a member to ErrorCode is not enough on its own; a matching case must also be
         // added here, or replies carrying the new code will fail to serialize.
-        switch ((int)val)
+        switch ((int)errorCode)
         {
             // Each case writes the same literal it matches. When adding or editing a case, keep
             // the two numbers identical: a mismatch would silently put a different code on the
@@ -1239,10 +1239,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             default:
             {
                 // Every integer not listed above ends here, and ThrowEnumException raises the
-                // error. val is passed so the exception can report the offending value. As noted
+                // error. errorCode is passed so the exception can report the offending value. As noted
                 // at the header write, the tag for field 1 has already been written by the time
                 // this runs. The following break is only there to close the case block.
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 break;
             }
         }

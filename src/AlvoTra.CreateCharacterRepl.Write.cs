@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		ProtoBuf.WireType key;
 		// The value is copied into a local once, so the switch and the exception in the default
 		// branch both see the same value.
-		blame_messages.ErrorCode prop1 = obj.error_code;
+		blame_messages.ErrorCode errorCode = obj.error_code;
 		// The header is written before the switch. An unknown code therefore throws after the tag
 		// is already in dest, and the output stream must be treated as unusable once that happens.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(key = ProtoBuf.WireType.Variant), dest);
@@ -35,7 +35,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// numbers are sparse: for example 22, 24, 29 and 30 never appear. Reordering or
 		// renumbering the enum declaration leaves the bytes unchanged as long as these cases are
 		// kept.
-		switch (prop1)
+		switch (errorCode)
 		{
 			case blame_messages.ErrorCode.SUCCESS:
 				// SUCCESS is written as 0, which encodes as the single varint byte 0x00, so the
@@ -1002,49 +1002,49 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				// and members added to the enum but not to this switch. The library throws for
 				// these, so nothing is written after the field 1 header. New ErrorCode members
 				// must get a case here, or every reply carrying them will fail to serialize.
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, prop1);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
 				break;
 		}
 		
 		// A single token is reused by every sub-message below. This works because each
 		// StartSubItem is paired with its EndSubItem before the next one starts.
 		ProtoBuf.SubItemToken token;
-		blame_messages.CharacterInfo prop2 = obj.character;
+		blame_messages.CharacterInfo character = obj.character;
 		// A null character omits field 2 entirely. A reader then sees no character at all, which
 		// is different from an empty one.
-		if (prop2 != null)
+		if (character != null)
 		{
 			// Field 2 uses the length-delimited wire type. StartSubItem and EndSubItem reserve
 			// space for the length prefix and then fill it in once the nested message's size is
 			// known.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(key = ProtoBuf.WireType.String), dest);
-			token = ProtoBuf.ProtoWriter.StartSubItem(prop2, dest);
-			// This calls the CharacterInfo overload of Write, chosen by the static type of prop2
+			token = ProtoBuf.ProtoWriter.StartSubItem(character, dest);
+			// This calls the CharacterInfo overload of Write, chosen by the static type of character
 			// through overload resolution. It is not a recursive call to this method.
-			Write(prop2, dest);
+			Write(character, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		
 		// A null list and an empty list give identical output, because both write nothing for
 		// field 3. After a round trip, the reader cannot tell which one was sent.
-		System.Collections.Generic.List<blame_messages.PotionInfo> prop3 = obj.potions;
-		if (prop3 != null)
+		System.Collections.Generic.List<blame_messages.PotionInfo> potions = obj.potions;
+		if (potions != null)
 		{
 			// The list's struct enumerator is used directly, so no interface enumerator is boxed.
 			// Changing the list while it is being written makes MoveNext throw
 			// InvalidOperationException.
-			System.Collections.Generic.List<blame_messages.PotionInfo>.Enumerator enumerator3 = prop3.GetEnumerator();
-			while (enumerator3.MoveNext())
+			System.Collections.Generic.List<blame_messages.PotionInfo>.Enumerator enumerator = potions.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
 				// A null element is passed straight to StartSubItem and Write. The list is
 				// therefore expected to hold no nulls.
-				blame_messages.PotionInfo item3 = enumerator3.Current;
+				blame_messages.PotionInfo potion = enumerator.Current;
 				// Each potion gets its own field 3 header, so the list is written as repeated,
 				// non-packed sub-messages. For example, three potions produce three separate
 				// tag-and-length records, in list order.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(key = ProtoBuf.WireType.String), dest);
-				token = ProtoBuf.ProtoWriter.StartSubItem(item3, dest);
-				Write(item3, dest);
+				token = ProtoBuf.ProtoWriter.StartSubItem(potion, dest);
+				Write(potion, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
@@ -1053,21 +1053,21 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// flagged value of 0 is still written, while an unflagged non-zero value is dropped.
 		if (obj.first_pet_indexSpecified)
 		{
-			long fld0 = obj.first_pet_index;
+			long firstPetIndex = obj.first_pet_index;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(key = ProtoBuf.WireType.Variant), dest);
 			// WriteInt64 writes plain varints, not zigzag. Any negative value therefore takes the
 			// full 10 bytes, while for example 300 takes two (0xAC 0x02).
-			ProtoBuf.ProtoWriter.WriteInt64(fld0, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(firstPetIndex, dest);
 		}
 		
 		// Like field 4, start_cash depends only on its Specified flag. Setting the value without
 		// also setting the flag sends nothing.
 		if (obj.start_cashSpecified)
 		{
-			long fld1 = obj.start_cash;
+			long startCash = obj.start_cash;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)(key = ProtoBuf.WireType.Variant), dest);
 			// Negative cash would likewise encode in 10 bytes, because the varint is not zigzag.
-			ProtoBuf.ProtoWriter.WriteInt64(fld1, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(startCash, dest);
 		}
 		
 		// This runs last, so unknown fields kept from a previous deserialize come after fields 1

@@ -19,8 +19,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         // Registers the new object with the reader before any nested reads.
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     {
-                        int num2 = (int)source.ReadInt32();
-                        switch(num2)
+                        int rawValue = (int)source.ReadInt32();
+                        switch(rawValue)
                         {
                             case 1: characterClass = blame_messages.CharacterClass.WARRIOR;
                             break;
@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                             break;
                             // Unknown class numbers throw rather than storing an undefined enum
                             // value; 0 also throws.
-                            default: source.ThrowEnumException(typeof(blame_messages.CharacterClass), num2); break;
+                            default: source.ThrowEnumException(typeof(blame_messages.CharacterClass), rawValue); break;
                         }
                     }
                     value.attrclass = characterClass;

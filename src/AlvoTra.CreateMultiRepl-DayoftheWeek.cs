@@ -35,20 +35,20 @@ public sealed partial class AlvoTra : TypeModel
                 case 1:
                     if(__instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(__instance = new blame_messages.CreateMultiRepl(), source);
-                        int __enumValue = source.ReadInt32();
+                        int enumValue = source.ReadInt32();
                         // Each wire number is mapped to its member one by one rather than cast.
                         // The list has gaps (for example 22, 24, 29 and 30 are absent), and any
                         // number not listed, including a gap or a negative value, goes to the
                         // default branch. Adding a member to ErrorCode therefore also needs a case
                         // here, or replies carrying it will fail to parse.
-                        switch(__enumValue)
+                        switch(enumValue)
                         {
                         default:
                             // This throws rather than falling back to a value, so one unrecognised
                             // code makes the whole reply unreadable instead of arriving with a
                             // guessed error. The break after it is only reached if the call
                             // returns.
-                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), __enumValue);
+                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), enumValue);
                             break;
                         case 0:
                             __value = blame_messages.ErrorCode.ok;
@@ -785,24 +785,24 @@ public sealed partial class AlvoTra : TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.CreateMultiReq), __instance.GetType());
         {
             
-            long __fieldValue = __instance.dungeon_uid;
+            long dungeonUid = __instance.dungeon_uid;
             // Both fields are always written, even when dungeon_uid is 0 and is_public is false. A
             // request at default values still produces two fields on the wire, so the reader
             // cannot tell "sent as zero/false" apart from "set to zero/false".
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Written as a plain varint, not zigzag-encoded. A negative id takes the full ten
                 // bytes; for example -1 is encoded as ten bytes, while 5 takes one.
-                global::ProtoBuf.ProtoWriter.WriteInt64(__fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(dungeonUid, dest);
                 
             
         }
         {
             
-            bool __fieldValue = __instance.is_public;
+            bool isPublic = __instance.is_public;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // A bool travels as a varint of 0 or 1 under field number 2. The field numbers 1
                 // and 2 must match the ones the Read method below switches on.
-                global::ProtoBuf.ProtoWriter.WriteBoolean(__fieldValue, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(isPublic, dest);
                 
             
         }
@@ -838,9 +838,9 @@ public sealed partial class AlvoTra : TypeModel
                             // Read as a plain varint to mirror WriteInt64 in Write. Reading it
                             // with a zigzag or fixed-width reader would change negative or large
                             // ids.
-                            var __value = source.ReadInt64();
+                            var dungeonUid = source.ReadInt64();
                         
-                        __instance.dungeon_uid = __value;
+                        __instance.dungeon_uid = dungeonUid;
                         break;
                 case 2:
                     if(__instance == null)
@@ -848,9 +848,9 @@ public sealed partial class AlvoTra : TypeModel
                         
                             // Pairs with WriteBoolean. Any non-zero varint on the wire is read as
                             // true.
-                            var __flag = source.ReadBoolean();
+                            var isPublic = source.ReadBoolean();
                         
-                        __instance.is_public = __flag;
+                        __instance.is_public = isPublic;
                         break;
             }
         }

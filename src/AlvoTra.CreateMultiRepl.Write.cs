@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     // Reads the field once into a local, so the header and the value both come from the same
     // snapshot even if the instance is changed elsewhere meanwhile. The local is also what
     // ThrowEnumException reports when the value has no case below.
-    global::blame_messages.ErrorCode val = instance.error_code;
+    global::blame_messages.ErrorCode errorCode = instance.error_code;
     // The header goes out before the value is known to be valid. Field number 1 with wire type
     // Varint must match what readers of this message expect. If the switch falls to default, the
     // header has already been written with no value after it, which is why a failed write must not
@@ -32,7 +32,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     // the wire output. A new member gets no wire number until a case is added here, and until then
     // writing it throws. To keep old and new peers compatible, an existing case's number must
     // never change or be reused.
-    switch (val)
+    switch (errorCode)
     {
       // INVALID is written as 0. Zero is an ordinary value here and is always written, because the
       // field is never skipped for a default value. A reader that treats an absent field 1 as 0
@@ -290,7 +290,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
       // a number. Field 1's header has already been written at this point, so the output is
       // incomplete. Nothing is ever written for an unmapped code, and no fallback number is
       // substituted.
-      default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+      default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
     }
     // Runs only after field 1 has been written successfully, so retained extension data always
     // follows the error code in the output. Fields that this model does not declare, but which

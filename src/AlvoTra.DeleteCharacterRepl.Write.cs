@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 // code is 0, so a zero result still appears on the wire. For example, code 0 encodes as bytes 08
 // 00, and code 810 encodes as 08 AA 06, where the header is (1 << 3) | 0 = 0x08 and 810 = 6 * 128
 // + 42, giving the bytes 0x2A | 0x80 followed by 0x06.
-blame_messages.ErrorCode val = obj.error_code;global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);switch (val)
+blame_messages.ErrorCode errorCode = obj.error_code;global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);switch (errorCode)
 {case (blame_messages.ErrorCode)(((int)(0))): global::ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest); break;
 case (blame_messages.ErrorCode)(((int)(1))): global::ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest); break;
 case (blame_messages.ErrorCode)(((int)(2))): global::ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest); break;
@@ -262,7 +262,7 @@ case (blame_messages.ErrorCode)(((int)(810))): global::ProtoBuf.ProtoWriter.Writ
 // Any value without a case above is rejected, including casts of unlisted integers and gaps in the
 // numbering such as 22, 24, 29 or 30. A new ErrorCode member must get its own case here, or every
 // reply carrying it will throw instead of being serialized.
-default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
 }
 
 }

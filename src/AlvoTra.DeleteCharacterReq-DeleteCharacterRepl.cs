@@ -5,13 +5,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		// Only the exact type is written; a subclass would carry members this method never emits,
 		// so it fails instead of being silently truncated on the wire.
 		if ((object) obj.GetType() != typeof(blame_messages.DeleteCharacterReq)) ThrowUnexpectedSubtype(typeof(blame_messages.DeleteCharacterReq), obj.GetType());
-		long field1 = obj.character_uid;
+		long characterUid = obj.character_uid;
 		// Field 1 goes out as a varint. A negative id is sign-extended to 64 bits, so it always
 		// costs ten bytes; an id such as 300 costs two.
 		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// The id is written unconditionally, so a zero id is still sent as a field rather than
 		// omitted as a default.
-		ProtoWriter.WriteInt64(field1, writer);
+		ProtoWriter.WriteInt64(characterUid, writer);
 		// Unknown fields captured on read are appended after the known ones, so a message read and
 		// written back keeps them.
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -32,8 +32,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 					// NoteObject right away, so the reader's reference tracking sees the same
 					// instance that gets filled in.
 					if (obj == null) { obj = new blame_messages.DeleteCharacterReq(); ProtoReader.NoteObject(obj, reader); }
-					long field1 = reader.ReadInt64();
-					obj.character_uid = field1;
+					long characterUid = reader.ReadInt64();
+					obj.character_uid = characterUid;
 					continue;
 				}
 				default: {

@@ -10,11 +10,11 @@ public sealed partial class AlvoTra : TypeModel
 			// emits, so it is rejected before any bytes are written.
 			if (a.GetType() != typeof(blame_messages.DeleteFriendRepl))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.DeleteFriendRepl), a.GetType());
-			blame_messages.ErrorCode c = a.error_code;
+			blame_messages.ErrorCode errorCode = a.error_code;
 			// Field 1 is always written, even for code 0, so the reader never has to assume a
 			// default result.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			int value = (int)c;
+			int value = (int)errorCode;
 			switch (value)
 			{
 				// The listed values are the only codes accepted on the wire; a new ErrorCode
@@ -55,7 +55,7 @@ public sealed partial class AlvoTra : TypeModel
 				default:
 					// An error_code outside the listed values fails here, after field 1's header
 					// is already written, so nothing valid is produced for this message.
-					ProtoWriter.ThrowEnumException(b, c);
+					ProtoWriter.ThrowEnumException(b, errorCode);
 					break;
 			}
 
@@ -63,9 +63,9 @@ public sealed partial class AlvoTra : TypeModel
 			// apart from an id of 0.
 			if (a.frienduidSpecified)
 			{
-				long d = a.frienduid;
+				long frienduid = a.frienduid;
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-				ProtoWriter.WriteInt64(d, b);
+				ProtoWriter.WriteInt64(frienduid, b);
 			}
 
 			// Unknown fields kept from an earlier read go out last, after the known fields.

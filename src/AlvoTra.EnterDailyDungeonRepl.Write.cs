@@ -23,7 +23,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         {
             // The field is read once, so the switch and the exception in the default branch both
             // see the same value.
-            global::blame_messages.ErrorCode val = obj.error_code;
+            global::blame_messages.ErrorCode errorCode = obj.error_code;
             // The field 1 header goes out before the value is checked. If the switch reaches its
             // default and throws, the stream already holds a header with no value, so a failed
             // call's output must be discarded.
@@ -31,7 +31,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // Each case writes an explicit wire number rather than casting the enum. The numbers
             // on the wire stay fixed even if the enum's underlying values are reordered. Changing
             // any number here changes what readers decode.
-            switch (val)
+            switch (errorCode)
             {
                 case global::blame_messages.ErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32((int)0, dest);
@@ -751,7 +751,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // Any value without a case ends here, for example an integer cast to
                     // ErrorCode. ThrowEnumException raises an exception, so unknown codes are
                     // never written as raw numbers.
-                    ProtoWriter.ThrowEnumException(dest, val);
+                    ProtoWriter.ThrowEnumException(dest, errorCode);
                     break;
             }
         }
@@ -760,12 +760,12 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         {
             // remain_cash is written only when remain_cashSpecified is set. An unset balance
             // leaves field 2 absent, which is distinct from an explicit 0 (bytes 10 00).
-            long val = obj.remain_cash;
+            long remainCash = obj.remain_cash;
             // Field 2 is written after field 1, keeping the fields in ascending number order.
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // The value is a signed 64-bit varint, not zigzag-encoded. For example, 300 encodes as
             // 10 AC 02, while any negative balance takes ten value bytes.
-            ProtoWriter.WriteInt64(val, dest);
+            ProtoWriter.WriteInt64(remainCash, dest);
         }
         // Extension data goes last, after the known fields. Unknown fields kept on the object are
         // carried through on re-serialization without being interpreted here.

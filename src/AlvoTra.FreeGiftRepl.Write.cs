@@ -9,8 +9,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         // knows nothing about, so it throws instead of writing a partial message.
         if(instance.GetType()!=typeof(blame_messages.FreeGiftRepl))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.FreeGiftRepl), instance.GetType());
-        blame_messages.ErrorCode val;
-        val = instance.error_code;
+        blame_messages.ErrorCode errorCode;
+        errorCode = instance.error_code;
         // The header for field 1 is written before the switch picks the value. If the default
         // branch throws, dest is left holding a header with no value after it, so the caller must
         // discard the stream on that exception.
@@ -18,7 +18,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         // Each enum member is mapped to a fixed wire number here, not cast from its CLR value.
         // Changing a member's numeric value in C# therefore leaves the wire format unchanged, but
         // a member added to ErrorCode must also get a case here, or writing it throws.
-        switch (val)
+        switch (errorCode)
         {
             // OK is 0, the protobuf default for an enum. It is still written explicitly, because
             // field 1 is emitted unconditionally.
@@ -747,22 +747,22 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
             default:
                 // Any ErrorCode value without a case, including an undefined integer cast to the
                 // enum, raises an enum exception here, and nothing is written for the value.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
-        blame_messages.FreeGiftInfo tmp;
+        blame_messages.FreeGiftInfo dropInfo;
         // drop_info is optional. When it is null, field 2 is omitted rather than written as an
         // empty message.
-        tmp = instance.drop_info;
-        if(tmp != null) {
+        dropInfo = instance.drop_info;
+        if(dropInfo != null) {
             // Field 2 uses the length-delimited wire type. StartSubItem and EndSubItem bracket the
             // nested message so that its length prefix can be filled in once the body has been
             // written.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token_drop_info = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
+            global::ProtoBuf.SubItemToken token_drop_info = global::ProtoBuf.ProtoWriter.StartSubItem(dropInfo, dest);
             // This resolves to the FreeGiftInfo overload of Write, not a recursive call for
             // FreeGiftRepl, and it must run between StartSubItem and EndSubItem.
-            Write(tmp, dest);
+            Write(dropInfo, dest);
             // The token must be the one returned by the matching StartSubItem. Ending out of order
             // corrupts the length prefixes.
             global::ProtoBuf.ProtoWriter.EndSubItem(token_drop_info, dest);
