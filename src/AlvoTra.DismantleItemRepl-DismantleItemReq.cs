@@ -281,35 +281,35 @@ public sealed partial class AlvoTra : TypeModel
                     obj.error_code = subval800;
                     break;
                 case 2:
-                    SubItemToken token_item = default(SubItemToken);
+                    SubItemToken getmaterialToken = default(SubItemToken);
                     if (obj == null) ProtoReader.NoteObject(obj = new DismantleItemRepl(), source);
                     // StartSubItem bounds the reader to this nested message's length prefix. It
                     // must be paired with EndSubItem on the same token, or the outer loop will
                     // resume at the wrong byte offset.
-                    token_item = ProtoReader.StartSubItem(source);
+                    getmaterialToken = ProtoReader.StartSubItem(source);
                     // Passing the current getmaterial in makes the nested reader merge into it
                     // instead of replacing it. A second occurrence of field 2 therefore adds to
                     // the same material object, following protobuf merge rules for embedded
                     // messages.
-                    var subvalue_item = Read(obj.getmaterial, source);
+                    var getmaterial = Read(obj.getmaterial, source);
                     // EndSubItem checks that the nested read consumed exactly the declared length.
                     // A mismatch surfaces as an exception here rather than as silently misparsed
                     // later fields.
-                    ProtoReader.EndSubItem(token_item, source);
-                    var value_item = subvalue_item;
+                    ProtoReader.EndSubItem(getmaterialToken, source);
+                    var value_item = getmaterial;
                     // The nested Read returns the object it filled, or creates one when given
                     // null. The null check keeps an existing getmaterial from being cleared.
                     if (value_item != null) obj.getmaterial = value_item;
                     break;
                 case 3:
-                    SubItemToken token_item2 = default(SubItemToken);
+                    SubItemToken walletToken = default(SubItemToken);
                     if (obj == null) ProtoReader.NoteObject(obj = new DismantleItemRepl(), source);
-                    token_item2 = ProtoReader.StartSubItem(source);
+                    walletToken = ProtoReader.StartSubItem(source);
                     // Wallet is merged the same way as getmaterial: an existing wallet object is
                     // updated in place, and repeated occurrences of field 3 accumulate into it.
-                    var subvalue_item2 = Read(obj.wallet, source);
-                    ProtoReader.EndSubItem(token_item2, source);
-                    var value_item2 = subvalue_item2;
+                    var wallet = Read(obj.wallet, source);
+                    ProtoReader.EndSubItem(walletToken, source);
+                    var value_item2 = wallet;
                     // As with getmaterial, an existing wallet is replaced only by a non-null
                     // result.
                     if (value_item2 != null) obj.wallet = value_item2;
@@ -344,21 +344,21 @@ public sealed partial class AlvoTra : TypeModel
         }
         // Both fields are written on every call, even when they are zero. The receiver therefore
         // always sees an explicit item_uid and wallet rather than relying on protobuf defaults.
-        long val_item_uid = default(long);
-        val_item_uid = obj.item_uid;
+        long itemUid = default(long);
+        itemUid = obj.item_uid;
         // Field numbers 1 and 2 must match the numbers the request Read below expects and the
         // numbers the server's message definition uses. Changing either side alone would misroute
         // item_uid and wallet.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Varint encoding of a signed 64-bit value: small non-negative ids take a few bytes, while
         // any negative value always takes ten bytes because it is not zigzag encoded.
-        ProtoWriter.WriteInt64(val_item_uid, dest);
-        long val_wallet = default(long);
-        val_wallet = obj.wallet;
+        ProtoWriter.WriteInt64(itemUid, dest);
+        long wallet = default(long);
+        wallet = obj.wallet;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // wallet is sent as a plain 64-bit number in the request, whereas the reply's wallet in
         // field 3 is a nested message.
-        ProtoWriter.WriteInt64(val_wallet, dest);
+        ProtoWriter.WriteInt64(wallet, dest);
         // Appended after the known fields so unknown fields captured on read are re-emitted.
         // Protobuf readers accept fields in any order, so placing them last is fine.
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -372,7 +372,7 @@ public sealed partial class AlvoTra : TypeModel
     {
         // A single temporary is reused for both fields because each case stores it immediately
         // into the object. Its value never carries from one case to the next.
-        long subval48 = default(long);
+        long readValue = default(long);
         int field;
         // ReadFieldHeader returns zero at the end of the current message or sub-item. That is what
         // ends the loop both for a top-level request and for one nested inside another message.
@@ -384,15 +384,15 @@ public sealed partial class AlvoTra : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new DismantleItemReq(), source);
                     // ReadInt64 reads the varint written by WriteInt64 above. A value that does
                     // not fit in a long makes the reader throw rather than truncate it.
-                    subval48 = source.ReadInt64();
+                    readValue = source.ReadInt64();
                     // If item_uid appears more than once in a stream, the last value wins.
-                    obj.item_uid = subval48;
+                    obj.item_uid = readValue;
                     break;
                 case 2: // wallet
                     if (obj == null) ProtoReader.NoteObject(obj = new DismantleItemReq(), source);
-                    subval48 = source.ReadInt64();
+                    readValue = source.ReadInt64();
                     // If wallet appears more than once in a stream, the last value wins.
-                    obj.wallet = subval48;
+                    obj.wallet = readValue;
                     break;
                 default:
                     if (obj == null) ProtoReader.NoteObject(obj = new DismantleItemReq(), source);

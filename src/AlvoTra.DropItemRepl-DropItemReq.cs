@@ -19,19 +19,19 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel{
 		switch (num) {
 			case 1:
 				if (instance == null) {
-					var __typed_deserialized = new blame_messages.DropItemRepl();
+					var created = new blame_messages.DropItemRepl();
 					// The new object is registered with the reader before any field is filled in.
 					// Reference tracking can then resolve it if a nested value points back to it.
-					ProtoBuf.ProtoReader.NoteObject(__typed_deserialized, source);
-					instance = __typed_deserialized;
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// Field 1 is a varint int32. For example, the bytes 0x08 0x05 are header (1 << 3 |
 				// 0 = 8) followed by code 5.
-				var tmp42 = source.ReadInt32();
+				var rawValue = source.ReadInt32();
 				// Only the listed codes are accepted. The gaps (22, 24, 29, 30, 32 and so on) fall
 				// into the default branch just like any other unlisted value. A new ErrorCode
 				// member cannot be read until a case for it is added here.
-				switch(tmp42){
+				switch(rawValue){
 					case 0: error_code = (blame_messages.ErrorCode)0; break;
 					case 1: error_code = (blame_messages.ErrorCode)1; break;
 					case 2: error_code = (blame_messages.ErrorCode)2; break;
@@ -271,7 +271,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel{
 					case 810: error_code = (blame_messages.ErrorCode)810; break;
 					// An unlisted code throws instead of being stored as a raw integer. So a reply
 					// carrying a newer code fails to parse as a whole.
-					default: source.ThrowEnumException(typeof(blame_messages.ErrorCode), tmp42); break;
+					default: source.ThrowEnumException(typeof(blame_messages.ErrorCode), rawValue); break;
 				}
 				
 				// The field is assigned only after the value has been checked. A thrown enum error
@@ -280,20 +280,20 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel{
 				break;
 			case 2:
 				if (instance == null) {
-					var __typed_deserialized = new blame_messages.DropItemRepl();
-					ProtoBuf.ProtoReader.NoteObject(__typed_deserialized, source);
-					instance = __typed_deserialized;
+					var created = new blame_messages.DropItemRepl();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// The current dropitem is passed into the nested Read so that a repeated field 2
 				// merges into the existing object rather than replacing it.
-				var tmp71 = instance.dropitem;
+				var dropitem = instance.dropitem;
 				// StartSubItem limits the reader to the length-prefixed nested message. The token
 				// it returns must be handed to the matching EndSubItem, and the two calls must
 				// stay paired around the nested Read.
-				var tmp75 = ProtoBuf.ProtoReader.StartSubItem(source);
-				var tmp72 = Read(tmp71, source);
-				ProtoBuf.ProtoReader.EndSubItem(tmp75, source);
-				var tmp73 = tmp72;
+				var dropitemToken = ProtoBuf.ProtoReader.StartSubItem(source);
+				var readDropitem = Read(dropitem, source);
+				ProtoBuf.ProtoReader.EndSubItem(dropitemToken, source);
+				var tmp73 = readDropitem;
 				// A null result leaves the existing dropitem untouched.
 				if (tmp73 != null){
 					instance.dropitem = tmp73;
@@ -301,38 +301,38 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel{
 				break;
 			case 3:
 				if (instance == null) {
-					var __typed_deserialized = new blame_messages.DropItemRepl();
-					ProtoBuf.ProtoReader.NoteObject(__typed_deserialized, source);
-					instance = __typed_deserialized;
+					var created = new blame_messages.DropItemRepl();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
-				var tmp77 = source.ReadBoolean();
-				instance.is_boss = tmp77;
+				var isBoss = source.ReadBoolean();
+				instance.is_boss = isBoss;
 				// The Specified flag records that field 3 was present. It lets a received false be
 				// told apart from a missing field, since both leave is_boss false.
 				instance.is_bossSpecified = true;
 				break;
 			case 4:
 				if (instance == null) {
-					var __typed_deserialized = new blame_messages.DropItemRepl();
-					ProtoBuf.ProtoReader.NoteObject(__typed_deserialized, source);
-					instance = __typed_deserialized;
+					var created = new blame_messages.DropItemRepl();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// This is handled the same way as field 2. The existing droppet is passed in so
 				// that repeated occurrences merge, and a null result keeps the old value.
-				var tmp83 = instance.droppet;
-				var tmp87 = ProtoBuf.ProtoReader.StartSubItem(source);
-				var tmp84 = Read(tmp83, source);
-				ProtoBuf.ProtoReader.EndSubItem(tmp87, source);
-				var tmp85 = tmp84;
+				var droppet = instance.droppet;
+				var droppetToken = ProtoBuf.ProtoReader.StartSubItem(source);
+				var readDroppet = Read(droppet, source);
+				ProtoBuf.ProtoReader.EndSubItem(droppetToken, source);
+				var tmp85 = readDroppet;
 				if (tmp85 != null){
 					instance.droppet = tmp85;
 				}
 				break;
 			default:
 				if (instance == null) {
-					var __typed_deserialized = new blame_messages.DropItemRepl();
-					ProtoBuf.ProtoReader.NoteObject(__typed_deserialized, source);
-					instance = __typed_deserialized;
+					var created = new blame_messages.DropItemRepl();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// Unknown field numbers are kept as extension data on the instance, so they
 				// survive a read-then-write round trip instead of being dropped.
@@ -343,9 +343,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel{
 	// This handles input with no fields at all, such as a zero-length message. It still produces a
 	// fresh, registered instance with default values.
 	if (instance == null) {
-		var __typed_deserialized = new blame_messages.DropItemRepl();
-		ProtoBuf.ProtoReader.NoteObject(__typed_deserialized, source);
-		instance = __typed_deserialized;
+		var created = new blame_messages.DropItemRepl();
+		ProtoBuf.ProtoReader.NoteObject(created, source);
+		instance = created;
 	}
 	return instance;
 	}
@@ -357,11 +357,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel{
 	// Only the exact DropItemReq type is accepted, so a subclass throws here instead of being
 	// written with missing fields. A null instance fails at the GetType call.
 	if (((object)instance).GetType() != typeof(blame_messages.DropItemReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.DropItemReq), ((object)instance).GetType()); }
-	var tmp93 = instance.drop_type;
+	var dropType = instance.drop_type;
 	// The field 1 header (byte 0x08) is written before the value is checked. An out-of-range
 	// drop_type therefore throws after the header is already in dest.
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-	var tmp94 = tmp93;
+	var tmp94 = dropType;
 	// Only drop kinds 0 through 5 are accepted. For example, a value of 2 is written as 0x08 0x02,
 	// and any other value throws through ThrowEnumException.
 	switch((int)tmp94){
@@ -374,16 +374,16 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel{
 		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp94); break;
 	}
 	
-	var tmp95 = instance.drop_reward_group_id;
+	var dropRewardGroupId = instance.drop_reward_group_id;
 	// The field 2 header is byte 0x10 (2 << 3 | 0). The group id follows as an int64 varint, so a
 	// negative id takes the full ten bytes.
 	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-	ProtoBuf.ProtoWriter.WriteInt64(tmp95, dest);
-	var tmp96 = instance.is_boss;
+	ProtoBuf.ProtoWriter.WriteInt64(dropRewardGroupId, dest);
+	var isBoss = instance.is_boss;
 	// is_boss is always written, even when false, because nothing here checks a Specified flag.
 	// The header is byte 0x18, followed by 0x00 or 0x01.
 	ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-	ProtoBuf.ProtoWriter.WriteBoolean(tmp96, dest);
+	ProtoBuf.ProtoWriter.WriteBoolean(isBoss, dest);
 	// Extension data kept from an earlier read is appended after the known fields. Any unknown
 	// fields therefore come out last, whatever order they were read in.
 	ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -15,14 +15,14 @@ public sealed partial class AlvoTra : TypeModel
         if(((global::System.Object)(instance)).GetType() != typeof(global::blame_messages.DropItemRepl))
             ThrowUnexpectedSubtype(typeof(global::blame_messages.DropItemRepl), ((global::System.Object)(instance)).GetType());
         {
-            global::blame_messages.ErrorCode enumTypeField = instance.error_code;
+            global::blame_messages.ErrorCode errorCode = instance.error_code;
             // The header for field 1 is written before the value is checked, so when the code is
             // rejected the writer already holds a header with no value behind it.
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pWriter);
             // Only the listed codes are sent; any other value, including an undeclared cast,
             // reaches the default branch and throws instead of putting an unknown number on the
             // wire.
-            switch((int)enumTypeField)
+            switch((int)errorCode)
             {
                 case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
                 case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
@@ -91,12 +91,12 @@ public sealed partial class AlvoTra : TypeModel
                 {
                     // Written as a plain Int32 varint, so a negative code would take ten bytes;
                     // every listed code is non-negative.
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)enumTypeField, pWriter);
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)errorCode, pWriter);
                     break;
                 }
                 default:
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(pWriter, enumTypeField);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(pWriter, errorCode);
                     break;
                 }
             }
@@ -107,25 +107,25 @@ public sealed partial class AlvoTra : TypeModel
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, pWriter);
                 // StartSubItem and EndSubItem bracket the nested write so the length prefix that
                 // WireType.String needs can be set once the item's bytes are known.
-                var token4 = ProtoWriter.StartSubItem(instance.dropitem, pWriter);
+                var token = ProtoWriter.StartSubItem(instance.dropitem, pWriter);
                 Write(instance.dropitem, pWriter);
-                ProtoWriter.EndSubItem(token4, pWriter);
+                ProtoWriter.EndSubItem(token, pWriter);
             }
             // is_boss is written only when flagged as specified, so an explicit false is still
             // sent while an unset value stays off the wire.
             if(instance.is_bossSpecified)
             {
-                bool bValue = instance.is_boss;
+                bool isBoss = instance.is_boss;
                 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, pWriter);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(bValue, pWriter);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(isBoss, pWriter);
             }
             // The pet is optional, and a null pet leaves field 4 out.
             if(instance.droppet != null)
             {
                 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, pWriter);
-                var token5 = ProtoWriter.StartSubItem(instance.droppet, pWriter);
+                var token = ProtoWriter.StartSubItem(instance.droppet, pWriter);
                 Write(instance.droppet, pWriter);
-                ProtoWriter.EndSubItem(token5, pWriter);
+                ProtoWriter.EndSubItem(token, pWriter);
             }
             ProtoWriter.AppendExtensionData(instance, pWriter);
         }

@@ -6,12 +6,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             /// </summary>
             private static blame_messages.EnterDayDungeonRepl Read(blame_messages.EnterDayDungeonRepl value, ProtoBuf.ProtoReader source)
         {
-            blame_messages.ErrorCode _error_codeonum = default(blame_messages.ErrorCode);
-            int num2;
-            while ((num2 = source.ReadFieldHeader()) > 0)
+            blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
                 var fieldNumber = 0;
-                switch (num2)
+                switch (field)
                 {
                     case 1:
                         if (value == null)
@@ -26,8 +26,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // stored as an undefined enum value.
                         if (!System.Enum.IsDefined(typeof(blame_messages.ErrorCode), fieldNumber))
                             source.ThrowEnumException(typeof(blame_messages.ErrorCode), fieldNumber);
-                        _error_codeonum = (blame_messages.ErrorCode)fieldNumber;
-                        value.error_code = _error_codeonum;
+                        errorCode = (blame_messages.ErrorCode)fieldNumber;
+                        value.error_code = errorCode;
                         continue;
 
                     case 2:
@@ -36,15 +36,15 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             value = new blame_messages.EnterDayDungeonRepl();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        var _walletonum1 = value.wallet ?? new System.Collections.Generic.List<blame_messages.WalletInfo>();
-                        var _walletonum2 = source.FieldNumber;
+                        var wallet = value.wallet ?? new System.Collections.Generic.List<blame_messages.WalletInfo>();
+                        var walletField = source.FieldNumber;
                         do
                         {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             blame_messages.WalletInfo item = Read(default(blame_messages.WalletInfo), source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            _walletonum1.Add(item);
-                        } while (source.TryReadFieldHeader(_walletonum2));
+                            wallet.Add(item);
+                        } while (source.TryReadFieldHeader(walletField));
                         continue;
                 }
                 // Any field number other than 1 or 2 is kept as extension data on the message

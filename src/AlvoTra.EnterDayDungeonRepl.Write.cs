@@ -9,12 +9,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     if((object)a.GetType() != (object)typeof(global::blame_messages.EnterDayDungeonRepl)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.EnterDayDungeonRepl), a.GetType());
     // field error_code
     {
-      global::blame_messages.ErrorCode z = a.error_code;
+      global::blame_messages.ErrorCode errorCode = a.error_code;
       // The result code is always written as field 1, even when it is 0.
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
       // Every value in the list is written as is; gaps such as 22, 24 or 29 are not defined values
       // and fall to the default branch.
-      switch((int)z) {
+      switch((int)errorCode) {
         case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
         case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
         case 20: case 21: case 23: case 25: case 26: case 27: case 28: case 31:
@@ -45,24 +45,24 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         case 771: case 772: case 773: case 774: case 775: case 776: case 781:
         case 790: case 791: case 792:
         case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
-          ProtoBuf.ProtoWriter.WriteInt32((int)z, b);
+          ProtoBuf.ProtoWriter.WriteInt32((int)errorCode, b);
           break;
         default:
           // An undefined result code throws instead of writing, but only after the field header
           // has gone out, so the writer's output must not be kept after this.
-          ProtoBuf.ProtoWriter.ThrowEnumException(b, z);
+          ProtoBuf.ProtoWriter.ThrowEnumException(b, errorCode);
           break;
       }
     }
     // field wallet
     if(a.wallet != null) {
-      foreach(global::blame_messages.WalletInfo z in a.wallet) {
+      foreach(global::blame_messages.WalletInfo wallet in a.wallet) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
         // Each wallet entry is a length-prefixed field 2, one per entry, so order is kept and
         // duplicates are written twice.
-        ProtoBuf.SubItemToken t = ProtoBuf.ProtoWriter.StartSubItem(z, b);
-        Write(z, b);
-        ProtoBuf.ProtoWriter.EndSubItem(t, b);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(wallet, b);
+        Write(wallet, b);
+        ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
     }
     // Unknown fields kept from reading are written back last, after the known fields.

@@ -7,15 +7,15 @@ public sealed partial class AlvoTra : TypeModel
 {
      static void Write(EnterDayDungeonReq obj, ProtoWriter dest)
         {
-            Type tp = obj.GetType();
+            Type type = obj.GetType();
             // Only the exact type is accepted. Anything else, including a subclass, throws.
-            if (tp != typeof(blame_messages.EnterDayDungeonReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.EnterDayDungeonReq), tp); }
-            DayoftheWeek val = obj.day;
+            if (type != typeof(blame_messages.EnterDayDungeonReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.EnterDayDungeonReq), type); }
+            DayoftheWeek day = obj.day;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The wire number is mapped case by case, so it does not depend on the enum's own
             // numeric values. An undefined day throws instead of writing a stray number. The
             // header byte here is (1 << 3) | 0 = 8.
-            switch(val)
+            switch(day)
             {
             case DayoftheWeek.Mon:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)(0), dest);
@@ -39,14 +39,14 @@ public sealed partial class AlvoTra : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)(6), dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, day);
                 break;
             }
-            DungeonLevel val2 = obj.level;
+            DungeonLevel level = obj.level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Level uses the same explicit mapping: EASY to EXPERT go out as 0 to 3, and anything
             // else throws.
-            switch(val2)
+            switch(level)
             {
             case DungeonLevel.EASY:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)(0), dest);
@@ -61,36 +61,36 @@ public sealed partial class AlvoTra : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)(3), dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val2);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, level);
                 break;
             }
             // Every field is written, even when false or zero, so the output always holds all
             // seven.
-            System.Boolean val3 = obj.buff_1;
+            System.Boolean buff1 = obj.buff_1;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
-            System.Boolean val4 = obj.buff_2;
+            ProtoBuf.ProtoWriter.WriteBoolean(buff1, dest);
+            System.Boolean buff2 = obj.buff_2;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
-            System.Boolean val5 = obj.buff_3;
+            ProtoBuf.ProtoWriter.WriteBoolean(buff2, dest);
+            System.Boolean buff3 = obj.buff_3;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(val5, dest);
-            System.Boolean val6 = obj.is_auto;
+            ProtoBuf.ProtoWriter.WriteBoolean(buff3, dest);
+            System.Boolean isAuto = obj.is_auto;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(val6, dest);
-            System.Int64 val7 = obj.buff_wallet;
+            ProtoBuf.ProtoWriter.WriteBoolean(isAuto, dest);
+            System.Int64 buffWallet = obj.buff_wallet;
             // This is a varint int64, so a negative amount such as -1 takes ten bytes, because it
             // is sent as its 64-bit two's complement.
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(val7, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(buffWallet, dest);
             // Unknown fields kept from an earlier read go out after the known ones, so a
             // read-then-write round trip keeps them.
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     static blame_messages.EnterDayDungeonReq Read(blame_messages.EnterDayDungeonReq obj, ProtoReader source)
         {
-            DayoftheWeek val = default(DayoftheWeek);
-            DungeonLevel val2 = default(DungeonLevel);
+            DayoftheWeek day = default(DayoftheWeek);
+            DungeonLevel level = default(DungeonLevel);
             int num;
             // A header of zero ends the message. Fields may come in any order, and a repeated
             // field overwrites the earlier value.
@@ -106,32 +106,32 @@ public sealed partial class AlvoTra : TypeModel
                 switch(dayValue)
                 {
                 case 0:
-                    val = DayoftheWeek.Mon;
+                    day = DayoftheWeek.Mon;
                     break;
                 case 1:
-                    val = DayoftheWeek.Tue;
+                    day = DayoftheWeek.Tue;
                     break;
                 case 2:
-                    val = DayoftheWeek.Wed;
+                    day = DayoftheWeek.Wed;
                     break;
                 case 3:
-                    val = DayoftheWeek.Thur;
+                    day = DayoftheWeek.Thur;
                     break;
                 case 4:
-                    val = DayoftheWeek.Fri;
+                    day = DayoftheWeek.Fri;
                     break;
                 case 5:
-                    val = DayoftheWeek.Sat;
+                    day = DayoftheWeek.Sat;
                     break;
                 case 6:
-                    val = DayoftheWeek.Sun;
+                    day = DayoftheWeek.Sun;
                     break;
                 default:
                     // Numbers outside 0 to 6 throw, so an unknown day never reaches obj.day.
                     source.ThrowEnumException(typeof(DayoftheWeek), dayValue);
                     break;
                 }
-                obj.day = val;
+                obj.day = day;
                 break;
             case 2:
                 if (obj == null) { obj = new blame_messages.EnterDayDungeonReq(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -139,47 +139,47 @@ public sealed partial class AlvoTra : TypeModel
                 switch(levelValue)
                 {
                 case 0:
-                    val2 = DungeonLevel.EASY;
+                    level = DungeonLevel.EASY;
                     break;
                 case 1:
-                    val2 = DungeonLevel.NORMAL;
+                    level = DungeonLevel.NORMAL;
                     break;
                 case 2:
-                    val2 = DungeonLevel.HARD;
+                    level = DungeonLevel.HARD;
                     break;
                 case 3:
-                    val2 = DungeonLevel.EXPERT;
+                    level = DungeonLevel.EXPERT;
                     break;
                 default:
                     source.ThrowEnumException(typeof(DungeonLevel), levelValue);
                     break;
                 }
-                obj.level = val2;
+                obj.level = level;
                 break;
             case 3:
                 if (obj == null) { obj = new blame_messages.EnterDayDungeonReq(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                System.Boolean val3 = source.ReadBoolean();
-                obj.buff_1 = val3;
+                System.Boolean buff1 = source.ReadBoolean();
+                obj.buff_1 = buff1;
                 break;
             case 4:
                 if (obj == null) { obj = new blame_messages.EnterDayDungeonReq(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                System.Boolean val4 = source.ReadBoolean();
-                obj.buff_2 = val4;
+                System.Boolean buff2 = source.ReadBoolean();
+                obj.buff_2 = buff2;
                 break;
             case 5:
                 if (obj == null) { obj = new blame_messages.EnterDayDungeonReq(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                System.Boolean val5 = source.ReadBoolean();
-                obj.buff_3 = val5;
+                System.Boolean buff3 = source.ReadBoolean();
+                obj.buff_3 = buff3;
                 break;
             case 6:
                 if (obj == null) { obj = new blame_messages.EnterDayDungeonReq(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                System.Boolean val6 = source.ReadBoolean();
-                obj.is_auto = val6;
+                System.Boolean isAuto = source.ReadBoolean();
+                obj.is_auto = isAuto;
                 break;
             case 7:
                 if (obj == null) { obj = new blame_messages.EnterDayDungeonReq(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                System.Int64 val7 = source.ReadInt64();
-                obj.buff_wallet = val7;
+                System.Int64 buffWallet = source.ReadInt64();
+                obj.buff_wallet = buffWallet;
                 break;
             default:
                 // Unknown field numbers are stored as extension data rather than dropped.

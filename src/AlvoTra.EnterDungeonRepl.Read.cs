@@ -20,9 +20,9 @@ public sealed partial class AlvoTra : TypeModel {
 				// before any of its fields are read, so references back to it can be resolved
 				// while it is still being built.
 				if (instance == null) {
-					blame_messages.EnterDungeonRepl limitedInstance;
-					global::ProtoBuf.ProtoReader.NoteObject(limitedInstance = new blame_messages.EnterDungeonRepl(), source);
-					instance = limitedInstance;
+					blame_messages.EnterDungeonRepl created;
+					global::ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.EnterDungeonRepl(), source);
+					instance = created;
 				}
 				// The wire value is read into num, which also holds the field number. This does no
 				// harm because the outer loop reads a fresh header before num is used again.
@@ -752,9 +752,9 @@ public sealed partial class AlvoTra : TypeModel {
 				break;
 			case 2:
 				if (instance == null) {
-					blame_messages.EnterDungeonRepl limitedInstance;
-					global::ProtoBuf.ProtoReader.NoteObject(limitedInstance = new blame_messages.EnterDungeonRepl(), source);
-					instance = limitedInstance;
+					blame_messages.EnterDungeonRepl created;
+					global::ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.EnterDungeonRepl(), source);
+					instance = created;
 				}
 				System.Collections.Generic.List<blame_messages.InDungeonRewardInfo> list = instance.r_list;
 				if (list == null)
@@ -775,44 +775,44 @@ public sealed partial class AlvoTra : TypeModel {
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Passing default (null) makes the nested Read create a new element for every
 					// entry, so entries never share an object.
-					var limitedInstance = Read(default(blame_messages.InDungeonRewardInfo), source);
+					var reward = Read(default(blame_messages.InDungeonRewardInfo), source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					oldLimited.Add(limitedInstance);
+					oldLimited.Add(reward);
 				} while (source.TryReadFieldHeader(num));
 				break;
 			case 3:
 				if (instance == null) {
-					blame_messages.EnterDungeonRepl limitedInstance;
-					global::ProtoBuf.ProtoReader.NoteObject(limitedInstance = new blame_messages.EnterDungeonRepl(), source);
-					instance = limitedInstance;
+					blame_messages.EnterDungeonRepl created;
+					global::ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.EnterDungeonRepl(), source);
+					instance = created;
 				}
-				System.Collections.Generic.List<blame_messages.WalletInfo> list0 = instance.wallets;
-				if (list0 == null)
-					list0 = new System.Collections.Generic.List<blame_messages.WalletInfo>();
+				System.Collections.Generic.List<blame_messages.WalletInfo> wallets = instance.wallets;
+				if (wallets == null)
+					wallets = new System.Collections.Generic.List<blame_messages.WalletInfo>();
 				// This follows the same rule as the reward list: keep reading wallet entries while
 				// the next header is field 3.
 				num = source.FieldNumber;
 				do {
-					var oldLimited = list0;
+					var oldLimited = wallets;
 					// The StartSubItem and EndSubItem pairing here follows the same rule as for
 					// rewards.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// A null instance gives each wallet entry its own new object.
-					var limitedInstance = Read(default(blame_messages.WalletInfo), source);
+					var wallet = Read(default(blame_messages.WalletInfo), source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					oldLimited.Add(limitedInstance);
+					oldLimited.Add(wallet);
 				} while (source.TryReadFieldHeader(num));
 				break;
 			case 4:
 				if (instance == null) {
-					blame_messages.EnterDungeonRepl limitedInstance;
-					global::ProtoBuf.ProtoReader.NoteObject(limitedInstance = new blame_messages.EnterDungeonRepl(), source);
-					instance = limitedInstance;
+					blame_messages.EnterDungeonRepl created;
+					global::ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.EnterDungeonRepl(), source);
+					instance = created;
 				}
 				// This is read as a plain 64-bit varint, so negative values and values above int
 				// range are kept as sent.
-				long x = source.ReadInt64();
-				instance.total_exp = x;
+				long totalExp = source.ReadInt64();
+				instance.total_exp = totalExp;
 				// The Specified flag records that the field was actually present, so an explicit 0
 				// can be told apart from a reply that carries no experience field at all.
 				instance.total_expSpecified = true;
@@ -821,9 +821,9 @@ public sealed partial class AlvoTra : TypeModel {
 				// Even a reply made up only of unknown fields produces an instance, because the
 				// unknown data needs an object to be stored on.
 				if (instance == null) {
-					blame_messages.EnterDungeonRepl limitedInstance;
-					global::ProtoBuf.ProtoReader.NoteObject(limitedInstance = new blame_messages.EnterDungeonRepl(), source);
-					instance = limitedInstance;
+					blame_messages.EnterDungeonRepl created;
+					global::ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.EnterDungeonRepl(), source);
+					instance = created;
 				}
 				// Fields not handled above, such as those added to the message later, are copied
 				// as raw data onto the instance instead of being skipped. This keeps them
@@ -834,9 +834,9 @@ public sealed partial class AlvoTra : TypeModel {
 		// This covers a message with no fields at all, which is valid protobuf. The caller still
 		// gets a registered instance with default values.
 		if (instance == null) {
-			blame_messages.EnterDungeonRepl limitedInstance;
-			global::ProtoBuf.ProtoReader.NoteObject(limitedInstance = new blame_messages.EnterDungeonRepl(), source);
-			instance = limitedInstance;
+			blame_messages.EnterDungeonRepl created;
+			global::ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.EnterDungeonRepl(), source);
+			instance = created;
 		}
 		return instance;
 	}

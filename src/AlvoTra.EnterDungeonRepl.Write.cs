@@ -275,11 +275,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		// both are read back as an empty repeated field, so the difference between null and empty
 		// is not preserved.
 		if (instance.r_list != null) {
-			List<blame_messages.InDungeonRewardInfo> typedInstance = instance.r_list;
+			List<blame_messages.InDungeonRewardInfo> rewards = instance.r_list;
 			// Each reward is written as its own length-delimited field 2 entry, which is the
 			// unpacked repeated form. Entries are written in list order, and duplicates are
 			// written as many times as they appear.
-			foreach (blame_messages.InDungeonRewardInfo subItem in typedInstance) {
+			foreach (blame_messages.InDungeonRewardInfo reward in rewards) {
 				// WireType.String here means length-delimited, the wire type protobuf uses for
 				// embedded messages, not a text value.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -287,23 +287,23 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 				// token is what lets the writer fill in the length prefix for the entry once its
 				// body is complete. A null element in the list is passed straight into
 				// StartSubItem.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
 				// This overload is resolved by the static type InDungeonRewardInfo, so it writes
 				// the reward layout, not this reply's layout.
-				AlvoTra.Write(subItem, dest);
+				AlvoTra.Write(reward, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// Wallets follow the same rules as rewards: null or empty writes nothing, and each entry
 		// becomes a separate length-delimited field 3 record in list order.
 		if (instance.wallets != null) {
-			List<blame_messages.WalletInfo> typedInstance = instance.wallets;
-			foreach (blame_messages.WalletInfo subItem in typedInstance) {
+			List<blame_messages.WalletInfo> wallets = instance.wallets;
+			foreach (blame_messages.WalletInfo wallet in wallets) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 				// The token from this StartSubItem closes only this wallet entry. Mixing it up
 				// with a token from another entry would corrupt the length prefixes.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
-				AlvoTra.Write(subItem, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(wallet, dest);
+				AlvoTra.Write(wallet, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
@@ -313,11 +313,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		if (instance.total_expSpecified) {
 			// The value is widened to long before it is written, and WriteInt64 is used for field
 			// 4.
-			long typedValue = (long) instance.total_exp;
+			long totalExp = (long) instance.total_exp;
 			// Field 4 uses a plain varint, not zigzag encoding. A negative total would therefore
 			// take the full ten bytes on the wire, while 0 to 127 take one byte.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt64(typedValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(totalExp, dest);
 		}
 		// Extension data comes last, after fields 1 to 4. Fields that were read into the instance
 		// but are unknown to this type are then written out again unchanged, so a message that

@@ -24,9 +24,9 @@ public sealed partial class AlvoTra : TypeModel
         // still appear on the wire.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(dungeon_id, writer);
-        bool buff_ = message.buff_1;
+        bool buff_1 = message.buff_1;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(buff_, writer);
+        ProtoWriter.WriteBoolean(buff_1, writer);
         bool buff_2 = message.buff_2;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(buff_2, writer);

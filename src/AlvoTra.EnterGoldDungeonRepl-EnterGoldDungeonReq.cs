@@ -15,14 +15,14 @@ public sealed partial class AlvoTra : TypeModel
 				// instance is filled in place rather than replaced.
 				if (a == null)
 				{
-					blame_messages.EnterGoldDungeonRepl obj = new blame_messages.EnterGoldDungeonRepl();
+					blame_messages.EnterGoldDungeonRepl created = new blame_messages.EnterGoldDungeonRepl();
 					// NoteObject registers the new instance with the reader before its fields are
 					// read, so reference tracking sees it.
-					global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-					a = obj;
+					global::ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				int num2 = b.ReadInt32();
-				switch (num2)
+				int rawValue = b.ReadInt32();
+				switch (rawValue)
 				{
 				// Only these values are accepted as error codes; the gaps are deliberate, so 22,
 				// 24, 29 and 800 differ: 800 passes, 22 throws.
@@ -88,13 +88,13 @@ public sealed partial class AlvoTra : TypeModel
 				case 790: case 791: case 792:
 				case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809:
 				case 810:
-					errorCode = (blame_messages.ErrorCode)num2;
+					errorCode = (blame_messages.ErrorCode)rawValue;
 					break;
 				default:
 					// Any integer not in the listed set aborts the whole read; extending
 					// blame_messages.ErrorCode requires adding the new value to this switch, or
 					// replies carrying it fail to parse.
-					b.ThrowEnumException(typeof(blame_messages.ErrorCode), num2);
+					b.ThrowEnumException(typeof(blame_messages.ErrorCode), rawValue);
 					break;
 				}
 				// A repeated field 1 overwrites the earlier value; the last one on the wire wins.
@@ -105,9 +105,9 @@ public sealed partial class AlvoTra : TypeModel
 			{
 				if (a == null)
 				{
-					blame_messages.EnterGoldDungeonRepl obj3 = new blame_messages.EnterGoldDungeonRepl();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-					a = obj3;
+					blame_messages.EnterGoldDungeonRepl created = new blame_messages.EnterGoldDungeonRepl();
+					global::ProtoBuf.ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// Wallets are appended to any list already on the object, so reading into a reused
 				// instance keeps its old entries.
@@ -133,9 +133,9 @@ public sealed partial class AlvoTra : TypeModel
 			}
 			if (a == null)
 			{
-				blame_messages.EnterGoldDungeonRepl obj4 = new blame_messages.EnterGoldDungeonRepl();
-				global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-				a = obj4;
+				blame_messages.EnterGoldDungeonRepl created = new blame_messages.EnterGoldDungeonRepl();
+				global::ProtoBuf.ProtoReader.NoteObject(created, b);
+				a = created;
 			}
 			// Unknown fields are kept as extension data so they survive a round trip.
 			b.AppendExtensionData(a);
@@ -144,9 +144,9 @@ public sealed partial class AlvoTra : TypeModel
 		// wallets.
 		if (a == null)
 		{
-			blame_messages.EnterGoldDungeonRepl obj2 = new blame_messages.EnterGoldDungeonRepl();
-			global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-			a = obj2;
+			blame_messages.EnterGoldDungeonRepl created = new blame_messages.EnterGoldDungeonRepl();
+			global::ProtoBuf.ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}
@@ -158,26 +158,26 @@ public sealed partial class AlvoTra : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.EnterGoldDungeonReq), a.GetType());
 		}
-		long num = a.dungeon_id;
+		long dungeonId = a.dungeon_id;
 		// Every field is written even at its default, so false flags and zero ids still take bytes
 		// on the wire.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
-		bool flag = a.buff_1;
+		global::ProtoBuf.ProtoWriter.WriteInt64(dungeonId, b);
+		bool buff1 = a.buff_1;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
-		bool flag2 = a.buff_2;
+		global::ProtoBuf.ProtoWriter.WriteBoolean(buff1, b);
+		bool buff2 = a.buff_2;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, b);
-		bool flag3 = a.buff_3;
+		global::ProtoBuf.ProtoWriter.WriteBoolean(buff2, b);
+		bool buff3 = a.buff_3;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteBoolean(flag3, b);
-		bool flag4 = a.is_auto;
+		global::ProtoBuf.ProtoWriter.WriteBoolean(buff3, b);
+		bool isAuto = a.is_auto;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteBoolean(flag4, b);
-		long num2 = a.buff_wallet;
+		global::ProtoBuf.ProtoWriter.WriteBoolean(isAuto, b);
+		long buffWallet = a.buff_wallet;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
+		global::ProtoBuf.ProtoWriter.WriteInt64(buffWallet, b);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
 }

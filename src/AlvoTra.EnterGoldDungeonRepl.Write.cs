@@ -460,21 +460,21 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         {
             // A null wallet list and an empty one give the same output: nothing is written for
             // field 2, so a reader cannot tell them apart.
-            global::System.Collections.Generic.List<global::blame_messages.WalletInfo> val = msg.wallets;
+            global::System.Collections.Generic.List<global::blame_messages.WalletInfo> wallets = msg.wallets;
             // Without this check, calling GetEnumerator on a null list would throw. Skipping it
             // means a missing list is treated as having no entries.
-            if (val != null)
+            if (wallets != null)
             {
                 // The list is walked with its struct enumerator, which avoids boxing. If the list
                 // is changed while this runs, List<T>'s version check makes MoveNext throw.
-                global::System.Collections.Generic.List<global::blame_messages.WalletInfo>.Enumerator en = val.GetEnumerator();
+                global::System.Collections.Generic.List<global::blame_messages.WalletInfo>.Enumerator enumerator = wallets.GetEnumerator();
                 // Entries are written in list order, one field-2 record each. Repeated entries are
                 // written again, so a duplicate in the list appears twice on the wire.
-                while (en.MoveNext())
+                while (enumerator.MoveNext())
                 {
                     // A null item is passed straight to StartSubItem and the nested Write; this
                     // method does not check for it.
-                    global::blame_messages.WalletInfo item = en.Current;
+                    global::blame_messages.WalletInfo item = enumerator.Current;
                     // Each entry uses wire type String, meaning a length-delimited record. The
                     // header must come right before StartSubItem so that the length prefix follows
                     // the field number.

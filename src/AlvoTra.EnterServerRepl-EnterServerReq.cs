@@ -9,7 +9,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
     private static blame_messages.EnterServerRepl Read(blame_messages.EnterServerRepl instance, global::ProtoBuf.ProtoReader source) {
         // Holds the validated error code. It only changes in the known-value branch, because the
         // default branch throws before this is assigned.
-        blame_messages.ErrorCode tmp4 = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         int fieldNumber;
         // ReadFieldHeader returns zero or less at the end of the message or group, which ends the
         // loop. Fields may arrive in any order and may repeat, and the last value read for a field
@@ -25,12 +25,12 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 }
                 // The enum travels on the wire as a plain int32. It is cast only after it has been
                 // matched against the list of known members below.
-                int tmp5 = source.ReadInt32();
+                int rawValue = source.ReadInt32();
                 // Only the listed ErrorCode members are accepted, and any other integer throws
                 // through ThrowEnumException rather than being stored. A server that adds a new
                 // error code therefore makes this read fail until the code is added to this list.
                 // Adding a member to ErrorCode without adding a case here has the same effect.
-                switch ((blame_messages.ErrorCode)tmp5) {
+                switch ((blame_messages.ErrorCode)rawValue) {
                     case blame_messages.ErrorCode.no_error:
                     case blame_messages.ErrorCode.unknown_data:
                     case blame_messages.ErrorCode.unknown_user_type:
@@ -270,18 +270,18 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                     case blame_messages.ErrorCode.next_stage_not_cleared:
                         // The value is only assigned once it has been matched, so error_code never
                         // holds an undefined enum value.
-                        tmp4 = (blame_messages.ErrorCode)tmp5;
+                        errorCode = (blame_messages.ErrorCode)rawValue;
                         break;
                     default:
                         // ThrowEnumException raises an exception, so the break that follows is
                         // never reached. The whole message read is aborted and no partial instance
                         // is returned.
-                        source.ThrowEnumException(typeof(blame_messages.ErrorCode), tmp5);
+                        source.ThrowEnumException(typeof(blame_messages.ErrorCode), rawValue);
                         break;
                 }
                 // Assigned on every occurrence of field 1, so if the field is repeated, the last
                 // value overrides the earlier ones.
-                instance.error_code = tmp4;
+                instance.error_code = errorCode;
             } else {
                 if ((instance == null)) {
                     instance = new blame_messages.EnterServerRepl();
@@ -314,14 +314,14 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         }
         // Both numbers are written every time, even when they are zero. This is unlike proto3
         // defaults, so the receiver always sees both fields.
-        long tmp8 = instance.servernumber;
+        long servernumber = instance.servernumber;
         // As a varint int64, a negative value is encoded in ten bytes because it is sign-extended.
         // Zero takes one byte and 300 takes two.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(tmp8, dest);
-        long tmp9 = instance.channelnumber;
+        global::ProtoBuf.ProtoWriter.WriteInt64(servernumber, dest);
+        long channelnumber = instance.channelnumber;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(tmp9, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(channelnumber, dest);
         // Unknown fields captured on read are written back after the known ones. A round trip
         // through Read and Write keeps fields that this client does not understand.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -341,15 +341,15 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 }
                 // The value is read with ReadInt64 to match the writer. A value sent with a
                 // different wire type for this field is handled by the reader, not checked here.
-                long tmp10 = source.ReadInt64();
-                instance.servernumber = tmp10;
+                long servernumber = source.ReadInt64();
+                instance.servernumber = servernumber;
             } else if ((fieldNumber == 2)) {
                 if ((instance == null)) {
                     instance = new blame_messages.EnterServerReq();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                long tmp11 = source.ReadInt64();
-                instance.channelnumber = tmp11;
+                long channelnumber = source.ReadInt64();
+                instance.channelnumber = channelnumber;
             } else {
                 // Fields that this code does not recognise still force the instance to be created,
                 // so extension data always has an object to attach to.

@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		if (((object)obj).GetType() != typeof(blame_messages.EnterServerRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.EnterServerRepl), ((object)obj).GetType());
 		// The field is read once into a local so the switch and the error path in the default
 		// branch both see the same value, even if obj changes while the write runs.
-		blame_messages.ErrorCode _error_code = obj.error_code;
+		blame_messages.ErrorCode errorCode = obj.error_code;
 		// The header goes out before the value is checked. For field 1 with wire type Variant the
 		// key is (1 << 3) | 0 = 0x08, one byte. If the value then turns out to be unknown, the
 		// default branch throws after this header has reached dest. Callers that catch the
@@ -31,7 +31,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		// values, for example 22, 24, 29 and 30. A value in one of those gaps, or any value cast
 		// into the enum that matches no case, reaches the default branch and is never written as a
 		// raw integer.
-		switch (_error_code)
+		switch (errorCode)
 		{
 		// okay is written explicitly as 0 instead of being skipped as a default. The message
 		// always contains field 1, so a reader can tell "okay" apart from "field absent". The
@@ -295,7 +295,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		// and the extension data after the switch is never appended. Because the code uses break
 		// after the throw call, the compiler treats the branch as able to fall out of the switch,
 		// even though the call is meant not to return.
-		default: ProtoWriter.ThrowEnumException(dest, (object)_error_code); break;
+		default: ProtoWriter.ThrowEnumException(dest, (object)errorCode); break;
 		}
 		// Extension data is written only after the known field, so any extension fields appear on
 		// the wire after field 1. The object is cast to IExtensible without a check, which relies

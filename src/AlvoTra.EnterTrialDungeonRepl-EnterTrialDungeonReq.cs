@@ -11,15 +11,15 @@ public sealed partial class AlvoTra : TypeModel
     /// </summary>
     private static blame_messages.EnterTrialDungeonRepl Read(blame_messages.EnterTrialDungeonRepl instance, ProtoReader reader)
     {
-        blame_messages.ErrorCode sourceValue = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         int num;
-        int nodeId;
+        int number;
         blame_messages.EnterTrialDungeonRepl enterTrialDungeonRepl;
         blame_messages.EnterTrialDungeonRepl enterTrialDungeonRepl2;
         blame_messages.EnterTrialDungeonRepl enterTrialDungeonRepl3;
         blame_messages.EnterTrialDungeonRepl enterTrialDungeonRepl4;
         blame_messages.EnterTrialDungeonRepl enterTrialDungeonRepl5;
-        List<blame_messages.WalletInfo> value;
+        List<blame_messages.WalletInfo> wallets;
         blame_messages.EnterTrialDungeonRepl enterTrialDungeonRepl6;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -37,10 +37,10 @@ public sealed partial class AlvoTra : TypeModel
                         ProtoReader.NoteObject(enterTrialDungeonRepl, reader);
                         instance = enterTrialDungeonRepl;
                     }
-                    nodeId = reader.ReadInt32();
+                    number = reader.ReadInt32();
                     // Only the listed ErrorCode values are accepted; any other number, such as 22
                     // or 30, throws rather than being stored as an undefined enum value.
-                    switch (nodeId)
+                    switch (number)
                     {
                         case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
                         case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
@@ -72,15 +72,15 @@ public sealed partial class AlvoTra : TypeModel
                         case 771: case 772: case 773: case 774: case 775: case 776: case 781:
                         case 790: case 791: case 792:
                         case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
-                            sourceValue = (blame_messages.ErrorCode)nodeId;
+                            errorCode = (blame_messages.ErrorCode)number;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(blame_messages.ErrorCode), nodeId);
+                            reader.ThrowEnumException(typeof(blame_messages.ErrorCode), number);
                             break;
                     }
                     // error_code has no Specified flag, so a reply without field 1 cannot be told
                     // apart from one carrying the default code.
-                    instance.error_code = sourceValue;
+                    instance.error_code = errorCode;
                     continue;
                 case 2:
                     if ((object)instance == null)
@@ -115,17 +115,17 @@ public sealed partial class AlvoTra : TypeModel
                     }
                     // Wallets append to any existing list, so merging into a populated instance
                     // accumulates entries rather than replacing them.
-                    value = instance.wallets;
-                    if (value == null)
+                    wallets = instance.wallets;
+                    if (wallets == null)
                     {
-                        value = new List<blame_messages.WalletInfo>();
+                        wallets = new List<blame_messages.WalletInfo>();
                     }
                     // Field number 4 is remembered so that consecutive repeated wallet entries are
                     // read in one pass.
-                    nodeId = reader.FieldNumber;
+                    number = reader.FieldNumber;
                     do
                     {
-                        List<blame_messages.WalletInfo> list = value;
+                        List<blame_messages.WalletInfo> list = wallets;
                         // Each wallet is a length-delimited sub-message; StartSubItem and
                         // EndSubItem must pair so the reader's position lands after the entry.
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -133,7 +133,7 @@ public sealed partial class AlvoTra : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(nodeId));
+                    while (reader.TryReadFieldHeader(number));
                     continue;
                 default:
                     if ((object)instance == null)
@@ -168,24 +168,24 @@ public sealed partial class AlvoTra : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.EnterTrialDungeonReq), instance.GetType());
         }
-        long value = instance.dungeon_id;
+        long dungeonId = instance.dungeon_id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(value, dest);
-        bool value2 = instance.buff_1;
+        ProtoWriter.WriteInt64(dungeonId, dest);
+        bool buff1 = instance.buff_1;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(value2, dest);
-        bool value3 = instance.buff_2;
+        ProtoWriter.WriteBoolean(buff1, dest);
+        bool buff2 = instance.buff_2;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(value3, dest);
-        bool value4 = instance.buff_3;
+        ProtoWriter.WriteBoolean(buff2, dest);
+        bool buff3 = instance.buff_3;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(value4, dest);
-        bool value5 = instance.is_auto;
+        ProtoWriter.WriteBoolean(buff3, dest);
+        bool isAuto = instance.is_auto;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(value5, dest);
-        long value6 = instance.buff_wallet;
+        ProtoWriter.WriteBoolean(isAuto, dest);
+        long buffWallet = instance.buff_wallet;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(value6, dest);
+        ProtoWriter.WriteInt64(buffWallet, dest);
         // Re-emits any unknown fields captured when this object was read, after the known fields.
         ProtoWriter.AppendExtensionData(instance, dest);
     }
