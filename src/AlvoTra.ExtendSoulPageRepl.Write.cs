@@ -13,7 +13,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 
         // The status is copied into a local once, so the switch and the exception path below both
         // see the same value.
-        var __type__error_code = value.error_code;
+        var errorCode = value.error_code;
         // Field 1 is always written, even for ERR_OK, so a reader always receives an explicit
         // status. The header byte is (1 << 3) | 0 = 8. It goes out before the value is checked, so
         // an unknown code throws after this header is already in the writer.
@@ -23,7 +23,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // jumps to 23 and 31 to 41. When adding a member, append a new case with an unused wire
         // number and never renumber an existing case, or older readers will decode the wrong
         // status.
-        switch(__type__error_code)
+        switch(errorCode)
         {
             // ERR_OK maps to wire value 0, so a reader that sees 0 treats the reply as a success.
             case global::blame_messages.ErrorCode.ERR_OK:
@@ -749,7 +749,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // instead of being written with a guessed number. Field 1's header has already been
             // written, so the output is incomplete once this throws.
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, __type__error_code);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 break;
         }
 
@@ -757,29 +757,29 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // entirely, which lets a reader tell "not given" apart from a count of 0.
         if (value.remainSpecified)
         {
-            var __field__remain = value.remain;
+            var remain = value.remain;
             // The header byte for field 2 is (2 << 3) | 0 = 16. The value is a 64-bit varint, so a
             // negative count takes the full ten bytes on the wire.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(__field__remain, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(remain, writer);
         }
         // A null pageinfo writes nothing for field 3, so a reader sees the field as absent rather
         // than as an empty message.
         if(value.pageinfo != null)
         {
 
-            var __field__pageinfo = value.pageinfo;
+            var pageinfo = value.pageinfo;
             // The header byte for field 3 is (3 << 3) | 2 = 26. The page details are written as a
             // length-delimited nested message.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
             // StartSubItem reserves the length prefix, and EndSubItem fills it in. Every write
             // between them counts toward that length, so the token must be closed with EndSubItem
             // before anything else is written for this message.
-            ProtoBuf.SubItemToken token__pageinfo = global::ProtoBuf.ProtoWriter.StartSubItem(__field__pageinfo, writer);
+            ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pageinfo, writer);
             // Overload resolution selects the Write for pageinfo's declared type. That method
             // makes its own exact-type check on the nested value.
-            Write(__field__pageinfo, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token__pageinfo, writer);
+            Write(pageinfo, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
 
         // Extension data is appended last, after the known fields, so unknown fields that were

@@ -17,7 +17,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // The enum is read once and reduced to its underlying int, so the switch compares plain
         // numbers. A value cast into the enum from an out-of-range integer still reaches the
         // switch and is caught by its default branch, not by the cast.
-        int num0 = (int)(obj.error_code);
+        int errorCodeValue = (int)(obj.error_code);
         // The header for field 1 is written before the switch validates the value, and it is
         // written for every reply, including code 0. A zero result is not skipped as a default. If
         // the switch then rejects the value, the header is already in the output with no value
@@ -29,9 +29,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // to 40, 55 to 60, or 63. Any such value, or any negative number, falls to the default
         // branch and throws, even though it fits in an int. Adding a member to ErrorCode does not
         // make it writable until a matching case is added here as well.
-        switch (num0)
+        switch (errorCodeValue)
         {
-            // Each case writes the value of the named ErrorCode member, not num0 itself. The bytes
+            // Each case writes the value of the named ErrorCode member, not errorCodeValue itself. The bytes
             // on the wire therefore follow the member's declared value. Renumbering a member
             // changes what is sent for that case label, while the label still decides which inputs
             // are accepted.
@@ -290,12 +290,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         }
         // The friend is read into a local once, so the null test and the nested write both use the
         // same reference.
-        global::blame_messages.FriendMailInfo tmp1 = obj.friend;
+        global::blame_messages.FriendMailInfo friend = obj.friend;
         // A null friend means field 2 is left out entirely, with no header and no empty nested
         // message. A reader sees this the same as a reply that never had a friend. A non-null
         // friend is written even when the error code is not zero, because the two fields are
         // handled independently.
-        if (tmp1 != null)
+        if (friend != null)
         {
             // The friend goes out as a length-delimited field (wire type String), which is how a
             // nested message is framed. This header has to come before StartSubItem, because the
@@ -304,11 +304,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // StartSubItem opens the nested message and returns a token that must be handed back
             // to the EndSubItem below. The token ties the close to this particular open, so nested
             // sub-items cannot be closed out of order.
-            var token = ProtoBuf.ProtoWriter.StartSubItem(tmp1, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(friend, dest);
             // This calls the Write overload that takes a FriendMailInfo, chosen by the type of
-            // tmp1. It is not a recursive call into this method. Everything that overload writes
+            // friend. It is not a recursive call into this method. Everything that overload writes
             // lands inside the sub-item opened above.
-            Write(tmp1, dest);
+            Write(friend, dest);
             // Closing the sub-item completes the nested message's length framing. It runs only if
             // the nested write returns normally. There is no try/finally here, so an exception
             // thrown inside the nested write leaves the sub-item open, and the message has to be

@@ -15,14 +15,14 @@ public sealed partial class AlvoTra : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.FreeFightInfoRepl), obj.GetType());
     // The error code is read once into a local, and the switch and any exception raised in the
     // default branch both use that same value.
-    global::blame_messages.ErrorCode __error_code = (obj.error_code);
+    global::blame_messages.ErrorCode errorCode = (obj.error_code);
     // The error code is written on every call, even when it is eNone. A reader therefore always
     // finds field 1, and a reply with no problem still carries an explicit 0.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // Each case writes the number shown beside it. The numbering has gaps, for example 21 is
     // followed by 23, then 25, 31 and 41. Any member added to ErrorCode must get its own case
     // here, or the default branch throws when a reply carries it.
-    switch(__error_code)
+    switch(errorCode)
     {
       // eNone goes out as the varint 0 behind the field-1 header.
       case global::blame_messages.ErrorCode.eNone: // value 0
@@ -740,7 +740,7 @@ public sealed partial class AlvoTra : TypeModel {
       // written as a raw number. The call stops the write with an enum exception, and only field
       // 1's header has been written to dest.
       default:
-        ProtoWriter.ThrowEnumException(dest, __error_code);
+        ProtoWriter.ThrowEnumException(dest, errorCode);
         break;
     }
     // Each optional field is written only when its Specified flag is set. A field whose flag is
@@ -748,44 +748,44 @@ public sealed partial class AlvoTra : TypeModel {
     // that was never assigned. A field set to false or 0 is still written, as long as its flag is
     // set.
     if(obj.is_week_rewardSpecified) {
-      bool __is_week_reward = (obj.is_week_reward);
+      bool isWeekReward = (obj.is_week_reward);
       // Field 2 is written as a varint, so the bool takes one byte: 1 for true, 0 for false.
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-      ProtoWriter.WriteBoolean(__is_week_reward, dest);
+      ProtoWriter.WriteBoolean(isWeekReward, dest);
     }
     if(obj.current_rankSpecified) {
       // Fields 3 to 7 are all written as plain signed 64-bit varints, not zigzag. A small positive
       // value such as 150 takes two bytes. Any negative value takes the full ten bytes.
-      long __current_rank = (obj.current_rank);
+      long currentRank = (obj.current_rank);
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(__current_rank, dest);
+      ProtoWriter.WriteInt64(currentRank, dest);
     }
     if(obj.scoreSpecified) {
-      long __score = (obj.score);
+      long score = (obj.score);
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(__score, dest);
+      ProtoWriter.WriteInt64(score, dest);
     }
     // Field 5 is daypoint and field 6 is dayrewardstep. The field numbers are fixed on the wire,
     // so reordering these blocks would change only the order in which the fields appear. It would
     // not change which field each value lands in.
     if(obj.daypointSpecified) {
-      long __daypoint = (obj.daypoint);
+      long daypoint = (obj.daypoint);
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(__daypoint, dest);
+      ProtoWriter.WriteInt64(daypoint, dest);
     }
     if(obj.dayrewardstepSpecified) {
-      long __dayrewardstep = (obj.dayrewardstep);
+      long dayrewardstep = (obj.dayrewardstep);
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(__dayrewardstep, dest);
+      ProtoWriter.WriteInt64(dayrewardstep, dest);
     }
     // The friends rank is written last of the optional fields, as number 7. It comes after field 4
     // (score) and fields 5 and 6, even though it sits next to current_rank (field 3) in meaning. A
     // reader that expects it straight after field 3 would be relying on order instead of on the
     // field number.
     if(obj.current_rank_friendSpecified) {
-      long __current_rank_friend = (obj.current_rank_friend);
+      long currentRankFriend = (obj.current_rank_friend);
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(__current_rank_friend, dest);
+      ProtoWriter.WriteInt64(currentRankFriend, dest);
     }
     // Any extension data held by obj is appended after all known fields. Unknown fields kept from
     // an earlier read can therefore pass back out unchanged, and they always come after field 7.

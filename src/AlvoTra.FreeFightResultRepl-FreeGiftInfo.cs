@@ -13,11 +13,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         // wire rather than sent as FDGB, which is wire number 0.
         if(message.typeSpecified) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            global::blame_messages.DropType obj3 = message.type;
+            global::blame_messages.DropType dropType = message.type;
             // The enum is written by its wire number, not by its CLR value, so reordering or
             // renumbering the C# members leaves the format unchanged; a value with no case here
             // throws rather than writing an unknown number.
-            switch(obj3) {
+            switch(dropType) {
                 case global::blame_messages.DropType.FDGB:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
@@ -37,7 +37,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj3);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, dropType);
                     break;
             }
         }
@@ -59,17 +59,17 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             switch(num) {
                 case 1:
                     if((object)message == null) {
-                        global::blame_messages.FreeFightResultRepl obj1 = new global::blame_messages.FreeFightResultRepl();
-                        ProtoBuf.ProtoReader.NoteObject(obj1, source);
-                        message = obj1;
+                        global::blame_messages.FreeFightResultRepl created = new global::blame_messages.FreeFightResultRepl();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        message = created;
                     }
                     message.score = source.ReadInt64();
                     break;
                 case 2:
                     if((object)message == null) {
-                        global::blame_messages.FreeFightResultRepl obj2 = new global::blame_messages.FreeFightResultRepl();
-                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                        message = obj2;
+                        global::blame_messages.FreeFightResultRepl created = new global::blame_messages.FreeFightResultRepl();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        message = created;
                     }
                     // Numbers outside 0 to 5 throw, so a peer with newer drop kinds cannot be read
                     // here.
@@ -103,9 +103,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     break;
                 case 3:
                     if((object)message == null) {
-                        global::blame_messages.FreeFightResultRepl obj3 = new global::blame_messages.FreeFightResultRepl();
-                        ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                        message = obj3;
+                        global::blame_messages.FreeFightResultRepl created = new global::blame_messages.FreeFightResultRepl();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        message = created;
                     }
                     message.value = source.ReadInt64();
                     // Setting the flag here makes a received value of zero survive a round trip
@@ -114,9 +114,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     break;
                 default:
                     if((object)message == null) {
-                        global::blame_messages.FreeFightResultRepl obj4 = new global::blame_messages.FreeFightResultRepl();
-                        ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                        message = obj4;
+                        global::blame_messages.FreeFightResultRepl created = new global::blame_messages.FreeFightResultRepl();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        message = created;
                     }
                     // Unrecognized field numbers are kept as extension data rather than skipped.
                     source.AppendExtensionData(message);
@@ -125,9 +125,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         }
         // Reached when the input had no fields and no instance was passed in.
         if((object)message == null) {
-            global::blame_messages.FreeFightResultRepl obj5 = new global::blame_messages.FreeFightResultRepl();
-            ProtoBuf.ProtoReader.NoteObject(obj5, source);
-            message = obj5;
+            global::blame_messages.FreeFightResultRepl created = new global::blame_messages.FreeFightResultRepl();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            message = created;
         }
         return message;
     }
@@ -151,9 +151,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             switch(num) {
                 case 1:
                     if((object)message == null) {
-                        global::blame_messages.FreeGiftInfo obj1 = new global::blame_messages.FreeGiftInfo();
-                        ProtoBuf.ProtoReader.NoteObject(obj1, source);
-                        message = obj1;
+                        global::blame_messages.FreeGiftInfo created = new global::blame_messages.FreeGiftInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        message = created;
                     }
                     // drop_type is a plain 64-bit integer here, not the DropType enum, so no range
                     // check applies.
@@ -161,26 +161,26 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     break;
                 case 2:
                     if((object)message == null) {
-                        global::blame_messages.FreeGiftInfo obj2 = new global::blame_messages.FreeGiftInfo();
-                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                        message = obj2;
+                        global::blame_messages.FreeGiftInfo created = new global::blame_messages.FreeGiftInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        message = created;
                     }
                     message.drop_value = source.ReadDouble();
                     break;
                 default:
                     if((object)message == null) {
-                        global::blame_messages.FreeGiftInfo obj3 = new global::blame_messages.FreeGiftInfo();
-                        ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                        message = obj3;
+                        global::blame_messages.FreeGiftInfo created = new global::blame_messages.FreeGiftInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        message = created;
                     }
                     source.AppendExtensionData(message);
                     break;
             }
         }
         if((object)message == null) {
-            global::blame_messages.FreeGiftInfo obj4 = new global::blame_messages.FreeGiftInfo();
-            ProtoBuf.ProtoReader.NoteObject(obj4, source);
-            message = obj4;
+            global::blame_messages.FreeGiftInfo created = new global::blame_messages.FreeGiftInfo();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            message = created;
         }
         return message;
     }

@@ -28,12 +28,12 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // creation guard is repeated in every case because any field may be the first
                     // one to arrive.
                     if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.FreeGiftRepl(), source);
-                    int tmp = source.ReadInt32();
+                    int rawValue = source.ReadInt32();
                     // The wire value is mapped explicitly, case by case, instead of being cast to
                     // ErrorCode. This means only the listed numbers are accepted. The numbers are
                     // sparse and grouped in blocks, for example 1 to 21, then 23, 25 to 28, and so
                     // on; a missing number is not a valid code.
-                    switch (tmp)
+                    switch (rawValue)
                     {
                         case 0:
                             ctx_ErrorCode = global::blame_messages.ErrorCode.OK;
@@ -752,7 +752,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             // throw as well, so a reply that carries a newly added server code
                             // fails the whole read. Supporting a new code therefore means adding
                             // both the enum member and a case to this switch.
-                            source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), tmp);
+                            source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), rawValue);
                             break;
                     }
                     // The assignment happens only after a known code has been matched. When the
@@ -767,18 +767,18 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // The current drop_info is passed into the nested Read so that a second
                     // occurrence of field 2 merges into the existing object rather than replacing
                     // it. This follows the protobuf rule for embedded messages.
-                    var tmp = obj.drop_info;
+                    var dropInfo = obj.drop_info;
                     // StartSubItem limits the reader to the length of the nested message.
                     // EndSubItem must then be called with the same token, even if the nested read
                     // consumed fewer bytes, so that the outer loop resumes at the right position.
                     // Skipping that call would leave the reader misaligned for the fields that
                     // follow.
-                    var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    var tmp2 = Read(tmp, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var readDropInfo = Read(dropInfo, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The existing value is kept if the nested read returns null. When the nested
                     // read creates a new object, that object is stored here.
-                    if (!(tmp2 is null)) obj.drop_info = tmp2;
+                    if (!(readDropInfo is null)) obj.drop_info = readDropInfo;
                     break;
                 }
                 case 3:
@@ -787,8 +787,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // popup_type is read as a 64-bit varint. Setting popup_typeSpecified marks the
                     // field as present, so an explicit zero can be told apart from an absent
                     // field.
-                    var tmp = source.ReadInt64();
-                    obj.popup_type = tmp;
+                    var popupType = source.ReadInt64();
+                    obj.popup_type = popupType;
                     obj.popup_typeSpecified = true;
                     break;
                 }
