@@ -13,7 +13,7 @@ public sealed partial class AlvoTra : TypeModel
   {
      // Declared outside the loop and reset to the enum default. Every accepted wire number below
      // overwrites it before it is stored, so the initial value never reaches error_code by itself.
-     blame_messages.ErrorCode __value = default(blame_messages.ErrorCode);
+     blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         int num;
         // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Field numbers
         // are always positive, so any header that is read enters the switch.
@@ -51,722 +51,722 @@ public sealed partial class AlvoTra : TypeModel
                             source.ThrowEnumException(typeof(blame_messages.ErrorCode), enumValue);
                             break;
                         case 0:
-                            __value = blame_messages.ErrorCode.ok;
+                            errorCode = blame_messages.ErrorCode.ok;
                             break;
                         case 1:
-                            __value = blame_messages.ErrorCode.no_connection;
+                            errorCode = blame_messages.ErrorCode.no_connection;
                             break;
                         case 2:
-                            __value = blame_messages.ErrorCode.malform;
+                            errorCode = blame_messages.ErrorCode.malform;
                             break;
                         case 3:
-                            __value = blame_messages.ErrorCode.no_membership;
+                            errorCode = blame_messages.ErrorCode.no_membership;
                             break;
                         case 4:
-                            __value = blame_messages.ErrorCode.already_member;
+                            errorCode = blame_messages.ErrorCode.already_member;
                             break;
                         case 5:
-                            __value = blame_messages.ErrorCode.already_have_another_chapter;
+                            errorCode = blame_messages.ErrorCode.already_have_another_chapter;
                             break;
                         case 6:
-                            __value = blame_messages.ErrorCode.not_in_a_raid;
+                            errorCode = blame_messages.ErrorCode.not_in_a_raid;
                             break;
                         case 7:
-                            __value = blame_messages.ErrorCode.no_raid;
+                            errorCode = blame_messages.ErrorCode.no_raid;
                             break;
                         case 8:
-                            __value = blame_messages.ErrorCode.raid_ended;
+                            errorCode = blame_messages.ErrorCode.raid_ended;
                             break;
                         case 9:
-                            __value = blame_messages.ErrorCode.no_data;
+                            errorCode = blame_messages.ErrorCode.no_data;
                             break;
                         case 10:
-                            __value = blame_messages.ErrorCode.invalid_request;
+                            errorCode = blame_messages.ErrorCode.invalid_request;
                             break;
                         case 11:
-                            __value = blame_messages.ErrorCode.user_not_found;
+                            errorCode = blame_messages.ErrorCode.user_not_found;
                             break;
                         case 12:
-                            __value = blame_messages.ErrorCode.raid_closed;
+                            errorCode = blame_messages.ErrorCode.raid_closed;
                             break;
                         case 13:
-                            __value = blame_messages.ErrorCode.dungeon_time_over;
+                            errorCode = blame_messages.ErrorCode.dungeon_time_over;
                             break;
                         case 14:
-                            __value = blame_messages.ErrorCode.capacity_over;
+                            errorCode = blame_messages.ErrorCode.capacity_over;
                             break;
                         case 15:
-                            __value = blame_messages.ErrorCode.maintenance;
+                            errorCode = blame_messages.ErrorCode.maintenance;
                             break;
                         case 16:
-                            __value = blame_messages.ErrorCode.not_support_platform;
+                            errorCode = blame_messages.ErrorCode.not_support_platform;
                             break;
                         case 17:
-                            __value = blame_messages.ErrorCode.new_version;
+                            errorCode = blame_messages.ErrorCode.new_version;
                             break;
                         case 18:
-                            __value = blame_messages.ErrorCode.NOPAYITEM;
+                            errorCode = blame_messages.ErrorCode.NOPAYITEM;
                             break;
                         case 19:
-                            __value = blame_messages.ErrorCode.user_not_create;
+                            errorCode = blame_messages.ErrorCode.user_not_create;
                             break;
                         case 20:
-                            __value = blame_messages.ErrorCode.not_inside_date;
+                            errorCode = blame_messages.ErrorCode.not_inside_date;
                             break;
                         case 21:
-                            __value = blame_messages.ErrorCode.no_pcsetting;
+                            errorCode = blame_messages.ErrorCode.no_pcsetting;
                             break;
                         case 23:
-                            __value = blame_messages.ErrorCode.exceed_usepcs;
+                            errorCode = blame_messages.ErrorCode.exceed_usepcs;
                             break;
                         case 25:
-                            __value = blame_messages.ErrorCode.probability_end;
+                            errorCode = blame_messages.ErrorCode.probability_end;
                             break;
                         case 26:
-                            __value = blame_messages.ErrorCode.appraising;
+                            errorCode = blame_messages.ErrorCode.appraising;
                             break;
                         case 27:
-                            __value = blame_messages.ErrorCode.already_achv;
+                            errorCode = blame_messages.ErrorCode.already_achv;
                             break;
                         case 28:
-                            __value = blame_messages.ErrorCode.no_achv;
+                            errorCode = blame_messages.ErrorCode.no_achv;
                             break;
                         case 31:
-                            __value = blame_messages.ErrorCode.tutorial;
+                            errorCode = blame_messages.ErrorCode.tutorial;
                             break;
                         case 41:
-                            __value = blame_messages.ErrorCode.no_card;
+                            errorCode = blame_messages.ErrorCode.no_card;
                             break;
                         case 42:
-                            __value = blame_messages.ErrorCode.no_cardset;
+                            errorCode = blame_messages.ErrorCode.no_cardset;
                             break;
                         case 43:
-                            __value = blame_messages.ErrorCode.set_equiped;
+                            errorCode = blame_messages.ErrorCode.set_equiped;
                             break;
                         case 44:
-                            __value = blame_messages.ErrorCode.set_using;
+                            errorCode = blame_messages.ErrorCode.set_using;
                             break;
                         case 45:
-                            __value = blame_messages.ErrorCode.bad_cardlog;
+                            errorCode = blame_messages.ErrorCode.bad_cardlog;
                             break;
                         case 46:
-                            __value = blame_messages.ErrorCode.cant_put_cardset;
+                            errorCode = blame_messages.ErrorCode.cant_put_cardset;
                             break;
                         case 47:
-                            __value = blame_messages.ErrorCode.skill_has;
+                            errorCode = blame_messages.ErrorCode.skill_has;
                             break;
                         case 48:
-                            __value = blame_messages.ErrorCode.card_leaderskill_cannot;
+                            errorCode = blame_messages.ErrorCode.card_leaderskill_cannot;
                             break;
                         case 49:
-                            __value = blame_messages.ErrorCode.cardset_leaderskill_cannot;
+                            errorCode = blame_messages.ErrorCode.cardset_leaderskill_cannot;
                             break;
                         case 51:
-                            __value = blame_messages.ErrorCode.open_rate_enabled;
+                            errorCode = blame_messages.ErrorCode.open_rate_enabled;
                             break;
                         case 52:
-                            __value = blame_messages.ErrorCode.not_probability;
+                            errorCode = blame_messages.ErrorCode.not_probability;
                             break;
                         case 53:
-                            __value = blame_messages.ErrorCode.invalid_group_limit;
+                            errorCode = blame_messages.ErrorCode.invalid_group_limit;
                             break;
                         case 54:
-                            __value = blame_messages.ErrorCode.deck_limit;
+                            errorCode = blame_messages.ErrorCode.deck_limit;
                             break;
                         case 61:
-                            __value = blame_messages.ErrorCode.not_dungeon;
+                            errorCode = blame_messages.ErrorCode.not_dungeon;
                             break;
                         case 62:
-                            __value = blame_messages.ErrorCode.ats_is_open;
+                            errorCode = blame_messages.ErrorCode.ats_is_open;
                             break;
                         case 64:
-                            __value = blame_messages.ErrorCode.no_ats_together;
+                            errorCode = blame_messages.ErrorCode.no_ats_together;
                             break;
                         case 65:
-                            __value = blame_messages.ErrorCode.loginbonus_alreadycomplete;
+                            errorCode = blame_messages.ErrorCode.loginbonus_alreadycomplete;
                             break;
                         case 66:
-                            __value = blame_messages.ErrorCode.no_plural_ats;
+                            errorCode = blame_messages.ErrorCode.no_plural_ats;
                             break;
                         case 71:
-                            __value = blame_messages.ErrorCode.magiccircle_nochange;
+                            errorCode = blame_messages.ErrorCode.magiccircle_nochange;
                             break;
                         case 72:
-                            __value = blame_messages.ErrorCode.magiccircle_invalidarray;
+                            errorCode = blame_messages.ErrorCode.magiccircle_invalidarray;
                             break;
                         case 73:
-                            __value = blame_messages.ErrorCode.magiccircle_empty;
+                            errorCode = blame_messages.ErrorCode.magiccircle_empty;
                             break;
                         case 81:
-                            __value = blame_messages.ErrorCode.member_pcopen;
+                            errorCode = blame_messages.ErrorCode.member_pcopen;
                             break;
                         case 82:
-                            __value = blame_messages.ErrorCode.pcmessage_send;
+                            errorCode = blame_messages.ErrorCode.pcmessage_send;
                             break;
                         case 83:
-                            __value = blame_messages.ErrorCode.race_unable_regist;
+                            errorCode = blame_messages.ErrorCode.race_unable_regist;
                             break;
                         case 84:
-                            __value = blame_messages.ErrorCode.race_cleared;
+                            errorCode = blame_messages.ErrorCode.race_cleared;
                             break;
                         case 85:
-                            __value = blame_messages.ErrorCode.race_failed;
+                            errorCode = blame_messages.ErrorCode.race_failed;
                             break;
                         case 86:
-                            __value = blame_messages.ErrorCode.race_close;
+                            errorCode = blame_messages.ErrorCode.race_close;
                             break;
                         case 87:
-                            __value = blame_messages.ErrorCode.race_hidden;
+                            errorCode = blame_messages.ErrorCode.race_hidden;
                             break;
                         case 93:
-                            __value = blame_messages.ErrorCode.follow_sex;
+                            errorCode = blame_messages.ErrorCode.follow_sex;
                             break;
                         case 101:
-                            __value = blame_messages.ErrorCode.provider_define;
+                            errorCode = blame_messages.ErrorCode.provider_define;
                             break;
                         case 102:
-                            __value = blame_messages.ErrorCode.not_demand;
+                            errorCode = blame_messages.ErrorCode.not_demand;
                             break;
                         case 104:
-                            __value = blame_messages.ErrorCode.same_purchase;
+                            errorCode = blame_messages.ErrorCode.same_purchase;
                             break;
                         case 105:
-                            __value = blame_messages.ErrorCode.not_find;
+                            errorCode = blame_messages.ErrorCode.not_find;
                             break;
                         case 106:
-                            __value = blame_messages.ErrorCode.not_consume;
+                            errorCode = blame_messages.ErrorCode.not_consume;
                             break;
                         case 112:
-                            __value = blame_messages.ErrorCode.index_all_reward_get;
+                            errorCode = blame_messages.ErrorCode.index_all_reward_get;
                             break;
                         case 113:
-                            __value = blame_messages.ErrorCode.group_entry_farm;
+                            errorCode = blame_messages.ErrorCode.group_entry_farm;
                             break;
                         case 114:
-                            __value = blame_messages.ErrorCode.group_exit_farm;
+                            errorCode = blame_messages.ErrorCode.group_exit_farm;
                             break;
                         case 115:
-                            __value = blame_messages.ErrorCode.group_rest_farm;
+                            errorCode = blame_messages.ErrorCode.group_rest_farm;
                             break;
                         case 121:
-                            __value = blame_messages.ErrorCode.cut_not_passed;
+                            errorCode = blame_messages.ErrorCode.cut_not_passed;
                             break;
                         case 122:
-                            __value = blame_messages.ErrorCode.magiccircle_reset;
+                            errorCode = blame_messages.ErrorCode.magiccircle_reset;
                             break;
                         case 123:
-                            __value = blame_messages.ErrorCode.start_review;
+                            errorCode = blame_messages.ErrorCode.start_review;
                             break;
                         case 131:
-                            __value = blame_messages.ErrorCode.tac_not_found;
+                            errorCode = blame_messages.ErrorCode.tac_not_found;
                             break;
                         case 132:
-                            __value = blame_messages.ErrorCode.tac_not_special_call;
+                            errorCode = blame_messages.ErrorCode.tac_not_special_call;
                             break;
                         case 133:
-                            __value = blame_messages.ErrorCode.tac_archive_limit_over;
+                            errorCode = blame_messages.ErrorCode.tac_archive_limit_over;
                             break;
                         case 134:
-                            __value = blame_messages.ErrorCode.tac_can_not_damage_over;
+                            errorCode = blame_messages.ErrorCode.tac_can_not_damage_over;
                             break;
                         case 141:
-                            __value = blame_messages.ErrorCode.facility_end;
+                            errorCode = blame_messages.ErrorCode.facility_end;
                             break;
                         case 151:
-                            __value = blame_messages.ErrorCode.not_money;
+                            errorCode = blame_messages.ErrorCode.not_money;
                             break;
                         case 152:
-                            __value = blame_messages.ErrorCode.not_gamecoin;
+                            errorCode = blame_messages.ErrorCode.not_gamecoin;
                             break;
                         case 153:
-                            __value = blame_messages.ErrorCode.not_blame;
+                            errorCode = blame_messages.ErrorCode.not_blame;
                             break;
                         case 171:
-                            __value = blame_messages.ErrorCode.no_cache;
+                            errorCode = blame_messages.ErrorCode.no_cache;
                             break;
                         case 172:
-                            __value = blame_messages.ErrorCode.cache_timeover;
+                            errorCode = blame_messages.ErrorCode.cache_timeover;
                             break;
                         case 173:
-                            __value = blame_messages.ErrorCode.campaign_cannot_open;
+                            errorCode = blame_messages.ErrorCode.campaign_cannot_open;
                             break;
                         case 174:
-                            __value = blame_messages.ErrorCode.campaign_cannot_close;
+                            errorCode = blame_messages.ErrorCode.campaign_cannot_close;
                             break;
                         case 181:
-                            __value = blame_messages.ErrorCode.report_banned;
+                            errorCode = blame_messages.ErrorCode.report_banned;
                             break;
                         case 191:
-                            __value = blame_messages.ErrorCode.propose_cannot_n_times;
+                            errorCode = blame_messages.ErrorCode.propose_cannot_n_times;
                             break;
                         case 192:
-                            __value = blame_messages.ErrorCode.no_categories;
+                            errorCode = blame_messages.ErrorCode.no_categories;
                             break;
                         case 193:
-                            __value = blame_messages.ErrorCode.no_propose;
+                            errorCode = blame_messages.ErrorCode.no_propose;
                             break;
                         case 194:
-                            __value = blame_messages.ErrorCode.need_item;
+                            errorCode = blame_messages.ErrorCode.need_item;
                             break;
                         case 195:
-                            __value = blame_messages.ErrorCode.partner_post_limit;
+                            errorCode = blame_messages.ErrorCode.partner_post_limit;
                             break;
                         case 196:
-                            __value = blame_messages.ErrorCode.too_many_partner;
+                            errorCode = blame_messages.ErrorCode.too_many_partner;
                             break;
                         case 197:
-                            __value = blame_messages.ErrorCode.footstamp_last;
+                            errorCode = blame_messages.ErrorCode.footstamp_last;
                             break;
                         case 201:
-                            __value = blame_messages.ErrorCode.not_equip;
+                            errorCode = blame_messages.ErrorCode.not_equip;
                             break;
                         case 202:
-                            __value = blame_messages.ErrorCode.strengthened;
+                            errorCode = blame_messages.ErrorCode.strengthened;
                             break;
                         case 203:
-                            __value = blame_messages.ErrorCode.not_remove_limitation;
+                            errorCode = blame_messages.ErrorCode.not_remove_limitation;
                             break;
                         case 204:
-                            __value = blame_messages.ErrorCode.over_caption;
+                            errorCode = blame_messages.ErrorCode.over_caption;
                             break;
                         case 205:
-                            __value = blame_messages.ErrorCode.not_remake_status;
+                            errorCode = blame_messages.ErrorCode.not_remake_status;
                             break;
                         case 211:
-                            __value = blame_messages.ErrorCode.over_finish_count;
+                            errorCode = blame_messages.ErrorCode.over_finish_count;
                             break;
                         case 212:
-                            __value = blame_messages.ErrorCode.cannot_be_used_in_combination;
+                            errorCode = blame_messages.ErrorCode.cannot_be_used_in_combination;
                             break;
                         case 214:
-                            __value = blame_messages.ErrorCode.locked_for_sale;
+                            errorCode = blame_messages.ErrorCode.locked_for_sale;
                             break;
                         case 215:
-                            __value = blame_messages.ErrorCode.locked_for_exchange;
+                            errorCode = blame_messages.ErrorCode.locked_for_exchange;
                             break;
                         case 216:
-                            __value = blame_messages.ErrorCode.locked_for_done;
+                            errorCode = blame_messages.ErrorCode.locked_for_done;
                             break;
                         case 221:
-                            __value = blame_messages.ErrorCode.npc_cooltime;
+                            errorCode = blame_messages.ErrorCode.npc_cooltime;
                             break;
                         case 222:
-                            __value = blame_messages.ErrorCode.cannot_send_item_and_money;
+                            errorCode = blame_messages.ErrorCode.cannot_send_item_and_money;
                             break;
                         case 223:
-                            __value = blame_messages.ErrorCode.over_festive;
+                            errorCode = blame_messages.ErrorCode.over_festive;
                             break;
                         case 231:
-                            __value = blame_messages.ErrorCode.label_limit_min;
+                            errorCode = blame_messages.ErrorCode.label_limit_min;
                             break;
                         case 232:
-                            __value = blame_messages.ErrorCode.label_limit_max;
+                            errorCode = blame_messages.ErrorCode.label_limit_max;
                             break;
                         case 233:
-                            __value = blame_messages.ErrorCode.purchase_item_not_selledable;
+                            errorCode = blame_messages.ErrorCode.purchase_item_not_selledable;
                             break;
                         case 234:
-                            __value = blame_messages.ErrorCode.same_item_in_cards;
+                            errorCode = blame_messages.ErrorCode.same_item_in_cards;
                             break;
                         case 235:
-                            __value = blame_messages.ErrorCode.cant_use_item;
+                            errorCode = blame_messages.ErrorCode.cant_use_item;
                             break;
                         case 241:
-                            __value = blame_messages.ErrorCode.cannot_remove_item;
+                            errorCode = blame_messages.ErrorCode.cannot_remove_item;
                             break;
                         case 251:
-                            __value = blame_messages.ErrorCode.recipe_not_solved;
+                            errorCode = blame_messages.ErrorCode.recipe_not_solved;
                             break;
                         case 261:
-                            __value = blame_messages.ErrorCode.event_passed;
+                            errorCode = blame_messages.ErrorCode.event_passed;
                             break;
                         case 271:
-                            __value = blame_messages.ErrorCode.play_close;
+                            errorCode = blame_messages.ErrorCode.play_close;
                             break;
                         case 281:
-                            __value = blame_messages.ErrorCode.not_dress;
+                            errorCode = blame_messages.ErrorCode.not_dress;
                             break;
                         case 291:
-                            __value = blame_messages.ErrorCode.not_mining;
+                            errorCode = blame_messages.ErrorCode.not_mining;
                             break;
                         case 301:
-                            __value = blame_messages.ErrorCode.not_theme_gotcha;
+                            errorCode = blame_messages.ErrorCode.not_theme_gotcha;
                             break;
                         case 311:
-                            __value = blame_messages.ErrorCode.boss_not_found;
+                            errorCode = blame_messages.ErrorCode.boss_not_found;
                             break;
                         case 321:
-                            __value = blame_messages.ErrorCode.pack_not_found;
+                            errorCode = blame_messages.ErrorCode.pack_not_found;
                             break;
                         case 322:
-                            __value = blame_messages.ErrorCode.pack_over_buymax;
+                            errorCode = blame_messages.ErrorCode.pack_over_buymax;
                             break;
                         case 323:
-                            __value = blame_messages.ErrorCode.pack_no_room;
+                            errorCode = blame_messages.ErrorCode.pack_no_room;
                             break;
                         case 324:
-                            __value = blame_messages.ErrorCode.seiren_not_miss;
+                            errorCode = blame_messages.ErrorCode.seiren_not_miss;
                             break;
                         case 325:
-                            __value = blame_messages.ErrorCode.seiren_buymax;
+                            errorCode = blame_messages.ErrorCode.seiren_buymax;
                             break;
                         case 331:
-                            __value = blame_messages.ErrorCode.ticket_shortage;
+                            errorCode = blame_messages.ErrorCode.ticket_shortage;
                             break;
                         case 333:
-                            __value = blame_messages.ErrorCode.not_returnbox;
+                            errorCode = blame_messages.ErrorCode.not_returnbox;
                             break;
                         case 334:
-                            __value = blame_messages.ErrorCode.returnbox_empty;
+                            errorCode = blame_messages.ErrorCode.returnbox_empty;
                             break;
                         case 341:
-                            __value = blame_messages.ErrorCode.magianame_outofrange;
+                            errorCode = blame_messages.ErrorCode.magianame_outofrange;
                             break;
                         case 342:
-                            __value = blame_messages.ErrorCode.magianame_consistwith;
+                            errorCode = blame_messages.ErrorCode.magianame_consistwith;
                             break;
                         case 351:
-                            __value = blame_messages.ErrorCode.return_period_ended;
+                            errorCode = blame_messages.ErrorCode.return_period_ended;
                             break;
                         case 352:
-                            __value = blame_messages.ErrorCode.migration_is_canceled;
+                            errorCode = blame_messages.ErrorCode.migration_is_canceled;
                             break;
                         case 353:
-                            __value = blame_messages.ErrorCode.return_close;
+                            errorCode = blame_messages.ErrorCode.return_close;
                             break;
                         case 361:
-                            __value = blame_messages.ErrorCode.fp_is_not_at_fp_free_container;
+                            errorCode = blame_messages.ErrorCode.fp_is_not_at_fp_free_container;
                             break;
                         case 362:
-                            __value = blame_messages.ErrorCode.fp_reward_does_not_exists;
+                            errorCode = blame_messages.ErrorCode.fp_reward_does_not_exists;
                             break;
                         case 363:
-                            __value = blame_messages.ErrorCode.fp_items_shortage;
+                            errorCode = blame_messages.ErrorCode.fp_items_shortage;
                             break;
                         case 364:
-                            __value = blame_messages.ErrorCode.not_enough_container_storage;
+                            errorCode = blame_messages.ErrorCode.not_enough_container_storage;
                             break;
                         case 371:
-                            __value = blame_messages.ErrorCode.not_open_slot;
+                            errorCode = blame_messages.ErrorCode.not_open_slot;
                             break;
                         case 372:
-                            __value = blame_messages.ErrorCode.not_pass;
+                            errorCode = blame_messages.ErrorCode.not_pass;
                             break;
                         case 373:
-                            __value = blame_messages.ErrorCode.not_pass_test;
+                            errorCode = blame_messages.ErrorCode.not_pass_test;
                             break;
                         case 374:
-                            __value = blame_messages.ErrorCode.have_completion_test;
+                            errorCode = blame_messages.ErrorCode.have_completion_test;
                             break;
                         case 375:
-                            __value = blame_messages.ErrorCode.already_max_level;
+                            errorCode = blame_messages.ErrorCode.already_max_level;
                             break;
                         case 381:
-                            __value = blame_messages.ErrorCode.no_season;
+                            errorCode = blame_messages.ErrorCode.no_season;
                             break;
                         case 382:
-                            __value = blame_messages.ErrorCode.no_campaign;
+                            errorCode = blame_messages.ErrorCode.no_campaign;
                             break;
                         case 391:
-                            __value = blame_messages.ErrorCode.not_enough_ticket;
+                            errorCode = blame_messages.ErrorCode.not_enough_ticket;
                             break;
                         case 392:
-                            __value = blame_messages.ErrorCode.not_enought_friend_cp;
+                            errorCode = blame_messages.ErrorCode.not_enought_friend_cp;
                             break;
                         case 393:
-                            __value = blame_messages.ErrorCode.not_enought_usage;
+                            errorCode = blame_messages.ErrorCode.not_enought_usage;
                             break;
                         case 401:
-                            __value = blame_messages.ErrorCode.not_laboratory;
+                            errorCode = blame_messages.ErrorCode.not_laboratory;
                             break;
                         case 402:
-                            __value = blame_messages.ErrorCode.timeout_cancel;
+                            errorCode = blame_messages.ErrorCode.timeout_cancel;
                             break;
                         case 411:
-                            __value = blame_messages.ErrorCode.not_kana;
+                            errorCode = blame_messages.ErrorCode.not_kana;
                             break;
                         case 412:
-                            __value = blame_messages.ErrorCode.kana_is_occupied;
+                            errorCode = blame_messages.ErrorCode.kana_is_occupied;
                             break;
                         case 413:
-                            __value = blame_messages.ErrorCode.not_enough_aecore_buried;
+                            errorCode = blame_messages.ErrorCode.not_enough_aecore_buried;
                             break;
                         case 461:
-                            __value = blame_messages.ErrorCode.red_unit_charge_die;
+                            errorCode = blame_messages.ErrorCode.red_unit_charge_die;
                             break;
                         case 462:
-                            __value = blame_messages.ErrorCode.no_voice;
+                            errorCode = blame_messages.ErrorCode.no_voice;
                             break;
                         case 471:
-                            __value = blame_messages.ErrorCode.no_carnival;
+                            errorCode = blame_messages.ErrorCode.no_carnival;
                             break;
                         case 491:
-                            __value = blame_messages.ErrorCode.no_fortune;
+                            errorCode = blame_messages.ErrorCode.no_fortune;
                             break;
                         case 492:
-                            __value = blame_messages.ErrorCode.no_capture;
+                            errorCode = blame_messages.ErrorCode.no_capture;
                             break;
                         case 511:
-                            __value = blame_messages.ErrorCode.not_gacha_purchase;
+                            errorCode = blame_messages.ErrorCode.not_gacha_purchase;
                             break;
                         case 512:
-                            __value = blame_messages.ErrorCode.gacha_release_timing;
+                            errorCode = blame_messages.ErrorCode.gacha_release_timing;
                             break;
                         case 521:
-                            __value = blame_messages.ErrorCode.ap_full;
+                            errorCode = blame_messages.ErrorCode.ap_full;
                             break;
                         case 531:
-                            __value = blame_messages.ErrorCode.not_campaign_period;
+                            errorCode = blame_messages.ErrorCode.not_campaign_period;
                             break;
                         case 532:
-                            __value = blame_messages.ErrorCode.not_lotation;
+                            errorCode = blame_messages.ErrorCode.not_lotation;
                             break;
                         case 533:
-                            __value = blame_messages.ErrorCode.not_lottery;
+                            errorCode = blame_messages.ErrorCode.not_lottery;
                             break;
                         case 534:
-                            __value = blame_messages.ErrorCode.already_reserved;
+                            errorCode = blame_messages.ErrorCode.already_reserved;
                             break;
                         case 541:
-                            __value = blame_messages.ErrorCode.not_cast;
+                            errorCode = blame_messages.ErrorCode.not_cast;
                             break;
                         case 542:
-                            __value = blame_messages.ErrorCode.not_have_video;
+                            errorCode = blame_messages.ErrorCode.not_have_video;
                             break;
                         case 551:
-                            __value = blame_messages.ErrorCode.greatdps_ng;
+                            errorCode = blame_messages.ErrorCode.greatdps_ng;
                             break;
                         case 552:
-                            __value = blame_messages.ErrorCode.space_ng;
+                            errorCode = blame_messages.ErrorCode.space_ng;
                             break;
                         case 553:
-                            __value = blame_messages.ErrorCode.raid_none;
+                            errorCode = blame_messages.ErrorCode.raid_none;
                             break;
                         case 554:
-                            __value = blame_messages.ErrorCode.not_enough_friend_cp;
+                            errorCode = blame_messages.ErrorCode.not_enough_friend_cp;
                             break;
                         case 555:
-                            __value = blame_messages.ErrorCode.friend_request_processed;
+                            errorCode = blame_messages.ErrorCode.friend_request_processed;
                             break;
                         case 556:
-                            __value = blame_messages.ErrorCode.over_friend_capacity;
+                            errorCode = blame_messages.ErrorCode.over_friend_capacity;
                             break;
                         case 561:
-                            __value = blame_messages.ErrorCode.greatdpstask_ng;
+                            errorCode = blame_messages.ErrorCode.greatdpstask_ng;
                             break;
                         case 571:
-                            __value = blame_messages.ErrorCode.not_shopping_period;
+                            errorCode = blame_messages.ErrorCode.not_shopping_period;
                             break;
                         case 581:
-                            __value = blame_messages.ErrorCode.friend_not_found;
+                            errorCode = blame_messages.ErrorCode.friend_not_found;
                             break;
                         case 601:
-                            __value = blame_messages.ErrorCode.casino_is_ended;
+                            errorCode = blame_messages.ErrorCode.casino_is_ended;
                             break;
                         case 602:
-                            __value = blame_messages.ErrorCode.casino_ante;
+                            errorCode = blame_messages.ErrorCode.casino_ante;
                             break;
                         case 603:
-                            __value = blame_messages.ErrorCode.casino_not_used;
+                            errorCode = blame_messages.ErrorCode.casino_not_used;
                             break;
                         case 604:
-                            __value = blame_messages.ErrorCode.skillgetrequest;
+                            errorCode = blame_messages.ErrorCode.skillgetrequest;
                             break;
                         case 611:
-                            __value = blame_messages.ErrorCode.village_ape_cant_gave_food;
+                            errorCode = blame_messages.ErrorCode.village_ape_cant_gave_food;
                             break;
                         case 612:
-                            __value = blame_messages.ErrorCode.village_ape_not_contact;
+                            errorCode = blame_messages.ErrorCode.village_ape_not_contact;
                             break;
                         case 621:
-                            __value = blame_messages.ErrorCode.is_reserved;
+                            errorCode = blame_messages.ErrorCode.is_reserved;
                             break;
                         case 622:
-                            __value = blame_messages.ErrorCode.already_meeting;
+                            errorCode = blame_messages.ErrorCode.already_meeting;
                             break;
                         case 623:
-                            __value = blame_messages.ErrorCode.over_tac_capacity;
+                            errorCode = blame_messages.ErrorCode.over_tac_capacity;
                             break;
                         case 631:
-                            __value = blame_messages.ErrorCode.room_filled;
+                            errorCode = blame_messages.ErrorCode.room_filled;
                             break;
                         case 632:
-                            __value = blame_messages.ErrorCode.already_rommed;
+                            errorCode = blame_messages.ErrorCode.already_rommed;
                             break;
                         case 641:
-                            __value = blame_messages.ErrorCode.chat_not_freetxt;
+                            errorCode = blame_messages.ErrorCode.chat_not_freetxt;
                             break;
                         case 642:
-                            __value = blame_messages.ErrorCode.chat_magia_unav_bad;
+                            errorCode = blame_messages.ErrorCode.chat_magia_unav_bad;
                             break;
                         case 643:
-                            __value = blame_messages.ErrorCode.blacklist_contain_self;
+                            errorCode = blame_messages.ErrorCode.blacklist_contain_self;
                             break;
                         case 651:
-                            __value = blame_messages.ErrorCode.ticket_cant_get;
+                            errorCode = blame_messages.ErrorCode.ticket_cant_get;
                             break;
                         case 652:
-                            __value = blame_messages.ErrorCode.ticket_room_closed;
+                            errorCode = blame_messages.ErrorCode.ticket_room_closed;
                             break;
                         case 653:
-                            __value = blame_messages.ErrorCode.ticket_room_notfound;
+                            errorCode = blame_messages.ErrorCode.ticket_room_notfound;
                             break;
                         case 654:
-                            __value = blame_messages.ErrorCode.ticket_exchange_closed;
+                            errorCode = blame_messages.ErrorCode.ticket_exchange_closed;
                             break;
                         case 661:
-                            __value = blame_messages.ErrorCode.directory_do_not_edit_includes_share_plan;
+                            errorCode = blame_messages.ErrorCode.directory_do_not_edit_includes_share_plan;
                             break;
                         case 671:
-                            __value = blame_messages.ErrorCode.you_need_unlock_chapter;
+                            errorCode = blame_messages.ErrorCode.you_need_unlock_chapter;
                             break;
                         case 672:
-                            __value = blame_messages.ErrorCode.you_need_unlock_relay_point;
+                            errorCode = blame_messages.ErrorCode.you_need_unlock_relay_point;
                             break;
                         case 673:
-                            __value = blame_messages.ErrorCode.not_did_relay_quest;
+                            errorCode = blame_messages.ErrorCode.not_did_relay_quest;
                             break;
                         case 674:
-                            __value = blame_messages.ErrorCode.not_pass_exam;
+                            errorCode = blame_messages.ErrorCode.not_pass_exam;
                             break;
                         case 675:
-                            __value = blame_messages.ErrorCode.polling_reward_empty;
+                            errorCode = blame_messages.ErrorCode.polling_reward_empty;
                             break;
                         case 676:
-                            __value = blame_messages.ErrorCode.problem_info_not_exists;
+                            errorCode = blame_messages.ErrorCode.problem_info_not_exists;
                             break;
                         case 681:
-                            __value = blame_messages.ErrorCode.cannot_comment;
+                            errorCode = blame_messages.ErrorCode.cannot_comment;
                             break;
                         case 682:
-                            __value = blame_messages.ErrorCode.need_follow_expression;
+                            errorCode = blame_messages.ErrorCode.need_follow_expression;
                             break;
                         case 683:
-                            __value = blame_messages.ErrorCode.no_comment;
+                            errorCode = blame_messages.ErrorCode.no_comment;
                             break;
                         case 691:
-                            __value = blame_messages.ErrorCode.not_ready_taskchange;
+                            errorCode = blame_messages.ErrorCode.not_ready_taskchange;
                             break;
                         case 692:
-                            __value = blame_messages.ErrorCode.cannnot_taskreset;
+                            errorCode = blame_messages.ErrorCode.cannnot_taskreset;
                             break;
                         case 701:
-                            __value = blame_messages.ErrorCode.stamp_noreset;
+                            errorCode = blame_messages.ErrorCode.stamp_noreset;
                             break;
                         case 702:
-                            __value = blame_messages.ErrorCode.stamp_resetmax;
+                            errorCode = blame_messages.ErrorCode.stamp_resetmax;
                             break;
                         case 703:
-                            __value = blame_messages.ErrorCode.no_refresh_table_data;
+                            errorCode = blame_messages.ErrorCode.no_refresh_table_data;
                             break;
                         case 711:
-                            __value = blame_messages.ErrorCode.not_farmed_yet;
+                            errorCode = blame_messages.ErrorCode.not_farmed_yet;
                             break;
                         case 712:
-                            __value = blame_messages.ErrorCode.already_farmed;
+                            errorCode = blame_messages.ErrorCode.already_farmed;
                             break;
                         case 713:
-                            __value = blame_messages.ErrorCode.not_toolchange;
+                            errorCode = blame_messages.ErrorCode.not_toolchange;
                             break;
                         case 721:
-                            __value = blame_messages.ErrorCode.charge_over_limit;
+                            errorCode = blame_messages.ErrorCode.charge_over_limit;
                             break;
                         case 731:
-                            __value = blame_messages.ErrorCode.sendgift_limit;
+                            errorCode = blame_messages.ErrorCode.sendgift_limit;
                             break;
                         case 732:
-                            __value = blame_messages.ErrorCode.sendgift_already_used;
+                            errorCode = blame_messages.ErrorCode.sendgift_already_used;
                             break;
                         case 741:
-                            __value = blame_messages.ErrorCode.post_limit;
+                            errorCode = blame_messages.ErrorCode.post_limit;
                             break;
                         case 742:
-                            __value = blame_messages.ErrorCode.memo_limit;
+                            errorCode = blame_messages.ErrorCode.memo_limit;
                             break;
                         case 751:
-                            __value = blame_messages.ErrorCode.band_blacklist;
+                            errorCode = blame_messages.ErrorCode.band_blacklist;
                             break;
                         case 752:
-                            __value = blame_messages.ErrorCode.you_create_a_band_in_blacklist;
+                            errorCode = blame_messages.ErrorCode.you_create_a_band_in_blacklist;
                             break;
                         case 761:
-                            __value = blame_messages.ErrorCode.reject_freequest;
+                            errorCode = blame_messages.ErrorCode.reject_freequest;
                             break;
                         case 762:
-                            __value = blame_messages.ErrorCode.ticket_closed;
+                            errorCode = blame_messages.ErrorCode.ticket_closed;
                             break;
                         case 763:
-                            __value = blame_messages.ErrorCode.target_ticket_closed;
+                            errorCode = blame_messages.ErrorCode.target_ticket_closed;
                             break;
                         case 771:
-                            __value = blame_messages.ErrorCode.lookingforfriendgroup_count_limit;
+                            errorCode = blame_messages.ErrorCode.lookingforfriendgroup_count_limit;
                             break;
                         case 772:
-                            __value = blame_messages.ErrorCode.lookingforfriendgroup_already_entry;
+                            errorCode = blame_messages.ErrorCode.lookingforfriendgroup_already_entry;
                             break;
                         case 773:
-                            __value = blame_messages.ErrorCode.lookingforfriendgroup_my_master;
+                            errorCode = blame_messages.ErrorCode.lookingforfriendgroup_my_master;
                             break;
                         case 774:
-                            __value = blame_messages.ErrorCode.lookingforfriendgroup_someone_master;
+                            errorCode = blame_messages.ErrorCode.lookingforfriendgroup_someone_master;
                             break;
                         case 775:
-                            __value = blame_messages.ErrorCode.lookingforfriendgroup_already_close;
+                            errorCode = blame_messages.ErrorCode.lookingforfriendgroup_already_close;
                             break;
                         case 776:
-                            __value = blame_messages.ErrorCode.lookingforfriendgroup_already_member;
+                            errorCode = blame_messages.ErrorCode.lookingforfriendgroup_already_member;
                             break;
                         case 781:
-                            __value = blame_messages.ErrorCode.finish_event;
+                            errorCode = blame_messages.ErrorCode.finish_event;
                             break;
                         case 790:
-                            __value = blame_messages.ErrorCode.not_python;
+                            errorCode = blame_messages.ErrorCode.not_python;
                             break;
                         case 791:
-                            __value = blame_messages.ErrorCode.python_dpos_ng;
+                            errorCode = blame_messages.ErrorCode.python_dpos_ng;
                             break;
                         case 792:
-                            __value = blame_messages.ErrorCode.python_prodpos_ng;
+                            errorCode = blame_messages.ErrorCode.python_prodpos_ng;
                             break;
                         case 800:
-                            __value = blame_messages.ErrorCode.no_achieve_viewing_qualification;
+                            errorCode = blame_messages.ErrorCode.no_achieve_viewing_qualification;
                             break;
                         case 801:
-                            __value = blame_messages.ErrorCode.not_enough_campaign_score;
+                            errorCode = blame_messages.ErrorCode.not_enough_campaign_score;
                             break;
                         case 802:
-                            __value = blame_messages.ErrorCode.already_achieved_viewing_qualification;
+                            errorCode = blame_messages.ErrorCode.already_achieved_viewing_qualification;
                             break;
                         case 803:
-                            __value = blame_messages.ErrorCode.already_report_area;
+                            errorCode = blame_messages.ErrorCode.already_report_area;
                             break;
                         case 804:
-                            __value = blame_messages.ErrorCode.not_recovery_time_mybattle;
+                            errorCode = blame_messages.ErrorCode.not_recovery_time_mybattle;
                             break;
                         case 805:
-                            __value = blame_messages.ErrorCode.not_enought_usage_recovery;
+                            errorCode = blame_messages.ErrorCode.not_enought_usage_recovery;
                             break;
                         case 806:
-                            __value = blame_messages.ErrorCode.have_be_claimed_cannt_farm;
+                            errorCode = blame_messages.ErrorCode.have_be_claimed_cannt_farm;
                             break;
                         case 807:
-                            __value = blame_messages.ErrorCode.have_room_relic_log;
+                            errorCode = blame_messages.ErrorCode.have_room_relic_log;
                             break;
                         case 808:
-                            __value = blame_messages.ErrorCode.log_not_report_area;
+                            errorCode = blame_messages.ErrorCode.log_not_report_area;
                             break;
                         case 809:
-                            __value = blame_messages.ErrorCode.rate_over_limit;
+                            errorCode = blame_messages.ErrorCode.rate_over_limit;
                             break;
                         case 810:
-                            __value = blame_messages.ErrorCode.already_played;
+                            errorCode = blame_messages.ErrorCode.already_played;
                             break;
                         }
                         // Assigned only when field 1 is present, so a reply without an error code
                         // keeps whatever error_code the instance already held (the type's default
                         // on a fresh instance). If field 1 appears more than once, the last value
                         // wins.
-                        __instance.error_code = __value;
+                        __instance.error_code = errorCode;
                         break;
                 }
         }
