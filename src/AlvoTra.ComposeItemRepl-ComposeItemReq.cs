@@ -14,7 +14,7 @@ public sealed partial class AlvoTra : TypeModel {
                 {
                     if (ph == null) {
                         var created = new blame_messages.ComposeItemRepl();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         ph = created;
                     }
                     int value = source.ReadInt32();
@@ -32,7 +32,7 @@ public sealed partial class AlvoTra : TypeModel {
                 {
                     if (ph == null) {
                         var created = new blame_messages.ComposeItemRepl();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         ph = created;
                     }
                     blame_messages.ItemInfo itemInfo = ph.new_item;
@@ -54,7 +54,7 @@ public sealed partial class AlvoTra : TypeModel {
             {
                 if (ph == null) {
                     var created = new blame_messages.ComposeItemRepl();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     ph = created;
                 }
                 // Any field other than 1 or 2 is kept as extension data on the message, so it
@@ -65,7 +65,7 @@ public sealed partial class AlvoTra : TypeModel {
         {
             if (ph == null) {
                 var created = new blame_messages.ComposeItemRepl();
-                ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 ph = created;
             }
             return ph;
@@ -92,7 +92,7 @@ public sealed partial class AlvoTra : TypeModel {
                 {
                     if (ph == null) {
                         var created = new blame_messages.ComposeItemReq();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         ph = created;
                     }
                     // The last occurrence of a repeated field 1 wins.
@@ -105,7 +105,7 @@ public sealed partial class AlvoTra : TypeModel {
                 {
                     if (ph == null) {
                         var created = new blame_messages.ComposeItemReq();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         ph = created;
                     }
                     long value = source.ReadInt64();
@@ -116,7 +116,7 @@ public sealed partial class AlvoTra : TypeModel {
             {
                 if (ph == null) {
                     var created = new blame_messages.ComposeItemReq();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     ph = created;
                 }
                 source.AppendExtensionData(ph);
@@ -125,7 +125,7 @@ public sealed partial class AlvoTra : TypeModel {
         {
             if (ph == null) {
                 var created = new blame_messages.ComposeItemReq();
-                ProtoBuf.ProtoReader.NoteObject((object) created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 ph = created;
             }
             return ph;

@@ -814,9 +814,9 @@ public sealed partial class AlvoTra : TypeModel
     {
         // Only the exact type is accepted. A derived instance would carry members this writer does
         // not know about, so it is refused rather than silently written as the base type.
-        if (((object)value).GetType() != typeof(global::blame_messages.ConfirmRaidMessageReq))
+        if (value.GetType() != typeof(global::blame_messages.ConfirmRaidMessageReq))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.ConfirmRaidMessageReq), ((object)value).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.ConfirmRaidMessageReq), value.GetType());
         }
         // The field is read once into a local, so the null check and the write see the same
         // reference.
@@ -835,7 +835,7 @@ public sealed partial class AlvoTra : TypeModel
         // Extension data is appended after the known fields. Unknown fields that arrived during a
         // Read are written back out unchanged, so fields this code does not understand survive a
         // read and a rewrite.
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -858,7 +858,7 @@ public sealed partial class AlvoTra : TypeModel
                     ProtoReader.NoteObject(created, source);
                     value = created;
                 }
-                source.AppendExtensionData((IExtensible)(object)value);
+                source.AppendExtensionData(value);
                 continue;
             }
             if (value == null)

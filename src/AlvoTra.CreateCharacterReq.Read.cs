@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         // Registers the new object with the reader before any nested reads.
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     {
-                        int rawValue = (int)source.ReadInt32();
+                        int rawValue = source.ReadInt32();
                         switch(rawValue)
                         {
                             case 1: characterClass = blame_messages.CharacterClass.WARRIOR;

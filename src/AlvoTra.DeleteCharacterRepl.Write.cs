@@ -13,7 +13,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     // than being written as the base type, because any fields it adds would otherwise be silently
     // dropped. A null obj fails here with a NullReferenceException from GetType, before anything
     // is written to dest.
-    if ((object)(((object)obj).GetType()) != (object)(typeof(blame_messages.DeleteCharacterRepl))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.DeleteCharacterRepl), obj.GetType());
+    if ((object)(obj.GetType()) != (object)(typeof(blame_messages.DeleteCharacterRepl))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.DeleteCharacterRepl), obj.GetType());
 {
 // The field header (field 1, varint) is written before the value is checked. If the switch below
 // throws on an unknown code, the header has already reached dest, so a caller that catches the

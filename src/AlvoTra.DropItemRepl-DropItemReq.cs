@@ -356,7 +356,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel{
 	private static void Write(blame_messages.DropItemReq instance, ProtoBuf.ProtoWriter dest){
 	// Only the exact DropItemReq type is accepted, so a subclass throws here instead of being
 	// written with missing fields. A null instance fails at the GetType call.
-	if (((object)instance).GetType() != typeof(blame_messages.DropItemReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.DropItemReq), ((object)instance).GetType()); }
+	if (instance.GetType() != typeof(blame_messages.DropItemReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.DropItemReq), instance.GetType()); }
 	var dropType = instance.drop_type;
 	// The field 1 header (byte 0x08) is written before the value is checked. An out-of-range
 	// drop_type therefore throws after the header is already in dest.

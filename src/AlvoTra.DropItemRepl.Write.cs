@@ -12,8 +12,8 @@ public sealed partial class AlvoTra : TypeModel
     {
         // Only the exact type is written here; a derived instance would need fields this method
         // does not write, so it is rejected instead.
-        if(((global::System.Object)(instance)).GetType() != typeof(global::blame_messages.DropItemRepl))
-            ThrowUnexpectedSubtype(typeof(global::blame_messages.DropItemRepl), ((global::System.Object)(instance)).GetType());
+        if(instance.GetType() != typeof(global::blame_messages.DropItemRepl))
+            ThrowUnexpectedSubtype(typeof(global::blame_messages.DropItemRepl), instance.GetType());
         {
             global::blame_messages.ErrorCode errorCode = instance.error_code;
             // The header for field 1 is written before the value is checked, so when the code is

@@ -769,7 +769,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         }
         // Extension data goes last, after the known fields. Unknown fields kept on the object are
         // carried through on re-serialization without being interpreted here.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     #endregion
 }

@@ -81,7 +81,7 @@ public sealed partial class AlvoTra : TypeModel
                         }
                     // Unknown field numbers are kept as extension data on obj, so the message type
                     // must implement IExtensible.
-                    source.AppendExtensionData((IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
                     
             }

@@ -66,6 +66,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
       }
     }
     // Unknown fields kept from reading are written back last, after the known fields.
-    ProtoBuf.ProtoWriter.AppendExtensionData(a, (global::ProtoBuf.ProtoWriter)b);
+    ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 }

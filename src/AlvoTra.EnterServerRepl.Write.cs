@@ -16,7 +16,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		// of being written as its base, because this writer only knows the base fields and would
 		// silently drop anything a subclass adds. This also makes the GetType call on the next
 		// line the first use of obj, so a null obj fails here before anything reaches dest.
-		if (((object)obj).GetType() != typeof(blame_messages.EnterServerRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.EnterServerRepl), ((object)obj).GetType());
+		if (obj.GetType() != typeof(blame_messages.EnterServerRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.EnterServerRepl), obj.GetType());
 		// The field is read once into a local so the switch and the error path in the default
 		// branch both see the same value, even if obj changes while the write runs.
 		blame_messages.ErrorCode errorCode = obj.error_code;
@@ -295,7 +295,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		// and the extension data after the switch is never appended. Because the code uses break
 		// after the throw call, the compiler treats the branch as able to fall out of the switch,
 		// even though the call is meant not to return.
-		default: ProtoWriter.ThrowEnumException(dest, (object)errorCode); break;
+		default: ProtoWriter.ThrowEnumException(dest, errorCode); break;
 		}
 		// Extension data is written only after the known field, so any extension fields appear on
 		// the wire after field 1. The object is cast to IExtensible without a check, which relies

@@ -115,7 +115,7 @@ public sealed partial class AlvoTra : TypeModel {
             } else {
                 // Unknown field numbers are kept as extension data instead of being skipped, so
                 // they survive a read and write.
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         // An empty input still yields a new instance, so the method never returns null.

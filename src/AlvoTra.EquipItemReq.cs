@@ -22,7 +22,7 @@ public sealed partial class AlvoTra : TypeModel {
         } else {
             ProtoWriter.ThrowEnumException(writer, wantStatus);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static blame_messages.EquipItemReq Read(blame_messages.EquipItemReq message, ProtoReader reader) {
@@ -43,7 +43,7 @@ public sealed partial class AlvoTra : TypeModel {
                 }
                 message.want_status = (blame_messages.ItemStatus)statusValue;
             } else {
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null) {

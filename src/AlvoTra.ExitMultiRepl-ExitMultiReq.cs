@@ -32,7 +32,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // fields are filled. This keeps protobuf-net's object tracking consistent
                         // for references that point back to it. The same order is kept in every
                         // creation block here.
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     // Read as a signed 32-bit varint. A value that does not fit, or a negative
@@ -778,7 +778,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         global::blame_messages.ExitMultiRepl created = new global::blame_messages.ExitMultiRepl();
-                        ProtoBuf.ProtoReader.NoteObject((System.Object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     // Unknown field numbers are kept on the instance through IExtensible rather
@@ -793,7 +793,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             global::blame_messages.ExitMultiRepl created = new global::blame_messages.ExitMultiRepl();
-            ProtoBuf.ProtoReader.NoteObject((System.Object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         // Always non-null at this point. Whether or not field 1 was present, the result is the
@@ -810,7 +810,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     {
         // The check compares exact runtime types, so a subclass of ExitMultiReq is refused rather
         // than written as its base. This serializer has no layout for extra subtype fields.
-        global::System.Type type = ((System.Object)instance).GetType();
+        global::System.Type type = instance.GetType();
         if (type != typeof(global::blame_messages.ExitMultiReq))
         {
             // ThrowUnexpectedSubtype throws, so the extension write below only runs for an exact
@@ -819,7 +819,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         }
         // Writes back any fields kept from an earlier read, preserving unknown fields through a
         // read and write round trip. If nothing was kept, nothing is written.
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -837,19 +837,19 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
                 global::blame_messages.ExitMultiReq created = new global::blame_messages.ExitMultiReq();
-                ProtoBuf.ProtoReader.NoteObject((System.Object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             // Consumes the current field whatever its number or wire type and keeps it on the
             // instance. The loop then moves on to the next header, so no field is skipped or lost.
-            source.AppendExtensionData((IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
         // Covers an empty request body. A zero-length message is the normal form of this request,
         // and it still yields a new, registered instance instead of null.
         if (instance == null)
         {
             global::blame_messages.ExitMultiReq created = new global::blame_messages.ExitMultiReq();
-            ProtoBuf.ProtoReader.NoteObject((System.Object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         // Returns the same object that was passed in when one was given. Callers that merge into

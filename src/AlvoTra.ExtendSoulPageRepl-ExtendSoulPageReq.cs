@@ -801,7 +801,7 @@ using ProtoBuf.Meta;
 					// Fields this reader does not know are copied into the instance's extension
 					// data. They are therefore not lost, and a Write that appends extension data
 					// can send them back.
-					source.AppendExtensionData((IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 			}
@@ -822,9 +822,9 @@ using ProtoBuf.Meta;
 		{
 			// Only the exact type is accepted. A subclass would carry members this fixed layout
 			// cannot write, so it is rejected before anything reaches the stream.
-			if ((object)((object)instance).GetType() != typeof(blame_messages.ExtendSoulPageReq))
+			if ((object)instance.GetType() != typeof(blame_messages.ExtendSoulPageReq))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.ExtendSoulPageReq), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.ExtendSoulPageReq), instance.GetType());
 			}
 			long wallet = instance.wallet;
 			// Wallet is always written, even when it is 0, since the request has no Specified
@@ -834,7 +834,7 @@ using ProtoBuf.Meta;
 			ProtoWriter.WriteInt64(wallet, dest);
 			// Appended after the known field, so unknown fields captured on an earlier read are
 			// passed through unchanged. This keeps the message round-trip complete.
-			ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+			ProtoWriter.AppendExtensionData(instance, dest);
 		}
 
 		/// <summary>
@@ -863,7 +863,7 @@ using ProtoBuf.Meta;
 					}
 					// Fields other than wallet are kept as extension data rather than dropped or
 					// rejected.
-					source.AppendExtensionData((IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 			}

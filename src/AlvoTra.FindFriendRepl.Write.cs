@@ -13,7 +13,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // derived type is rejected with an exception rather than written, because this method
         // emits only the fields declared on FindFriendRepl, so a subclass's extra members would be
         // dropped silently.
-        if (((object)obj).GetType() != typeof(global::blame_messages.FindFriendRepl)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.FindFriendRepl), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::blame_messages.FindFriendRepl)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.FindFriendRepl), obj.GetType());
         // The enum is read once and reduced to its underlying int, so the switch compares plain
         // numbers. A value cast into the enum from an out-of-range integer still reaches the
         // switch and is caught by its default branch, not by the cast.
