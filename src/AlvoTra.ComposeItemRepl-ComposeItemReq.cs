@@ -44,9 +44,8 @@ public sealed partial class AlvoTra : TypeModel {
                     // rather than replacing it.
                     var readItem = Read(itemInfo, source);
                     ProtoReader.EndSubItem(token, source);
-                    blame_messages.ItemInfo itemInfo2 = readItem;
-                    if (itemInfo2 != null) {
-                        ph.new_item = itemInfo2;
+                    if (readItem != null) {
+                        ph.new_item = readItem;
                     }
                     continue;
                 }

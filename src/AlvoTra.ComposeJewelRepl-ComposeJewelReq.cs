@@ -288,10 +288,9 @@ public sealed partial class AlvoTra : TypeModel {
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 blame_messages.ItemInfo readItem = Read(itemInfo, reader);
                 ProtoReader.EndSubItem(token, reader);
-                blame_messages.ItemInfo newItem = readItem;
                 // The result is stored only when non-null, so a failed or empty nested read never
                 // clears an item that was already present.
-                if (newItem != null) obj.new_item = newItem;
+                if (readItem != null) obj.new_item = readItem;
                 break;
             default:
                 if (obj == null) ProtoReader.NoteObject(obj = new blame_messages.ComposeJewelRepl(), reader);

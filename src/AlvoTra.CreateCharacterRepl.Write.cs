@@ -21,15 +21,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.CreateCharacterRepl), obj.GetType());
 		}
 		
-		// key is assigned before each header but never read afterward in this method. It only
-		// records the wire type of the most recent header.
-		ProtoBuf.WireType key;
 		// The value is copied into a local once, so the switch and the exception in the default
 		// branch both see the same value.
 		blame_messages.ErrorCode errorCode = obj.error_code;
 		// The header is written before the switch. An unknown code therefore throws after the tag
 		// is already in dest, and the output stream must be treated as unusable once that happens.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (key = ProtoBuf.WireType.Variant), dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// Each enum member is mapped to an explicit wire number instead of being cast. The number
 		// written depends only on this table, not on the enum's underlying values in C#. The
 		// numbers are sparse: for example 22, 24, 29 and 30 never appear. Reordering or
@@ -1017,7 +1014,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			// Field 2 uses the length-delimited wire type. StartSubItem and EndSubItem reserve
 			// space for the length prefix and then fill it in once the nested message's size is
 			// known.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (key = ProtoBuf.WireType.String), dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 			token = ProtoBuf.ProtoWriter.StartSubItem(character, dest);
 			// This calls the CharacterInfo overload of Write, chosen by the static type of character
 			// through overload resolution. It is not a recursive call to this method.
@@ -1042,7 +1039,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				// Each potion gets its own field 3 header, so the list is written as repeated,
 				// non-packed sub-messages. For example, three potions produce three separate
 				// tag-and-length records, in list order.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, (key = ProtoBuf.WireType.String), dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 				token = ProtoBuf.ProtoWriter.StartSubItem(potion, dest);
 				Write(potion, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -1054,7 +1051,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		if (obj.first_pet_indexSpecified)
 		{
 			long firstPetIndex = obj.first_pet_index;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, (key = ProtoBuf.WireType.Variant), dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			// WriteInt64 writes plain varints, not zigzag. Any negative value therefore takes the
 			// full 10 bytes, while for example 300 takes two (0xAC 0x02).
 			ProtoBuf.ProtoWriter.WriteInt64(firstPetIndex, dest);
@@ -1065,7 +1062,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		if (obj.start_cashSpecified)
 		{
 			long startCash = obj.start_cash;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, (key = ProtoBuf.WireType.Variant), dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			// Negative cash would likewise encode in 10 bytes, because the varint is not zigzag.
 			ProtoBuf.ProtoWriter.WriteInt64(startCash, dest);
 		}

@@ -296,10 +296,9 @@ public sealed partial class AlvoTra : TypeModel
                     // A mismatch surfaces as an exception here rather than as silently misparsed
                     // later fields.
                     ProtoReader.EndSubItem(getmaterialToken, source);
-                    var value_item = getmaterial;
                     // The nested Read returns the object it filled, or creates one when given
                     // null. The null check keeps an existing getmaterial from being cleared.
-                    if (value_item != null) obj.getmaterial = value_item;
+                    if (getmaterial != null) obj.getmaterial = getmaterial;
                     break;
                 case 3:
                     SubItemToken walletToken = default(SubItemToken);
@@ -309,10 +308,9 @@ public sealed partial class AlvoTra : TypeModel
                     // updated in place, and repeated occurrences of field 3 accumulate into it.
                     var wallet = Read(obj.wallet, source);
                     ProtoReader.EndSubItem(walletToken, source);
-                    var value_item2 = wallet;
                     // As with getmaterial, an existing wallet is replaced only by a non-null
                     // result.
-                    if (value_item2 != null) obj.wallet = value_item2;
+                    if (wallet != null) obj.wallet = wallet;
                     break;
                 default:
                     if (obj == null) ProtoReader.NoteObject(obj = new DismantleItemRepl(), source);

@@ -17,10 +17,9 @@ public sealed partial class AlvoTra : TypeModel {
 		 // Field 1 is always written, even when the code is OK, so a reader sees the result code
 		 // in every reply.
 		 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ErrorCode val = errorcode;
 		// The header is already written before this check, so an unknown code throws with the
 		// writer partly filled and the output must be discarded.
-		switch ((int)val)
+		switch ((int)errorcode)
 		{
 			case (int)ErrorCode.OK:
 			case (int)ErrorCode.ERR_COMMAND_NOT_FOUND:
@@ -115,7 +114,7 @@ public sealed partial class AlvoTra : TypeModel {
 			case 790: case 791: case 792:
 			case 800: case 801: case 802: case 803: case 804: case 805:
 			case 806: case 807: case 808: case 809: case 810:
-				ProtoWriter.WriteInt32((int)val, dest);
+				ProtoWriter.WriteInt32((int)errorcode, dest);
 				break;
 			// Any value outside the list, such as an integer cast to ErrorCode, throws instead of
 			// writing a number a reader could not map.

@@ -293,10 +293,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel{
 				var dropitemToken = ProtoBuf.ProtoReader.StartSubItem(source);
 				var readDropitem = Read(dropitem, source);
 				ProtoBuf.ProtoReader.EndSubItem(dropitemToken, source);
-				var tmp73 = readDropitem;
 				// A null result leaves the existing dropitem untouched.
-				if (tmp73 != null){
-					instance.dropitem = tmp73;
+				if (readDropitem != null){
+					instance.dropitem = readDropitem;
 				}
 				break;
 			case 3:
@@ -323,9 +322,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel{
 				var droppetToken = ProtoBuf.ProtoReader.StartSubItem(source);
 				var readDroppet = Read(droppet, source);
 				ProtoBuf.ProtoReader.EndSubItem(droppetToken, source);
-				var tmp85 = readDroppet;
-				if (tmp85 != null){
-					instance.droppet = tmp85;
+				if (readDroppet != null){
+					instance.droppet = readDroppet;
 				}
 				break;
 			default:
@@ -361,17 +359,16 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel{
 	// The field 1 header (byte 0x08) is written before the value is checked. An out-of-range
 	// drop_type therefore throws after the header is already in dest.
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-	var tmp94 = dropType;
 	// Only drop kinds 0 through 5 are accepted. For example, a value of 2 is written as 0x08 0x02,
 	// and any other value throws through ThrowEnumException.
-	switch((int)tmp94){
+	switch((int)dropType){
 		case 0: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
 		case 1: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
 		case 2: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
 		case 3: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
 		case 4: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
 		case 5: ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp94); break;
+		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, dropType); break;
 	}
 	
 	var dropRewardGroupId = instance.drop_reward_group_id;

@@ -39,7 +39,6 @@ public sealed partial class AlvoTra : TypeModel
                                source.ThrowEnumException(typeof(blame_messages.DungeonType), enumValue);
                                break;
                         }
-                        dg_type = dg_type;
                         obj.dg_type=dg_type;
                         break;
                     
@@ -66,7 +65,6 @@ public sealed partial class AlvoTra : TypeModel
                                source.ThrowEnumException(typeof(blame_messages.DungeonLevel), enumValue);
                                break;
                         }
-                        lod = lod;
                         obj.lod=lod;
                         // Marks the difficulty as sent, so a wire value 0 (VeryEasy) can be told
                         // apart from an absent field, where lod is left at its default.

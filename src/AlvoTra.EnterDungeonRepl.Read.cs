@@ -768,7 +768,6 @@ public sealed partial class AlvoTra : TypeModel {
 				// another field come back through this case and are appended after the earlier
 				// ones.
 				do {
-					var oldLimited = list;
 					// StartSubItem limits the reader to this entry's bytes and EndSubItem restores
 					// the outer limit. They must always be paired, or the reader's position and
 					// nesting depth go out of step with the rest of the message.
@@ -777,7 +776,7 @@ public sealed partial class AlvoTra : TypeModel {
 					// entry, so entries never share an object.
 					var reward = Read(default(blame_messages.InDungeonRewardInfo), source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					oldLimited.Add(reward);
+					list.Add(reward);
 				} while (source.TryReadFieldHeader(num));
 				break;
 			case 3:
@@ -793,14 +792,13 @@ public sealed partial class AlvoTra : TypeModel {
 				// the next header is field 3.
 				num = source.FieldNumber;
 				do {
-					var oldLimited = wallets;
 					// The StartSubItem and EndSubItem pairing here follows the same rule as for
 					// rewards.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// A null instance gives each wallet entry its own new object.
 					var wallet = Read(default(blame_messages.WalletInfo), source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					oldLimited.Add(wallet);
+					wallets.Add(wallet);
 				} while (source.TryReadFieldHeader(num));
 				break;
 			case 4:

@@ -122,11 +122,10 @@ public sealed partial class AlvoTra : TypeModel
 				int fieldNumber = b.FieldNumber;
 				do
 				{
-					List<blame_messages.WalletInfo> list2 = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
 					blame_messages.WalletInfo walletInfo = Read((blame_messages.WalletInfo)null, b);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, b);
-					list2.Add(walletInfo);
+					list.Add(walletInfo);
 				}
 				while (b.TryReadFieldHeader(fieldNumber));
 				continue;

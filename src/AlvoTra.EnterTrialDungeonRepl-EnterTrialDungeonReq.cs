@@ -125,13 +125,12 @@ public sealed partial class AlvoTra : TypeModel
                     number = reader.FieldNumber;
                     do
                     {
-                        List<blame_messages.WalletInfo> list = wallets;
                         // Each wallet is a length-delimited sub-message; StartSubItem and
                         // EndSubItem must pair so the reader's position lands after the entry.
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         blame_messages.WalletInfo item = Read(default(blame_messages.WalletInfo), reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(item);
+                        wallets.Add(item);
                     }
                     while (reader.TryReadFieldHeader(number));
                     continue;

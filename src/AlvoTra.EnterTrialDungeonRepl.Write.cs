@@ -264,8 +264,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		}
 		List<global::blame_messages.WalletInfo> wallets = obj.wallets;
 		if (wallets != null) {
-			List<global::blame_messages.WalletInfo> walletList = wallets;
-			foreach(global::blame_messages.WalletInfo wallet in walletList) {
+			foreach(global::blame_messages.WalletInfo wallet in wallets) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 				SubItemToken token = ProtoWriter.StartSubItem(wallet, dest);
 				Write(wallet, dest);

@@ -22,8 +22,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 				// is stored, so the reader can track it as soon as it exists.
 				if (instance == null)
 				{
-					object obj;
-					global::ProtoBuf.ProtoReader.NoteObject(obj = (instance = new global::blame_messages.EquipJewelRepl()), source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.EquipJewelRepl(), source);
 				}
 				int num = source.ReadInt32();
 				switch (num)
@@ -78,8 +77,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj;
-					global::ProtoBuf.ProtoReader.NoteObject(obj = (instance = new global::blame_messages.EquipJewelRepl()), source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.EquipJewelRepl(), source);
 				}
 				global::blame_messages.ItemInfo itemInfo = instance.iteminfo;
 				global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -87,19 +85,17 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 				// one object rather than replacing it.
 				itemInfo = global::AlvoTra.Read(itemInfo, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-				global::blame_messages.ItemInfo itemInfo2 = itemInfo;
 				// A null result keeps whatever iteminfo the instance already held.
-				if (itemInfo2 != null)
+				if (itemInfo != null)
 				{
-					instance.iteminfo = itemInfo2;
+					instance.iteminfo = itemInfo;
 				}
 				continue;
 			}
 			default:
 				if (instance == null)
 				{
-					object obj;
-					global::ProtoBuf.ProtoReader.NoteObject(obj = (instance = new global::blame_messages.EquipJewelRepl()), source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.EquipJewelRepl(), source);
 				}
 				// Unrecognised fields are kept on the instance so that a later write can send them
 				// back unchanged.
@@ -111,8 +107,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 		// and iteminfo is left untouched.
 		if (instance == null)
 		{
-			object obj;
-			global::ProtoBuf.ProtoReader.NoteObject(obj = (instance = new global::blame_messages.EquipJewelRepl()), source);
+			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.EquipJewelRepl(), source);
 		}
 		return instance;
 	}
@@ -155,8 +150,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj;
-					global::ProtoBuf.ProtoReader.NoteObject(obj = (instance = new global::blame_messages.EquipJewelReq()), source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.EquipJewelReq(), source);
 				}
 				long num = source.ReadInt64();
 				instance.item_uid = num;
@@ -166,8 +160,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj;
-					global::ProtoBuf.ProtoReader.NoteObject(obj = (instance = new global::blame_messages.EquipJewelReq()), source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.EquipJewelReq(), source);
 				}
 				long num = source.ReadInt64();
 				instance.slot = num;
@@ -177,8 +170,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj;
-					global::ProtoBuf.ProtoReader.NoteObject(obj = (instance = new global::blame_messages.EquipJewelReq()), source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.EquipJewelReq(), source);
 				}
 				long num = source.ReadInt64();
 				instance.jewel_uid = num;
@@ -188,8 +180,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj;
-					global::ProtoBuf.ProtoReader.NoteObject(obj = (instance = new global::blame_messages.EquipJewelReq()), source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.EquipJewelReq(), source);
 				}
 				// Fields other than 1 to 3 are stored as extension data rather than dropped.
 				source.AppendExtensionData(instance);
@@ -199,8 +190,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			object obj;
-			global::ProtoBuf.ProtoReader.NoteObject(obj = (instance = new global::blame_messages.EquipJewelReq()), source);
+			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.EquipJewelReq(), source);
 		}
 		return instance;
 	}

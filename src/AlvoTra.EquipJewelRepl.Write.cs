@@ -19,12 +19,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.EquipJewelRepl), obj.GetType());
         // The code is read from the object once, so the switch and the thrown exception both see
         // the same value.
-        blame_messages.ErrorCode valueToSend = obj.error_code;
+        blame_messages.ErrorCode errorCode = obj.error_code;
         // The header goes out before the value is validated. An unknown code reaches
         // ThrowEnumException only after this header is already in dest, so a throw leaves a
         // dangling field 1 tag. Header byte for field 1 as a varint is (1 << 3) | 0 = 0x08.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        blame_messages.ErrorCode errorCode = valueToSend;
         // Each enum member maps to an explicit wire number. The wire number is the protocol
         // contract, not the member's position or underlying value. The numbers have gaps (21 then
         // 23, 28 then 31, 49 then 51), so never renumber or fill a gap. The reading side maps the

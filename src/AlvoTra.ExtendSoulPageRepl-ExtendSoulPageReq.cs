@@ -785,11 +785,10 @@ using ProtoBuf.Meta;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					blame_messages.SoulPageInfo readInfo = Read(subItem, source);
 					ProtoReader.EndSubItem(token, source);
-					blame_messages.SoulPageInfo pageInfo = readInfo;
 					// Keeps the current pageinfo if the nested read returned nothing.
-					if (pageInfo != null)
+					if (readInfo != null)
 					{
-						instance.pageinfo = pageInfo;
+						instance.pageinfo = readInfo;
 					}
 					break;
 				}
