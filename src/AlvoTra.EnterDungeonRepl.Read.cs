@@ -8,7 +8,7 @@ public sealed partial class AlvoTra : TypeModel {
 	/// default values.
 	/// </summary>
 	static blame_messages.EnterDungeonRepl Read(blame_messages.EnterDungeonRepl instance, ProtoBuf.ProtoReader source) {
-		blame_messages.ErrorCode tmp0 = default(blame_messages.ErrorCode);
+		blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or of the enclosing length-limited
 		// sub-item, and that ends the loop. Fields may arrive in any order and may repeat.
@@ -28,715 +28,715 @@ public sealed partial class AlvoTra : TypeModel {
 				// harm because the outer loop reads a fresh header before num is used again.
 				switch (num = source.ReadInt32()) {
 				case 0:
-					tmp0 = blame_messages.ErrorCode.ErrSysKill;
+					errorCode = blame_messages.ErrorCode.ErrSysKill;
 					break;
 				case 1:
-					tmp0 = blame_messages.ErrorCode.ErrSysFail;
+					errorCode = blame_messages.ErrorCode.ErrSysFail;
 					break;
 				case 2:
-					tmp0 = blame_messages.ErrorCode.ErrParamFail;
+					errorCode = blame_messages.ErrorCode.ErrParamFail;
 					break;
 				case 3:
-					tmp0 = blame_messages.ErrorCode.ErrSysBusy;
+					errorCode = blame_messages.ErrorCode.ErrSysBusy;
 					break;
 				case 4:
-					tmp0 = blame_messages.ErrorCode.ErrCoinNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrCoinNotEnough;
 					break;
 				case 5:
-					tmp0 = blame_messages.ErrorCode.ErrRoleLessLevel;
+					errorCode = blame_messages.ErrorCode.ErrRoleLessLevel;
 					break;
 				case 6:
-					tmp0 = blame_messages.ErrorCode.ErrForMulCount;
+					errorCode = blame_messages.ErrorCode.ErrForMulCount;
 					break;
 				case 7:
-					tmp0 = blame_messages.ErrorCode.ErrVipLevelError;
+					errorCode = blame_messages.ErrorCode.ErrVipLevelError;
 					break;
 				case 8:
-					tmp0 = blame_messages.ErrorCode.ErrNoAchieve;
+					errorCode = blame_messages.ErrorCode.ErrNoAchieve;
 					break;
 				case 9:
-					tmp0 = blame_messages.ErrorCode.ErrItemNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrItemNotEnough;
 					break;
 				case 10:
-					tmp0 = blame_messages.ErrorCode.ErrItemFull;
+					errorCode = blame_messages.ErrorCode.ErrItemFull;
 					break;
 				case 11:
-					tmp0 = blame_messages.ErrorCode.ErrMissingParams;
+					errorCode = blame_messages.ErrorCode.ErrMissingParams;
 					break;
 				case 12:
-					tmp0 = blame_messages.ErrorCode.ErrGoldNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrGoldNotEnough;
 					break;
 				case 13:
-					tmp0 = blame_messages.ErrorCode.ErrVipFull;
+					errorCode = blame_messages.ErrorCode.ErrVipFull;
 					break;
 				case 14:
-					tmp0 = blame_messages.ErrorCode.ErrFatigueNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrFatigueNotEnough;
 					break;
 				case 15:
-					tmp0 = blame_messages.ErrorCode.ErrPVPNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrPVPNotEnough;
 					break;
 				case 16:
-					tmp0 = blame_messages.ErrorCode.ErrContributionNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrContributionNotEnough;
 					break;
 				case 17:
-					tmp0 = blame_messages.ErrorCode.ErrHeroPieceNotEnought;
+					errorCode = blame_messages.ErrorCode.ErrHeroPieceNotEnought;
 					break;
 				case 18:
-					tmp0 = blame_messages.ErrorCode.ErrCoin2NotEnough;
+					errorCode = blame_messages.ErrorCode.ErrCoin2NotEnough;
 					break;
 				case 19:
-					tmp0 = blame_messages.ErrorCode.ErrSkillPieceNotEnought;
+					errorCode = blame_messages.ErrorCode.ErrSkillPieceNotEnought;
 					break;
 				case 20:
-					tmp0 = blame_messages.ErrorCode.ErrBattleNoWin;
+					errorCode = blame_messages.ErrorCode.ErrBattleNoWin;
 					break;
 				case 21:
-					tmp0 = blame_messages.ErrorCode.ErrDragonNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrDragonNotEnough;
 					break;
 				case 23:
-					tmp0 = blame_messages.ErrorCode.ErrSilverRandomNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrSilverRandomNotEnough;
 					break;
 				case 25:
-					tmp0 = blame_messages.ErrorCode.ErrRoleHadSel;
+					errorCode = blame_messages.ErrorCode.ErrRoleHadSel;
 					break;
 				case 26:
-					tmp0 = blame_messages.ErrorCode.ErrBosonCountNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrBosonCountNotEnough;
 					break;
 				case 27:
-					tmp0 = blame_messages.ErrorCode.ErrPVPCountNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrPVPCountNotEnough;
 					break;
 				case 28:
-					tmp0 = blame_messages.ErrorCode.ErrReachMaxBag;
+					errorCode = blame_messages.ErrorCode.ErrReachMaxBag;
 					break;
 				case 31:
-					tmp0 = blame_messages.ErrorCode.ErrWorldBossNotOpen;
+					errorCode = blame_messages.ErrorCode.ErrWorldBossNotOpen;
 					break;
 				case 41:
-					tmp0 = blame_messages.ErrorCode.ErrHeroNotFind;
+					errorCode = blame_messages.ErrorCode.ErrHeroNotFind;
 					break;
 				case 42:
-					tmp0 = blame_messages.ErrorCode.ErrHeroMHEqual;
+					errorCode = blame_messages.ErrorCode.ErrHeroMHEqual;
 					break;
 				case 43:
-					tmp0 = blame_messages.ErrorCode.ErrHeroUpMax;
+					errorCode = blame_messages.ErrorCode.ErrHeroUpMax;
 					break;
 				case 44:
-					tmp0 = blame_messages.ErrorCode.ErrHeroSelSkill;
+					errorCode = blame_messages.ErrorCode.ErrHeroSelSkill;
 					break;
 				case 45:
-					tmp0 = blame_messages.ErrorCode.ErrHeroNoSel;
+					errorCode = blame_messages.ErrorCode.ErrHeroNoSel;
 					break;
 				case 46:
-					tmp0 = blame_messages.ErrorCode.ErrNotFound;
+					errorCode = blame_messages.ErrorCode.ErrNotFound;
 					break;
 				case 47:
-					tmp0 = blame_messages.ErrorCode.ErrNotOpen;
+					errorCode = blame_messages.ErrorCode.ErrNotOpen;
 					break;
 				case 48:
-					tmp0 = blame_messages.ErrorCode.ErrAlreadyExist;
+					errorCode = blame_messages.ErrorCode.ErrAlreadyExist;
 					break;
 				case 49:
-					tmp0 = blame_messages.ErrorCode.ErrUpMax;
+					errorCode = blame_messages.ErrorCode.ErrUpMax;
 					break;
 				case 51:
-					tmp0 = blame_messages.ErrorCode.ErrGmNoActive;
+					errorCode = blame_messages.ErrorCode.ErrGmNoActive;
 					break;
 				case 52:
-					tmp0 = blame_messages.ErrorCode.ErrSmallGoNoActive;
+					errorCode = blame_messages.ErrorCode.ErrSmallGoNoActive;
 					break;
 				case 53:
-					tmp0 = blame_messages.ErrorCode.ErrGmBoxOpen;
+					errorCode = blame_messages.ErrorCode.ErrGmBoxOpen;
 					break;
 				case 54:
-					tmp0 = blame_messages.ErrorCode.ErrGmBoxOpenMax;
+					errorCode = blame_messages.ErrorCode.ErrGmBoxOpenMax;
 					break;
 				case 61:
-					tmp0 = blame_messages.ErrorCode.ErrInvalidMail;
+					errorCode = blame_messages.ErrorCode.ErrInvalidMail;
 					break;
 				case 62:
-					tmp0 = blame_messages.ErrorCode.ErrMailNoExist;
+					errorCode = blame_messages.ErrorCode.ErrMailNoExist;
 					break;
 				case 64:
-					tmp0 = blame_messages.ErrorCode.ErrGmByGive;
+					errorCode = blame_messages.ErrorCode.ErrGmByGive;
 					break;
 				case 65:
-					tmp0 = blame_messages.ErrorCode.ErrGmBySelf;
+					errorCode = blame_messages.ErrorCode.ErrGmBySelf;
 					break;
 				case 66:
-					tmp0 = blame_messages.ErrorCode.ErrGmByOpen;
+					errorCode = blame_messages.ErrorCode.ErrGmByOpen;
 					break;
 				case 71:
-					tmp0 = blame_messages.ErrorCode.ErrTopLvMax;
+					errorCode = blame_messages.ErrorCode.ErrTopLvMax;
 					break;
 				case 72:
-					tmp0 = blame_messages.ErrorCode.ErrTopAwardRepeat;
+					errorCode = blame_messages.ErrorCode.ErrTopAwardRepeat;
 					break;
 				case 73:
-					tmp0 = blame_messages.ErrorCode.ErrTopFight;
+					errorCode = blame_messages.ErrorCode.ErrTopFight;
 					break;
 				case 81:
-					tmp0 = blame_messages.ErrorCode.ErrActNotSatrt;
+					errorCode = blame_messages.ErrorCode.ErrActNotSatrt;
 					break;
 				case 82:
-					tmp0 = blame_messages.ErrorCode.ErrActNoOpen;
+					errorCode = blame_messages.ErrorCode.ErrActNoOpen;
 					break;
 				case 83:
-					tmp0 = blame_messages.ErrorCode.ErrActMissMini;
+					errorCode = blame_messages.ErrorCode.ErrActMissMini;
 					break;
 				case 84:
-					tmp0 = blame_messages.ErrorCode.ErrActOtherLimite;
+					errorCode = blame_messages.ErrorCode.ErrActOtherLimite;
 					break;
 				case 85:
-					tmp0 = blame_messages.ErrorCode.ErrActPswNil;
+					errorCode = blame_messages.ErrorCode.ErrActPswNil;
 					break;
 				case 86:
-					tmp0 = blame_messages.ErrorCode.ErrActPswError;
+					errorCode = blame_messages.ErrorCode.ErrActPswError;
 					break;
 				case 87:
-					tmp0 = blame_messages.ErrorCode.ErrActPwdNoModify;
+					errorCode = blame_messages.ErrorCode.ErrActPwdNoModify;
 					break;
 				case 93:
-					tmp0 = blame_messages.ErrorCode.ErrEnterBat;
+					errorCode = blame_messages.ErrorCode.ErrEnterBat;
 					break;
 				case 101:
-					tmp0 = blame_messages.ErrorCode.ErrTowerNotAuto;
+					errorCode = blame_messages.ErrorCode.ErrTowerNotAuto;
 					break;
 				case 102:
-					tmp0 = blame_messages.ErrorCode.ErrTowerNotOpen;
+					errorCode = blame_messages.ErrorCode.ErrTowerNotOpen;
 					break;
 				case 104:
-					tmp0 = blame_messages.ErrorCode.ErrTowerRepetReward;
+					errorCode = blame_messages.ErrorCode.ErrTowerRepetReward;
 					break;
 				case 105:
-					tmp0 = blame_messages.ErrorCode.ErrTowerNoMoreLog;
+					errorCode = blame_messages.ErrorCode.ErrTowerNoMoreLog;
 					break;
 				case 106:
-					tmp0 = blame_messages.ErrorCode.ErrTowerResetLimit;
+					errorCode = blame_messages.ErrorCode.ErrTowerResetLimit;
 					break;
 				case 112:
-					tmp0 = blame_messages.ErrorCode.ErrSoulRepeat;
+					errorCode = blame_messages.ErrorCode.ErrSoulRepeat;
 					break;
 				case 113:
-					tmp0 = blame_messages.ErrorCode.ErrSoulBelong;
+					errorCode = blame_messages.ErrorCode.ErrSoulBelong;
 					break;
 				case 114:
-					tmp0 = blame_messages.ErrorCode.ErrSoulBodyAll;
+					errorCode = blame_messages.ErrorCode.ErrSoulBodyAll;
 					break;
 				case 115:
-					tmp0 = blame_messages.ErrorCode.ErrLegendToken;
+					errorCode = blame_messages.ErrorCode.ErrLegendToken;
 					break;
 				case 121:
-					tmp0 = blame_messages.ErrorCode.ErrEnergyNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrEnergyNotEnough;
 					break;
 				case 122:
-					tmp0 = blame_messages.ErrorCode.ErrAugTypeError;
+					errorCode = blame_messages.ErrorCode.ErrAugTypeError;
 					break;
 				case 123:
-					tmp0 = blame_messages.ErrorCode.ErrForOperation;
+					errorCode = blame_messages.ErrorCode.ErrForOperation;
 					break;
 				case 131:
-					tmp0 = blame_messages.ErrorCode.ErrBosonLock;
+					errorCode = blame_messages.ErrorCode.ErrBosonLock;
 					break;
 				case 132:
-					tmp0 = blame_messages.ErrorCode.ErrBosonNoLock;
+					errorCode = blame_messages.ErrorCode.ErrBosonNoLock;
 					break;
 				case 133:
-					tmp0 = blame_messages.ErrorCode.ErrBosonCompound;
+					errorCode = blame_messages.ErrorCode.ErrBosonCompound;
 					break;
 				case 134:
-					tmp0 = blame_messages.ErrorCode.ErrBosonAdvLimit;
+					errorCode = blame_messages.ErrorCode.ErrBosonAdvLimit;
 					break;
 				case 141:
-					tmp0 = blame_messages.ErrorCode.ErrUcCount;
+					errorCode = blame_messages.ErrorCode.ErrUcCount;
 					break;
 				case 151:
-					tmp0 = blame_messages.ErrorCode.ErrTabooName;
+					errorCode = blame_messages.ErrorCode.ErrTabooName;
 					break;
 				case 152:
-					tmp0 = blame_messages.ErrorCode.ErrSignMaxDay;
+					errorCode = blame_messages.ErrorCode.ErrSignMaxDay;
 					break;
 				case 153:
-					tmp0 = blame_messages.ErrorCode.ErrSkipSign;
+					errorCode = blame_messages.ErrorCode.ErrSkipSign;
 					break;
 				case 171:
-					tmp0 = blame_messages.ErrorCode.ErrGuildOpen;
+					errorCode = blame_messages.ErrorCode.ErrGuildOpen;
 					break;
 				case 172:
-					tmp0 = blame_messages.ErrorCode.ErrGuildJoinMax;
+					errorCode = blame_messages.ErrorCode.ErrGuildJoinMax;
 					break;
 				case 173:
-					tmp0 = blame_messages.ErrorCode.ErrGuildCreate;
+					errorCode = blame_messages.ErrorCode.ErrGuildCreate;
 					break;
 				case 174:
-					tmp0 = blame_messages.ErrorCode.ErrGuildMemberMax;
+					errorCode = blame_messages.ErrorCode.ErrGuildMemberMax;
 					break;
 				case 181:
-					tmp0 = blame_messages.ErrorCode.ErrJadeMax;
+					errorCode = blame_messages.ErrorCode.ErrJadeMax;
 					break;
 				case 191:
-					tmp0 = blame_messages.ErrorCode.ErrNameTooLong;
+					errorCode = blame_messages.ErrorCode.ErrNameTooLong;
 					break;
 				case 192:
-					tmp0 = blame_messages.ErrorCode.ErrNameTooShort;
+					errorCode = blame_messages.ErrorCode.ErrNameTooShort;
 					break;
 				case 193:
-					tmp0 = blame_messages.ErrorCode.ErrNameExist;
+					errorCode = blame_messages.ErrorCode.ErrNameExist;
 					break;
 				case 194:
-					tmp0 = blame_messages.ErrorCode.ErrServerMax;
+					errorCode = blame_messages.ErrorCode.ErrServerMax;
 					break;
 				case 195:
-					tmp0 = blame_messages.ErrorCode.ErrServerMerge;
+					errorCode = blame_messages.ErrorCode.ErrServerMerge;
 					break;
 				case 196:
-					tmp0 = blame_messages.ErrorCode.ErrServerNotJoin;
+					errorCode = blame_messages.ErrorCode.ErrServerNotJoin;
 					break;
 				case 197:
-					tmp0 = blame_messages.ErrorCode.ErrCityNIL;
+					errorCode = blame_messages.ErrorCode.ErrCityNIL;
 					break;
 				case 201:
-					tmp0 = blame_messages.ErrorCode.ErrBread;
+					errorCode = blame_messages.ErrorCode.ErrBread;
 					break;
 				case 202:
-					tmp0 = blame_messages.ErrorCode.ErrNotClient;
+					errorCode = blame_messages.ErrorCode.ErrNotClient;
 					break;
 				case 203:
-					tmp0 = blame_messages.ErrorCode.ErrReward;
+					errorCode = blame_messages.ErrorCode.ErrReward;
 					break;
 				case 204:
-					tmp0 = blame_messages.ErrorCode.ErrConfigErr;
+					errorCode = blame_messages.ErrorCode.ErrConfigErr;
 					break;
 				case 205:
-					tmp0 = blame_messages.ErrorCode.ErrNotFile;
+					errorCode = blame_messages.ErrorCode.ErrNotFile;
 					break;
 				case 211:
-					tmp0 = blame_messages.ErrorCode.ErrPlunAppoint;
+					errorCode = blame_messages.ErrorCode.ErrPlunAppoint;
 					break;
 				case 212:
-					tmp0 = blame_messages.ErrorCode.ErrPlunRec;
+					errorCode = blame_messages.ErrorCode.ErrPlunRec;
 					break;
 				case 214:
-					tmp0 = blame_messages.ErrorCode.ErrPlunCannt;
+					errorCode = blame_messages.ErrorCode.ErrPlunCannt;
 					break;
 				case 215:
-					tmp0 = blame_messages.ErrorCode.ErrPlunYellow;
+					errorCode = blame_messages.ErrorCode.ErrPlunYellow;
 					break;
 				case 216:
-					tmp0 = blame_messages.ErrorCode.ErrPlunBack;
+					errorCode = blame_messages.ErrorCode.ErrPlunBack;
 					break;
 				case 221:
-					tmp0 = blame_messages.ErrorCode.ErrAwardCodeUse;
+					errorCode = blame_messages.ErrorCode.ErrAwardCodeUse;
 					break;
 				case 222:
-					tmp0 = blame_messages.ErrorCode.ErrAwardCodeDate;
+					errorCode = blame_messages.ErrorCode.ErrAwardCodeDate;
 					break;
 				case 223:
-					tmp0 = blame_messages.ErrorCode.ErrAwardCode;
+					errorCode = blame_messages.ErrorCode.ErrAwardCode;
 					break;
 				case 231:
-					tmp0 = blame_messages.ErrorCode.ErrLifeLimit;
+					errorCode = blame_messages.ErrorCode.ErrLifeLimit;
 					break;
 				case 232:
-					tmp0 = blame_messages.ErrorCode.ErrWattingFight;
+					errorCode = blame_messages.ErrorCode.ErrWattingFight;
 					break;
 				case 233:
-					tmp0 = blame_messages.ErrorCode.ErrErrStep;
+					errorCode = blame_messages.ErrorCode.ErrErrStep;
 					break;
 				case 234:
-					tmp0 = blame_messages.ErrorCode.ErrWattingPlay;
+					errorCode = blame_messages.ErrorCode.ErrWattingPlay;
 					break;
 				case 235:
-					tmp0 = blame_messages.ErrorCode.ErrMatchTimeOut;
+					errorCode = blame_messages.ErrorCode.ErrMatchTimeOut;
 					break;
 				case 241:
-					tmp0 = blame_messages.ErrorCode.ErrTimeOut;
+					errorCode = blame_messages.ErrorCode.ErrTimeOut;
 					break;
 				case 251:
-					tmp0 = blame_messages.ErrorCode.ErrArtifactNoHave;
+					errorCode = blame_messages.ErrorCode.ErrArtifactNoHave;
 					break;
 				case 261:
-					tmp0 = blame_messages.ErrorCode.ErrArtifactAdvMax;
+					errorCode = blame_messages.ErrorCode.ErrArtifactAdvMax;
 					break;
 				case 271:
-					tmp0 = blame_messages.ErrorCode.ErrArtifactLockStore;
+					errorCode = blame_messages.ErrorCode.ErrArtifactLockStore;
 					break;
 				case 281:
-					tmp0 = blame_messages.ErrorCode.ErrGroupBossNotOpen;
+					errorCode = blame_messages.ErrorCode.ErrGroupBossNotOpen;
 					break;
 				case 291:
-					tmp0 = blame_messages.ErrorCode.ErrBossIsDead;
+					errorCode = blame_messages.ErrorCode.ErrBossIsDead;
 					break;
 				case 301:
-					tmp0 = blame_messages.ErrorCode.ErrGuildTalentMaxLevel;
+					errorCode = blame_messages.ErrorCode.ErrGuildTalentMaxLevel;
 					break;
 				case 311:
-					tmp0 = blame_messages.ErrorCode.ErrGuildTalentErr;
+					errorCode = blame_messages.ErrorCode.ErrGuildTalentErr;
 					break;
 				case 321:
-					tmp0 = blame_messages.ErrorCode.ErrTownLineErr;
+					errorCode = blame_messages.ErrorCode.ErrTownLineErr;
 					break;
 				case 322:
-					tmp0 = blame_messages.ErrorCode.ErrTownLineExist;
+					errorCode = blame_messages.ErrorCode.ErrTownLineExist;
 					break;
 				case 323:
-					tmp0 = blame_messages.ErrorCode.ErrTownLineFull;
+					errorCode = blame_messages.ErrorCode.ErrTownLineFull;
 					break;
 				case 324:
-					tmp0 = blame_messages.ErrorCode.ErrTownLineNotExist;
+					errorCode = blame_messages.ErrorCode.ErrTownLineNotExist;
 					break;
 				case 325:
-					tmp0 = blame_messages.ErrorCode.ErrTownLineMany;
+					errorCode = blame_messages.ErrorCode.ErrTownLineMany;
 					break;
 				case 331:
-					tmp0 = blame_messages.ErrorCode.ErrRechargeRepeat;
+					errorCode = blame_messages.ErrorCode.ErrRechargeRepeat;
 					break;
 				case 333:
-					tmp0 = blame_messages.ErrorCode.ErrMonthTicketValid;
+					errorCode = blame_messages.ErrorCode.ErrMonthTicketValid;
 					break;
 				case 334:
-					tmp0 = blame_messages.ErrorCode.ErrMonthTicket;
+					errorCode = blame_messages.ErrorCode.ErrMonthTicket;
 					break;
 				case 341:
-					tmp0 = blame_messages.ErrorCode.ErrFeetOpen;
+					errorCode = blame_messages.ErrorCode.ErrFeetOpen;
 					break;
 				case 342:
-					tmp0 = blame_messages.ErrorCode.ErrFeetMax;
+					errorCode = blame_messages.ErrorCode.ErrFeetMax;
 					break;
 				case 351:
-					tmp0 = blame_messages.ErrorCode.ErrNoJoinFesActivity;
+					errorCode = blame_messages.ErrorCode.ErrNoJoinFesActivity;
 					break;
 				case 352:
-					tmp0 = blame_messages.ErrorCode.ErrHitJarMax;
+					errorCode = blame_messages.ErrorCode.ErrHitJarMax;
 					break;
 				case 353:
-					tmp0 = blame_messages.ErrorCode.ErrHitJarNoGet;
+					errorCode = blame_messages.ErrorCode.ErrHitJarNoGet;
 					break;
 				case 361:
-					tmp0 = blame_messages.ErrorCode.ErrBSNotOpen;
+					errorCode = blame_messages.ErrorCode.ErrBSNotOpen;
 					break;
 				case 362:
-					tmp0 = blame_messages.ErrorCode.ErrBSNoAward;
+					errorCode = blame_messages.ErrorCode.ErrBSNoAward;
 					break;
 				case 363:
-					tmp0 = blame_messages.ErrorCode.ErrBSAwardGet;
+					errorCode = blame_messages.ErrorCode.ErrBSAwardGet;
 					break;
 				case 364:
-					tmp0 = blame_messages.ErrorCode.ErrBSScoreEmpty;
+					errorCode = blame_messages.ErrorCode.ErrBSScoreEmpty;
 					break;
 				case 371:
-					tmp0 = blame_messages.ErrorCode.ErrBackStartNoCan;
+					errorCode = blame_messages.ErrorCode.ErrBackStartNoCan;
 					break;
 				case 372:
-					tmp0 = blame_messages.ErrorCode.ErrBackNoGet;
+					errorCode = blame_messages.ErrorCode.ErrBackNoGet;
 					break;
 				case 373:
-					tmp0 = blame_messages.ErrorCode.ErrBackGetMax;
+					errorCode = blame_messages.ErrorCode.ErrBackGetMax;
 					break;
 				case 374:
-					tmp0 = blame_messages.ErrorCode.ErrBackNoCanGet;
+					errorCode = blame_messages.ErrorCode.ErrBackNoCanGet;
 					break;
 				case 375:
-					tmp0 = blame_messages.ErrorCode.ErrBackBackDay;
+					errorCode = blame_messages.ErrorCode.ErrBackBackDay;
 					break;
 				case 381:
-					tmp0 = blame_messages.ErrorCode.ErrChatCooling;
+					errorCode = blame_messages.ErrorCode.ErrChatCooling;
 					break;
 				case 382:
-					tmp0 = blame_messages.ErrorCode.ErrGuildCooling;
+					errorCode = blame_messages.ErrorCode.ErrGuildCooling;
 					break;
 				case 391:
-					tmp0 = blame_messages.ErrorCode.ErrNotFoundMail;
+					errorCode = blame_messages.ErrorCode.ErrNotFoundMail;
 					break;
 				case 392:
-					tmp0 = blame_messages.ErrorCode.ErrItemBagFull;
+					errorCode = blame_messages.ErrorCode.ErrItemBagFull;
 					break;
 				case 393:
-					tmp0 = blame_messages.ErrorCode.ErrBagMax;
+					errorCode = blame_messages.ErrorCode.ErrBagMax;
 					break;
 				case 401:
-					tmp0 = blame_messages.ErrorCode.ErrHeroLifeMax;
+					errorCode = blame_messages.ErrorCode.ErrHeroLifeMax;
 					break;
 				case 402:
-					tmp0 = blame_messages.ErrorCode.ErrLifeEmpty;
+					errorCode = blame_messages.ErrorCode.ErrLifeEmpty;
 					break;
 				case 411:
-					tmp0 = blame_messages.ErrorCode.ErrArtEqual;
+					errorCode = blame_messages.ErrorCode.ErrArtEqual;
 					break;
 				case 412:
-					tmp0 = blame_messages.ErrorCode.ErrArtFull;
+					errorCode = blame_messages.ErrorCode.ErrArtFull;
 					break;
 				case 413:
-					tmp0 = blame_messages.ErrorCode.ErrArtEmpty;
+					errorCode = blame_messages.ErrorCode.ErrArtEmpty;
 					break;
 				case 461:
-					tmp0 = blame_messages.ErrorCode.ErrLiveIN;
+					errorCode = blame_messages.ErrorCode.ErrLiveIN;
 					break;
 				case 462:
-					tmp0 = blame_messages.ErrorCode.ErrBackLevel;
+					errorCode = blame_messages.ErrorCode.ErrBackLevel;
 					break;
 				case 471:
-					tmp0 = blame_messages.ErrorCode.ErrFbCount;
+					errorCode = blame_messages.ErrorCode.ErrFbCount;
 					break;
 				case 491:
-					tmp0 = blame_messages.ErrorCode.ErrOrderHits;
+					errorCode = blame_messages.ErrorCode.ErrOrderHits;
 					break;
 				case 492:
-					tmp0 = blame_messages.ErrorCode.ErrNoHits;
+					errorCode = blame_messages.ErrorCode.ErrNoHits;
 					break;
 				case 511:
-					tmp0 = blame_messages.ErrorCode.ErrGemEqual;
+					errorCode = blame_messages.ErrorCode.ErrGemEqual;
 					break;
 				case 512:
-					tmp0 = blame_messages.ErrorCode.ErrGemFull;
+					errorCode = blame_messages.ErrorCode.ErrGemFull;
 					break;
 				case 521:
-					tmp0 = blame_messages.ErrorCode.ErrGemEmpty;
+					errorCode = blame_messages.ErrorCode.ErrGemEmpty;
 					break;
 				case 531:
-					tmp0 = blame_messages.ErrorCode.ErrBossWorldInfo;
+					errorCode = blame_messages.ErrorCode.ErrBossWorldInfo;
 					break;
 				case 532:
-					tmp0 = blame_messages.ErrorCode.ErrBossWorldOpen;
+					errorCode = blame_messages.ErrorCode.ErrBossWorldOpen;
 					break;
 				case 533:
-					tmp0 = blame_messages.ErrorCode.ErrBossWorldHit;
+					errorCode = blame_messages.ErrorCode.ErrBossWorldHit;
 					break;
 				case 534:
-					tmp0 = blame_messages.ErrorCode.ErrBossWorldNumErr;
+					errorCode = blame_messages.ErrorCode.ErrBossWorldNumErr;
 					break;
 				case 541:
-					tmp0 = blame_messages.ErrorCode.ErrOfflineTop;
+					errorCode = blame_messages.ErrorCode.ErrOfflineTop;
 					break;
 				case 542:
-					tmp0 = blame_messages.ErrorCode.ErrGoRush;
+					errorCode = blame_messages.ErrorCode.ErrGoRush;
 					break;
 				case 551:
-					tmp0 = blame_messages.ErrorCode.ErrHaloMaxLv;
+					errorCode = blame_messages.ErrorCode.ErrHaloMaxLv;
 					break;
 				case 552:
-					tmp0 = blame_messages.ErrorCode.ErrSkillMaxLv;
+					errorCode = blame_messages.ErrorCode.ErrSkillMaxLv;
 					break;
 				case 553:
-					tmp0 = blame_messages.ErrorCode.ErrSkillTeach;
+					errorCode = blame_messages.ErrorCode.ErrSkillTeach;
 					break;
 				case 554:
-					tmp0 = blame_messages.ErrorCode.ErrStone1NotEnough;
+					errorCode = blame_messages.ErrorCode.ErrStone1NotEnough;
 					break;
 				case 555:
-					tmp0 = blame_messages.ErrorCode.ErrStone2NotEnough;
+					errorCode = blame_messages.ErrorCode.ErrStone2NotEnough;
 					break;
 				case 556:
-					tmp0 = blame_messages.ErrorCode.ErrStone3NotEnough;
+					errorCode = blame_messages.ErrorCode.ErrStone3NotEnough;
 					break;
 				case 561:
-					tmp0 = blame_messages.ErrorCode.ErrSignPlus;
+					errorCode = blame_messages.ErrorCode.ErrSignPlus;
 					break;
 				case 571:
-					tmp0 = blame_messages.ErrorCode.ErrRechange;
+					errorCode = blame_messages.ErrorCode.ErrRechange;
 					break;
 				case 581:
-					tmp0 = blame_messages.ErrorCode.ErrFundBought;
+					errorCode = blame_messages.ErrorCode.ErrFundBought;
 					break;
 				case 601:
-					tmp0 = blame_messages.ErrorCode.ErrEggCntNotEnough;
+					errorCode = blame_messages.ErrorCode.ErrEggCntNotEnough;
 					break;
 				case 602:
-					tmp0 = blame_messages.ErrorCode.ErrEggNoActive;
+					errorCode = blame_messages.ErrorCode.ErrEggNoActive;
 					break;
 				case 603:
-					tmp0 = blame_messages.ErrorCode.ErrEggRepeatActive;
+					errorCode = blame_messages.ErrorCode.ErrEggRepeatActive;
 					break;
 				case 604:
-					tmp0 = blame_messages.ErrorCode.ErrEggNoFind;
+					errorCode = blame_messages.ErrorCode.ErrEggNoFind;
 					break;
 				case 611:
-					tmp0 = blame_messages.ErrorCode.ErrSaintParam;
+					errorCode = blame_messages.ErrorCode.ErrSaintParam;
 					break;
 				case 612:
-					tmp0 = blame_messages.ErrorCode.ErrSaintNoBuy;
+					errorCode = blame_messages.ErrorCode.ErrSaintNoBuy;
 					break;
 				case 621:
-					tmp0 = blame_messages.ErrorCode.ErrPrompt;
+					errorCode = blame_messages.ErrorCode.ErrPrompt;
 					break;
 				case 622:
-					tmp0 = blame_messages.ErrorCode.ErrServer;
+					errorCode = blame_messages.ErrorCode.ErrServer;
 					break;
 				case 623:
-					tmp0 = blame_messages.ErrorCode.ErrClient;
+					errorCode = blame_messages.ErrorCode.ErrClient;
 					break;
 				case 631:
-					tmp0 = blame_messages.ErrorCode.ErrInitSpot;
+					errorCode = blame_messages.ErrorCode.ErrInitSpot;
 					break;
 				case 632:
-					tmp0 = blame_messages.ErrorCode.ErrInitTime;
+					errorCode = blame_messages.ErrorCode.ErrInitTime;
 					break;
 				case 641:
-					tmp0 = blame_messages.ErrorCode.ErrLvInfoZero;
+					errorCode = blame_messages.ErrorCode.ErrLvInfoZero;
 					break;
 				case 642:
-					tmp0 = blame_messages.ErrorCode.ErrLvPlus;
+					errorCode = blame_messages.ErrorCode.ErrLvPlus;
 					break;
 				case 643:
-					tmp0 = blame_messages.ErrorCode.ErrMapTotalPoint;
+					errorCode = blame_messages.ErrorCode.ErrMapTotalPoint;
 					break;
 				case 651:
-					tmp0 = blame_messages.ErrorCode.ErrMapAlreadyPur;
+					errorCode = blame_messages.ErrorCode.ErrMapAlreadyPur;
 					break;
 				case 652:
-					tmp0 = blame_messages.ErrorCode.ErrMapNotOwned;
+					errorCode = blame_messages.ErrorCode.ErrMapNotOwned;
 					break;
 				case 653:
-					tmp0 = blame_messages.ErrorCode.ErrMapBought;
+					errorCode = blame_messages.ErrorCode.ErrMapBought;
 					break;
 				case 654:
-					tmp0 = blame_messages.ErrorCode.ErrMapPrice;
+					errorCode = blame_messages.ErrorCode.ErrMapPrice;
 					break;
 				case 661:
-					tmp0 = blame_messages.ErrorCode.ErrToBuyMap;
+					errorCode = blame_messages.ErrorCode.ErrToBuyMap;
 					break;
 				case 671:
-					tmp0 = blame_messages.ErrorCode.ErrCanBuyOnce;
+					errorCode = blame_messages.ErrorCode.ErrCanBuyOnce;
 					break;
 				case 672:
-					tmp0 = blame_messages.ErrorCode.ErrCanBuyFirst;
+					errorCode = blame_messages.ErrorCode.ErrCanBuyFirst;
 					break;
 				case 673:
-					tmp0 = blame_messages.ErrorCode.ErrAlredyBuy;
+					errorCode = blame_messages.ErrorCode.ErrAlredyBuy;
 					break;
 				case 674:
-					tmp0 = blame_messages.ErrorCode.ErrAccCardBuyLimite;
+					errorCode = blame_messages.ErrorCode.ErrAccCardBuyLimite;
 					break;
 				case 675:
-					tmp0 = blame_messages.ErrorCode.ErrIsSet;
+					errorCode = blame_messages.ErrorCode.ErrIsSet;
 					break;
 				case 676:
-					tmp0 = blame_messages.ErrorCode.ErrMonthCardPurTick;
+					errorCode = blame_messages.ErrorCode.ErrMonthCardPurTick;
 					break;
 				case 681:
-					tmp0 = blame_messages.ErrorCode.ErrFriendLimit;
+					errorCode = blame_messages.ErrorCode.ErrFriendLimit;
 					break;
 				case 682:
-					tmp0 = blame_messages.ErrorCode.ErrFriendOffValueMax;
+					errorCode = blame_messages.ErrorCode.ErrFriendOffValueMax;
 					break;
 				case 683:
-					tmp0 = blame_messages.ErrorCode.ErrFriendGiven;
+					errorCode = blame_messages.ErrorCode.ErrFriendGiven;
 					break;
 				case 691:
-					tmp0 = blame_messages.ErrorCode.ErrMatchIsFinish;
+					errorCode = blame_messages.ErrorCode.ErrMatchIsFinish;
 					break;
 				case 692:
-					tmp0 = blame_messages.ErrorCode.ErrNotInMatch;
+					errorCode = blame_messages.ErrorCode.ErrNotInMatch;
 					break;
 				case 701:
-					tmp0 = blame_messages.ErrorCode.ErrRechargeIllegal;
+					errorCode = blame_messages.ErrorCode.ErrRechargeIllegal;
 					break;
 				case 702:
-					tmp0 = blame_messages.ErrorCode.ErrRechargeSameOrder;
+					errorCode = blame_messages.ErrorCode.ErrRechargeSameOrder;
 					break;
 				case 703:
-					tmp0 = blame_messages.ErrorCode.ErrRechargeCallSdkFailed;
+					errorCode = blame_messages.ErrorCode.ErrRechargeCallSdkFailed;
 					break;
 				case 711:
-					tmp0 = blame_messages.ErrorCode.ErrMonEquipCnt;
+					errorCode = blame_messages.ErrorCode.ErrMonEquipCnt;
 					break;
 				case 712:
-					tmp0 = blame_messages.ErrorCode.ErrMonEquipOver;
+					errorCode = blame_messages.ErrorCode.ErrMonEquipOver;
 					break;
 				case 713:
-					tmp0 = blame_messages.ErrorCode.ErrMonPieNot;
+					errorCode = blame_messages.ErrorCode.ErrMonPieNot;
 					break;
 				case 721:
-					tmp0 = blame_messages.ErrorCode.ErrMonAdvPrompt;
+					errorCode = blame_messages.ErrorCode.ErrMonAdvPrompt;
 					break;
 				case 731:
-					tmp0 = blame_messages.ErrorCode.ErrRobSelf;
+					errorCode = blame_messages.ErrorCode.ErrRobSelf;
 					break;
 				case 732:
-					tmp0 = blame_messages.ErrorCode.ErrRobCross;
+					errorCode = blame_messages.ErrorCode.ErrRobCross;
 					break;
 				case 741:
-					tmp0 = blame_messages.ErrorCode.ErrCrossOpen;
+					errorCode = blame_messages.ErrorCode.ErrCrossOpen;
 					break;
 				case 742:
-					tmp0 = blame_messages.ErrorCode.ErrCrossMinLevel;
+					errorCode = blame_messages.ErrorCode.ErrCrossMinLevel;
 					break;
 				case 751:
-					tmp0 = blame_messages.ErrorCode.ErrAmulOpen;
+					errorCode = blame_messages.ErrorCode.ErrAmulOpen;
 					break;
 				case 752:
-					tmp0 = blame_messages.ErrorCode.ErrAmulRedox;
+					errorCode = blame_messages.ErrorCode.ErrAmulRedox;
 					break;
 				case 761:
-					tmp0 = blame_messages.ErrorCode.ErrMerOpen;
+					errorCode = blame_messages.ErrorCode.ErrMerOpen;
 					break;
 				case 762:
-					tmp0 = blame_messages.ErrorCode.ErrMerNoFind;
+					errorCode = blame_messages.ErrorCode.ErrMerNoFind;
 					break;
 				case 763:
-					tmp0 = blame_messages.ErrorCode.ErrMerCount;
+					errorCode = blame_messages.ErrorCode.ErrMerCount;
 					break;
 				case 771:
-					tmp0 = blame_messages.ErrorCode.ErrEquipNotEqual;
+					errorCode = blame_messages.ErrorCode.ErrEquipNotEqual;
 					break;
 				case 772:
-					tmp0 = blame_messages.ErrorCode.ErrEquipNotImpro;
+					errorCode = blame_messages.ErrorCode.ErrEquipNotImpro;
 					break;
 				case 773:
-					tmp0 = blame_messages.ErrorCode.ErrImproMaxMerge;
+					errorCode = blame_messages.ErrorCode.ErrImproMaxMerge;
 					break;
 				case 774:
-					tmp0 = blame_messages.ErrorCode.ErrIsEquip;
+					errorCode = blame_messages.ErrorCode.ErrIsEquip;
 					break;
 				case 775:
-					tmp0 = blame_messages.ErrorCode.ErrLockEqu;
+					errorCode = blame_messages.ErrorCode.ErrLockEqu;
 					break;
 				case 776:
-					tmp0 = blame_messages.ErrorCode.ErrEquipImproEnd;
+					errorCode = blame_messages.ErrorCode.ErrEquipImproEnd;
 					break;
 				case 781:
-					tmp0 = blame_messages.ErrorCode.ErrRobLevel;
+					errorCode = blame_messages.ErrorCode.ErrRobLevel;
 					break;
 				case 790:
-					tmp0 = blame_messages.ErrorCode.ErrPvpZone;
+					errorCode = blame_messages.ErrorCode.ErrPvpZone;
 					break;
 				case 791:
-					tmp0 = blame_messages.ErrorCode.ErrPvpTitle;
+					errorCode = blame_messages.ErrorCode.ErrPvpTitle;
 					break;
 				case 792:
-					tmp0 = blame_messages.ErrorCode.ErrPvpNotMatchTime;
+					errorCode = blame_messages.ErrorCode.ErrPvpNotMatchTime;
 					break;
 				case 800:
-					tmp0 = blame_messages.ErrorCode.ErrSwallowEquip;
+					errorCode = blame_messages.ErrorCode.ErrSwallowEquip;
 					break;
 				case 801:
-					tmp0 = blame_messages.ErrorCode.ErrSwallowPro;
+					errorCode = blame_messages.ErrorCode.ErrSwallowPro;
 					break;
 				case 802:
-					tmp0 = blame_messages.ErrorCode.ErrProNotHave;
+					errorCode = blame_messages.ErrorCode.ErrProNotHave;
 					break;
 				case 803:
-					tmp0 = blame_messages.ErrorCode.ErrProMatch;
+					errorCode = blame_messages.ErrorCode.ErrProMatch;
 					break;
 				case 804:
-					tmp0 = blame_messages.ErrorCode.ErrProStar;
+					errorCode = blame_messages.ErrorCode.ErrProStar;
 					break;
 				case 805:
-					tmp0 = blame_messages.ErrorCode.ErrProCost;
+					errorCode = blame_messages.ErrorCode.ErrProCost;
 					break;
 				case 806:
-					tmp0 = blame_messages.ErrorCode.ErrSwallowSame;
+					errorCode = blame_messages.ErrorCode.ErrSwallowSame;
 					break;
 				case 807:
-					tmp0 = blame_messages.ErrorCode.ErrEquipSonMax;
+					errorCode = blame_messages.ErrorCode.ErrEquipSonMax;
 					break;
 				case 808:
-					tmp0 = blame_messages.ErrorCode.ErrEquipSoulFull;
+					errorCode = blame_messages.ErrorCode.ErrEquipSoulFull;
 					break;
 				case 809:
-					tmp0 = blame_messages.ErrorCode.ErrEquipSoulMax;
+					errorCode = blame_messages.ErrorCode.ErrEquipSoulMax;
 					break;
 				case 810:
-					tmp0 = blame_messages.ErrorCode.ErrEquipSoulMaxStar;
+					errorCode = blame_messages.ErrorCode.ErrEquipSoulMaxStar;
 					break;
 				// Only the values listed above map to ErrorCode. Any other number, including gaps
 				// in the sequence such as 22, 24 or 29, makes ThrowEnumException fail the whole
@@ -748,7 +748,7 @@ public sealed partial class AlvoTra : TypeModel {
 				// This is reached only after a recognised value, because the default branch throws
 				// first. A repeated field 1 overwrites the earlier code, so the last one on the
 				// wire wins.
-				instance.error_code = tmp0;
+				instance.error_code = errorCode;
 				break;
 			case 2:
 				if (instance == null) {
