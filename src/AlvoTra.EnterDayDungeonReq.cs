@@ -18,25 +18,25 @@ public sealed partial class AlvoTra : TypeModel
             switch(day)
             {
             case DayoftheWeek.Mon:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)(0), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case DayoftheWeek.Tue:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)(1), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case DayoftheWeek.Wed:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)(2), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case DayoftheWeek.Thur:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)(3), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case DayoftheWeek.Fri:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)(4), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case DayoftheWeek.Sat:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)(5), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case DayoftheWeek.Sun:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)(6), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, day);
@@ -49,16 +49,16 @@ public sealed partial class AlvoTra : TypeModel
             switch(level)
             {
             case DungeonLevel.EASY:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)(0), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case DungeonLevel.NORMAL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)(1), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case DungeonLevel.HARD:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)(2), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case DungeonLevel.EXPERT:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)(3), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, level);

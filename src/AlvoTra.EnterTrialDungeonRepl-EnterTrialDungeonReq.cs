@@ -29,7 +29,7 @@ public sealed partial class AlvoTra : TypeModel
                 // Each case creates the reply lazily on the first field, so field order in the
                 // stream does not matter.
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         enterTrialDungeonRepl = new blame_messages.EnterTrialDungeonRepl();
                         // NoteObject registers the new object with the reader before any of its
@@ -83,7 +83,7 @@ public sealed partial class AlvoTra : TypeModel
                     instance.error_code = errorCode;
                     continue;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         enterTrialDungeonRepl2 = new blame_messages.EnterTrialDungeonRepl();
                         ProtoReader.NoteObject(enterTrialDungeonRepl2, reader);
@@ -95,7 +95,7 @@ public sealed partial class AlvoTra : TypeModel
                     instance.is_gauge_useSpecified = true;
                     continue;
                 case 3:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         enterTrialDungeonRepl4 = new blame_messages.EnterTrialDungeonRepl();
                         ProtoReader.NoteObject(enterTrialDungeonRepl4, reader);
@@ -107,7 +107,7 @@ public sealed partial class AlvoTra : TypeModel
                     instance.remain_gaugeSpecified = true;
                     continue;
                 case 4:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         enterTrialDungeonRepl3 = new blame_messages.EnterTrialDungeonRepl();
                         ProtoReader.NoteObject(enterTrialDungeonRepl3, reader);
@@ -135,7 +135,7 @@ public sealed partial class AlvoTra : TypeModel
                     while (reader.TryReadFieldHeader(number));
                     continue;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         enterTrialDungeonRepl6 = new blame_messages.EnterTrialDungeonRepl();
                         ProtoReader.NoteObject(enterTrialDungeonRepl6, reader);
@@ -147,7 +147,7 @@ public sealed partial class AlvoTra : TypeModel
                     continue;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             enterTrialDungeonRepl5 = new blame_messages.EnterTrialDungeonRepl();
             ProtoReader.NoteObject(enterTrialDungeonRepl5, reader);

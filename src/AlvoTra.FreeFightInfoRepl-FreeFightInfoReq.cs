@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : TypeModel
                     // Every branch creates the message lazily and registers it with NoteObject
                     // before filling it, so the reader's object tracking sees the instance the
                     // first time any field, known or unknown, is met.
-                    if ((object)message == null)
+                    if (message == null)
                         ProtoReader.NoteObject(message = new blame_messages.FreeFightInfoRepl(), reader);
                     // Only values listed in ErrorCode are accepted. An unlisted integer such as 22
                     // or 24 throws instead of being stored, so a code the sender adds later fails
@@ -104,7 +104,7 @@ public sealed partial class AlvoTra : TypeModel
                     message.error_code = errorCode;
                     continue;
                 case 2:
-                    if ((object)message == null)
+                    if (message == null)
                         ProtoReader.NoteObject(message = new blame_messages.FreeFightInfoRepl(), reader);
                     bool flag = reader.ReadBoolean();
                     message.is_week_reward = flag;
@@ -113,7 +113,7 @@ public sealed partial class AlvoTra : TypeModel
                     message.is_week_rewardSpecified = true;
                     continue;
                 case 3:
-                    if ((object)message == null)
+                    if (message == null)
                         ProtoReader.NoteObject(message = new blame_messages.FreeFightInfoRepl(), reader);
                     // Fields 3 to 7 share this local and are all read as signed 64-bit varints.
                     // Changing one field's wire type here without matching the sender misreads
@@ -123,42 +123,42 @@ public sealed partial class AlvoTra : TypeModel
                     message.current_rankSpecified = true;
                     continue;
                 case 4:
-                    if ((object)message == null)
+                    if (message == null)
                         ProtoReader.NoteObject(message = new blame_messages.FreeFightInfoRepl(), reader);
                     number = reader.ReadInt64();
                     message.score = number;
                     message.scoreSpecified = true;
                     continue;
                 case 5:
-                    if ((object)message == null)
+                    if (message == null)
                         ProtoReader.NoteObject(message = new blame_messages.FreeFightInfoRepl(), reader);
                     number = reader.ReadInt64();
                     message.daypoint = number;
                     message.daypointSpecified = true;
                     continue;
                 case 6:
-                    if ((object)message == null)
+                    if (message == null)
                         ProtoReader.NoteObject(message = new blame_messages.FreeFightInfoRepl(), reader);
                     number = reader.ReadInt64();
                     message.dayrewardstep = number;
                     message.dayrewardstepSpecified = true;
                     continue;
                 case 7:
-                    if ((object)message == null)
+                    if (message == null)
                         ProtoReader.NoteObject(message = new blame_messages.FreeFightInfoRepl(), reader);
                     number = reader.ReadInt64();
                     message.current_rank_friend = number;
                     message.current_rank_friendSpecified = true;
                     continue;
                 default:
-                    if ((object)message == null)
+                    if (message == null)
                         ProtoReader.NoteObject(message = new blame_messages.FreeFightInfoRepl(), reader);
                     reader.AppendExtensionData(message);
                     continue;
             }
         // A message with no fields, where the first header read already returns 0, still yields a
         // new empty instance rather than null.
-        if ((object)message == null)
+        if (message == null)
             ProtoReader.NoteObject(message = new blame_messages.FreeFightInfoRepl(), reader);
         return message;
     }
@@ -185,12 +185,12 @@ public sealed partial class AlvoTra : TypeModel
             switch (field)
             {
                 default:
-                    if ((object)message == null)
+                    if (message == null)
                         ProtoReader.NoteObject(message = new blame_messages.FreeFightInfoReq(), reader);
                     reader.AppendExtensionData(message);
                     continue;
             }
-        if ((object)message == null)
+        if (message == null)
             ProtoReader.NoteObject(message = new blame_messages.FreeFightInfoReq(), reader);
         return message;
     }

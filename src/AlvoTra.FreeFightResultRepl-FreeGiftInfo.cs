@@ -58,7 +58,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
                 case 1:
-                    if((object)message == null) {
+                    if(message == null) {
                         global::blame_messages.FreeFightResultRepl created = new global::blame_messages.FreeFightResultRepl();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         message = created;
@@ -66,7 +66,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     message.score = source.ReadInt64();
                     break;
                 case 2:
-                    if((object)message == null) {
+                    if(message == null) {
                         global::blame_messages.FreeFightResultRepl created = new global::blame_messages.FreeFightResultRepl();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         message = created;
@@ -102,7 +102,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     message.typeSpecified = true;
                     break;
                 case 3:
-                    if((object)message == null) {
+                    if(message == null) {
                         global::blame_messages.FreeFightResultRepl created = new global::blame_messages.FreeFightResultRepl();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         message = created;
@@ -113,7 +113,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     message.valueSpecified = true;
                     break;
                 default:
-                    if((object)message == null) {
+                    if(message == null) {
                         global::blame_messages.FreeFightResultRepl created = new global::blame_messages.FreeFightResultRepl();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         message = created;
@@ -124,7 +124,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             }
         }
         // Reached when the input had no fields and no instance was passed in.
-        if((object)message == null) {
+        if(message == null) {
             global::blame_messages.FreeFightResultRepl created = new global::blame_messages.FreeFightResultRepl();
             ProtoBuf.ProtoReader.NoteObject(created, source);
             message = created;
@@ -150,7 +150,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
                 case 1:
-                    if((object)message == null) {
+                    if(message == null) {
                         global::blame_messages.FreeGiftInfo created = new global::blame_messages.FreeGiftInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         message = created;
@@ -160,7 +160,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     message.drop_type = source.ReadInt64();
                     break;
                 case 2:
-                    if((object)message == null) {
+                    if(message == null) {
                         global::blame_messages.FreeGiftInfo created = new global::blame_messages.FreeGiftInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         message = created;
@@ -168,7 +168,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     message.drop_value = source.ReadDouble();
                     break;
                 default:
-                    if((object)message == null) {
+                    if(message == null) {
                         global::blame_messages.FreeGiftInfo created = new global::blame_messages.FreeGiftInfo();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         message = created;
@@ -177,7 +177,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     break;
             }
         }
-        if((object)message == null) {
+        if(message == null) {
             global::blame_messages.FreeGiftInfo created = new global::blame_messages.FreeGiftInfo();
             ProtoBuf.ProtoReader.NoteObject(created, source);
             message = created;
