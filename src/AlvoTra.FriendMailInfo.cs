@@ -5,28 +5,28 @@ public sealed partial class AlvoTra
         // Only the exact type is accepted, because this writer emits only FriendMailInfo's fields
         // and a derived type's extra members would be silently dropped.
         if((object)obj.GetType()!= (object)typeof(blame_messages.FriendMailInfo)) ThrowUnexpectedSubtype(typeof(blame_messages.FriendMailInfo), obj.GetType());
-    long val;
-    val = obj.index;
+    long index;
+    index = obj.index;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+    ProtoBuf.ProtoWriter.WriteInt64(index, writer);
 
-    string s;
-    s = obj.cname;
+    string cname;
+    cname = obj.cname;
     // A null name or messenger id omits the field entirely, so the reader leaves its value
     // untouched rather than setting it to an empty string.
-    if((object)s != (object)null)
+    if((object)cname != (object)null)
     {
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-    ProtoBuf.ProtoWriter.WriteString(s, writer);
+    ProtoBuf.ProtoWriter.WriteString(cname, writer);
 
     }
 
-    blame_messages.CharacterClass val1;
-    val1 = obj.attrclass;
+    blame_messages.CharacterClass attrclass;
+    attrclass = obj.attrclass;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
     // Only Paladin, Wizard and Warrior are written; any other value throws after the field header
     // is already written, leaving the output unusable.
-    switch(val1)
+    switch(attrclass)
     {
     case blame_messages.CharacterClass.Paladin :
     ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.CharacterClass.Paladin, writer);
@@ -38,29 +38,29 @@ public sealed partial class AlvoTra
     ProtoBuf.ProtoWriter.WriteInt32((int)blame_messages.CharacterClass.Warrior, writer);
     break;
     default:
-    ProtoBuf.ProtoWriter.ThrowEnumException(writer, val1);
+    ProtoBuf.ProtoWriter.ThrowEnumException(writer, attrclass);
     break;
     }
 
 
-    long val2;
-    val2 = obj.level;
+    long level;
+    level = obj.level;
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(val2, writer);
+    ProtoBuf.ProtoWriter.WriteInt64(level, writer);
 
-    string s1;
-    s1 = obj.kakao_id;
-    if((object)s1 != (object)null)
+    string kakaoId;
+    kakaoId = obj.kakao_id;
+    if((object)kakaoId != (object)null)
     {
     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-    ProtoBuf.ProtoWriter.WriteString(s1, writer);
+    ProtoBuf.ProtoWriter.WriteString(kakaoId, writer);
 
     }
 
-    long val3;
-    val3 = obj.date;
+    long date;
+    date = obj.date;
     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(val3, writer);
+    ProtoBuf.ProtoWriter.WriteInt64(date, writer);
 
     // Fields kept from an earlier read with an unknown number are written back after the known
     // ones, so a round trip through this code does not lose them.
@@ -68,7 +68,7 @@ public sealed partial class AlvoTra
     }
     private static blame_messages.FriendMailInfo Read(blame_messages.FriendMailInfo obj, ProtoBuf.ProtoReader reader)
     {
-        blame_messages.CharacterClass tmpEnum2 = default(blame_messages.CharacterClass);
+        blame_messages.CharacterClass attrclass = default(blame_messages.CharacterClass);
     int fieldNumber;
     // Fields may arrive in any order and repeat; a repeated field overwrites the earlier value. A
     // header of zero or less ends the message.
@@ -86,9 +86,9 @@ public sealed partial class AlvoTra
         obj = newObj;
     }
 
-    long val;
-    val = reader.ReadInt64();
-    obj.index = val;
+    long index;
+    index = reader.ReadInt64();
+    obj.index = index;
     continue;
 
     case 2:
@@ -99,11 +99,11 @@ public sealed partial class AlvoTra
         obj = newObj;
     }
 
-    string s;
-    s = reader.ReadString();
-    if((object)s != (object)null)
+    string cname;
+    cname = reader.ReadString();
+    if((object)cname != (object)null)
     {
-    obj.cname = s;
+    obj.cname = cname;
 
     }
     continue;
@@ -120,20 +120,20 @@ public sealed partial class AlvoTra
     switch(enumValue)
     {
     case (int)blame_messages.CharacterClass.Paladin:
-    tmpEnum2 = (blame_messages.CharacterClass)(int)blame_messages.CharacterClass.Paladin;
+    attrclass = (blame_messages.CharacterClass)(int)blame_messages.CharacterClass.Paladin;
     break;
     case (int)blame_messages.CharacterClass.Wizard:
-    tmpEnum2 = (blame_messages.CharacterClass)(int)blame_messages.CharacterClass.Wizard;
+    attrclass = (blame_messages.CharacterClass)(int)blame_messages.CharacterClass.Wizard;
     break;
     case (int)blame_messages.CharacterClass.Warrior:
-    tmpEnum2 = (blame_messages.CharacterClass)(int)blame_messages.CharacterClass.Warrior;
+    attrclass = (blame_messages.CharacterClass)(int)blame_messages.CharacterClass.Warrior;
     break;
     default:
     // An unknown class number throws rather than being stored, matching the writer's rule.
     reader.ThrowEnumException(typeof(blame_messages.CharacterClass), enumValue);
     break;
     }
-    blame_messages.CharacterClass val1 = tmpEnum2;
+    blame_messages.CharacterClass val1 = attrclass;
     obj.attrclass = val1;
     continue;
 
@@ -145,9 +145,9 @@ public sealed partial class AlvoTra
         obj = newObj;
     }
 
-    long val2;
-    val2 = reader.ReadInt64();
-    obj.level = val2;
+    long level;
+    level = reader.ReadInt64();
+    obj.level = level;
     continue;
 
     case 5:
@@ -158,11 +158,11 @@ public sealed partial class AlvoTra
         obj = newObj;
     }
 
-    string s1;
-    s1 = reader.ReadString();
-    if((object)s1 != (object)null)
+    string kakaoId;
+    kakaoId = reader.ReadString();
+    if((object)kakaoId != (object)null)
     {
-    obj.kakao_id = s1;
+    obj.kakao_id = kakaoId;
 
     }
     continue;
@@ -175,9 +175,9 @@ public sealed partial class AlvoTra
         obj = newObj;
     }
 
-    long val3;
-    val3 = reader.ReadInt64();
-    obj.date = val3;
+    long date;
+    date = reader.ReadInt64();
+    obj.date = date;
     continue;
 
     default:

@@ -6,13 +6,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     if(((object)(a)).GetType() != typeof(blame_messages.FriendMailListRepl)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.FriendMailListRepl), ((object)(a)).GetType());
     }
-    blame_messages.ErrorCode c = a.error_code;
+    blame_messages.ErrorCode errorCode = a.error_code;
     // Field 1 is always written, even when the code is 0, so the reader always receives a result
     // code.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
     // Only the listed numeric codes are written; any other value, including one cast from an
     // unlisted integer, throws before anything else is written for this message.
-    switch((int)(c)) {
+    switch((int)(errorCode)) {
       case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
       case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
       case 20: case 21: case 23: case 25: case 26: case 27: case 28: case 31:
@@ -74,25 +74,25 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
       case 781:
       case 790: case 791: case 792:
       case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
-        ProtoBuf.ProtoWriter.WriteInt32(((int)(c)), b);
+        ProtoBuf.ProtoWriter.WriteInt32(((int)(errorCode)), b);
         break;
       default:
-        ProtoBuf.ProtoWriter.ThrowEnumException(b, c);
+        ProtoBuf.ProtoWriter.ThrowEnumException(b, errorCode);
         break;
     }
-    System.Collections.Generic.List<blame_messages.FriendMailInfo> h = a.friendmails;
+    System.Collections.Generic.List<blame_messages.FriendMailInfo> friendmails = a.friendmails;
     // A null list writes nothing for field 2, the same on the wire as an empty list.
-    if(h != null) {
-      System.Collections.Generic.List<blame_messages.FriendMailInfo> d = h;
-      foreach(blame_messages.FriendMailInfo i in d) {
+    if(friendmails != null) {
+      System.Collections.Generic.List<blame_messages.FriendMailInfo> d = friendmails;
+      foreach(blame_messages.FriendMailInfo mail in d) {
         // Each mail is its own length-delimited field 2 entry in list order, so the repeated field
         // is not packed.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
         // The sub-item token must be closed by EndSubItem after the nested write so the writer can
         // fill in the length prefix.
-        ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem(i, b);
-        AlvoTra.Write(i, b);
-        ProtoBuf.ProtoWriter.EndSubItem(f, b);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(mail, b);
+        AlvoTra.Write(mail, b);
+        ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
     }
     // Unknown fields kept from an earlier read are written back last, after the known fields.

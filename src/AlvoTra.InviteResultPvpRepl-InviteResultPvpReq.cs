@@ -1,6 +1,6 @@
 public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 	private static blame_messages.InviteResultPvpRepl Read(blame_messages.InviteResultPvpRepl obj, ProtoBuf.ProtoReader source) {
-		blame_messages.ErrorCode val0 = default(blame_messages.ErrorCode);
+		blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
 		int num;
 		// A field header of 0 or less ends the loop, so an empty stream still yields a new,
 		// all-default reply.
@@ -10,17 +10,17 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 					// The object is created lazily so that a caller-supplied instance is filled in
 					// place and only a null one is replaced.
 					if (obj == null) {
-						blame_messages.InviteResultPvpRepl val1;
+						blame_messages.InviteResultPvpRepl inviteResultPvpRepl;
 						// NoteObject registers the new instance with the reader before any fields
 						// are set, as protobuf-net expects for object tracking.
-						ProtoBuf.ProtoReader.NoteObject(val1 = new blame_messages.InviteResultPvpRepl(), source);
-						obj = val1;
+						ProtoBuf.ProtoReader.NoteObject(inviteResultPvpRepl = new blame_messages.InviteResultPvpRepl(), source);
+						obj = inviteResultPvpRepl;
 					}
-					int num0 = source.ReadInt32();
+					int errorCodeValue = source.ReadInt32();
 					// Only the listed codes are accepted; any other value, including gaps such as
 					// 22 or 24, makes ThrowEnumException abort the read rather than store an
 					// unknown code.
-					switch (num0) {
+					switch (errorCodeValue) {
 						case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
 						case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
 						case 20: case 21: case 23: case 25: case 26: case 27: case 28: case 31:
@@ -55,23 +55,23 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 						case 771: case 772: case 773: case 774: case 775: case 776:
 						case 781: case 790: case 791: case 792:
 						case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
-							val0 = (blame_messages.ErrorCode)num0;
+							errorCode = (blame_messages.ErrorCode)errorCodeValue;
 							break;
 						default:
-							source.ThrowEnumException(typeof(blame_messages.ErrorCode), num0);
+							source.ThrowEnumException(typeof(blame_messages.ErrorCode), errorCodeValue);
 							break;
 					}
 					// Runs after the switch, so a rejected code never reaches error_code; a
 					// repeated field 1 overwrites the earlier value.
-					obj.error_code = val0;
+					obj.error_code = errorCode;
 					break;
 				// Unrecognised field numbers are kept as extension data, so newer senders' fields
 				// survive a read and a later write.
 				default: {
 					if (obj == null) {
-						blame_messages.InviteResultPvpRepl val2;
-						ProtoBuf.ProtoReader.NoteObject(val2 = new blame_messages.InviteResultPvpRepl(), source);
-						obj = val2;
+						blame_messages.InviteResultPvpRepl inviteResultPvpRepl;
+						ProtoBuf.ProtoReader.NoteObject(inviteResultPvpRepl = new blame_messages.InviteResultPvpRepl(), source);
+						obj = inviteResultPvpRepl;
 					}
 					source.AppendExtensionData(obj);
 					break;
@@ -79,9 +79,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		if (obj == null) {
-			blame_messages.InviteResultPvpRepl val3;
-			ProtoBuf.ProtoReader.NoteObject(val3 = new blame_messages.InviteResultPvpRepl(), source);
-			obj = val3;
+			blame_messages.InviteResultPvpRepl inviteResultPvpRepl;
+			ProtoBuf.ProtoReader.NoteObject(inviteResultPvpRepl = new blame_messages.InviteResultPvpRepl(), source);
+			obj = inviteResultPvpRepl;
 		}
 		return obj;
 	}
@@ -91,15 +91,15 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		if (((object)obj).GetType() != typeof(blame_messages.InviteResultPvpReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.InviteResultPvpReq), ((object)obj).GetType());
 		// All three fields are always written, even when zero or false, so the receiver sees
 		// explicit values rather than defaults.
-		long val0 = obj.host_object_id;
+		long hostObjectId = obj.host_object_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
-		long val1 = obj.guest_object_id;
+		ProtoBuf.ProtoWriter.WriteInt64(hostObjectId, dest);
+		long guestObjectId = obj.guest_object_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
-		bool val2 = obj.result;
+		ProtoBuf.ProtoWriter.WriteInt64(guestObjectId, dest);
+		bool result = obj.result;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(result, dest);
 		// Extension data captured on read is written back after the known fields.
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -109,50 +109,50 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						blame_messages.InviteResultPvpReq val0;
-						ProtoBuf.ProtoReader.NoteObject(val0 = new blame_messages.InviteResultPvpReq(), source);
-						obj = val0;
+						blame_messages.InviteResultPvpReq inviteResultPvpReq;
+						ProtoBuf.ProtoReader.NoteObject(inviteResultPvpReq = new blame_messages.InviteResultPvpReq(), source);
+						obj = inviteResultPvpReq;
 					}
-					long val1 = source.ReadInt64();
-					obj.host_object_id = val1;
+					long hostObjectId = source.ReadInt64();
+					obj.host_object_id = hostObjectId;
 					// continue skips the extension-data step below, which is reached only for
 					// unknown field numbers.
 					continue;
 				}
 				case 2: {
 					if (obj == null) {
-						blame_messages.InviteResultPvpReq val2;
-						ProtoBuf.ProtoReader.NoteObject(val2 = new blame_messages.InviteResultPvpReq(), source);
-						obj = val2;
+						blame_messages.InviteResultPvpReq inviteResultPvpReq;
+						ProtoBuf.ProtoReader.NoteObject(inviteResultPvpReq = new blame_messages.InviteResultPvpReq(), source);
+						obj = inviteResultPvpReq;
 					}
-					long val3 = source.ReadInt64();
-					obj.guest_object_id = val3;
+					long guestObjectId = source.ReadInt64();
+					obj.guest_object_id = guestObjectId;
 					continue;
 				}
 				case 3: {
 					if (obj == null) {
-						blame_messages.InviteResultPvpReq val4;
-						ProtoBuf.ProtoReader.NoteObject(val4 = new blame_messages.InviteResultPvpReq(), source);
-						obj = val4;
+						blame_messages.InviteResultPvpReq inviteResultPvpReq;
+						ProtoBuf.ProtoReader.NoteObject(inviteResultPvpReq = new blame_messages.InviteResultPvpReq(), source);
+						obj = inviteResultPvpReq;
 					}
-					bool val5 = source.ReadBoolean();
-					obj.result = val5;
+					bool result = source.ReadBoolean();
+					obj.result = result;
 					continue;
 				}
 			}
 			// Any field other than 1 to 3 lands here and is appended to the object's extension
 			// data.
 			if (obj == null) {
-				blame_messages.InviteResultPvpReq val6;
-				ProtoBuf.ProtoReader.NoteObject(val6 = new blame_messages.InviteResultPvpReq(), source);
-				obj = val6;
+				blame_messages.InviteResultPvpReq inviteResultPvpReq;
+				ProtoBuf.ProtoReader.NoteObject(inviteResultPvpReq = new blame_messages.InviteResultPvpReq(), source);
+				obj = inviteResultPvpReq;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			blame_messages.InviteResultPvpReq val7;
-			ProtoBuf.ProtoReader.NoteObject(val7 = new blame_messages.InviteResultPvpReq(), source);
-			obj = val7;
+			blame_messages.InviteResultPvpReq inviteResultPvpReq;
+			ProtoBuf.ProtoReader.NoteObject(inviteResultPvpReq = new blame_messages.InviteResultPvpReq(), source);
+			obj = inviteResultPvpReq;
 		}
 		return obj;
 	}

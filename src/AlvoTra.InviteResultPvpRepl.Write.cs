@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		}
 		// The enum value is read once into a local. The switch and the error path both see the
 		// same value, even if the field is changed by another thread meanwhile.
-		blame_messages.ErrorCode d = a.error_code;
+		blame_messages.ErrorCode errorCode = a.error_code;
 		// The header for field 1 with varint wire type is written before the value is checked. It
 		// is written for every code, including NONE, which maps to 0. The field is therefore
 		// always present on the wire rather than left out when it holds the default. If the
@@ -31,7 +31,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// enum. The wire numbers therefore stay the same even if the enum's own underlying values
 		// are reordered or renumbered. Adding a new member needs a new case here. Without one, the
 		// new member falls through to the default branch and serialization fails.
-		switch (d)
+		switch (errorCode)
 		{
 			// NONE is written as 0. In protobuf, 0 is also what a reader assumes when the field is
 			// absent, so a missing field and an explicit NONE decode to the same result.
@@ -780,7 +780,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			default:
 				// The writer and the unmatched value are both passed in, so the thrown exception
 				// can report which value failed and in what writer context.
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, d);
+				ProtoBuf.ProtoWriter.ThrowEnumException(b, errorCode);
 				break;
 		}
 		// Extension data is appended after field 1, so the known field comes first in the output

@@ -14,90 +14,90 @@ public sealed partial class AlvoTra : TypeModel
         // no subtype handling and would otherwise drop the extra members without notice.
         if ((object)obj.GetType() != (object)typeof(global::blame_messages.ItemInfo))
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.ItemInfo), obj.GetType());
-        long fld0 = obj.uid;
+        long uid = obj.uid;
 		// Scalars are written even when zero or false, so every ItemInfo carries fields 1 to 6, 10
 		// and 12. As a varint, a level of 300 takes two bytes, while any negative long takes ten.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(fld0, dest);
-        long fld1 = obj.id;
+		ProtoWriter.WriteInt64(uid, dest);
+        long id = obj.id;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(fld1, dest);
-        long fld2 = obj.level;
+		ProtoWriter.WriteInt64(id, dest);
+        long level = obj.level;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(fld2, dest);
-        long fld3 = obj.exp;
+		ProtoWriter.WriteInt64(level, dest);
+        long exp = obj.exp;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(fld3, dest);
-        global::blame_messages.ItemStatus fld4 = obj.status;
+		ProtoWriter.WriteInt64(exp, dest);
+        global::blame_messages.ItemStatus status = obj.status;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		// Only the two named statuses are written. Any other value, including a cast integer,
 		// throws before any value bytes follow the header, so the enum's numbering must stay in
 		// step with the peer.
-		switch (fld4)
+		switch (status)
 		{
 			case global::blame_messages.ItemStatus.ITEM_UNEQUIP: ProtoWriter.WriteInt32((int)(global::blame_messages.ItemStatus.ITEM_UNEQUIP), dest); break;
 			case global::blame_messages.ItemStatus.ITEM_EQUIPPED: ProtoWriter.WriteInt32((int)(global::blame_messages.ItemStatus.ITEM_EQUIPPED), dest); break;
-			default: ProtoWriter.ThrowEnumException(dest, fld4); break;
+			default: ProtoWriter.ThrowEnumException(dest, status); break;
 		}
-        long fld5 = obj.gettime;
+        long gettime = obj.gettime;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(fld5, dest);
+		ProtoWriter.WriteInt64(gettime, dest);
         global::System.Collections.Generic.List<global::blame_messages.StatInfo> stats = obj.stats;
         // A null list writes nothing, and so does an empty one. On read both come back the same
         // way, so null and empty cannot be told apart after a round trip.
         if (stats != null)
         {
-            foreach (global::blame_messages.StatInfo subItem0 in stats)
+            foreach (global::blame_messages.StatInfo stat in stats)
             {
                 // Each element gets its own header and length prefix, with no packing. Three stats
                 // cost three headers of field 7.
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                SubItemToken token =ProtoWriter.StartSubItem(subItem0, dest);
-                Write(subItem0, dest);
+                SubItemToken token =ProtoWriter.StartSubItem(stat, dest);
+                Write(stat, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
         global::System.Collections.Generic.List<global::blame_messages.StatInfo> options = obj.options;
         if (options != null)
         {
-            foreach (global::blame_messages.StatInfo subItem0 in options)
+            foreach (global::blame_messages.StatInfo option in options)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                SubItemToken token =ProtoWriter.StartSubItem(subItem0, dest);
-                Write(subItem0, dest);
+                SubItemToken token =ProtoWriter.StartSubItem(option, dest);
+                Write(option, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
         global::System.Collections.Generic.List<global::blame_messages.JewelInfo> jewels = obj.jewels;
         if (jewels != null)
         {
-            foreach (global::blame_messages.JewelInfo subItem0 in jewels)
+            foreach (global::blame_messages.JewelInfo jewel in jewels)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                SubItemToken token =ProtoWriter.StartSubItem(subItem0, dest);
-                Write(subItem0, dest);
+                SubItemToken token =ProtoWriter.StartSubItem(jewel, dest);
+                Write(jewel, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
         // The bool is always sent, even when false, so a reader that merges into an existing
         // object gets it reset to false.
-        bool fld6 = obj.isNew;
+        bool isNew = obj.isNew;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-		ProtoWriter.WriteBoolean(fld6, dest);
+		ProtoWriter.WriteBoolean(isNew, dest);
         global::System.Collections.Generic.List<global::blame_messages.SocketProp> socketProps = obj.socketProps;
         if (socketProps != null)
         {
-            foreach (global::blame_messages.SocketProp subItem0 in socketProps)
+            foreach (global::blame_messages.SocketProp socketProp in socketProps)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-                SubItemToken token =ProtoWriter.StartSubItem(subItem0, dest);
-                Write(subItem0, dest);
+                SubItemToken token =ProtoWriter.StartSubItem(socketProp, dest);
+                Write(socketProp, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        bool fld7 = obj.islock;
+        bool islock = obj.islock;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-		ProtoWriter.WriteBoolean(fld7, dest);
+		ProtoWriter.WriteBoolean(islock, dest);
         // Preserved unknown fields are written last, after all known fields. A reader sees the
         // same values whatever their position.
         global::ProtoBuf.IExtensible ext = obj as global::ProtoBuf.IExtensible;
@@ -212,14 +212,14 @@ public sealed partial class AlvoTra : TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(global::blame_messages.ItemRandomOption))
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.ItemRandomOption), obj.GetType());
-        long fld0 = obj.affect;
+        long affect = obj.affect;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(fld0, dest);
-        double fld1 = obj.value;
+		ProtoWriter.WriteInt64(affect, dest);
+        double value = obj.value;
 		// Field 2 is a double in fixed 64-bit form: eight bytes whatever the value. It must stay
 		// Fixed64 on both sides, because reading it as a varint would misalign every later field.
 		ProtoWriter.WriteFieldHeader(2, WireType.Fixed64, dest);
-		ProtoWriter.WriteDouble(fld1, dest);
+		ProtoWriter.WriteDouble(value, dest);
         global::ProtoBuf.IExtensible ext = obj as global::ProtoBuf.IExtensible;
     ProtoWriter.AppendExtensionData(ext, dest);
 	}
@@ -251,12 +251,12 @@ public sealed partial class AlvoTra : TypeModel
         if ((object)obj.GetType() != (object)typeof(global::blame_messages.ItemSocketProperty))
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.ItemSocketProperty), obj.GetType());
         // Both socket property fields are plain varints and are always written, zero included.
-        long fld0 = obj.jewel_kind;
+        long jewelKind = obj.jewel_kind;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(fld0, dest);
-        long fld1 = obj.socketIdx;
+		ProtoWriter.WriteInt64(jewelKind, dest);
+        long socketIdx = obj.socketIdx;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(fld1, dest);
+		ProtoWriter.WriteInt64(socketIdx, dest);
         global::ProtoBuf.IExtensible ext = obj as global::ProtoBuf.IExtensible;
     ProtoWriter.AppendExtensionData(ext, dest);
 	}
@@ -356,25 +356,25 @@ public sealed partial class AlvoTra : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.JewelInfo), obj.GetType());
         // JewelInfo fields go out in number order 1 to 4, with the optional nested option between
         // id and inputTime. Readers do not depend on this order.
-        long fld0 = obj.socket;
+        long socket = obj.socket;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(fld0, dest);
-        long fld1 = obj.id;
+		ProtoWriter.WriteInt64(socket, dest);
+        long id = obj.id;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(fld1, dest);
-        global::blame_messages.StatInfo fld2 = obj.option;
+		ProtoWriter.WriteInt64(id, dest);
+        global::blame_messages.StatInfo option = obj.option;
         // A null option is left out entirely. On read, a missing field 3 leaves obj.option as it
         // was.
-        if(fld2 != null)
+        if(option != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-    		SubItemToken token = ProtoWriter.StartSubItem(fld2, dest);
-		    Write(fld2, dest);
+    		SubItemToken token = ProtoWriter.StartSubItem(option, dest);
+		    Write(option, dest);
     		ProtoWriter.EndSubItem(token, dest);
         }
-        long fld3 = obj.inputTime;
+        long inputTime = obj.inputTime;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(fld3, dest);
+		ProtoWriter.WriteInt64(inputTime, dest);
         global::ProtoBuf.IExtensible ext = obj as global::ProtoBuf.IExtensible;
     ProtoWriter.AppendExtensionData(ext, dest);
 	}

@@ -16,7 +16,7 @@ public sealed partial class AlvoTra : TypeModel {
 		if(a.GetType() != typeof(blame_messages.L4v4PvpHighRankersRepl)) ThrowUnexpectedSubtype(typeof(blame_messages.L4v4PvpHighRankersRepl), a.GetType());
 		// The code is read once into a local, so the value that the switch tests is the value
 		// written.
-		blame_messages.ErrorCode g = a.error_code;
+		blame_messages.ErrorCode errorCode = a.error_code;
 		// Field 1 is always written, even for Ok, so a reader never has to infer a default result
 		// code. Its tag byte is (1 << 3) | 0 = 8, and Ok gives the two bytes 8, 0. A varint value
 		// below 128 takes one byte; the larger codes here, such as 810, take two.
@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : TypeModel {
 		// numbers are what the receiving side decodes, so changing one makes an older reader
 		// report a different error. The numbers are sparse: 21 is followed by 23, 25 and 31, then
 		// 41. Keep new numbers in the unused slots and never reuse one that is already assigned.
-		switch(g) {
+		switch(errorCode) {
 			// Ok is written as 0. A reader that finds field 1 absent would also see 0, but this
 			// method never leaves the field out.
 			case blame_messages.ErrorCode.Ok: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b); break;
@@ -282,14 +282,14 @@ public sealed partial class AlvoTra : TypeModel {
 			// must not be sent. This covers an ErrorCode member added later without a case here,
 			// and numbers cast to the enum that fall in a gap, such as 22 or 24. Every new member
 			// needs its own case with its chosen wire number.
-			default: ProtoBuf.ProtoWriter.ThrowEnumException(b, g); break;
+			default: ProtoBuf.ProtoWriter.ThrowEnumException(b, errorCode); break;
 		}
 		// A null list and an empty list produce identical output, because field 2 is simply
 		// absent. A reader cannot tell them apart and should rebuild an empty list either way.
 		if(a.high_rankers != null) {
 			// The elements are written in list order, and a reader appends them in the same order.
 			// The ranking order the list carries is therefore kept on the wire.
-			foreach(blame_messages.PvpUserLobbyInfo i in a.high_rankers) {
+			foreach(blame_messages.PvpUserLobbyInfo ranker in a.high_rankers) {
 				// Each element gets its own field 2 header, so the list is a repeated field
 				// written one entry at a time rather than packed. The tag byte is (2 << 3) | 2 =
 				// 18, which marks a length-prefixed entry.
@@ -298,13 +298,13 @@ public sealed partial class AlvoTra : TypeModel {
 				// must be passed to EndSubItem for the same element before the next one is
 				// started, so that each length covers exactly one entry. Nesting the two out of
 				// order corrupts every length that follows.
-				global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoWriter.StartSubItem(i, b);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(ranker, b);
 				// This resolves to the Write overload for PvpUserLobbyInfo, not to this method.
 				// The element's own fields are written inside the block opened just above.
-				Write(i, b);
+				Write(ranker, b);
 				// Closing the block fixes the element's length. Only after this may the next field
 				// 2 header be written.
-				global::ProtoBuf.ProtoWriter.EndSubItem(f, b);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
 			}
 		}
 		// This runs after all known fields. Fields that were read into this object earlier but

@@ -308,14 +308,14 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 				// and EndSubItem must follow it with the same token to restore the outer limit;
 				// skipping EndSubItem would leave the reader inside the sub-message and break
 				// every later field.
-				ProtoBuf.SubItemToken sbi_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-        		blame_messages.PetInfo reward_pet_1 = Read(pet, reader);
-        		ProtoBuf.ProtoReader.EndSubItem(sbi_1, reader);
-				blame_messages.PetInfo reward_pet_2 = reward_pet_1;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+        		blame_messages.PetInfo rewardPet = Read(pet, reader);
+        		ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				blame_messages.PetInfo rewardPet2 = rewardPet;
 				// The stored pet is only replaced when the nested Read returned an instance, so a
 				// null result never clears a pet already held.
-				if (reward_pet_2 != null) {
-        			message.reward_pet = reward_pet_2;
+				if (rewardPet2 != null) {
+        			message.reward_pet = rewardPet2;
 				}
        			continue;
 			}
@@ -367,12 +367,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 				// Same merge-then-store pattern as reward_pet: the current item is handed to the
 				// nested Read and only a non-null result is written back.
 				blame_messages.ItemInfo item = message.reward_item;
-				ProtoBuf.SubItemToken sbi_2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-        		blame_messages.ItemInfo reward_item_1 = Read(item, reader);
-        		ProtoBuf.ProtoReader.EndSubItem(sbi_2, reader);
-				blame_messages.ItemInfo reward_item_2 = reward_item_1;
-				if (reward_item_2 != null) {
-        			message.reward_item = reward_item_2;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+        		blame_messages.ItemInfo rewardItem = Read(item, reader);
+        		ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				blame_messages.ItemInfo rewardItem2 = rewardItem;
+				if (rewardItem2 != null) {
+        			message.reward_item = rewardItem2;
 				}
        			continue;
 			}
@@ -384,12 +384,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 				// Same merge-then-store pattern for the potion reward, bracketed by its own
 				// StartSubItem and EndSubItem pair.
 				blame_messages.PotionInfo potion = message.reward_potion;
-				ProtoBuf.SubItemToken sbi_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-        		blame_messages.PotionInfo reward_potion_1 = Read(potion, reader);
-        		ProtoBuf.ProtoReader.EndSubItem(sbi_3, reader);
-				blame_messages.PotionInfo reward_potion_2 = reward_potion_1;
-				if (reward_potion_2 != null) {
-        			message.reward_potion = reward_potion_2;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+        		blame_messages.PotionInfo rewardPotion = Read(potion, reader);
+        		ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				blame_messages.PotionInfo rewardPotion2 = rewardPotion;
+				if (rewardPotion2 != null) {
+        			message.reward_potion = rewardPotion2;
 				}
        			continue;
 			}

@@ -17,7 +17,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
     // error_code has no Specified flag and no null check, so field 1 is always emitted, even for
     // OK. The smallest possible message is therefore two bytes: the header 0x08 followed by the
     // varint 0x00.
-    global::blame_messages.ErrorCode f = a.error_code;
+    global::blame_messages.ErrorCode errorCode = a.error_code;
     // The header is written once before the switch, and every case writes only the value. A new
     // case must not write its own header, or field 1 would appear twice.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
     // wire comes from this table and not from the member's underlying value. The numbers are not
     // contiguous: 22, 24, 29, 30 and many others never appear. The reader must use the same table,
     // so changing a number here breaks compatibility with peers that are already deployed.
-    switch(f)
+    switch(errorCode)
     {
       // Codes 0 to 127 fit in one varint byte; larger codes take two. For example, 810 encodes as
       // 0xAA 0x06 (810 = 6 × 128 + 42, with 42 | 0x80 = 0xAA).
@@ -269,21 +269,21 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       // Any value without a case, such as a member added to ErrorCode without a matching line
       // above, throws. This happens after field 1's header has already been written, so the writer
       // is left with a dangling header and should be treated as failed rather than reused.
-      default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, f); break;
+      default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, errorCode); break;
     }
     // Optional scalars are gated by their *Specified flags, not by their values. A flag set with a
     // value of zero still emits the field, and a cleared flag omits it even when the value is
     // nonzero. This is how a reader tells "not sent" apart from "zero".
     if(a.change_rank_gapSpecified)
     {
-      long nr = a.change_rank_gap;
+      long changeRankGap = a.change_rank_gap;
       // Field 2 is written only when its flag is set. The header and the value are a pair and must
       // never be separated by another write.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
       // This is a plain int64 varint, not zigzag. A gap of +3 costs one byte, but any negative
       // gap, for example -1, is sign-extended to the full ten bytes. Switching to a signed
       // encoding would change the wire format for every reader.
-      global::ProtoBuf.ProtoWriter.WriteInt64(nr, b);
+      global::ProtoBuf.ProtoWriter.WriteInt64(changeRankGap, b);
     }
     // Message-typed fields have no Specified flag. A null reference is the only way to leave them
     // out, and any non-null object is always written, even if all of its own fields are unset.
@@ -296,32 +296,32 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       // The token ties this StartSubItem to its EndSubItem. The nested write has to happen in
       // between, and calls must nest strictly. Ending out of order or skipping the end corrupts
       // the length prefix of every enclosing message.
-      global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(a.reward_pet, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(a.reward_pet, b);
       // This goes to the Write overload for reward_pet's own type, not back into this method. Its
       // bytes become the body that EndSubItem measures.
       Write(a.reward_pet, b);
       // Closing the sub-item fixes the nested body's length. Only after this can the next field of
       // the outer message be written.
-      global::ProtoBuf.ProtoWriter.EndSubItem(t, b);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
     // Gold and coin amounts are doubles on the wire. Fixed64 always takes eight bytes plus a
     // one-byte header, whatever the value: 0.0 and 1e9 both cost nine bytes.
     if(a.reward_goldSpecified)
     {
-      double nr = a.reward_gold;
+      double rewardGold = a.reward_gold;
       // The header's wire type has to match the value writer that follows: Fixed64 with
       // WriteDouble. Pairing Fixed64 with WriteInt64 would make the reader decode the value under
       // the wrong rules.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed64, b);
-      global::ProtoBuf.ProtoWriter.WriteDouble(nr, b);
+      global::ProtoBuf.ProtoWriter.WriteDouble(rewardGold, b);
     }
     // Coin is gated by its own flag, independent of gold. Either field, both or neither may be
     // present.
     if(a.reward_coinSpecified)
     {
-      double num = a.reward_coin;
+      double rewardCoin = a.reward_coin;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed64, b);
-      global::ProtoBuf.ProtoWriter.WriteDouble(num, b);
+      global::ProtoBuf.ProtoWriter.WriteDouble(rewardCoin, b);
     }
     // Cash is a whole number and uses the same signed varint as the rank gap. 1000 costs two bytes
     // after the header, and a negative amount costs ten.
@@ -329,9 +329,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
     {
       // The value is copied to a local before the header is written, so the header and value calls
       // read a single snapshot of the property.
-      long num2 = a.reward_cash;
+      long rewardCash = a.reward_cash;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
+      global::ProtoBuf.ProtoWriter.WriteInt64(rewardCash, b);
     }
     // Same null-means-absent rule as the pet. The item body is length-prefixed by the start and
     // end pair around it.
@@ -340,18 +340,18 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, b);
       // This token is a fresh local scoped to this block. It must not be confused with the pet's
       // token, because each EndSubItem has to receive the token from its own StartSubItem.
-      global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(a.reward_item, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(a.reward_item, b);
       Write(a.reward_item, b);
-      global::ProtoBuf.ProtoWriter.EndSubItem(t, b);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
     // Same rule for the potion. The pet, item and potion rewards may all appear together, since
     // nothing here makes them exclusive.
     if(a.reward_potion != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoWriter.StartSubItem(a.reward_potion, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(a.reward_potion, b);
       Write(a.reward_potion, b);
-      global::ProtoBuf.ProtoWriter.EndSubItem(t, b);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
     // The remaining coin balance is a double like the coin reward, so it is also a fixed nine
     // bytes when present.
@@ -359,19 +359,19 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
     {
       // This local reuses the name of the reward_coin block's local. Each lives in its own block
       // scope, so they do not clash.
-      double num = a.remain_coin;
+      double remainCoin = a.remain_coin;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Fixed64, b);
-      global::ProtoBuf.ProtoWriter.WriteDouble(num, b);
+      global::ProtoBuf.ProtoWriter.WriteDouble(remainCoin, b);
     }
     // The remaining cash balance is a varint like the cash reward. The reward and the balance are
     // separate fields (6 and 10), and neither is derived from the other here.
     if(a.remain_cashSpecified)
     {
-      long num3 = a.remain_cash;
+      long remainCash = a.remain_cash;
       // The field numbers here have to match the reader's schema exactly. Renumbering any of 1 to
       // 11 breaks decoding for existing peers, even if this method still runs without error.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt64(num3, b);
+      global::ProtoBuf.ProtoWriter.WriteInt64(remainCash, b);
     }
     // The name needs two conditions to be written: the flag must be set and the string must be
     // non-null. If the flag is set but the name is null, field 11 is silently left out rather than

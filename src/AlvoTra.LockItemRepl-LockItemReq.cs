@@ -77,7 +77,7 @@ public sealed partial class AlvoTra : TypeModel {
     private static global::blame_messages.LockItemRepl Read(global::blame_messages.LockItemRepl obj, ProtoReader reader) {
         // Starts at the enum default so a reply that lacks field 1 keeps error_code at its default
         // value.
-        global::blame_messages.ErrorCode _error_code = default (global::blame_messages.ErrorCode);
+        global::blame_messages.ErrorCode errorCode = default (global::blame_messages.ErrorCode);
         while(reader.ReadFieldHeader() > 0) {
             switch(reader.FieldNumber) {
                 case 1:
@@ -85,29 +85,29 @@ public sealed partial class AlvoTra : TypeModel {
                     // NoteObject so the reader can track it; every branch repeats this because any
                     // field may arrive first.
                     if(obj == null) {
-                        global::blame_messages.LockItemRepl tmp = new global::blame_messages.LockItemRepl();
-                        ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        global::blame_messages.LockItemRepl created = new global::blame_messages.LockItemRepl();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
                         int value = reader.ReadInt32 ();
                         // Membership test rather than Enum.IsDefined: an unknown code such as 22
                         // or 24 fails here and never reaches the object.
                         if (ErrorCodeValues.Contains (value)) {
-                            _error_code = (global::blame_messages.ErrorCode) value;
+                            errorCode = (global::blame_messages.ErrorCode) value;
                         } else {
                             reader.ThrowEnumException (typeof (global::blame_messages.ErrorCode), value);
                         }
                     }
                     // Assigned only after validation; if field 1 repeats, the last valid value
                     // wins.
-                    obj.error_code = _error_code;
+                    obj.error_code = errorCode;
                     break;
                 case 2:
                     if(obj == null) {
-                        global::blame_messages.LockItemRepl tmp = new global::blame_messages.LockItemRepl();
-                        ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        global::blame_messages.LockItemRepl created = new global::blame_messages.LockItemRepl();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Setting the flag alongside the value lets callers tell a sent item id of 0
                     // from one that was never sent.
@@ -118,9 +118,9 @@ public sealed partial class AlvoTra : TypeModel {
                 // survive a later write.
                 default:
                     if(obj == null) {
-                        global::blame_messages.LockItemRepl tmp = new global::blame_messages.LockItemRepl();
-                        ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        global::blame_messages.LockItemRepl created = new global::blame_messages.LockItemRepl();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -128,9 +128,9 @@ public sealed partial class AlvoTra : TypeModel {
         }
         // An empty message still yields a fresh object with default fields, never null.
         if(obj == null) {
-            global::blame_messages.LockItemRepl tmp = new global::blame_messages.LockItemRepl();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            global::blame_messages.LockItemRepl created = new global::blame_messages.LockItemRepl();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -149,26 +149,26 @@ public sealed partial class AlvoTra : TypeModel {
             switch(reader.FieldNumber) {
                 case 1:
                     if(obj == null) {
-                        global::blame_messages.LockItemReq tmp = new global::blame_messages.LockItemReq();
-                        ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        global::blame_messages.LockItemReq created = new global::blame_messages.LockItemReq();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     obj.item_uid = reader.ReadInt64();
                     break;
                 default:
                     if(obj == null) {
-                        global::blame_messages.LockItemReq tmp = new global::blame_messages.LockItemReq();
-                        ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        global::blame_messages.LockItemReq created = new global::blame_messages.LockItemReq();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
         if(obj == null) {
-            global::blame_messages.LockItemReq tmp = new global::blame_messages.LockItemReq();
-            ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            global::blame_messages.LockItemReq created = new global::blame_messages.LockItemReq();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }

@@ -27,14 +27,14 @@ public sealed partial class AlvoTra : TypeModel
                     // instance is used as the merge target and is never replaced.
                     if (instance == null)
                     {
-                        global::blame_messages.LogOutRepl tmp2 = new blame_messages.LogOutRepl();
+                        global::blame_messages.LogOutRepl logOutRepl = new blame_messages.LogOutRepl();
                         // The new object is registered with the reader before its fields are
                         // filled in, so any reference tracking by the reader sees the same object
                         // that is returned.
-                        ProtoReader.NoteObject(tmp2, source);
+                        ProtoReader.NoteObject(logOutRepl, source);
                         // From here on, the non-null instance is what later fields and the final
                         // return use.
-                        instance = tmp2;
+                        instance = logOutRepl;
                     }
                     int rawValue = source.ReadInt32();
                     // The explicit case list is the only check on the incoming number. A plain
@@ -298,9 +298,9 @@ public sealed partial class AlvoTra : TypeModel
                     // known or not, decides when the object is created.
                     if(instance==null)
                     {
-                        global::blame_messages.LogOutRepl tmp3 = new blame_messages.LogOutRepl();
-                        ProtoReader.NoteObject(tmp3, source);
-                        instance = tmp3;
+                        global::blame_messages.LogOutRepl logOutRepl = new blame_messages.LogOutRepl();
+                        ProtoReader.NoteObject(logOutRepl, source);
+                        instance = logOutRepl;
                     }
                     // Fields other than 1 are not dropped. Their raw bytes are stored on the
                     // instance so they can be written back out, which lets a newer peer add fields
@@ -313,11 +313,11 @@ public sealed partial class AlvoTra : TypeModel
         // gets a registered, default-valued reply instead of null.
         if(instance == null)
         {
-            global::blame_messages.LogOutRepl tmp1 = new blame_messages.LogOutRepl();
+            global::blame_messages.LogOutRepl logOutRepl = new blame_messages.LogOutRepl();
             // Registered in the same way as the other creation paths, so the reader sees every
             // returned object whichever branch made it.
-            ProtoReader.NoteObject(tmp1, source);
-            instance = tmp1;
+            ProtoReader.NoteObject(logOutRepl, source);
+            instance = logOutRepl;
         }
         // This is either the caller's instance, merged in place, or the one object created above.
         // Only one reply is ever allocated per call.
@@ -355,9 +355,9 @@ public sealed partial class AlvoTra : TypeModel
             // later fields reuse it.
             if(instance==null)
             {
-                global::blame_messages.LogOutReq tmp1 = new blame_messages.LogOutReq();
-                ProtoReader.NoteObject(tmp1, source);
-                instance = tmp1;
+                global::blame_messages.LogOutReq logOutReq = new blame_messages.LogOutReq();
+                ProtoReader.NoteObject(logOutReq, source);
+                instance = logOutReq;
             }
             // Keeps the field just read as raw data on the request. This also consumes the field's
             // payload, which the loop needs before it can read the next header.
@@ -367,9 +367,9 @@ public sealed partial class AlvoTra : TypeModel
         // empty request still gives back a registered object.
         if(instance == null)
         {
-            global::blame_messages.LogOutReq tmp0 = new blame_messages.LogOutReq();
-            ProtoReader.NoteObject(tmp0, source);
-            instance = tmp0;
+            global::blame_messages.LogOutReq logOutReq = new blame_messages.LogOutReq();
+            ProtoReader.NoteObject(logOutReq, source);
+            instance = logOutReq;
         }
         // This is the caller's instance when one was passed in, otherwise the single object
         // created above.

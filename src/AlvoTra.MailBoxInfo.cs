@@ -21,21 +21,21 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // Field numbers and wire types here must match the case labels in Read; changing one side
         // alone makes old and new data disagree.
         WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        var tmp = obj.index;
+        var longValue = obj.index;
         // A negative index is written as a plain 64-bit varint, not zigzag, so it takes ten bytes
         // on the wire; -1 becomes ten bytes, 1 becomes one.
-        WriteInt64(tmp, dest);/* index-s64 */
+        WriteInt64(longValue, dest);/* index-s64 */
 
         WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        tmp = obj.order_index;
-        WriteInt64(tmp, dest);/* order_index-s64 */
+        longValue = obj.order_index;
+        WriteInt64(longValue, dest);/* order_index-s64 */
 
         WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        var tmp2 = obj.own;
+        var own = obj.own;
         // Each enum member is mapped to a fixed wire number rather than cast, so renumbering the
         // C# enum does not change the stored data; a value outside the listed members throws
         // instead of writing an unknown code.
-        switch (tmp2)
+        switch (own)
         {
             case blame_messages.MailBoxOwn.Me:
                 WriteInt32(1, dest);
@@ -47,13 +47,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 WriteInt32(3, dest);
                 break;
             default:
-                ThrowEnumException(dest, tmp2);
+                ThrowEnumException(dest, own);
                 break;
         }/* own-enum */
 
         WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        var tmp3 = obj.type;
-        switch (tmp3)
+        var type = obj.type;
+        switch (type)
         {
             case blame_messages.MailBoxType.RewardPersonal:
                 WriteInt32(1, dest);
@@ -65,15 +65,15 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 WriteInt32(3, dest);
                 break;
             default:
-                ThrowEnumException(dest, tmp3);
+                ThrowEnumException(dest, type);
                 break;
         }/* type-enum */
 
         WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        var tmp4 = obj.source;
+        var mailSource = obj.source;
         // None is written as 0 and is still emitted, so a stored None stays distinguishable from a
         // missing field only by presence on the wire.
-        switch (tmp4)
+        switch (mailSource)
         {
             case blame_messages.MailBoxSource.None:
                 WriteInt32(0, dest);
@@ -106,15 +106,15 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 WriteInt32(9, dest);
                 break;
             default:
-                ThrowEnumException(dest, tmp4);
+                ThrowEnumException(dest, mailSource);
                 break;
         }/* source-enum */
 
         WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        var tmp6 = obj.reward_type;
+        var rewardType = obj.reward_type;
         // The wire numbers have gaps (1 to 4, 11, 21 to 25, 31 to 34, 40 to 43). A new reward kind
         // needs a case here and in Read with the same number, or writing it throws.
-        switch (tmp6)
+        switch (rewardType)
         {
             case blame_messages.RewardType.RewardBlame:
                 WriteInt32(1, dest);
@@ -171,28 +171,28 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 WriteInt32(43, dest);
                 break;
             default:
-                ThrowEnumException(dest, tmp6);
+                ThrowEnumException(dest, rewardType);
                 break;
         }/* reward_type-enum */
 
         WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-        tmp = obj.value;
-        WriteInt64(tmp, dest);/* value-s64 */
+        longValue = obj.value;
+        WriteInt64(longValue, dest);/* value-s64 */
 
         WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-        var bool_val = obj.is_new;
-        WriteBoolean(bool_val, dest);/* is_new-bool */
+        var isNew = obj.is_new;
+        WriteBoolean(isNew, dest);/* is_new-bool */
 
         // Field 9 is written only when reasonSpecified is set and reason is not null; a set flag
         // with a null reason produces no field, so that pair does not survive a round trip.
         if(obj.reasonSpecified)
         {
             /*reason-string*/
-            var tmp5 = obj.reason;
-            if(!object.ReferenceEquals(tmp5, null))
+            var reason = obj.reason;
+            if(!object.ReferenceEquals(reason, null))
             {
                 WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-                WriteString(tmp5, dest);
+                WriteString(reason, dest);
             }
         } /* reason-string (nullable) ends*/
 
@@ -220,133 +220,133 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 // Every case registers the object before filling it, so the reader can resolve
                 // references back to this instance however the first field is reached.
                 NoteObject(obj, source);
-                var tmp = source.ReadInt64();
-                obj.index = tmp;
+                var index = source.ReadInt64();
+                obj.index = index;
                 break;
             }
             case 2: {
                 obj = obj ?? new blame_messages.MailBoxInfo();
                 NoteObject(obj, source);
-                var tmp = source.ReadInt64();
-                obj.order_index = tmp;
+                var orderIndex = source.ReadInt64();
+                obj.order_index = orderIndex;
                 break;
             }
             case 3: {
                 obj = obj ?? new blame_messages.MailBoxInfo();
                 NoteObject(obj, source);
-                blame_messages.MailBoxOwn tmp3;
+                blame_messages.MailBoxOwn own;
                 // The wire value is validated against the known members; an unknown number throws
                 // instead of being stored as an undefined enum value. The assignment after the
                 // throw call only satisfies definite assignment.
-                int val3 = source.ReadInt32();
-                switch((int)val3)
+                int ownValue = source.ReadInt32();
+                switch((int)ownValue)
                 {
-                    case (int)blame_messages.MailBoxOwn.Me: tmp3 = blame_messages.MailBoxOwn.Me; break;
-                    case (int)blame_messages.MailBoxOwn.Share: tmp3 = blame_messages.MailBoxOwn.Share; break;
-                    case (int)blame_messages.MailBoxOwn.All: tmp3 = blame_messages.MailBoxOwn.All; break;
-                    default: source.ThrowEnumException(typeof(blame_messages.MailBoxOwn), val3);
-                        tmp3 = default(blame_messages.MailBoxOwn); break;
+                    case (int)blame_messages.MailBoxOwn.Me: own = blame_messages.MailBoxOwn.Me; break;
+                    case (int)blame_messages.MailBoxOwn.Share: own = blame_messages.MailBoxOwn.Share; break;
+                    case (int)blame_messages.MailBoxOwn.All: own = blame_messages.MailBoxOwn.All; break;
+                    default: source.ThrowEnumException(typeof(blame_messages.MailBoxOwn), ownValue);
+                        own = default(blame_messages.MailBoxOwn); break;
                 }
-                var tmp2 = tmp3;
+                var tmp2 = own;
                 obj.own = tmp2;
                 break;
             }
             case 4: {
                 obj = obj ?? new blame_messages.MailBoxInfo();
                 NoteObject(obj, source);
-                blame_messages.MailBoxType tmp6;
-                int val6 = source.ReadInt32();
-                switch((int)val6)
+                blame_messages.MailBoxType type;
+                int typeValue = source.ReadInt32();
+                switch((int)typeValue)
                 {
-                    case (int)blame_messages.MailBoxType.RewardPersonal: tmp6 = blame_messages.MailBoxType.RewardPersonal; break;
-                    case (int)blame_messages.MailBoxType.RewardSystem: tmp6 = blame_messages.MailBoxType.RewardSystem; break;
-                    case (int)blame_messages.MailBoxType.Message: tmp6 = blame_messages.MailBoxType.Message; break;
-                    default: source.ThrowEnumException(typeof(blame_messages.MailBoxType), val6);
-                        tmp6 = default(blame_messages.MailBoxType); break;
+                    case (int)blame_messages.MailBoxType.RewardPersonal: type = blame_messages.MailBoxType.RewardPersonal; break;
+                    case (int)blame_messages.MailBoxType.RewardSystem: type = blame_messages.MailBoxType.RewardSystem; break;
+                    case (int)blame_messages.MailBoxType.Message: type = blame_messages.MailBoxType.Message; break;
+                    default: source.ThrowEnumException(typeof(blame_messages.MailBoxType), typeValue);
+                        type = default(blame_messages.MailBoxType); break;
                 }
-                var tmp5 = tmp6;
+                var tmp5 = type;
                 obj.type = tmp5;
                 break;
             }
             case 5: {
                 obj = obj ?? new blame_messages.MailBoxInfo();
                 NoteObject(obj, source);
-                blame_messages.MailBoxSource tmp9;
-                int val9 = source.ReadInt32();
-                switch((int)val9)
+                blame_messages.MailBoxSource mailSource;
+                int sourceValue = source.ReadInt32();
+                switch((int)sourceValue)
                 {
                     // Wire 0 maps to None here, so a zero source is accepted while zero for own,
                     // type or reward_type is rejected.
-                    case (int)blame_messages.MailBoxSource.None: tmp9 = blame_messages.MailBoxSource.None; break;
-                    case (int)blame_messages.MailBoxSource.Rank1_5: tmp9 = blame_messages.MailBoxSource.Rank1_5; break;
-                    case (int)blame_messages.MailBoxSource.Rank6_10: tmp9 = blame_messages.MailBoxSource.Rank6_10; break;
-                    case (int)blame_messages.MailBoxSource.Rank11_20: tmp9 = blame_messages.MailBoxSource.Rank11_20; break;
-                    case (int)blame_messages.MailBoxSource.Rank21_50: tmp9 = blame_messages.MailBoxSource.Rank21_50; break;
-                    case (int)blame_messages.MailBoxSource.Rank51_100: tmp9 = blame_messages.MailBoxSource.Rank51_100; break;
-                    case (int)blame_messages.MailBoxSource.Rank101_300: tmp9 = blame_messages.MailBoxSource.Rank101_300; break;
-                    case (int)blame_messages.MailBoxSource.Rank301_500: tmp9 = blame_messages.MailBoxSource.Rank301_500; break;
-                    case (int)blame_messages.MailBoxSource.Rank501_1000: tmp9 = blame_messages.MailBoxSource.Rank501_1000; break;
-                    case (int)blame_messages.MailBoxSource.Rank1000: tmp9 = blame_messages.MailBoxSource.Rank1000; break;
-                    default: source.ThrowEnumException(typeof(blame_messages.MailBoxSource), val9);
-                        tmp9 = default(blame_messages.MailBoxSource); break;
+                    case (int)blame_messages.MailBoxSource.None: mailSource = blame_messages.MailBoxSource.None; break;
+                    case (int)blame_messages.MailBoxSource.Rank1_5: mailSource = blame_messages.MailBoxSource.Rank1_5; break;
+                    case (int)blame_messages.MailBoxSource.Rank6_10: mailSource = blame_messages.MailBoxSource.Rank6_10; break;
+                    case (int)blame_messages.MailBoxSource.Rank11_20: mailSource = blame_messages.MailBoxSource.Rank11_20; break;
+                    case (int)blame_messages.MailBoxSource.Rank21_50: mailSource = blame_messages.MailBoxSource.Rank21_50; break;
+                    case (int)blame_messages.MailBoxSource.Rank51_100: mailSource = blame_messages.MailBoxSource.Rank51_100; break;
+                    case (int)blame_messages.MailBoxSource.Rank101_300: mailSource = blame_messages.MailBoxSource.Rank101_300; break;
+                    case (int)blame_messages.MailBoxSource.Rank301_500: mailSource = blame_messages.MailBoxSource.Rank301_500; break;
+                    case (int)blame_messages.MailBoxSource.Rank501_1000: mailSource = blame_messages.MailBoxSource.Rank501_1000; break;
+                    case (int)blame_messages.MailBoxSource.Rank1000: mailSource = blame_messages.MailBoxSource.Rank1000; break;
+                    default: source.ThrowEnumException(typeof(blame_messages.MailBoxSource), sourceValue);
+                        mailSource = default(blame_messages.MailBoxSource); break;
                 }
-                var tmp8 = tmp9;
+                var tmp8 = mailSource;
                 obj.source = tmp8;
                 break;
             }
             case 6: {
                 obj = obj ?? new blame_messages.MailBoxInfo();
                 NoteObject(obj, source);
-                blame_messages.RewardType tmp12;
-                int val12 = source.ReadInt32();
-                switch((int)val12)
+                blame_messages.RewardType rewardType;
+                int rewardTypeValue = source.ReadInt32();
+                switch((int)rewardTypeValue)
                 {
-                    case (int)blame_messages.RewardType.RewardBlame: tmp12 = blame_messages.RewardType.RewardBlame; break;
-                    case (int)blame_messages.RewardType.RewardmMoney: tmp12 = blame_messages.RewardType.RewardmMoney; break;
-                    case (int)blame_messages.RewardType.RewardHeart: tmp12 = blame_messages.RewardType.RewardHeart; break;
-                    case (int)blame_messages.RewardType.RewardEnergy: tmp12 = blame_messages.RewardType.RewardEnergy; break;
-                    case (int)blame_messages.RewardType.MaxValue: tmp12 = blame_messages.RewardType.MaxValue; break;
-                    case (int)blame_messages.RewardType.RewardDirtySingle: tmp12 = blame_messages.RewardType.RewardDirtySingle; break;
-                    case (int)blame_messages.RewardType.RewardDirtyMulti: tmp12 = blame_messages.RewardType.RewardDirtyMulti; break;
-                    case (int)blame_messages.RewardType.RewardDirtyHammer: tmp12 = blame_messages.RewardType.RewardDirtyHammer; break;
-                    case (int)blame_messages.RewardType.RewardDirtyBroom: tmp12 = blame_messages.RewardType.RewardDirtyBroom; break;
-                    case (int)blame_messages.RewardType.RewardDirtyCopy: tmp12 = blame_messages.RewardType.RewardDirtyCopy; break;
-                    case (int)blame_messages.RewardType.RewardTaoSingle: tmp12 = blame_messages.RewardType.RewardTaoSingle; break;
-                    case (int)blame_messages.RewardType.RewardTaoMulti: tmp12 = blame_messages.RewardType.RewardTaoMulti; break;
-                    case (int)blame_messages.RewardType.RewardTaoHammer: tmp12 = blame_messages.RewardType.RewardTaoHammer; break;
-                    case (int)blame_messages.RewardType.RewardTaoBroom: tmp12 = blame_messages.RewardType.RewardTaoBroom; break;
-                    case (int)blame_messages.RewardType.RewardPackExpire: tmp12 = blame_messages.RewardType.RewardPackExpire; break;
-                    case (int)blame_messages.RewardType.RewardPackRank: tmp12 = blame_messages.RewardType.RewardPackRank; break;
-                    case (int)blame_messages.RewardType.RewardPackLucky: tmp12 = blame_messages.RewardType.RewardPackLucky; break;
-                    case (int)blame_messages.RewardType.RewardPackLeftover: tmp12 = blame_messages.RewardType.RewardPackLeftover; break;
-                    default: source.ThrowEnumException(typeof(blame_messages.RewardType), val12);
-                        tmp12 = default(blame_messages.RewardType); break;
+                    case (int)blame_messages.RewardType.RewardBlame: rewardType = blame_messages.RewardType.RewardBlame; break;
+                    case (int)blame_messages.RewardType.RewardmMoney: rewardType = blame_messages.RewardType.RewardmMoney; break;
+                    case (int)blame_messages.RewardType.RewardHeart: rewardType = blame_messages.RewardType.RewardHeart; break;
+                    case (int)blame_messages.RewardType.RewardEnergy: rewardType = blame_messages.RewardType.RewardEnergy; break;
+                    case (int)blame_messages.RewardType.MaxValue: rewardType = blame_messages.RewardType.MaxValue; break;
+                    case (int)blame_messages.RewardType.RewardDirtySingle: rewardType = blame_messages.RewardType.RewardDirtySingle; break;
+                    case (int)blame_messages.RewardType.RewardDirtyMulti: rewardType = blame_messages.RewardType.RewardDirtyMulti; break;
+                    case (int)blame_messages.RewardType.RewardDirtyHammer: rewardType = blame_messages.RewardType.RewardDirtyHammer; break;
+                    case (int)blame_messages.RewardType.RewardDirtyBroom: rewardType = blame_messages.RewardType.RewardDirtyBroom; break;
+                    case (int)blame_messages.RewardType.RewardDirtyCopy: rewardType = blame_messages.RewardType.RewardDirtyCopy; break;
+                    case (int)blame_messages.RewardType.RewardTaoSingle: rewardType = blame_messages.RewardType.RewardTaoSingle; break;
+                    case (int)blame_messages.RewardType.RewardTaoMulti: rewardType = blame_messages.RewardType.RewardTaoMulti; break;
+                    case (int)blame_messages.RewardType.RewardTaoHammer: rewardType = blame_messages.RewardType.RewardTaoHammer; break;
+                    case (int)blame_messages.RewardType.RewardTaoBroom: rewardType = blame_messages.RewardType.RewardTaoBroom; break;
+                    case (int)blame_messages.RewardType.RewardPackExpire: rewardType = blame_messages.RewardType.RewardPackExpire; break;
+                    case (int)blame_messages.RewardType.RewardPackRank: rewardType = blame_messages.RewardType.RewardPackRank; break;
+                    case (int)blame_messages.RewardType.RewardPackLucky: rewardType = blame_messages.RewardType.RewardPackLucky; break;
+                    case (int)blame_messages.RewardType.RewardPackLeftover: rewardType = blame_messages.RewardType.RewardPackLeftover; break;
+                    default: source.ThrowEnumException(typeof(blame_messages.RewardType), rewardTypeValue);
+                        rewardType = default(blame_messages.RewardType); break;
                 }
-                var tmp11 = tmp12;
+                var tmp11 = rewardType;
                 obj.reward_type = tmp11;
                 break;
             }
             case 7: {
                 obj = obj ?? new blame_messages.MailBoxInfo();
                 NoteObject(obj, source);
-                var tmp = source.ReadInt64();
-                obj.value = tmp;
+                var value = source.ReadInt64();
+                obj.value = value;
                 break;
             }
             case 8: {
                 obj = obj ?? new blame_messages.MailBoxInfo();
                 NoteObject(obj, source);
-                var tmp14 = source.ReadBoolean();
-                obj.is_new = tmp14;
+                var isNew = source.ReadBoolean();
+                obj.is_new = isNew;
                 break;
             }
             case 9: {
                 obj = obj ?? new blame_messages.MailBoxInfo();
                 NoteObject(obj, source);
-                var tmp15 = source.ReadString();
+                var reason = source.ReadString();
                 // A null string leaves the previous reason in place, yet the flag is still set, so
                 // presence on the wire is what marks reason as specified.
-                if (!object.ReferenceEquals(tmp15, null)) { obj.reason = tmp15; }
+                if (!object.ReferenceEquals(reason, null)) { obj.reason = reason; }
                 obj.reasonSpecified = true;
                 break;
             }

@@ -11,8 +11,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
 private static MailBoxOwn Read(MailBoxOwn x, global::ProtoBuf.ProtoReader source)
 {
-int invariant = source.ReadInt32();
-switch (invariant)
+int wireValue = source.ReadInt32();
+switch (wireValue)
 {
 case 1:
 x = (MailBoxOwn)1;
@@ -24,7 +24,7 @@ case 3:
 x = (MailBoxOwn)3;
 break;
 default:
-source.ThrowEnumException(typeof(MailBoxOwn), invariant);
+source.ThrowEnumException(typeof(MailBoxOwn), wireValue);
 break;
 }
 return x;
@@ -73,8 +73,8 @@ break;
 }
 private static MailBoxSource Read(MailBoxSource x, global::ProtoBuf.ProtoReader source)
 {
-int invariant = source.ReadInt32();
-switch (invariant)
+int wireValue = source.ReadInt32();
+switch (wireValue)
 {
 case 0:
 x = (MailBoxSource)0;
@@ -107,7 +107,7 @@ case 9:
 x = (MailBoxSource)9;
 break;
 default:
-source.ThrowEnumException(typeof(MailBoxSource), invariant);
+source.ThrowEnumException(typeof(MailBoxSource), wireValue);
 break;
 }
 return x;
@@ -135,8 +135,8 @@ break;
 }
 private static MailBoxType Read(MailBoxType x, global::ProtoBuf.ProtoReader source)
 {
-int invariant = source.ReadInt32();
-switch (invariant)
+int wireValue = source.ReadInt32();
+switch (wireValue)
 {
 case 1:
 x = (MailBoxType)1;
@@ -148,7 +148,7 @@ case 3:
 x = (MailBoxType)3;
 break;
 default:
-source.ThrowEnumException(typeof(MailBoxType), invariant);
+source.ThrowEnumException(typeof(MailBoxType), wireValue);
 break;
 }
 return x;
@@ -159,27 +159,27 @@ private static void Write(MailInfo obj, global::ProtoBuf.ProtoWriter dest)
 {
 if(obj.GetType() != typeof(MailInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MailInfo), obj.GetType());
 // long mailnum = 1 (Write)
-long tmp13 = obj.mailnum;
+long mailnum = obj.mailnum;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(tmp13, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(mailnum, dest);
 // long characteruid = 2 (Write)
-long tmp19 = obj.characteruid;
+long characteruid = obj.characteruid;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(tmp19, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(characteruid, dest);
 // string memo = 3
 {
-string tmp25 = obj.memo;
-if(tmp25!=null)
+string memo = obj.memo;
+if(memo!=null)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-global::ProtoBuf.ProtoWriter.WriteString(tmp25, dest);
+global::ProtoBuf.ProtoWriter.WriteString(memo, dest);
 }
 }
 
 // RewardType type = 4 (Write)
-RewardType tmp31 = obj.type;
+RewardType type = obj.type;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-switch (tmp31)
+switch (type)
 {
 case (RewardType)1:
 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -236,22 +236,22 @@ case (RewardType)43:
 global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
 break;
 default:
-ProtoWriter.ThrowEnumException(dest, tmp31);
+ProtoWriter.ThrowEnumException(dest, type);
 break;
 }
 
 // long value = 5 (Write)
-long tmp32 = obj.value;
+long value = obj.value;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(tmp32, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 // long date = 6 (Write)
-long tmp33 = obj.date;
+long date = obj.date;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(tmp33, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(date, dest);
 // bool isNewMail = 7 (Write)
-bool tmp34 = obj.isNewMail;
+bool isNewMail = obj.isNewMail;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(tmp34, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(isNewMail, dest);
 global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static MailInfo Read(MailInfo obj, global::ProtoBuf.ProtoReader source)
@@ -275,9 +275,9 @@ if(obj==null)
 obj = new MailInfo();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
-long tmp;
-tmp = source.ReadInt64();
-obj.mailnum = tmp;
+long mailnum;
+mailnum = source.ReadInt64();
+obj.mailnum = mailnum;
 break;
 }
 // long characteruid = 2 (Read)
@@ -288,9 +288,9 @@ if(obj==null)
 obj = new MailInfo();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
-long tmp;
-tmp = source.ReadInt64();
-obj.characteruid = tmp;
+long characteruid;
+characteruid = source.ReadInt64();
+obj.characteruid = characteruid;
 break;
 }
 // string memo = 3
@@ -301,11 +301,11 @@ if(obj==null)
 obj = new MailInfo();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
-string val;
-val = source.ReadString();
-if (val != null)
+string memo;
+memo = source.ReadString();
+if (memo != null)
 {
-obj.memo = val;
+obj.memo = memo;
 }
 break;
 }
@@ -317,69 +317,69 @@ if(obj==null)
 obj = new MailInfo();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
-RewardType tmp = default(RewardType);
-int num8 = source.ReadInt32();
-switch (num8)
+RewardType type = default(RewardType);
+int typeValue = source.ReadInt32();
+switch (typeValue)
 {
 case 1:
-tmp = (RewardType)1;
+type = (RewardType)1;
 break;
 case 2:
-tmp = (RewardType)2;
+type = (RewardType)2;
 break;
 case 3:
-tmp = (RewardType)3;
+type = (RewardType)3;
 break;
 case 4:
-tmp = (RewardType)4;
+type = (RewardType)4;
 break;
 case 11:
-tmp = (RewardType)11;
+type = (RewardType)11;
 break;
 case 21:
-tmp = (RewardType)21;
+type = (RewardType)21;
 break;
 case 22:
-tmp = (RewardType)22;
+type = (RewardType)22;
 break;
 case 23:
-tmp = (RewardType)23;
+type = (RewardType)23;
 break;
 case 24:
-tmp = (RewardType)24;
+type = (RewardType)24;
 break;
 case 25:
-tmp = (RewardType)25;
+type = (RewardType)25;
 break;
 case 31:
-tmp = (RewardType)31;
+type = (RewardType)31;
 break;
 case 32:
-tmp = (RewardType)32;
+type = (RewardType)32;
 break;
 case 33:
-tmp = (RewardType)33;
+type = (RewardType)33;
 break;
 case 34:
-tmp = (RewardType)34;
+type = (RewardType)34;
 break;
 case 40:
-tmp = (RewardType)40;
+type = (RewardType)40;
 break;
 case 41:
-tmp = (RewardType)41;
+type = (RewardType)41;
 break;
 case 42:
-tmp = (RewardType)42;
+type = (RewardType)42;
 break;
 case 43:
-tmp = (RewardType)43;
+type = (RewardType)43;
 break;
 default:
-source.ThrowEnumException(typeof(RewardType), num8);
+source.ThrowEnumException(typeof(RewardType), typeValue);
 break;
 }
-obj.type = tmp;
+obj.type = type;
 break;
 }
 // long value = 5 (Read)
@@ -390,9 +390,9 @@ if(obj==null)
 obj = new MailInfo();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
-long tmp;
-tmp = source.ReadInt64();
-obj.value = tmp;
+long value;
+value = source.ReadInt64();
+obj.value = value;
 break;
 }
 // long date = 6 (Read)
@@ -403,9 +403,9 @@ if(obj==null)
 obj = new MailInfo();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
-long tmp;
-tmp = source.ReadInt64();
-obj.date = tmp;
+long date;
+date = source.ReadInt64();
+obj.date = date;
 break;
 }
 // bool isNewMail = 7 (Read)
@@ -416,9 +416,9 @@ if(obj==null)
 obj = new MailInfo();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
-bool tmp;
-tmp = source.ReadBoolean();
-obj.isNewMail = tmp;
+bool isNewMail;
+isNewMail = source.ReadBoolean();
+obj.isNewMail = isNewMail;
 break;
 }
 }

@@ -14,21 +14,21 @@ private static void Write(blame_messages.MaterialInfo obj, ProtoBuf.ProtoWriter 
       }
       // material_index
       {
-      long value_val = (long)o.material_index;
+      long material_index = (long)o.material_index;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(material_index, dest);
       }
       // value
       {
-      long value_val = (long)o.value;
+      long value = (long)o.value;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(value, dest);
       }
       // remain
       {
-      long value_val = (long)o.remain;
+      long remain = (long)o.remain;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(remain, dest);
       }
       // Fields kept from an earlier read that this model did not recognise are written back after
       // the known ones, so a round trip through this server does not drop them.
@@ -51,37 +51,37 @@ private static blame_messages.MaterialInfo Read(blame_messages.MaterialInfo obj,
           // The object is created lazily on the first field so a caller-supplied instance is
           // filled in place; NoteObject registers it with the reader before any of its fields are
           // set.
-          if (obj == null) { blame_messages.MaterialInfo _x = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          long t = source.ReadInt64();
-          ((blame_messages.MaterialInfo)(obj)).material_index = t;
+          if (obj == null) { blame_messages.MaterialInfo created = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          long material_index = source.ReadInt64();
+          ((blame_messages.MaterialInfo)(obj)).material_index = material_index;
           continue;
           }
           case 2:
           {
-          if (obj == null) { blame_messages.MaterialInfo _x = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          long t = source.ReadInt64();
-          ((blame_messages.MaterialInfo)(obj)).value = t;
+          if (obj == null) { blame_messages.MaterialInfo created = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          long value = source.ReadInt64();
+          ((blame_messages.MaterialInfo)(obj)).value = value;
           continue;
           }
           case 3:
           {
-          if (obj == null) { blame_messages.MaterialInfo _x = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          long t = source.ReadInt64();
-          ((blame_messages.MaterialInfo)(obj)).remain = t;
+          if (obj == null) { blame_messages.MaterialInfo created = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          long remain = source.ReadInt64();
+          ((blame_messages.MaterialInfo)(obj)).remain = remain;
           continue;
           }
           // Unrecognised field numbers are stored as extension data rather than skipped, which is
           // what lets the writer emit them again.
           default:
           {
-          if (obj == null) { blame_messages.MaterialInfo _x = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
+          if (obj == null) { blame_messages.MaterialInfo created = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
           continue;
           }
       }
       // An empty message with no fields still yields a fresh instance with default values, never
       // null.
-      if (obj == null) { blame_messages.MaterialInfo _x = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
+      if (obj == null) { blame_messages.MaterialInfo created = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
       return (blame_messages.MaterialInfo)obj;
 
 }
@@ -146,21 +146,21 @@ private static void Write(blame_messages.MissionInfo obj, ProtoBuf.ProtoWriter d
       }
       // index
       {
-      long value_val = (long)o.index;
+      long index = (long)o.index;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(index, dest);
       }
       // count
       {
-      long value_val = (long)o.count;
+      long count = (long)o.count;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(count, dest);
       }
       // is_reward
       {
-      bool value_val = (bool)o.is_reward;
+      bool is_reward = (bool)o.is_reward;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteBoolean(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteBoolean(is_reward, dest);
       }
       // State is written only when stateSpecified is set, so an unset rating is absent on the wire
       // instead of being sent as PERFECT (0).
@@ -168,9 +168,9 @@ private static void Write(blame_messages.MissionInfo obj, ProtoBuf.ProtoWriter d
       {
           // state
           {
-          blame_messages.MISSION_CLEAR_STATE value_active = (blame_messages.MISSION_CLEAR_STATE)(o.state);
+          blame_messages.MISSION_CLEAR_STATE state = (blame_messages.MISSION_CLEAR_STATE)(o.state);
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(0), dest);
-            switch (value_active)
+            switch (state)
             {
             case blame_messages.MISSION_CLEAR_STATE.PERFECT:
               ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -182,7 +182,7 @@ private static void Write(blame_messages.MissionInfo obj, ProtoBuf.ProtoWriter d
               ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
             default:
-              ProtoBuf.ProtoWriter.ThrowEnumException(dest, value_active);
+              ProtoBuf.ProtoWriter.ThrowEnumException(dest, state);
               break;
             }
 
@@ -198,63 +198,63 @@ private static blame_messages.MissionInfo Read(blame_messages.MissionInfo obj, P
 
       // Holds the decoded rating until it is assigned; the default is never stored, because an
       // unknown raw value throws before the assignment.
-      blame_messages.MISSION_CLEAR_STATE state_s_val = default(blame_messages.MISSION_CLEAR_STATE);
+      blame_messages.MISSION_CLEAR_STATE state = default(blame_messages.MISSION_CLEAR_STATE);
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
       switch (num)
       {
           case 1:
           {
-          if (obj == null) { blame_messages.MissionInfo _x = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          long t = source.ReadInt64();
-          ((blame_messages.MissionInfo)(obj)).index = t;
+          if (obj == null) { blame_messages.MissionInfo created = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          long index = source.ReadInt64();
+          ((blame_messages.MissionInfo)(obj)).index = index;
           continue;
           }
           case 2:
           {
-          if (obj == null) { blame_messages.MissionInfo _x = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          long t = source.ReadInt64();
-          ((blame_messages.MissionInfo)(obj)).count = t;
+          if (obj == null) { blame_messages.MissionInfo created = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          long count = source.ReadInt64();
+          ((blame_messages.MissionInfo)(obj)).count = count;
           continue;
           }
           case 3:
           {
-          if (obj == null) { blame_messages.MissionInfo _x = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          bool t = source.ReadBoolean();
-          ((blame_messages.MissionInfo)(obj)).is_reward = t;
+          if (obj == null) { blame_messages.MissionInfo created = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          bool is_reward = source.ReadBoolean();
+          ((blame_messages.MissionInfo)(obj)).is_reward = is_reward;
           continue;
           }
           case 4:
           {
-          if (obj == null) { blame_messages.MissionInfo _x = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
+          if (obj == null) { blame_messages.MissionInfo created = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           int state_raw = source.ReadInt32();
           switch (state_raw)
           {
           case 0:
-            state_s_val = blame_messages.MISSION_CLEAR_STATE.PERFECT;
+            state = blame_messages.MISSION_CLEAR_STATE.PERFECT;
             break;
           case 1:
-            state_s_val = blame_messages.MISSION_CLEAR_STATE.GOOD;
+            state = blame_messages.MISSION_CLEAR_STATE.GOOD;
             break;
           case 2:
-            state_s_val = blame_messages.MISSION_CLEAR_STATE.BAD;
+            state = blame_messages.MISSION_CLEAR_STATE.BAD;
             break;
           default:
             source.ThrowEnumException(typeof(blame_messages.MISSION_CLEAR_STATE), state_raw);
             break;
           }
-          ((blame_messages.MissionInfo)(obj)).state = (blame_messages.MISSION_CLEAR_STATE)(state_s_val);
+          ((blame_messages.MissionInfo)(obj)).state = (blame_messages.MISSION_CLEAR_STATE)(state);
           ((blame_messages.MissionInfo)(obj)).stateSpecified = true;
           continue;
           }
           default:
           {
-          if (obj == null) { blame_messages.MissionInfo _x = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
+          if (obj == null) { blame_messages.MissionInfo created = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
           continue;
           }
       }
-      if (obj == null) { blame_messages.MissionInfo _x = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
+      if (obj == null) { blame_messages.MissionInfo created = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
       return (blame_messages.MissionInfo)obj;
 
 }
@@ -481,29 +481,29 @@ private static void Write(blame_messages.MultiMemberInfo obj, ProtoBuf.ProtoWrit
       }
       // position
       {
-      long value_val = (long)o.position;
+      long position = (long)o.position;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(position, dest);
       }
       // name
       {
-      string value_val = (string)o.name;
+      string name = (string)o.name;
       // A null name is omitted entirely; on reading, an absent field leaves name at whatever the
       // instance already held.
-      if (value_val != null)
+      if (name != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(2), dest);
-        ProtoBuf.ProtoWriter.WriteString(value_val, dest);
+        ProtoBuf.ProtoWriter.WriteString(name, dest);
       }
 
       }
       // attrclass
       {
-      blame_messages.CharacterClass value_val = (blame_messages.CharacterClass)(o.attrclass);
+      blame_messages.CharacterClass attrclass = (blame_messages.CharacterClass)(o.attrclass);
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
         // CharacterClass starts at 1, so the enum default of 0 has no wire value and writing an
         // unset class throws here rather than emitting a zero.
-        switch (value_val)
+        switch (attrclass)
         {
         case blame_messages.CharacterClass.WARRIOR:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -515,16 +515,16 @@ private static void Write(blame_messages.MultiMemberInfo obj, ProtoBuf.ProtoWrit
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, value_val);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, attrclass);
           break;
         }
 
       }
       // level
       {
-      long value_val = (long)o.level;
+      long level = (long)o.level;
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(level, dest);
       }
       // A null list writes nothing, and an empty list also writes nothing, so the reader cannot
       // tell the two apart.
@@ -532,20 +532,20 @@ private static void Write(blame_messages.MultiMemberInfo obj, ProtoBuf.ProtoWrit
       {
         // items
         {
-        var __pbn__items = o.items;
-        if (__pbn__items != null)
+        var items = o.items;
+        if (items != null)
         {
           ProtoBuf.SubItemToken token;
-          var __pbn__items_items = (System.Collections.IEnumerable)__pbn__items;
-          foreach (blame_messages.ItemInfo elem2 in __pbn__items_items)
+          var items_enumerable = (System.Collections.IEnumerable)items;
+          foreach (blame_messages.ItemInfo item in items_enumerable)
           {
             // Each item is its own length-delimited field 5 entry; repeated items are not packed,
             // since sub-messages cannot be.
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)(2), dest);
             // StartSubItem and EndSubItem must pair around the nested write so the length prefix
             // is filled in; an exception between them leaves the writer unusable.
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)elem2, dest);
-Write(elem2, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+Write(item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
@@ -556,16 +556,16 @@ Write(elem2, dest);
       {
         // skills
         {
-        var __pbn__skills = o.skills;
-        if (__pbn__skills != null)
+        var skills = o.skills;
+        if (skills != null)
         {
           ProtoBuf.SubItemToken token;
-          var __pbn__skills_items = (System.Collections.IEnumerable)__pbn__skills;
-          foreach (blame_messages.SkillInfo elem2 in __pbn__skills_items)
+          var skills_enumerable = (System.Collections.IEnumerable)skills;
+          foreach (blame_messages.SkillInfo skill in skills_enumerable)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)(2), dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)elem2, dest);
-Write(elem2, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem((object)skill, dest);
+Write(skill, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
@@ -574,15 +574,15 @@ Write(elem2, dest);
       }
       // is_order
       {
-      bool value_val = (bool)o.is_order;
+      bool is_order = (bool)o.is_order;
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteBoolean(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteBoolean(is_order, dest);
       }
       // is_public
       {
-      bool value_val = (bool)o.is_public;
+      bool is_public = (bool)o.is_public;
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteBoolean(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteBoolean(is_public, dest);
       }
       // The PvP score and rank are sent only when their Specified flags are set, so a zero score
       // and an absent score stay distinct.
@@ -590,9 +590,9 @@ Write(elem2, dest);
       {
           // pvp_win_score
           {
-          long value_val = (long)o.pvp_win_score;
+          long pvp_win_score = (long)o.pvp_win_score;
           ProtoBuf.ProtoWriter.WriteFieldHeader(9, (ProtoBuf.WireType)(0), dest);
-          ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+          ProtoBuf.ProtoWriter.WriteInt64(pvp_win_score, dest);
           }
 
       }
@@ -600,9 +600,9 @@ Write(elem2, dest);
       {
           // pvp_rank
           {
-          long value_val = (long)o.pvp_rank;
+          long pvp_rank = (long)o.pvp_rank;
           ProtoBuf.ProtoWriter.WriteFieldHeader(10, (ProtoBuf.WireType)(0), dest);
-          ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+          ProtoBuf.ProtoWriter.WriteInt64(pvp_rank, dest);
           }
 
       }
@@ -613,70 +613,70 @@ Write(elem2, dest);
 private static blame_messages.MultiMemberInfo Read(blame_messages.MultiMemberInfo obj, ProtoBuf.ProtoReader source)
 {
 
-      blame_messages.CharacterClass attrclass_s_val = default(blame_messages.CharacterClass);
-      blame_messages.ItemInfo item_i;
+      blame_messages.CharacterClass attrclass = default(blame_messages.CharacterClass);
+      blame_messages.ItemInfo item;
       ProtoBuf.SubItemToken token;
-      System.Collections.Generic.List<blame_messages.ItemInfo> list_items;
-      blame_messages.SkillInfo skill_i;
-      System.Collections.Generic.List<blame_messages.SkillInfo> list_skills;
+      System.Collections.Generic.List<blame_messages.ItemInfo> items;
+      blame_messages.SkillInfo skill;
+      System.Collections.Generic.List<blame_messages.SkillInfo> skills;
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
       switch (num)
       {
           case 1:
           {
-          if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          long t = source.ReadInt64();
-          ((blame_messages.MultiMemberInfo)(obj)).position = t;
+          if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          long position = source.ReadInt64();
+          ((blame_messages.MultiMemberInfo)(obj)).position = position;
           continue;
           }
           case 2:
           {
-          if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          string t = source.ReadString();
-          if (t != null) ((blame_messages.MultiMemberInfo)(obj)).name = t;
+          if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          string name = source.ReadString();
+          if (name != null) ((blame_messages.MultiMemberInfo)(obj)).name = name;
           continue;
           }
           case 3:
           {
-          if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
+          if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           int attrclass_raw = source.ReadInt32();
           // A raw 0 is rejected just like any other unknown class, matching the writer, which
           // never emits 0.
           switch (attrclass_raw)
           {
           case 1:
-            attrclass_s_val = blame_messages.CharacterClass.WARRIOR;
+            attrclass = blame_messages.CharacterClass.WARRIOR;
             break;
           case 2:
-            attrclass_s_val = blame_messages.CharacterClass.WIZARD;
+            attrclass = blame_messages.CharacterClass.WIZARD;
             break;
           case 3:
-            attrclass_s_val = blame_messages.CharacterClass.PRIEST;
+            attrclass = blame_messages.CharacterClass.PRIEST;
             break;
           default:
             source.ThrowEnumException(typeof(blame_messages.CharacterClass), attrclass_raw);
             break;
           }
-          ((blame_messages.MultiMemberInfo)(obj)).attrclass = (blame_messages.CharacterClass)(attrclass_s_val);
+          ((blame_messages.MultiMemberInfo)(obj)).attrclass = (blame_messages.CharacterClass)(attrclass);
           continue;
           }
           case 4:
           {
-          if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          long t = source.ReadInt64();
-          ((blame_messages.MultiMemberInfo)(obj)).level = t;
+          if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          long level = source.ReadInt64();
+          ((blame_messages.MultiMemberInfo)(obj)).level = level;
           continue;
           }
           case 5:
           {
-          if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
+          if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           // Items are appended to the existing list, so reading into an object that already has
           // items merges rather than replaces them.
-          list_items = ((blame_messages.MultiMemberInfo)(obj)).items;
+          items = ((blame_messages.MultiMemberInfo)(obj)).items;
           // The new list is only a local; unless it is stored on the object it is discarded once
           // this field is done.
-          if (list_items == null) list_items = new System.Collections.Generic.List<blame_messages.ItemInfo>();
+          if (items == null) items = new System.Collections.Generic.List<blame_messages.ItemInfo>();
           // Consecutive entries with the same field number are consumed in this loop; a later,
           // non-adjacent run re-enters the case and appends again.
           int read = source.FieldNumber;
@@ -684,67 +684,67 @@ private static blame_messages.MultiMemberInfo Read(blame_messages.MultiMemberInf
           {
             token = ProtoBuf.ProtoReader.StartSubItem(source);
             // A null target makes the nested reader always build a fresh ItemInfo for each entry.
-            item_i = (global::blame_messages.ItemInfo)Read((global::blame_messages.ItemInfo)null, source);
+            item = (global::blame_messages.ItemInfo)Read((global::blame_messages.ItemInfo)null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            list_items.Add(item_i);
+            items.Add(item);
           } while (source.TryReadFieldHeader(read));
           continue;
           }
           case 6:
           {
-          if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          list_skills = ((blame_messages.MultiMemberInfo)(obj)).skills;
+          if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          skills = ((blame_messages.MultiMemberInfo)(obj)).skills;
           // As with items, a new skills list is only held locally and the entries are appended to
           // it.
-          if (list_skills == null) list_skills = new System.Collections.Generic.List<blame_messages.SkillInfo>();
+          if (skills == null) skills = new System.Collections.Generic.List<blame_messages.SkillInfo>();
           int read = source.FieldNumber;
           do
           {
             token = ProtoBuf.ProtoReader.StartSubItem(source);
-            skill_i = (global::blame_messages.SkillInfo)Read((global::blame_messages.SkillInfo)null, source);
+            skill = (global::blame_messages.SkillInfo)Read((global::blame_messages.SkillInfo)null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            list_skills.Add(skill_i);
+            skills.Add(skill);
           } while (source.TryReadFieldHeader(read));
           continue;
           }
           case 7:
           {
-          if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          bool t = source.ReadBoolean();
-          ((blame_messages.MultiMemberInfo)(obj)).is_order = t;
+          if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          bool is_order = source.ReadBoolean();
+          ((blame_messages.MultiMemberInfo)(obj)).is_order = is_order;
           continue;
           }
           case 8:
           {
-          if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          bool t = source.ReadBoolean();
-          ((blame_messages.MultiMemberInfo)(obj)).is_public = t;
+          if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          bool is_public = source.ReadBoolean();
+          ((blame_messages.MultiMemberInfo)(obj)).is_public = is_public;
           continue;
           }
           case 9:
           {
-          if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          long t = source.ReadInt64();
-          ((blame_messages.MultiMemberInfo)(obj)).pvp_win_score = t;
+          if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          long pvp_win_score = source.ReadInt64();
+          ((blame_messages.MultiMemberInfo)(obj)).pvp_win_score = pvp_win_score;
           ((blame_messages.MultiMemberInfo)(obj)).pvp_win_scoreSpecified = true;
           continue;
           }
           case 10:
           {
-          if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
-          long t = source.ReadInt64();
-          ((blame_messages.MultiMemberInfo)(obj)).pvp_rank = t;
+          if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
+          long pvp_rank = source.ReadInt64();
+          ((blame_messages.MultiMemberInfo)(obj)).pvp_rank = pvp_rank;
           ((blame_messages.MultiMemberInfo)(obj)).pvp_rankSpecified = true;
           continue;
           }
           default:
           {
-          if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
+          if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
           continue;
           }
       }
-      if (obj == null) { blame_messages.MultiMemberInfo _x = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(_x, source); obj = _x; }
+      if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
       return (blame_messages.MultiMemberInfo)obj;
 
 }
@@ -812,15 +812,15 @@ private static void Write(blame_messages.MultiNpcInfo obj, ProtoBuf.ProtoWriter 
       }
       // object_id
       {
-      long value_val = (long)o.object_id;
+      long object_id = (long)o.object_id;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(object_id, dest);
       }
       // uid
       {
-      long value_val = (long)o.uid;
+      long uid = (long)o.uid;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(0), dest);
-      ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(uid, dest);
       }
       // hp, stun and start_pos are each optional: hp and stun depend on their Specified flags,
       // start_pos on being non-null, so unset values do not appear on the wire.
@@ -828,9 +828,9 @@ private static void Write(blame_messages.MultiNpcInfo obj, ProtoBuf.ProtoWriter 
       {
           // hp
           {
-          long value_val = (long)o.hp;
+          long hp = (long)o.hp;
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
-          ProtoBuf.ProtoWriter.WriteInt64(value_val, dest);
+          ProtoBuf.ProtoWriter.WriteInt64(hp, dest);
           }
 
       }
@@ -840,16 +840,16 @@ private static void Write(blame_messages.MultiNpcInfo obj, ProtoBuf.ProtoWriter 
       {
         // buffs
         {
-        var __pbn__buffs = o.buffs;
-        if (__pbn__buffs != null)
+        var buffs = o.buffs;
+        if (buffs != null)
         {
           ProtoBuf.SubItemToken token;
-          var __pbn__buffs_items = (System.Collections.IEnumerable)__pbn__buffs;
-          foreach (blame_messages.BuffInfo elem2 in __pbn__buffs_items)
+          var buffs_enumerable = (System.Collections.IEnumerable)buffs;
+          foreach (blame_messages.BuffInfo buff in buffs_enumerable)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(2), dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)elem2, dest);
-Write(elem2, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem((object)buff, dest);
+Write(buff, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
@@ -860,9 +860,9 @@ Write(elem2, dest);
       {
           // stun
           {
-          bool value_val = (bool)o.stun;
+          bool stun = (bool)o.stun;
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)(0), dest);
-          ProtoBuf.ProtoWriter.WriteBoolean(value_val, dest);
+          ProtoBuf.ProtoWriter.WriteBoolean(stun, dest);
           }
 
       }
@@ -870,13 +870,13 @@ Write(elem2, dest);
       {
       // start_pos is a single nested message rather than a list; it is written once under field 6
       // and wrapped in its own length prefix.
-      var __pbn__start_pos = o.start_pos;
-      if (__pbn__start_pos != null)
+      var start_pos = o.start_pos;
+      if (start_pos != null)
       {
         ProtoBuf.SubItemToken token;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)(2), dest);
-        token = ProtoBuf.ProtoWriter.StartSubItem((object)__pbn__start_pos, dest);
-Write(__pbn__start_pos, dest);
+        token = ProtoBuf.ProtoWriter.StartSubItem((object)start_pos, dest);
+Write(start_pos, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
 

@@ -50,20 +50,20 @@ public sealed partial class AlvoTra : TypeModel
                         // entries while the next header is also field 4, so a run of consecutive
                         // buffs is read in one pass. A field-4 entry separated by other fields is
                         // handled on a later pass through this case.
-                        int num3 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             System.Collections.Generic.List<blame_messages.BuffInfo> _temp9 = list2;
                             // The buff is a length-delimited nested message. The token bounds the
                             // reader to that length so Read for BuffInfo cannot run past it into
                             // the parent's fields.
-                            ProtoBuf.SubItemToken subToken11 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // A null instance is passed, so every entry becomes a fresh BuffInfo
                             // rather than merging into an earlier one.
-                            blame_messages.BuffInfo value11 = Read((blame_messages.BuffInfo)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(subToken11, source);
-                            _temp9.Add(value11);
-                        } while (source.TryReadFieldHeader(num3));
+                            blame_messages.BuffInfo buff = Read((blame_messages.BuffInfo)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            _temp9.Add(buff);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 5:
@@ -77,15 +77,15 @@ public sealed partial class AlvoTra : TypeModel
                 case 6:
                     {
                         if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.MultiNpcInfo(), source); }
-                        ProtoBuf.SubItemToken subToken22 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The existing start_pos is passed in, so a repeated field 6 merges into
                         // the same Vec3 instead of replacing it, in the usual protobuf way for
                         // embedded messages.
-                        blame_messages.Vec3 value22 = Read(obj.start_pos, source);
-                        ProtoBuf.ProtoReader.EndSubItem(subToken22, source);
+                        blame_messages.Vec3 startPos = Read(obj.start_pos, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // The value is assigned only when the nested read produced an object, so a
                         // null result never clears a value already present.
-                        if (value22 != null) { obj.start_pos = value22; }
+                        if (startPos != null) { obj.start_pos = startPos; }
                         break;
                     }
                 default:
@@ -116,42 +116,42 @@ public sealed partial class AlvoTra : TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MultiPcInfo), obj.GetType());
         }
-        long num1 = obj.object_id;
+        long objectId = obj.object_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
-        string str2 = obj.name;
-        if (str2 != null)
+        ProtoBuf.ProtoWriter.WriteInt64(objectId, dest);
+        string name = obj.name;
+        if (name != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(str2, dest);
+            ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
-        blame_messages.Vec3 val3 = obj.start_pos;
-        if (val3 != null)
+        blame_messages.Vec3 startPos = obj.start_pos;
+        if (startPos != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             // The nested message is written length-prefixed. StartSubItem and EndSubItem must stay
             // paired, or the enclosing length becomes wrong and the reader loses its place in the
             // stream.
-            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(val3, dest);
-            Write(val3, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(startPos, dest);
+            Write(startPos, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        long num4 = obj.hp;
+        long hp = obj.hp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
-        long num5 = obj.max_hp;
+        ProtoBuf.ProtoWriter.WriteInt64(hp, dest);
+        long maxHp = obj.max_hp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num5, dest);
-        long num6 = obj.stance;
+        ProtoBuf.ProtoWriter.WriteInt64(maxHp, dest);
+        long stance = obj.stance;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num6, dest);
-        blame_messages.WalletInfo val7 = obj.wallet;
-        if (val7 != null)
+        ProtoBuf.ProtoWriter.WriteInt64(stance, dest);
+        blame_messages.WalletInfo wallet = obj.wallet;
+        if (wallet != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoWriter.StartSubItem(val7, dest);
-            Write(val7, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(wallet, dest);
+            Write(wallet, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Unknown fields kept by Read are written last, after the known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -176,19 +176,19 @@ public sealed partial class AlvoTra : TypeModel
                 case 2:
                     {
                         if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.MultiPcInfo(), source); }
-                        string str2 = source.ReadString();
+                        string name = source.ReadString();
                         // A null string leaves any existing name untouched.
-                        if (str2 != null) { obj.name = str2; }
+                        if (name != null) { obj.name = name; }
                         break;
                     }
                 case 3:
                     {
                         if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.MultiPcInfo(), source); }
-                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The current start_pos is passed so a repeated field merges into it.
-                        blame_messages.Vec3 val3 = Read(obj.start_pos, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                        if (val3 != null) { obj.start_pos = val3; }
+                        blame_messages.Vec3 startPos = Read(obj.start_pos, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (startPos != null) { obj.start_pos = startPos; }
                         break;
                     }
                 case 4:
@@ -212,12 +212,12 @@ public sealed partial class AlvoTra : TypeModel
                 case 7:
                     {
                         if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.MultiPcInfo(), source); }
-                        ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The current wallet is passed in, so its existing contents are merged
                         // with the incoming data.
-                        blame_messages.WalletInfo val8 = Read(obj.wallet, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token7, source);
-                        if (val8 != null) { obj.wallet = val8; }
+                        blame_messages.WalletInfo wallet = Read(obj.wallet, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (wallet != null) { obj.wallet = wallet; }
                         break;
                     }
                 default:
@@ -240,17 +240,17 @@ public sealed partial class AlvoTra : TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MultiSelfInfo), obj.GetType());
         }
-        long num1 = obj.id;
+        long id = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(id, dest);
         // CharacterInfo goes through its own Write overload inside a length-delimited sub-item.
-        blame_messages.CharacterInfo val2 = obj.info;
-        if (val2 != null)
+        blame_messages.CharacterInfo info = obj.info;
+        if (info != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(val2, dest);
-            Write(val2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info, dest);
+            Write(info, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -273,12 +273,12 @@ public sealed partial class AlvoTra : TypeModel
                 case 2:
                     {
                         if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.MultiSelfInfo(), source); }
-                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The existing info is passed so that a repeated field 2 merges into it
                         // instead of replacing it.
-                        blame_messages.CharacterInfo val3 = Read(obj.info, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                        if (val3 != null) { obj.info = val3; }
+                        blame_messages.CharacterInfo info = Read(obj.info, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (info != null) { obj.info = info; }
                         break;
                     }
                 default:
@@ -302,15 +302,15 @@ public sealed partial class AlvoTra : TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MyShopInfo), obj.GetType());
         }
-        long num1 = obj.code;
+        long code = obj.code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
-        long num2 = obj.level;
+        ProtoBuf.ProtoWriter.WriteInt64(code, dest);
+        long level = obj.level;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
-        long num3 = obj.start_time;
+        ProtoBuf.ProtoWriter.WriteInt64(level, dest);
+        long startTime = obj.start_time;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(startTime, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -362,12 +362,12 @@ public sealed partial class AlvoTra : TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.NewInfo), obj.GetType());
         }
-        bool flag1 = obj.new_mail;
+        bool newMail = obj.new_mail;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(flag1, dest);
-        bool flag2 = obj.new_friend_mail;
+        ProtoBuf.ProtoWriter.WriteBoolean(newMail, dest);
+        bool newFriendMail = obj.new_friend_mail;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(flag2, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(newFriendMail, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -413,15 +413,15 @@ public sealed partial class AlvoTra : TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.Node), obj.GetType());
         }
-        long num1 = obj.active;
+        long active = obj.active;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
-        long num2 = obj.complete;
+        ProtoBuf.ProtoWriter.WriteInt64(active, dest);
+        long complete = obj.complete;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
-        long num3 = obj.action_number;
+        ProtoBuf.ProtoWriter.WriteInt64(complete, dest);
+        long actionNumber = obj.action_number;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(actionNumber, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>

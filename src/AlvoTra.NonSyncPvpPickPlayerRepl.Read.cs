@@ -31,11 +31,11 @@ sealed public partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     // an instance through the check after the loop.
                     if(instance == null)
                     {
-                        global::blame_messages.NonSyncPvpPickPlayerRepl _NonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
+                        global::blame_messages.NonSyncPvpPickPlayerRepl nonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
 // Registers the new object with the reader before any nested data is read. This keeps the reader's
 // object tracking in step with the order in which objects are created.
-ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
-                        instance = _NonSyncPvpPickPlayerRepl;
+ProtoReader.NoteObject(nonSyncPvpPickPlayerRepl, source);
+                        instance = nonSyncPvpPickPlayerRepl;
                     }
                     // The raw integer is read first, so an unlisted number can be reported with
                     // its exact value.
@@ -296,9 +296,9 @@ ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
                 {
                     if(instance == null)
                     {
-                        global::blame_messages.NonSyncPvpPickPlayerRepl _NonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
-ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
-                        instance = _NonSyncPvpPickPlayerRepl;
+                        global::blame_messages.NonSyncPvpPickPlayerRepl nonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
+ProtoReader.NoteObject(nonSyncPvpPickPlayerRepl, source);
+                        instance = nonSyncPvpPickPlayerRepl;
                     }
                     // The opponent's character is length-prefixed. StartSubItem limits reading to
                     // that length, and EndSubItem checks that the nested reader stopped exactly at
@@ -320,16 +320,16 @@ ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
                 {
                     if(instance == null)
                     {
-                        global::blame_messages.NonSyncPvpPickPlayerRepl _NonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
-ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
-                        instance = _NonSyncPvpPickPlayerRepl;
+                        global::blame_messages.NonSyncPvpPickPlayerRepl nonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
+ProtoReader.NoteObject(nonSyncPvpPickPlayerRepl, source);
+                        instance = nonSyncPvpPickPlayerRepl;
                     }
                     // New pets are appended to any pets already on the message. They are not
                     // replaced.
-                    var tmppvp_player_pets = instance.pvp_player_pets;
-                    if(tmppvp_player_pets == null)
+                    var pvpPlayerPets = instance.pvp_player_pets;
+                    if(pvpPlayerPets == null)
                     {
-                        tmppvp_player_pets = new System.Collections.Generic.List<global::blame_messages.PetInfo>();
+                        pvpPlayerPets = new System.Collections.Generic.List<global::blame_messages.PetInfo>();
                     }
                     // The current field number is kept so that consecutive pet entries with the
                     // same tag can be read in one pass.
@@ -344,7 +344,7 @@ ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
                         // into an earlier one.
                         global::blame_messages.PetInfo pet = Read((global::blame_messages.PetInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        tmppvp_player_pets.Add(pet);
+                        pvpPlayerPets.Add(pet);
                     } while(source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
@@ -352,15 +352,15 @@ ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
                 {
                     if(instance == null)
                     {
-                        global::blame_messages.NonSyncPvpPickPlayerRepl _NonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
-ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
-                        instance = _NonSyncPvpPickPlayerRepl;
+                        global::blame_messages.NonSyncPvpPickPlayerRepl nonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
+ProtoReader.NoteObject(nonSyncPvpPickPlayerRepl, source);
+                        instance = nonSyncPvpPickPlayerRepl;
                     }
                     // Skills follow the same accumulate-and-append rule as pets.
-                    var tmppvp_player_skills = instance.pvp_player_skills;
-                    if(tmppvp_player_skills == null)
+                    var pvpPlayerSkills = instance.pvp_player_skills;
+                    if(pvpPlayerSkills == null)
                     {
-                        tmppvp_player_skills = new System.Collections.Generic.List<global::blame_messages.SkillInfo>();
+                        pvpPlayerSkills = new System.Collections.Generic.List<global::blame_messages.SkillInfo>();
                     }
                     // Consecutive skill entries under field 4 are consumed together, in wire
                     // order.
@@ -372,7 +372,7 @@ ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
                         // on the wire.
                         global::blame_messages.SkillInfo skill = Read((global::blame_messages.SkillInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        tmppvp_player_skills.Add(skill);
+                        pvpPlayerSkills.Add(skill);
                     } while(source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
@@ -380,9 +380,9 @@ ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
                 {
                     if(instance == null)
                     {
-                        global::blame_messages.NonSyncPvpPickPlayerRepl _NonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
-ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
-                        instance = _NonSyncPvpPickPlayerRepl;
+                        global::blame_messages.NonSyncPvpPickPlayerRepl nonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
+ProtoReader.NoteObject(nonSyncPvpPickPlayerRepl, source);
+                        instance = nonSyncPvpPickPlayerRepl;
                     }
                     // total_cash is a 64-bit varint. A value such as 300 arrives as the two bytes
                     // 0xAC 0x02.
@@ -396,9 +396,9 @@ ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
                 {
                     if(instance == null)
                     {
-                        global::blame_messages.NonSyncPvpPickPlayerRepl _NonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
-ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
-                        instance = _NonSyncPvpPickPlayerRepl;
+                        global::blame_messages.NonSyncPvpPickPlayerRepl nonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
+ProtoReader.NoteObject(nonSyncPvpPickPlayerRepl, source);
+                        instance = nonSyncPvpPickPlayerRepl;
                     }
                     // Unknown field numbers are stored with the message instead of being dropped,
                     // so they can be written out again unchanged.
@@ -411,9 +411,9 @@ ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
         // default values.
         if(instance == null)
         {
-            global::blame_messages.NonSyncPvpPickPlayerRepl _NonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
-ProtoReader.NoteObject(_NonSyncPvpPickPlayerRepl, source);
-            instance = _NonSyncPvpPickPlayerRepl;
+            global::blame_messages.NonSyncPvpPickPlayerRepl nonSyncPvpPickPlayerRepl = new global::blame_messages.NonSyncPvpPickPlayerRepl();
+ProtoReader.NoteObject(nonSyncPvpPickPlayerRepl, source);
+            instance = nonSyncPvpPickPlayerRepl;
         }
         // The returned message is either the instance the caller supplied or the one created
         // during this read.

@@ -20,7 +20,7 @@
             }
             // The error code is read once into a local, so the value the switch tests is the same
             // value that gets written.
-            blame_messages.ErrorCode tmp = instance.error_code;
+            blame_messages.ErrorCode errorCode = instance.error_code;
             // The header for field 1 is written before the switch picks a value. If the default
             // branch throws, dest already holds a header with no value, so the writer must be
             // dropped after that exception.
@@ -29,7 +29,7 @@
             // change the bytes. The wire numbers leave gaps, for example 22, 24, 29 and 30 are
             // never produced. A new enum member needs its own case here, or it reaches the default
             // branch and throws.
-            switch (tmp) {
+            switch (errorCode) {
                 case blame_messages.ErrorCode.OK_CODE:
                     // OK_CODE is still written with an explicit 0, so field 1 is present on the
                     // wire even for success.
@@ -753,42 +753,42 @@
                     // Any value with no case, such as an integer cast to ErrorCode that names no
                     // member, ends serialization with an exception. It is never written as its raw
                     // integer.
-                    ProtoWriter.ThrowEnumException(dest, tmp);
+                    ProtoWriter.ThrowEnumException(dest, errorCode);
                     break;
             }
             // Field 2 is optional. When the opponent is null, the field is left out entirely and
             // no empty message is written.
-            blame_messages.CharacterInfo tmp0 = instance.pvp_player;
-            if ((tmp0 != null)) {
+            blame_messages.CharacterInfo pvpPlayer = instance.pvp_player;
+            if ((pvpPlayer != null)) {
                 // WireType.String is the length-delimited wire type, which nested messages need.
                 // StartSubItem and EndSubItem must stay paired around the nested Write so that the
                 // length prefix matches the bytes written in between.
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(tmp0, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(pvpPlayer, dest);
                 // This calls the CharacterInfo overload of Write. C# overload resolution picks it
-                // from the static type of tmp0.
-                Write(tmp0, dest);
+                // from the static type of pvpPlayer.
+                Write(pvpPlayer, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
             // A null list and an empty list produce the same bytes, since neither writes any field
             // 3 entries. A reader cannot tell the two apart.
             if ((instance.pvp_player_pets != null)) {
-                System.Collections.Generic.List<blame_messages.PetInfo> tmp1 = instance.pvp_player_pets;
+                System.Collections.Generic.List<blame_messages.PetInfo> pvpPlayerPets = instance.pvp_player_pets;
                 // The List<T> enumerator is a struct, which is why it is disposed explicitly in
                 // the finally block and not through a using statement. If the list is changed
                 // while this loop runs, MoveNext throws InvalidOperationException.
-                System.Collections.Generic.List<blame_messages.PetInfo>.Enumerator enumerator = tmp1.GetEnumerator();
+                System.Collections.Generic.List<blame_messages.PetInfo>.Enumerator enumerator = pvpPlayerPets.GetEnumerator();
                 try {
                     for (; enumerator.MoveNext(); ) {
-                        blame_messages.PetInfo obj;
-                        obj = enumerator.Current;
+                        blame_messages.PetInfo pet;
+                        pet = enumerator.Current;
                         // A repeated field gets one header per element, so two pets give two field
                         // 3 entries, each with its own length prefix. A null element is passed to
                         // StartSubItem as it is, and this method does not check for that.
                         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                        SubItemToken token0 = ProtoWriter.StartSubItem(obj, dest);
-                        Write(obj, dest);
-                        ProtoWriter.EndSubItem(token0, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(pet, dest);
+                        Write(pet, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
                 finally  {
@@ -798,33 +798,33 @@
             // Skills follow the same rules as pets, but as field 4: null and empty both write
             // nothing, and each element gets its own length-delimited entry.
             if ((instance.pvp_player_skills != null)) {
-                System.Collections.Generic.List<blame_messages.SkillInfo> tmp2 = instance.pvp_player_skills;
-                System.Collections.Generic.List<blame_messages.SkillInfo>.Enumerator enumerator0 = tmp2.GetEnumerator();
+                System.Collections.Generic.List<blame_messages.SkillInfo> pvpPlayerSkills = instance.pvp_player_skills;
+                System.Collections.Generic.List<blame_messages.SkillInfo>.Enumerator enumerator = pvpPlayerSkills.GetEnumerator();
                 try {
-                    for (; enumerator0.MoveNext(); ) {
-                        blame_messages.SkillInfo obj0;
-                        obj0 = enumerator0.Current;
+                    for (; enumerator.MoveNext(); ) {
+                        blame_messages.SkillInfo skill;
+                        skill = enumerator.Current;
                         // Elements are written in list order. That order is only a convention for
                         // readers, because the wire format does not tie a meaning to it.
                         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                        SubItemToken token1 = ProtoWriter.StartSubItem(obj0, dest);
-                        Write(obj0, dest);
-                        ProtoWriter.EndSubItem(token1, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(skill, dest);
+                        Write(skill, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
                 finally  {
-                    ((System.IDisposable)enumerator0).Dispose();
+                    ((System.IDisposable)enumerator).Dispose();
                 }
             }
             // total_cash is written only when its Specified flag is set. This lets a real value of
             // 0 be sent, while an unset value is left out and the reader falls back to its own
             // default.
             if (instance.total_cashSpecified) {
-                long tmp3 = instance.total_cash;
+                long totalCash = instance.total_cash;
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 // The value is written as a plain varint, not zigzag-encoded. A negative amount
                 // therefore takes the full 10 bytes, while for example 1500 takes 2 bytes.
-                ProtoWriter.WriteInt64(tmp3, dest);
+                ProtoWriter.WriteInt64(totalCash, dest);
             }
             // Unknown fields kept from an earlier parse are written back last. Because of this, a
             // message that passes through this code with fields it does not know keeps them on the

@@ -6,13 +6,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // it is rejected instead of truncated.
         if (obj.GetType() != typeof(global::blame_messages.NonSyncPvpPickPlayerReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.NonSyncPvpPickPlayerReq), obj.GetType());
 
-        long val;
+        long character_uid;
 
-        val = obj.character_uid;
+        character_uid = obj.character_uid;
         
         // Field 1 is always written, even when zero, so the reader always sees the character id.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(character_uid, writer);
 
         string other_name;
         other_name = obj.other_name;
