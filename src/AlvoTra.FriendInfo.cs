@@ -16,9 +16,9 @@ public sealed partial class AlvoTra : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(FriendInfo), value.GetType());
 		}
-		long i = value.index;
+		long index = value.index;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(i, writer);
+		ProtoWriter.WriteInt64(index, writer);
 		string text = value.cname;
 		if (text != null)
 		{

@@ -24,9 +24,9 @@ public sealed partial class AlvoTra : TypeModel {
                 instance.error_code = (blame_messages.ErrorCode)num3;
             } else if (num2 == 2) {
                 if (instance == null) {
-                    blame_messages.FriendListRepl obj2 = new blame_messages.FriendListRepl();
-                    ProtoReader.NoteObject(obj2, source);
-                    instance = obj2;
+                    blame_messages.FriendListRepl created = new blame_messages.FriendListRepl();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 List<blame_messages.FriendInfo> friends = instance.friends;
                 if (friends == null) {
@@ -46,9 +46,9 @@ public sealed partial class AlvoTra : TypeModel {
                 } while (source.TryReadFieldHeader(num3));
             } else {
                 if (instance == null) {
-                    blame_messages.FriendListRepl obj3 = new blame_messages.FriendListRepl();
-                    ProtoReader.NoteObject(obj3, source);
-                    instance = obj3;
+                    blame_messages.FriendListRepl created = new blame_messages.FriendListRepl();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 // Any field other than 1 or 2 is copied into the instance's extension data, so it
                 // survives a later write.
@@ -57,9 +57,9 @@ public sealed partial class AlvoTra : TypeModel {
         }
         // An empty message with no fields still yields a fresh, non-null reply.
         if (instance == null) {
-            blame_messages.FriendListRepl obj4 = new blame_messages.FriendListRepl();
-            ProtoReader.NoteObject(obj4, source);
-            instance = obj4;
+            blame_messages.FriendListRepl created = new blame_messages.FriendListRepl();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -84,9 +84,9 @@ public sealed partial class AlvoTra : TypeModel {
             source.AppendExtensionData((IExtensible)instance);
         }
         if (instance == null) {
-            blame_messages.FriendListReq obj2 = new blame_messages.FriendListReq();
-            ProtoReader.NoteObject(obj2, source);
-            instance = obj2;
+            blame_messages.FriendListReq created = new blame_messages.FriendListReq();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

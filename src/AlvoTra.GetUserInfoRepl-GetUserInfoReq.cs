@@ -31,12 +31,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     // The nested message is length-delimited, so it must be bracketed by
                     // StartSubItem/EndSubItem or the following fields would be misaligned.
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    blame_messages.MultiMemberInfo val = AlvoTra.Read(userinfo, source);
+                    blame_messages.MultiMemberInfo readUserinfo = AlvoTra.Read(userinfo, source);
                     ProtoReader.EndSubItem(token, source);
                     // A null result leaves any existing userinfo in place rather than clearing it.
-                    if (val != null)
+                    if (readUserinfo != null)
                     {
-                        obj.userinfo = val;
+                        obj.userinfo = readUserinfo;
                     }
                     break;
                 default:
@@ -82,9 +82,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             }
             if (obj == null)
                 ProtoReader.NoteObject(obj = new blame_messages.GetUserInfoReq(), source);
-            string str = source.ReadString();
-            if (str != null)
-                obj.name = str;
+            string name = source.ReadString();
+            if (name != null)
+                obj.name = name;
         }
         if (obj == null)
             ProtoReader.NoteObject(obj = new blame_messages.GetUserInfoReq(), source);

@@ -23,7 +23,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 
         // The field is cast to the ErrorCode enum so the switch below can match it against named
         // members.
-        blame_messages.ErrorCode val1 = (blame_messages.ErrorCode)instance.error_code;
+        blame_messages.ErrorCode errorCode = (blame_messages.ErrorCode)instance.error_code;
         // Field 1 is always written, even for success, so a reader always sees a result code. The
         // header is (1 << 3) | 0 = 0x08, a varint tag. The header goes out before the value is
         // validated. If the default branch throws, the writer is left part-way through a field,
@@ -34,7 +34,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // change. They are not contiguous. For example, 22, 24, 29 and 30 have no member. When a
         // code is added, it needs its own case with a wire number not used by another case, or it
         // falls into the default branch.
-        switch((blame_messages.ErrorCode)val1)
+        switch((blame_messages.ErrorCode)errorCode)
         {
             // Success goes out as 0, which as a varint is the single byte 0x00 after the 0x08
             // header.
@@ -997,14 +997,14 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // named members, such as an unnamed integer cast into the enum. Only the codes listed
             // above can be serialized.
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (blame_messages.ErrorCode)val1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (blame_messages.ErrorCode)errorCode);
                 break;
         }
 
         // Field 2 is optional. When userinfo is null, nothing at all is written for it, neither
         // header nor length, so a reader sees the field as absent.
-        blame_messages.MultiMemberInfo val2 = instance.userinfo;
-        if(val2 != null)
+        blame_messages.MultiMemberInfo userinfo = instance.userinfo;
+        if(userinfo != null)
         {
             // The header is (2 << 3) | 2 = 0x12, which marks a length-delimited field. The nested
             // message's byte length follows the header.
@@ -1013,13 +1013,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // matching EndSubItem, and the nested Write has to run between the two calls. If this
             // pairing is broken, the length prefix is wrong and the rest of the message cannot be
             // read.
-            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(val2, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(userinfo, dest);
             // Overload resolution sends this call to the Write method for MultiMemberInfo, not
             // back into this method.
-            Write(val2, dest);
+            Write(userinfo, dest);
             // Closing the sub-item completes the nested message's length. Only after this call may
             // other fields of the outer message be written.
-            global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
 
         // Extension data held by the instance is appended after the known fields. Fields read

@@ -10,12 +10,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // writer covers only the declared fields and would silently drop any members a subtype
         // adds.
         if((object)obj.GetType() != (object)typeof(blame_messages.HeartBeatRepl)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.HeartBeatRepl), obj.GetType());
-        global::blame_messages.ErrorCode val1 = obj.error_code;
+        global::blame_messages.ErrorCode errorCode = obj.error_code;
         // The field 1 header is written before the value is checked, so an unknown code fails
         // after the header is already in the stream; callers should discard the output when this
         // method throws.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::blame_messages.ErrorCode val = val1;
+        global::blame_messages.ErrorCode val = errorCode;
         // Only error codes in this list reach the wire; any other value, including a gap such as
         // 22 or 24, throws instead of writing a number the reader could not map back to a member.
         switch ((int)val)
@@ -94,9 +94,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // stay distinct on the wire.
         if (obj.mailbox_tap_new_2Specified)
         {
-            bool val2 = obj.mailbox_tap_new_2;
+            bool mailboxTapNew2 = obj.mailbox_tap_new_2;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(mailboxTapNew2, dest);
         }
         // Extension data goes last so unknown fields kept from an earlier read follow the known
         // fields; obj must implement IExtensible or this cast throws.

@@ -13,8 +13,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(inDungeonRewardInfo, source);
                             value = inDungeonRewardInfo;
                         }
-                        long num2 = source.ReadInt64();
-                        value.npc_index = num2;
+                        long npcIndex = source.ReadInt64();
+                        value.npc_index = npcIndex;
                         continue;
                     }
 
@@ -43,8 +43,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(inDungeonRewardInfo3, source);
                             value = inDungeonRewardInfo3;
                         }
-                        long num3 = source.ReadInt64();
-                        value.value = num3;
+                        long rewardValue = source.ReadInt64();
+                        value.value = rewardValue;
                         continue;
                     }
 

@@ -16,8 +16,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             {
                 case 1:
                     if(instance == null) { instance = new blame_messages.Into4v4PvpLobbyReq(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    long _character_uid = source.ReadInt64();
-                    instance.character_uid = _character_uid;
+                    long characterUid = source.ReadInt64();
+                    instance.character_uid = characterUid;
                     break;
                 default:
                     if(instance == null) { instance = new blame_messages.Into4v4PvpLobbyReq(); ProtoBuf.ProtoReader.NoteObject(instance, source); }

@@ -39,13 +39,13 @@ public sealed partial class AlvoTra : TypeModel {
         private static void Write(blame_messages.InvitePvpRepl instance, ProtoWriter dest)
         {
             if(((object)instance).GetType() != typeof(blame_messages.InvitePvpRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.InvitePvpRepl), ((object)instance).GetType());
-            blame_messages.ErrorCode Eval = instance.error_code;
+            blame_messages.ErrorCode errorCode = instance.error_code;
             // error_code is always written; a code outside KnownErrorCodeValues throws, as Read would.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            if(KnownErrorCodeValues.Contains((int)Eval)) {
-                ProtoWriter.WriteInt32((int)Eval, dest);
+            if(KnownErrorCodeValues.Contains((int)errorCode)) {
+                ProtoWriter.WriteInt32((int)errorCode, dest);
             } else {
-                ProtoWriter.ThrowEnumException(dest, Eval);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -57,7 +57,7 @@ public sealed partial class AlvoTra : TypeModel {
         /// </summary>
         private static blame_messages.InvitePvpRepl Read(blame_messages.InvitePvpRepl instance, ProtoBuf.ProtoReader source)
         {
-            int fieldNumber; blame_messages.ErrorCode Eval = default(blame_messages.ErrorCode);
+            int fieldNumber; blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
             while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 if(fieldNumber == 1) {
@@ -70,13 +70,13 @@ public sealed partial class AlvoTra : TypeModel {
                     // that fits in an int, makes ThrowEnumException stop the read, so an
                     // error_code value unknown to this build cannot reach the instance.
                     if(KnownErrorCodeValues.Contains(value)) {
-                        Eval = (blame_messages.ErrorCode)value;
+                        errorCode = (blame_messages.ErrorCode)value;
                     } else {
                         source.ThrowEnumException(typeof(blame_messages.ErrorCode), value);
                     }
                     // When field 1 repeats, the last accepted value wins. If field 1 never
                     // appears, error_code keeps whatever value the instance already had.
-                    instance.error_code = Eval;
+                    instance.error_code = errorCode;
                     continue;
                 }
                 if(instance == null) {

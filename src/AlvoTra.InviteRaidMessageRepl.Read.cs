@@ -15,11 +15,11 @@ public sealed partial class AlvoTra : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj1;
-                        obj1 = value = new blame_messages.InviteRaidMessageRepl();
+                        object created;
+                        created = value = new blame_messages.InviteRaidMessageRepl();
                         // The new instance is registered with the reader as soon as it is created,
                         // before its first field is read.
-                        ProtoReader.NoteObject(obj1, source);
+                        ProtoReader.NoteObject(created, source);
                     }
                     str = source.ReadString();
                     // A null string leaves any existing value unchanged.
@@ -33,21 +33,21 @@ public sealed partial class AlvoTra : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj2;
-                        obj2 = value = new blame_messages.InviteRaidMessageRepl();
-                        ProtoReader.NoteObject(obj2, source);
+                        object created;
+                        created = value = new blame_messages.InviteRaidMessageRepl();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    long num2 = source.ReadInt64();
-                    value.dungeon_uid = num2;
+                    long dungeonUid = source.ReadInt64();
+                    value.dungeon_uid = dungeonUid;
                     continue;
                 }
                 case 3:
                 {
                     if (value == null)
                     {
-                        object obj3;
-                        obj3 = value = new blame_messages.InviteRaidMessageRepl();
-                        ProtoReader.NoteObject(obj3, source);
+                        object created;
+                        created = value = new blame_messages.InviteRaidMessageRepl();
+                        ProtoReader.NoteObject(created, source);
                     }
                     str = source.ReadString();
                     if (str != null)
@@ -60,9 +60,9 @@ public sealed partial class AlvoTra : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj4;
-                        obj4 = value = new blame_messages.InviteRaidMessageRepl();
-                        ProtoReader.NoteObject(obj4, source);
+                        object created;
+                        created = value = new blame_messages.InviteRaidMessageRepl();
+                        ProtoReader.NoteObject(created, source);
                     }
                     str = source.ReadString();
                     if (str != null)
@@ -79,9 +79,9 @@ public sealed partial class AlvoTra : TypeModel
             // continue. The unread field is kept as extension data on the message.
             if (value == null)
             {
-                object obj5;
-                obj5 = value = new blame_messages.InviteRaidMessageRepl();
-                ProtoReader.NoteObject(obj5, source);
+                object created;
+                created = value = new blame_messages.InviteRaidMessageRepl();
+                ProtoReader.NoteObject(created, source);
             }
             source.AppendExtensionData(value);
         }
@@ -89,9 +89,9 @@ public sealed partial class AlvoTra : TypeModel
         // than null.
         if (value == null)
         {
-            object obj6;
-            obj6 = value = new blame_messages.InviteRaidMessageRepl();
-            ProtoReader.NoteObject(obj6, source);
+            object created;
+            created = value = new blame_messages.InviteRaidMessageRepl();
+            ProtoReader.NoteObject(created, source);
         }
         return value;
     }

@@ -20,7 +20,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.InviteRaidRepl), obj.GetType());
         }
         // The enum is read once so that the switch and the exception path both see the same value.
-        blame_messages.ErrorCode val = obj.error_code;
+        blame_messages.ErrorCode errorCode = obj.error_code;
         // The header goes out before the value is checked. Field 1 with wire type Variant becomes
         // the single tag byte (1 << 3) | 0 = 0x08. If the default branch throws, dest already
         // holds this header with no value after it, so the writer should be discarded rather than
@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // the enum number. Adding a member to ErrorCode requires adding a case here too; otherwise
         // that value reaches the default branch and throws. Values 0 to 127 take one varint byte.
         // Larger ones take two: 810 is 0x32A, which is written as 0xAA 0x06.
-        switch (val)
+        switch (errorCode)
         {
             // Zero is written explicitly like every other code, so the field is present on the
             // wire even when it holds 0.
@@ -752,7 +752,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             default:
                 // This throws, which stops serialization midway with only the field header written
                 // for this message.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
         // Extension fields are appended after the known field, so unrecognised data that was kept

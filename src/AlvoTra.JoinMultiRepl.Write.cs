@@ -286,21 +286,21 @@ private static void Write(blame_messages.JoinMultiRepl obj, ProtoBuf.ProtoWriter
   {
     // Each member becomes its own field-2 record, in the order the list enumerates them.
     // Duplicates are written as many times as they occur.
-    foreach(blame_messages.MultiMemberInfo nestedObject2 in obj.members)
+    foreach(blame_messages.MultiMemberInfo member in obj.members)
     {
       // The header for field 2 is (2 << 3) | 2 = 18. WireType.String marks a length-prefixed
       // payload, which is what a nested message needs.
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       // StartSubItem opens the length-prefixed block for this member, and the matching EndSubItem
-      // closes it. Tokens must be ended in reverse order of starting. Mixing up st3 and st4, or
+      // closes it. Tokens must be ended in reverse order of starting. Mixing up memberToken and walletToken, or
       // leaving one open, corrupts the lengths of every enclosing block.
-      ProtoBuf.SubItemToken st3 = ProtoBuf.ProtoWriter.StartSubItem(nestedObject2, dest);
+      ProtoBuf.SubItemToken memberToken = ProtoBuf.ProtoWriter.StartSubItem(member, dest);
       // Overload resolution on the static MultiMemberInfo type picks that type's writer, not this
       // method. The nested fields land inside the block opened above.
-      Write(nestedObject2, dest);
+      Write(member, dest);
       // The member's block must be closed before the next member's header is written. Otherwise
       // the next record would be counted inside this one's length.
-      ProtoBuf.ProtoWriter.EndSubItem(st3, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(memberToken, dest);
     }
   }
   // The wallet is optional: when it is null, field 3 is left out entirely rather than being
@@ -310,15 +310,15 @@ private static void Write(blame_messages.JoinMultiRepl obj, ProtoBuf.ProtoWriter
     // The header for field 3 is (3 << 3) | 2 = 26. It uses the same length-prefixed framing as
     // each member.
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-    // The token st4 is separate from st3, and the member loop has finished before this point. Its
+    // The token walletToken is separate from memberToken, and the member loop has finished before this point. Its
     // block therefore nests directly inside this message and not inside any member.
-    ProtoBuf.SubItemToken st4 = ProtoBuf.ProtoWriter.StartSubItem(obj.wallet, dest);
+    ProtoBuf.SubItemToken walletToken = ProtoBuf.ProtoWriter.StartSubItem(obj.wallet, dest);
     // The writer for the wallet's own type is chosen by its static type, the same way as for each
     // member.
     Write(obj.wallet, dest);
-    // Closing st4 fixes the wallet block's length. Any field written after this belongs to
+    // Closing walletToken fixes the wallet block's length. Any field written after this belongs to
     // JoinMultiRepl again.
-    ProtoBuf.ProtoWriter.EndSubItem(st4, dest);
+    ProtoBuf.ProtoWriter.EndSubItem(walletToken, dest);
   }
   // Extension data held on the object is appended after all known fields. This includes fields
   // kept from an earlier read that this type does not declare. Writing it last keeps known fields

@@ -19,11 +19,11 @@ public sealed partial class AlvoTra : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        blame_messages.JoinMultiReq __newInst = new blame_messages.JoinMultiReq();
+                        blame_messages.JoinMultiReq created = new blame_messages.JoinMultiReq();
                         // The new instance is registered with the reader before any field is
                         // stored, so reference tracking sees the same object it will return.
-                        ProtoReader.NoteObject(__newInst, source);
-                        obj = __newInst;
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     long dungeon_uid = source.ReadInt64();
                     obj.dungeon_uid = dungeon_uid;
@@ -31,12 +31,12 @@ public sealed partial class AlvoTra : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        blame_messages.JoinMultiReq __newInst = new blame_messages.JoinMultiReq();
-                        ProtoReader.NoteObject(__newInst, source);
-                        obj = __newInst;
+                        blame_messages.JoinMultiReq created = new blame_messages.JoinMultiReq();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int obj2 = source.ReadInt32();
-                    switch (obj2)
+                    int modeValue = source.ReadInt32();
+                    switch (modeValue)
                     {
                         case 0:
                             value = (blame_messages.MultiMode)0;
@@ -53,7 +53,7 @@ public sealed partial class AlvoTra : TypeModel
                         // Any mode other than 0 to 3 throws rather than storing an undefined enum
                         // value.
                         default:
-                            source.ThrowEnumException(typeof(blame_messages.MultiMode), obj2);
+                            source.ThrowEnumException(typeof(blame_messages.MultiMode), modeValue);
                             break;
                     }
                     blame_messages.MultiMode obj3 = value;
@@ -62,18 +62,18 @@ public sealed partial class AlvoTra : TypeModel
             }
             if (obj == null)
             {
-                blame_messages.JoinMultiReq __newInst = new blame_messages.JoinMultiReq();
-                ProtoReader.NoteObject(__newInst, source);
-                obj = __newInst;
+                blame_messages.JoinMultiReq created = new blame_messages.JoinMultiReq();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             // Fields other than 1 and 2 are kept as extension data so they survive a re-serialize.
             source.AppendExtensionData((IExtensible)obj);
         }
         if (obj == null)
         {
-            blame_messages.JoinMultiReq __newInst = new blame_messages.JoinMultiReq();
-            ProtoReader.NoteObject(__newInst, source);
-            obj = __newInst;
+            blame_messages.JoinMultiReq created = new blame_messages.JoinMultiReq();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }

@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : TypeModel {
 
         // The enum is read once into a local so the switch and the default-branch error report
         // work on the same value.
-        var __enum_error_code = value.error_code;
+        var errorCode = value.error_code;
         // The field header is emitted before the switch. If the value is unknown, the default
         // branch throws after the header is already in dest, so the caller must treat the output
         // as unusable once this method throws.
@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : TypeModel {
         // wire numbers fixed even if the C# enum is reordered or renumbered. When adding a member,
         // add a case here with the wire number the peer expects, or the default branch will reject
         // it.
-        switch (__enum_error_code) {
+        switch (errorCode) {
             // ok is sent as 0. Protobuf varints encode 0 as a single byte.
             case ErrorCode.ok:
                 ProtoWriter.WriteInt32((Int32) 0, dest);
@@ -760,52 +760,52 @@ public sealed partial class AlvoTra : TypeModel {
             // named member, ends up here. It raises an enum serialization error rather than
             // writing a number the peer cannot map back.
             default:
-                ProtoWriter.ThrowEnumException(dest, __enum_error_code);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
         // Optional fields follow, in field-number order 2 through 7. protobuf-net accepts fields
         // in any order on read, but keeping them ascending makes the output canonical and matches
         // what a schema-driven writer would produce.
         if (value.levelSpecified) {
-            var backing_value = value.level;
+            var level = value.level;
             // All six numeric fields are varint int64 values. Negative values are written with
             // WriteInt64, which as plain int64 takes 10 bytes on the wire for any negative number.
             // Values 0 to 127 take one byte, and 300, for example, takes two.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(backing_value, dest);
+            ProtoWriter.WriteInt64(level, dest);
         }
         // Each block is guarded by its own Specified flag, so a set exp is sent even when level is
         // not.
         if (value.expSpecified) {
-            var backing_value = value.exp;
+            var exp = value.exp;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(backing_value, dest);
+            ProtoWriter.WriteInt64(exp, dest);
         }
         // skillpoint1 and skillpoint2 are separate fields, 4 and 5. Swapping their numbers would
         // silently exchange the two pools on the receiving side.
         if (value.skillpoint1Specified) {
-            var backing_value = value.skillpoint1;
+            var skillpoint1 = value.skillpoint1;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(backing_value, dest);
+            ProtoWriter.WriteInt64(skillpoint1, dest);
         }
         if (value.skillpoint2Specified) {
-            var backing_value = value.skillpoint2;
+            var skillpoint2 = value.skillpoint2;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(backing_value, dest);
+            ProtoWriter.WriteInt64(skillpoint2, dest);
         }
         // ap and its last-update time are separate optional fields. Either can be sent without the
         // other, and the receiver has to handle one arriving alone.
         if (value.apSpecified) {
-            var backing_value = value.ap;
+            var ap = value.ap;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(backing_value, dest);
+            ProtoWriter.WriteInt64(ap, dest);
         }
         // The timestamp is written as a raw int64 varint with no unit conversion. Whatever unit
         // the caller stores is what the peer receives.
         if (value.ap_lastUpdate_timeSpecified) {
-            var backing_value = value.ap_lastUpdate_time;
+            var apLastUpdateTime = value.ap_lastUpdate_time;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(backing_value, dest);
+            ProtoWriter.WriteInt64(apLastUpdateTime, dest);
         }
         // Unknown fields kept from an earlier deserialization are copied back out, so a round trip
         // through this type preserves data it does not model. This runs last, so those fields

@@ -33,21 +33,21 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null)
                     {
-                        blame_messages.L4v4PvpHighRankersRepl obj2 = new blame_messages.L4v4PvpHighRankersRepl();
+                        blame_messages.L4v4PvpHighRankersRepl created = new blame_messages.L4v4PvpHighRankersRepl();
                         // NoteObject registers the new instance with the reader before any of its
                         // fields are read. Reference tracking then sees the same object that is
                         // being filled in.
-                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                        obj = obj2;
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if (obj == null)
                     {
-                        blame_messages.L4v4PvpHighRankersRepl obj3 = new blame_messages.L4v4PvpHighRankersRepl();
-                        ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                        obj = obj3;
+                        blame_messages.L4v4PvpHighRankersRepl created = new blame_messages.L4v4PvpHighRankersRepl();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // The status is sent as a plain varint int32. Each known wire number maps
                     // one-to-one to an ErrorCode member, and the switch lists every accepted
@@ -787,9 +787,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        blame_messages.L4v4PvpHighRankersRepl obj4 = new blame_messages.L4v4PvpHighRankersRepl();
-                        ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                        obj = obj4;
+                        blame_messages.L4v4PvpHighRankersRepl created = new blame_messages.L4v4PvpHighRankersRepl();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // Elements are appended to any list already on obj, so decoding into an
                     // existing instance merges with its earlier contents instead of replacing
@@ -813,12 +813,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // StartSubItem limits the reader to this element's length prefix, and
                         // EndSubItem must be called with the same token. Otherwise the reader's
                         // position and nesting would be wrong for the following fields.
-                        ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null asks the PvpUserLobbyInfo overload to build a fresh
                         // element. A new object is added for every entry, even one with no fields.
-                        blame_messages.PvpUserLobbyInfo val3 = Read((blame_messages.PvpUserLobbyInfo)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(val2, source);
-                        object2.Add(val3);
+                        blame_messages.PvpUserLobbyInfo ranker = Read((blame_messages.PvpUserLobbyInfo)null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        object2.Add(ranker);
                     }
                     while (source.TryReadFieldHeader(num2));
                     break;
@@ -828,9 +828,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // real instance, with no status assigned and the list left as the constructor made it.
         if (obj == null)
         {
-            blame_messages.L4v4PvpHighRankersRepl obj5 = new blame_messages.L4v4PvpHighRankersRepl();
-            ProtoBuf.ProtoReader.NoteObject(obj5, source);
-            obj = obj5;
+            blame_messages.L4v4PvpHighRankersRepl created = new blame_messages.L4v4PvpHighRankersRepl();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -866,9 +866,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // attach to. NoteObject registers it before the data is appended.
             if (obj == null)
             {
-                blame_messages.L4v4PvpHighRankersReq obj2 = new blame_messages.L4v4PvpHighRankersReq();
-                ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                obj = obj2;
+                blame_messages.L4v4PvpHighRankersReq created = new blame_messages.L4v4PvpHighRankersReq();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             source.AppendExtensionData(obj);
         }
@@ -876,9 +876,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // ensures such an input still returns a fresh, registered instance.
         if (obj == null)
         {
-            blame_messages.L4v4PvpHighRankersReq obj3 = new blame_messages.L4v4PvpHighRankersReq();
-            ProtoBuf.ProtoReader.NoteObject(obj3, source);
-            obj = obj3;
+            blame_messages.L4v4PvpHighRankersReq created = new blame_messages.L4v4PvpHighRankersReq();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }

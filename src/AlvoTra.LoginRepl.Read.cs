@@ -1241,8 +1241,8 @@ public sealed partial class AlvoTra : TypeModel {
             ProtoBuf.ProtoReader.NoteObject(loginRepl, reader);
             instance = loginRepl;
           }
-          long num1 = reader.ReadInt64();
-          instance.cash = num1;
+          long cash = reader.ReadInt64();
+          instance.cash = cash;
           // The Specified flag records that the field was present on the wire. It lets a value of
           // 0 be told apart from an absent field. The same pattern holds for fields 4 to 7.
           instance.cashSpecified = true;
@@ -1284,8 +1284,8 @@ public sealed partial class AlvoTra : TypeModel {
             ProtoBuf.ProtoReader.NoteObject(loginRepl, reader);
             instance = loginRepl;
           }
-          long num1 = reader.ReadInt64();
-          instance.current_time = num1;
+          long currentTime = reader.ReadInt64();
+          instance.current_time = currentTime;
           instance.current_timeSpecified = true;
           continue;
         }
@@ -1296,8 +1296,8 @@ public sealed partial class AlvoTra : TypeModel {
             ProtoBuf.ProtoReader.NoteObject(loginRepl, reader);
             instance = loginRepl;
           }
-          long num1 = reader.ReadInt64();
-          instance.select_character = num1;
+          long selectCharacter = reader.ReadInt64();
+          instance.select_character = selectCharacter;
           instance.select_characterSpecified = true;
           continue;
         }
@@ -1308,8 +1308,8 @@ public sealed partial class AlvoTra : TypeModel {
             ProtoBuf.ProtoReader.NoteObject(loginRepl, reader);
             instance = loginRepl;
           }
-          long num1 = reader.ReadInt64();
-          instance.attendance_type = num1;
+          long attendanceType = reader.ReadInt64();
+          instance.attendance_type = attendanceType;
           instance.attendance_typeSpecified = true;
           continue;
         }
@@ -1320,8 +1320,8 @@ public sealed partial class AlvoTra : TypeModel {
             ProtoBuf.ProtoReader.NoteObject(loginRepl, reader);
             instance = loginRepl;
           }
-          long num1 = reader.ReadInt64();
-          instance.purchase_skillpoint = num1;
+          long purchaseSkillpoint = reader.ReadInt64();
+          instance.purchase_skillpoint = purchaseSkillpoint;
           instance.purchase_skillpointSpecified = true;
           continue;
         }
@@ -1332,12 +1332,12 @@ public sealed partial class AlvoTra : TypeModel {
             ProtoBuf.ProtoReader.NoteObject(loginRepl, reader);
             instance = loginRepl;
           }
-          string val1 = reader.ReadString();
+          string versionCheckMsg = reader.ReadString();
           // The existing text is kept when the reader yields null. The Specified flag is still
           // set, so presence is recorded either way. Field 9 follows the same rule.
-          if (val1 != null)
+          if (versionCheckMsg != null)
           {
-            instance.version_check_msg = val1;
+            instance.version_check_msg = versionCheckMsg;
           }
           instance.version_check_msgSpecified = true;
           continue;
@@ -1349,10 +1349,10 @@ public sealed partial class AlvoTra : TypeModel {
             ProtoBuf.ProtoReader.NoteObject(loginRepl, reader);
             instance = loginRepl;
           }
-          string val1 = reader.ReadString();
-          if (val1 != null)
+          string versionCheckUrl = reader.ReadString();
+          if (versionCheckUrl != null)
           {
-            instance.version_check_url = val1;
+            instance.version_check_url = versionCheckUrl;
           }
           instance.version_check_urlSpecified = true;
           continue;

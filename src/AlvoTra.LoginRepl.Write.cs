@@ -15,7 +15,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // members a subclass might add.
         if (obj.GetType() != typeof(global::blame_messages.LoginRepl))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.LoginRepl), obj.GetType());
-        global::blame_messages.ErrorCode __value = obj.error_code;
+        global::blame_messages.ErrorCode errorCode = obj.error_code;
         // The error code is written on every call, with no Specified check. Field 1 is therefore
         // always present, even when obj.error_code holds the enum's default value.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -23,13 +23,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // sent never depend on the C# enum's own values. Renumbering or reordering enum members
         // leaves the wire format unchanged, but editing a number here changes what every reader
         // decodes.
-        switch (__value)
+        switch (errorCode)
         {
             // Any error_code value without a case below, including one cast from an integer
             // outside the enum, throws here. The field header has already gone to dest by then, so
             // the output is incomplete and must not be sent.
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __value);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
             case global::blame_messages.ErrorCode.ERROR_NOT_AUTHORIZED:
                 ProtoWriter.WriteInt32((int)0, dest);
@@ -751,27 +751,27 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // written as field 2. Without the flag, any value is left out.
         if (obj.cashSpecified)
         {
-            long val = obj.cash;
+            long cash = obj.cash;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // WriteInt64 uses a plain varint without zigzag. A negative value therefore takes ten
             // bytes on the wire, while non-negative values stay compact.
-            ProtoWriter.WriteInt64(val, dest);
+            ProtoWriter.WriteInt64(cash, dest);
         }
         // A null list writes nothing, and an empty list also writes nothing. A reader cannot tell
         // the two apart. Each character is written as its own field 3 entry instead of as a packed
         // block.
         if (obj.characters != null)
         {
-            foreach (global::blame_messages.CharacterInfo elem in obj.characters)
+            foreach (global::blame_messages.CharacterInfo character in obj.characters)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 // StartSubItem and EndSubItem enclose a length-delimited sub-message. Every
                 // StartSubItem must be matched by EndSubItem on the same writer, or the length
                 // prefix for this entry and the entries after it will be wrong.
-                global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(elem, dest);
+                global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(character, dest);
                 // This resolves to the CharacterInfo overload of Write, which is a separate method
                 // from this one. It is not a recursive call.
-                Write(elem, dest);
+                Write(character, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -779,51 +779,51 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // when their own Specified flag is true.
         if (obj.current_timeSpecified)
         {
-            long val = obj.current_time;
+            long currentTime = obj.current_time;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(val, dest);
+            ProtoWriter.WriteInt64(currentTime, dest);
         }
         if (obj.select_characterSpecified)
         {
-            long val = obj.select_character;
+            long selectCharacter = obj.select_character;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(val, dest);
+            ProtoWriter.WriteInt64(selectCharacter, dest);
         }
         if (obj.attendance_typeSpecified)
         {
             // attendance_type and purchase_skillpoint are copied into a long before being written,
             // so they take the same Int64 varint path as the other numeric fields.
-            long val = obj.attendance_type;
+            long attendanceType = obj.attendance_type;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(val, dest);
+            ProtoWriter.WriteInt64(attendanceType, dest);
         }
         if (obj.purchase_skillpointSpecified)
         {
-            long val = obj.purchase_skillpoint;
+            long purchaseSkillpoint = obj.purchase_skillpoint;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(val, dest);
+            ProtoWriter.WriteInt64(purchaseSkillpoint, dest);
         }
         // Field 8 needs both the Specified flag and a non-null string. If
         // version_check_msgSpecified is true but the string is null, nothing is written. An empty
         // string is still written as a zero-length field 8.
         if (obj.version_check_msgSpecified)
         {
-            string val = obj.version_check_msg;
-            if (val != null)
+            string versionCheckMsg = obj.version_check_msg;
+            if (versionCheckMsg != null)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                ProtoWriter.WriteString(val, dest);
+                ProtoWriter.WriteString(versionCheckMsg, dest);
             }
         }
         // Field 9 follows the same two-part rule as field 8. The message and the link are checked
         // independently, so either one can be sent without the other.
         if (obj.version_check_urlSpecified)
         {
-            string val = obj.version_check_url;
-            if (val != null)
+            string versionCheckUrl = obj.version_check_url;
+            if (versionCheckUrl != null)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                ProtoWriter.WriteString(val, dest);
+                ProtoWriter.WriteString(versionCheckUrl, dest);
             }
         }
         // Extension data is appended last, after all known fields. This lets unknown fields

@@ -315,19 +315,19 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
     // this writer knows only these three fields.
     if (((object) a).GetType() != typeof(global::blame_messages.MailBoxNewReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.MailBoxNewReq), ((object) a).GetType());
     {
-      bool oldVal = a.mailbox_tap_new_0;
+      bool mailboxTapNew0 = a.mailbox_tap_new_0;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(oldVal, b);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(mailboxTapNew0, b);
     }
     {
-      bool oldVal = a.mailbox_tap_new_1;
+      bool mailboxTapNew1 = a.mailbox_tap_new_1;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(oldVal, b);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(mailboxTapNew1, b);
     }
     {
-      bool oldVal = a.mailbox_tap_new_2;
+      bool mailboxTapNew2 = a.mailbox_tap_new_2;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(oldVal, b);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(mailboxTapNew2, b);
     }
     // Unknown fields captured on read are written after the known ones, which lets the message
     // round-trip unchanged.
@@ -347,8 +347,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
               a = new global::blame_messages.MailBoxNewReq();
               global::ProtoBuf.ProtoReader.NoteObject(a, b);
             }
-            bool newVal = b.ReadBoolean();
-            a.mailbox_tap_new_0 = newVal;
+            bool mailboxTapNew0 = b.ReadBoolean();
+            a.mailbox_tap_new_0 = mailboxTapNew0;
             break;
           }
         case 2:
@@ -357,8 +357,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
               a = new global::blame_messages.MailBoxNewReq();
               global::ProtoBuf.ProtoReader.NoteObject(a, b);
             }
-            bool newVal = b.ReadBoolean();
-            a.mailbox_tap_new_1 = newVal;
+            bool mailboxTapNew1 = b.ReadBoolean();
+            a.mailbox_tap_new_1 = mailboxTapNew1;
             break;
           }
         case 3:
@@ -367,8 +367,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
               a = new global::blame_messages.MailBoxNewReq();
               global::ProtoBuf.ProtoReader.NoteObject(a, b);
             }
-            bool newVal = b.ReadBoolean();
-            a.mailbox_tap_new_2 = newVal;
+            bool mailboxTapNew2 = b.ReadBoolean();
+            a.mailbox_tap_new_2 = mailboxTapNew2;
             break;
           }
         default:

@@ -14,7 +14,7 @@ using ProtoBuf.Meta;
             // this writer knows only this type's fields and would silently drop the subtype's own
             // fields.
             if (instance.GetType() != typeof(global::blame_messages.MailBoxNewRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.MailBoxNewRepl), instance.GetType());
-            var field1 = instance.error_code;
+            var errorCode = instance.error_code;
             // The field header goes out before the value is checked. If the default branch throws,
             // the header has already been written and the destination holds a partial message, so
             // the output should not be used after an exception.
@@ -23,7 +23,7 @@ using ProtoBuf.Meta;
             // receiving side must decode the same numbers, so changing any number here breaks
             // compatibility with existing peers. The numbers are sparse: for example 22, 24, 29,
             // 30 and 32 to 40 have no case and can never be written.
-            switch (field1)
+            switch (errorCode)
             {
                 // A wire value of 0 is written like any other, not skipped. A reader that treats a
                 // missing field as 0 would see the same code either way.
@@ -527,7 +527,7 @@ using ProtoBuf.Meta;
                 // Any value without a case lands here, including an undefined numeric enum value
                 // or a member added to ErrorCode without a case here. A new member therefore needs
                 // its own case, or writing it fails at runtime.
-                default: ProtoWriter.ThrowEnumException(dest, field1);
+                default: ProtoWriter.ThrowEnumException(dest, errorCode);
                     break;
             }
             // Extension data runs after field 1, so fields that were carried over from an earlier

@@ -764,12 +764,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The current item is passed in, so a second field 2 in the same stream
                         // merges into the existing item instead of replacing it.
-                        blame_messages.ItemInfo value_item = Read(instance.Getitem, source);
+                        blame_messages.ItemInfo getitem = Read(instance.Getitem, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // The check only guards the assignment. The nested Read never returns
                         // null, so in practice the property is always set to the merged or newly
                         // created item.
-                        if(value_item != null) instance.Getitem = value_item;
+                        if(getitem != null) instance.Getitem = getitem;
                         break;
                     case 3:
                         if(instance == null) {instance = new blame_messages.MakeItemRepl(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
@@ -778,9 +778,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing the existing wallet lets repeated wallet fields merge field by
                         // field.
-                        blame_messages.WalletInfo value_wallet = Read(instance.wallet, source);
+                        blame_messages.WalletInfo wallet = Read(instance.wallet, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        if(value_wallet != null) instance.wallet = value_wallet;
+                        if(wallet != null) instance.wallet = wallet;
                         break;
                     // Unknown field numbers are kept as extension data instead of being dropped.
                     // This lets a newer sender's extra fields survive a read and a later write.

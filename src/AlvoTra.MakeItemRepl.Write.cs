@@ -16,7 +16,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MakeItemRepl), obj.GetType());
         }
-        blame_messages.ErrorCode val_error_code = obj.error_code;
+        blame_messages.ErrorCode errorCode = obj.error_code;
         // The field 1 header goes out before the value is known to be valid. The tag byte is (1 <<
         // 3) | 0 = 0x08. If the default branch then throws, dest is left holding this header with
         // no value after it.
@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // by 23, and 22 has no member. A member added to ErrorCode without a case here falls to
         // the default branch and throws. Changing any number here changes what the reader on the
         // other side decodes.
-        switch (val_error_code)
+        switch (errorCode)
         {
             case blame_messages.ErrorCode.OK:
                 // OK is written as an explicit 0 rather than skipped, so field 1 is present in
@@ -754,35 +754,35 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             default:
                 // The value is boxed to object so the exception can report the value that was
                 // rejected.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val_error_code);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)errorCode);
                 break;
         }
         // A null Getitem leaves field 2 out of the message entirely, and the reader sees it as
         // absent. No empty sub-message is written in its place.
-        blame_messages.ItemInfo val_Getitem = obj.Getitem;
-        if (val_Getitem != null)
+        blame_messages.ItemInfo getitem = obj.Getitem;
+        if (getitem != null)
         {
             // WireType.String means the field is length-delimited, which is the form sub-messages
             // use. The tag byte is (2 << 3) | 2 = 0x12.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             // Every StartSubItem must be matched by an EndSubItem using the same token. The token
             // is what lets the writer fill in the sub-message length once the nested write ends.
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(val_Getitem, dest);
-            // This calls the ItemInfo overload of Write, chosen by the static type of val_Getitem.
-            AlvoTra.Write(val_Getitem, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(getitem, dest);
+            // This calls the ItemInfo overload of Write, chosen by the static type of getitem.
+            AlvoTra.Write(getitem, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // The wallet follows the same rule as Getitem: null means field 3 is not written.
-        blame_messages.WalletInfo val_wallet = obj.wallet;
-        if (val_wallet != null)
+        blame_messages.WalletInfo wallet = obj.wallet;
+        if (wallet != null)
         {
             // The tag byte for field 3 is (3 << 3) | 2 = 0x1A.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            // token3 closes only this sub-message. Mixing it up with token2 would corrupt the
+            // token closes only this sub-message. Mixing it up with token would corrupt the
             // length prefixes.
-            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(val_wallet, dest);
-            AlvoTra.Write(val_wallet, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(wallet, dest);
+            AlvoTra.Write(wallet, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Extension data goes last, after the known fields, so that fields read into the object
         // but not known to this model are written back out. The cast assumes MakeItemRepl

@@ -348,14 +348,14 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
     num = instance.special_attack_type;
     global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
-    blame_messages.Vec3 vec31;
+    blame_messages.Vec3 newPos;
     // The new position follows the same rule as pos. Null omits field 6, and otherwise it is
     // written as a framed Vec3.
-    if((vec31 = instance.new_pos) != null)
+    if((newPos = instance.new_pos) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(vec31, dest);
-      Write(vec31, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(newPos, dest);
+      Write(newPos, dest);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     // The skill code is always written, so a receiver always gets field 7, even when the value is
