@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // Holds the last status read. If field 1 appears more than once, each occurrence
         // overwrites error_code in turn, so the final occurrence wins, as protobuf expects for a
         // scalar field.
-        blame_messages.ErrorCode val = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         int num;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop. A positive result is the field number, and the switch dispatches on it.
@@ -67,720 +67,720 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // absent, error_code is never assigned here and the object keeps whatever
                         // its constructor set.
                         case 0:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommonNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommonNotFound;
                             break;
                         case 1:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommonIsLock;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommonIsLock;
                             break;
                         case 2:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommonRedisData;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommonRedisData;
                             break;
                         case 3:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommonDbData;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommonDbData;
                             break;
                         case 4:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommonConfigNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommonConfigNotFound;
                             break;
                         case 5:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommonCreateFailed;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommonCreateFailed;
                             break;
                         case 6:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommonSaveFailed;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommonSaveFailed;
                             break;
                         case 7:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommomInvalid;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommomInvalid;
                             break;
                         case 8:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommomServerMaitenance;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommomServerMaitenance;
                             break;
                         case 9:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommomLogin;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommomLogin;
                             break;
                         case 10:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommonSessionInvalid;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommonSessionInvalid;
                             break;
                         case 11:
-                            val = blame_messages.ErrorCode.ErrorPlayerCommonInvalidParam;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerCommonInvalidParam;
                             break;
                         case 12:
-                            val = blame_messages.ErrorCode.ErrorFriendSendPointNoTime;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendSendPointNoTime;
                             break;
                         case 13:
-                            val = blame_messages.ErrorCode.ErrorFriendSendPointIsMax;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendSendPointIsMax;
                             break;
                         case 14:
-                            val = blame_messages.ErrorCode.ErrorFriendSendPointIsSelf;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendSendPointIsSelf;
                             break;
                         case 15:
-                            val = blame_messages.ErrorCode.ErrorFriendSendPointIsAlready;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendSendPointIsAlready;
                             break;
                         case 16:
-                            val = blame_messages.ErrorCode.ErrorFriendRequestMaxAdd;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendRequestMaxAdd;
                             break;
                         case 17:
-                            val = blame_messages.ErrorCode.ErrorFriendRequestMaxSend;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendRequestMaxSend;
                             break;
                         case 18:
-                            val = blame_messages.ErrorCode.ErrorFriendIsNotExist;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendIsNotExist;
                             break;
                         case 19:
-                            val = blame_messages.ErrorCode.ErrorFriendSendLimitTime;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendSendLimitTime;
                             break;
                         case 20:
-                            val = blame_messages.ErrorCode.ErrorFriendRequestMyList;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendRequestMyList;
                             break;
                         case 21:
-                            val = blame_messages.ErrorCode.ErrorFriendRequestTargetList;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendRequestTargetList;
                             break;
                         case 23:
-                            val = blame_messages.ErrorCode.ErrorFriendIsNotFriend;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendIsNotFriend;
                             break;
                         case 25:
-                            val = blame_messages.ErrorCode.ErrorFriendApproveIsNotExist;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendApproveIsNotExist;
                             break;
                         case 26:
-                            val = blame_messages.ErrorCode.ErrorFriendDenyIsNotExist;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendDenyIsNotExist;
                             break;
                         case 27:
-                            val = blame_messages.ErrorCode.ErrorFriendSendRemainLimit;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendSendRemainLimit;
                             break;
                         case 28:
-                            val = blame_messages.ErrorCode.ErrorFriendSendPointGetLimit;
+                            errorCode = blame_messages.ErrorCode.ErrorFriendSendPointGetLimit;
                             break;
                         case 31:
-                            val = blame_messages.ErrorCode.ErrorEncounterCommonUserSessionIdNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorEncounterCommonUserSessionIdNotFound;
                             break;
                         case 41:
-                            val = blame_messages.ErrorCode.ErrorPlayerQuestGemBuyMore;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerQuestGemBuyMore;
                             break;
                         case 42:
-                            val = blame_messages.ErrorCode.ErrorQuestPlayerQuestNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorQuestPlayerQuestNotFound;
                             break;
                         case 43:
-                            val = blame_messages.ErrorCode.ErrorQuestStaminaAutoCureBefore;
+                            errorCode = blame_messages.ErrorCode.ErrorQuestStaminaAutoCureBefore;
                             break;
                         case 44:
-                            val = blame_messages.ErrorCode.ErrorQuestPlayerQuestLimitTime;
+                            errorCode = blame_messages.ErrorCode.ErrorQuestPlayerQuestLimitTime;
                             break;
                         case 45:
-                            val = blame_messages.ErrorCode.ErrorQuestStaminaNotEnough;
+                            errorCode = blame_messages.ErrorCode.ErrorQuestStaminaNotEnough;
                             break;
                         case 46:
-                            val = blame_messages.ErrorCode.ErrorQuestBigIslandBossInfoNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorQuestBigIslandBossInfoNotFound;
                             break;
                         case 47:
-                            val = blame_messages.ErrorCode.ErrorQuestBigIslandBossClosed;
+                            errorCode = blame_messages.ErrorCode.ErrorQuestBigIslandBossClosed;
                             break;
                         case 48:
-                            val = blame_messages.ErrorCode.ErrorQuestCoopBossNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorQuestCoopBossNotFound;
                             break;
                         case 49:
-                            val = blame_messages.ErrorCode.ErrorQuestPlayerQuestNotFinish;
+                            errorCode = blame_messages.ErrorCode.ErrorQuestPlayerQuestNotFinish;
                             break;
                         case 51:
-                            val = blame_messages.ErrorCode.ErrorCodeShopProductBuyFail;
+                            errorCode = blame_messages.ErrorCode.ErrorCodeShopProductBuyFail;
                             break;
                         case 52:
-                            val = blame_messages.ErrorCode.ErrorShopReceiptIllegal;
+                            errorCode = blame_messages.ErrorCode.ErrorShopReceiptIllegal;
                             break;
                         case 53:
-                            val = blame_messages.ErrorCode.ErrorShopAlreadyProcessedReceipt;
+                            errorCode = blame_messages.ErrorCode.ErrorShopAlreadyProcessedReceipt;
                             break;
                         case 54:
-                            val = blame_messages.ErrorCode.ErrorShopProductNotReadyDelivery;
+                            errorCode = blame_messages.ErrorCode.ErrorShopProductNotReadyDelivery;
                             break;
                         case 61:
-                            val = blame_messages.ErrorCode.ErrorEventNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorEventNotFound;
                             break;
                         case 62:
-                            val = blame_messages.ErrorCode.ErrorEventDataIsDismatched;
+                            errorCode = blame_messages.ErrorCode.ErrorEventDataIsDismatched;
                             break;
                         case 64:
-                            val = blame_messages.ErrorCode.ErrorImageBannerNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorImageBannerNotFound;
                             break;
                         case 65:
-                            val = blame_messages.ErrorCode.ErrorNotExistsTerm;
+                            errorCode = blame_messages.ErrorCode.ErrorNotExistsTerm;
                             break;
                         case 66:
-                            val = blame_messages.ErrorCode.ErrorAgreeTermFailDB;
+                            errorCode = blame_messages.ErrorCode.ErrorAgreeTermFailDB;
                             break;
                         case 71:
-                            val = blame_messages.ErrorCode.ErrorServerInspectionReward;
+                            errorCode = blame_messages.ErrorCode.ErrorServerInspectionReward;
                             break;
                         case 72:
-                            val = blame_messages.ErrorCode.ErrorItemBoxLimitOver;
+                            errorCode = blame_messages.ErrorCode.ErrorItemBoxLimitOver;
                             break;
                         case 73:
-                            val = blame_messages.ErrorCode.ErrorCodeItemSameExchangeIdExcuting;
+                            errorCode = blame_messages.ErrorCode.ErrorCodeItemSameExchangeIdExcuting;
                             break;
                         case 81:
-                            val = blame_messages.ErrorCode.ErrorRaidNoDefine;
+                            errorCode = blame_messages.ErrorCode.ErrorRaidNoDefine;
                             break;
                         case 82:
-                            val = blame_messages.ErrorCode.ErrorRaidMarkupLowDamage;
+                            errorCode = blame_messages.ErrorCode.ErrorRaidMarkupLowDamage;
                             break;
                         case 83:
-                            val = blame_messages.ErrorCode.ErrorRaidNoRaidingYet;
+                            errorCode = blame_messages.ErrorCode.ErrorRaidNoRaidingYet;
                             break;
                         case 84:
-                            val = blame_messages.ErrorCode.ErrorRaidAlreadyCompleted;
+                            errorCode = blame_messages.ErrorCode.ErrorRaidAlreadyCompleted;
                             break;
                         case 85:
-                            val = blame_messages.ErrorCode.ErrorRaidFindNoDamage;
+                            errorCode = blame_messages.ErrorCode.ErrorRaidFindNoDamage;
                             break;
                         case 86:
-                            val = blame_messages.ErrorCode.ErrorRaidNotKing;
+                            errorCode = blame_messages.ErrorCode.ErrorRaidNotKing;
                             break;
                         case 87:
-                            val = blame_messages.ErrorCode.ErrorRaidNotRankingRewardTerm;
+                            errorCode = blame_messages.ErrorCode.ErrorRaidNotRankingRewardTerm;
                             break;
                         case 93:
-                            val = blame_messages.ErrorCode.ErrorRankingTermNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorRankingTermNotFound;
                             break;
                         case 101:
-                            val = blame_messages.ErrorCode.ErrorGuildInvitedListDuplication;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildInvitedListDuplication;
                             break;
                         case 102:
-                            val = blame_messages.ErrorCode.ErrorGuildAttendLimitDuplication;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildAttendLimitDuplication;
                             break;
                         case 104:
-                            val = blame_messages.ErrorCode.ErrorGuildMemberContributionOver;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildMemberContributionOver;
                             break;
                         case 105:
-                            val = blame_messages.ErrorCode.ErrorGuildMarkIndexExceedMax;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildMarkIndexExceedMax;
                             break;
                         case 106:
-                            val = blame_messages.ErrorCode.ErrorGuildLeaveWaitingAccept;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildLeaveWaitingAccept;
                             break;
                         case 112:
-                            val = blame_messages.ErrorCode.ErrorFactionWarDataNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorFactionWarDataNotFound;
                             break;
                         case 113:
-                            val = blame_messages.ErrorCode.ErrorFactionWarNotCorreectlyPlayingTime;
+                            errorCode = blame_messages.ErrorCode.ErrorFactionWarNotCorreectlyPlayingTime;
                             break;
                         case 114:
-                            val = blame_messages.ErrorCode.ErrorFactionWarGoalInSufficient;
+                            errorCode = blame_messages.ErrorCode.ErrorFactionWarGoalInSufficient;
                             break;
                         case 115:
-                            val = blame_messages.ErrorCode.ErrorFactionWarSwitch;
+                            errorCode = blame_messages.ErrorCode.ErrorFactionWarSwitch;
                             break;
                         case 121:
-                            val = blame_messages.ErrorCode.ErrorGuildMasterDeportationFailed;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildMasterDeportationFailed;
                             break;
                         case 122:
-                            val = blame_messages.ErrorCode.ErrorGuildDeputyUserSetFailed;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildDeputyUserSetFailed;
                             break;
                         case 123:
-                            val = blame_messages.ErrorCode.ErrorGuildMasterTransferFailed;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildMasterTransferFailed;
                             break;
                         case 131:
-                            val = blame_messages.ErrorCode.ErrorHistoryOperationRequested;
+                            errorCode = blame_messages.ErrorCode.ErrorHistoryOperationRequested;
                             break;
                         case 132:
-                            val = blame_messages.ErrorCode.ErrorHistoryPlatformNotAllowed;
+                            errorCode = blame_messages.ErrorCode.ErrorHistoryPlatformNotAllowed;
                             break;
                         case 133:
-                            val = blame_messages.ErrorCode.ErrorHistoryVerificationFailed;
+                            errorCode = blame_messages.ErrorCode.ErrorHistoryVerificationFailed;
                             break;
                         case 134:
-                            val = blame_messages.ErrorCode.ErrorHistoryOperationInvalid;
+                            errorCode = blame_messages.ErrorCode.ErrorHistoryOperationInvalid;
                             break;
                         case 141:
-                            val = blame_messages.ErrorCode.ErrorScheduleDBFailure;
+                            errorCode = blame_messages.ErrorCode.ErrorScheduleDBFailure;
                             break;
                         case 151:
-                            val = blame_messages.ErrorCode.ErrorMailBoxMaxOver;
+                            errorCode = blame_messages.ErrorCode.ErrorMailBoxMaxOver;
                             break;
                         case 152:
-                            val = blame_messages.ErrorCode.ErrorMailBoxLowPriority;
+                            errorCode = blame_messages.ErrorCode.ErrorMailBoxLowPriority;
                             break;
                         case 153:
-                            val = blame_messages.ErrorCode.ErrorMailBoxInvalidExpireTime;
+                            errorCode = blame_messages.ErrorCode.ErrorMailBoxInvalidExpireTime;
                             break;
                         case 171:
-                            val = blame_messages.ErrorCode.ErrorOfflineMsgMaxOver;
+                            errorCode = blame_messages.ErrorCode.ErrorOfflineMsgMaxOver;
                             break;
                         case 172:
-                            val = blame_messages.ErrorCode.ErrorOfflineMsgInvalidExpireTime;
+                            errorCode = blame_messages.ErrorCode.ErrorOfflineMsgInvalidExpireTime;
                             break;
                         case 173:
-                            val = blame_messages.ErrorCode.ErrorOfflineMsgNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorOfflineMsgNotFound;
                             break;
                         case 174:
-                            val = blame_messages.ErrorCode.ErrorNoFoundOfflineMsgTable;
+                            errorCode = blame_messages.ErrorCode.ErrorNoFoundOfflineMsgTable;
                             break;
                         case 181:
-                            val = blame_messages.ErrorCode.ErrorPushMsgInDuplicated;
+                            errorCode = blame_messages.ErrorCode.ErrorPushMsgInDuplicated;
                             break;
                         case 191:
-                            val = blame_messages.ErrorCode.ErrorClanQuestProgress;
+                            errorCode = blame_messages.ErrorCode.ErrorClanQuestProgress;
                             break;
                         case 192:
-                            val = blame_messages.ErrorCode.ErrorClanQuestPoint;
+                            errorCode = blame_messages.ErrorCode.ErrorClanQuestPoint;
                             break;
                         case 193:
-                            val = blame_messages.ErrorCode.ErrorClanQuestEnd;
+                            errorCode = blame_messages.ErrorCode.ErrorClanQuestEnd;
                             break;
                         case 194:
-                            val = blame_messages.ErrorCode.ErrorClanQuestByUsed;
+                            errorCode = blame_messages.ErrorCode.ErrorClanQuestByUsed;
                             break;
                         case 195:
-                            val = blame_messages.ErrorCode.ErrorClanPlayEnd;
+                            errorCode = blame_messages.ErrorCode.ErrorClanPlayEnd;
                             break;
                         case 196:
-                            val = blame_messages.ErrorCode.ErrorClanCamp;
+                            errorCode = blame_messages.ErrorCode.ErrorClanCamp;
                             break;
                         case 197:
-                            val = blame_messages.ErrorCode.ErrorClanDungeonFull;
+                            errorCode = blame_messages.ErrorCode.ErrorClanDungeonFull;
                             break;
                         case 201:
-                            val = blame_messages.ErrorCode.ErrorArenaSeasonInfoNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorArenaSeasonInfoNotFound;
                             break;
                         case 202:
-                            val = blame_messages.ErrorCode.ErrorArenaNotSeason;
+                            errorCode = blame_messages.ErrorCode.ErrorArenaNotSeason;
                             break;
                         case 203:
-                            val = blame_messages.ErrorCode.ErrorArenaCantStjRanking;
+                            errorCode = blame_messages.ErrorCode.ErrorArenaCantStjRanking;
                             break;
                         case 204:
-                            val = blame_messages.ErrorCode.ErrorArenaRecordInfoNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorArenaRecordInfoNotFound;
                             break;
                         case 205:
-                            val = blame_messages.ErrorCode.ErrorArenaLeagueRewardChecking;
+                            errorCode = blame_messages.ErrorCode.ErrorArenaLeagueRewardChecking;
                             break;
                         case 211:
-                            val = blame_messages.ErrorCode.ErrorRaceSeasonInfoNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorRaceSeasonInfoNotFound;
                             break;
                         case 212:
-                            val = blame_messages.ErrorCode.ErrorRaceNotSeason;
+                            errorCode = blame_messages.ErrorCode.ErrorRaceNotSeason;
                             break;
                         case 214:
-                            val = blame_messages.ErrorCode.ErrorRaceCantStjRanking;
+                            errorCode = blame_messages.ErrorCode.ErrorRaceCantStjRanking;
                             break;
                         case 215:
-                            val = blame_messages.ErrorCode.ErrorRaceRecordInfoNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorRaceRecordInfoNotFound;
                             break;
                         case 216:
-                            val = blame_messages.ErrorCode.ErrorRaceLeagueRewardChecking;
+                            errorCode = blame_messages.ErrorCode.ErrorRaceLeagueRewardChecking;
                             break;
                         case 221:
-                            val = blame_messages.ErrorCode.ErrorPvpCommonInvalidUserGrade;
+                            errorCode = blame_messages.ErrorCode.ErrorPvpCommonInvalidUserGrade;
                             break;
                         case 222:
-                            val = blame_messages.ErrorCode.ErrorPvpDeckArrangmentDuplicated;
+                            errorCode = blame_messages.ErrorCode.ErrorPvpDeckArrangmentDuplicated;
                             break;
                         case 223:
-                            val = blame_messages.ErrorCode.ErrorPvpDeckArrangSubstituationFailed;
+                            errorCode = blame_messages.ErrorCode.ErrorPvpDeckArrangSubstituationFailed;
                             break;
                         case 231:
-                            val = blame_messages.ErrorCode.ErrorAuctionNotExistItem;
+                            errorCode = blame_messages.ErrorCode.ErrorAuctionNotExistItem;
                             break;
                         case 232:
-                            val = blame_messages.ErrorCode.ErrorAuctionBidInvalidPoint;
+                            errorCode = blame_messages.ErrorCode.ErrorAuctionBidInvalidPoint;
                             break;
                         case 233:
-                            val = blame_messages.ErrorCode.ErrorAuctionBidAlreadyEnd;
+                            errorCode = blame_messages.ErrorCode.ErrorAuctionBidAlreadyEnd;
                             break;
                         case 234:
-                            val = blame_messages.ErrorCode.ErrorAuctionTargetSlotRGSExist;
+                            errorCode = blame_messages.ErrorCode.ErrorAuctionTargetSlotRGSExist;
                             break;
                         case 235:
-                            val = blame_messages.ErrorCode.ErrorAuctionHistoryNotExistItem;
+                            errorCode = blame_messages.ErrorCode.ErrorAuctionHistoryNotExistItem;
                             break;
                         case 241:
-                            val = blame_messages.ErrorCode.ErrorStageMasterInfoNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorStageMasterInfoNotFound;
                             break;
                         case 251:
-                            val = blame_messages.ErrorCode.ErrorHarvestCollectableNotExist;
+                            errorCode = blame_messages.ErrorCode.ErrorHarvestCollectableNotExist;
                             break;
                         case 261:
-                            val = blame_messages.ErrorCode.ErrorResetNotExist;
+                            errorCode = blame_messages.ErrorCode.ErrorResetNotExist;
                             break;
                         case 271:
-                            val = blame_messages.ErrorCode.ErrorGachaIndexInvaild;
+                            errorCode = blame_messages.ErrorCode.ErrorGachaIndexInvaild;
                             break;
                         case 281:
-                            val = blame_messages.ErrorCode.ErrorOpenBoxNotHeld;
+                            errorCode = blame_messages.ErrorCode.ErrorOpenBoxNotHeld;
                             break;
                         case 291:
-                            val = blame_messages.ErrorCode.ErrorHeroCraftComposeNotEnoughPiece;
+                            errorCode = blame_messages.ErrorCode.ErrorHeroCraftComposeNotEnoughPiece;
                             break;
                         case 301:
-                            val = blame_messages.ErrorCode.ErrorCodeMasteryOpenedNothing;
+                            errorCode = blame_messages.ErrorCode.ErrorCodeMasteryOpenedNothing;
                             break;
                         case 311:
-                            val = blame_messages.ErrorCode.ErrorEquipPresetAlreadyEquip;
+                            errorCode = blame_messages.ErrorCode.ErrorEquipPresetAlreadyEquip;
                             break;
                         case 321:
-                            val = blame_messages.ErrorCode.ErrorClanBuffExistsMacro;
+                            errorCode = blame_messages.ErrorCode.ErrorClanBuffExistsMacro;
                             break;
                         case 322:
-                            val = blame_messages.ErrorCode.ErrorClanBuffExistsMicro;
+                            errorCode = blame_messages.ErrorCode.ErrorClanBuffExistsMicro;
                             break;
                         case 323:
-                            val = blame_messages.ErrorCode.ErrorClanBuffExistsUlt;
+                            errorCode = blame_messages.ErrorCode.ErrorClanBuffExistsUlt;
                             break;
                         case 324:
-                            val = blame_messages.ErrorCode.ErrorClanBuffNotExistsClan;
+                            errorCode = blame_messages.ErrorCode.ErrorClanBuffNotExistsClan;
                             break;
                         case 325:
-                            val = blame_messages.ErrorCode.ErrorClanBuffNotPermission;
+                            errorCode = blame_messages.ErrorCode.ErrorClanBuffNotPermission;
                             break;
                         case 331:
-                            val = blame_messages.ErrorCode.ErrorAbilityPickupMaxLevel;
+                            errorCode = blame_messages.ErrorCode.ErrorAbilityPickupMaxLevel;
                             break;
                         case 333:
-                            val = blame_messages.ErrorCode.ErrorAbilityPickupNotAvailable;
+                            errorCode = blame_messages.ErrorCode.ErrorAbilityPickupNotAvailable;
                             break;
                         case 334:
-                            val = blame_messages.ErrorCode.ErrorAbilityPickupHaveToUnequipped;
+                            errorCode = blame_messages.ErrorCode.ErrorAbilityPickupHaveToUnequipped;
                             break;
                         case 341:
-                            val = blame_messages.ErrorCode.ErrorChronoCrossEntranceFee;
+                            errorCode = blame_messages.ErrorCode.ErrorChronoCrossEntranceFee;
                             break;
                         case 342:
-                            val = blame_messages.ErrorCode.ErrorChronoCrossNotExposeSeason;
+                            errorCode = blame_messages.ErrorCode.ErrorChronoCrossNotExposeSeason;
                             break;
                         case 351:
-                            val = blame_messages.ErrorCode.ErrorPlayerScoutPointNoEnough;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerScoutPointNoEnough;
                             break;
                         case 352:
-                            val = blame_messages.ErrorCode.ErrorPlayerScoutNotOpened;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerScoutNotOpened;
                             break;
                         case 353:
-                            val = blame_messages.ErrorCode.ErrorPlayerScoutNotInRegion;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerScoutNotInRegion;
                             break;
                         case 361:
-                            val = blame_messages.ErrorCode.ErrorSquadFateLevelNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorSquadFateLevelNotFound;
                             break;
                         case 362:
-                            val = blame_messages.ErrorCode.ErrorSquadFateAlreadyCommitted;
+                            errorCode = blame_messages.ErrorCode.ErrorSquadFateAlreadyCommitted;
                             break;
                         case 363:
-                            val = blame_messages.ErrorCode.ErrorSquadFateLevelRequirement;
+                            errorCode = blame_messages.ErrorCode.ErrorSquadFateLevelRequirement;
                             break;
                         case 364:
-                            val = blame_messages.ErrorCode.ErrorSquadFateNotMatchCard;
+                            errorCode = blame_messages.ErrorCode.ErrorSquadFateNotMatchCard;
                             break;
                         case 371:
-                            val = blame_messages.ErrorCode.ErrorWorldBossCommon;
+                            errorCode = blame_messages.ErrorCode.ErrorWorldBossCommon;
                             break;
                         case 372:
-                            val = blame_messages.ErrorCode.ErrorWorldBossNotAttackable;
+                            errorCode = blame_messages.ErrorCode.ErrorWorldBossNotAttackable;
                             break;
                         case 373:
-                            val = blame_messages.ErrorCode.ErrorWorldBossAlreadyHaveGotReward;
+                            errorCode = blame_messages.ErrorCode.ErrorWorldBossAlreadyHaveGotReward;
                             break;
                         case 374:
-                            val = blame_messages.ErrorCode.ErrorWorldBossNotFoundReward;
+                            errorCode = blame_messages.ErrorCode.ErrorWorldBossNotFoundReward;
                             break;
                         case 375:
-                            val = blame_messages.ErrorCode.ErrorWorldBossAttackExceed;
+                            errorCode = blame_messages.ErrorCode.ErrorWorldBossAttackExceed;
                             break;
                         case 381:
-                            val = blame_messages.ErrorCode.ErrorPieceBoxCannotOpen;
+                            errorCode = blame_messages.ErrorCode.ErrorPieceBoxCannotOpen;
                             break;
                         case 382:
-                            val = blame_messages.ErrorCode.ErrorPieceBoxMaxOverflow;
+                            errorCode = blame_messages.ErrorCode.ErrorPieceBoxMaxOverflow;
                             break;
                         case 391:
-                            val = blame_messages.ErrorCode.ErrorCodeHolidayInvalidTerm;
+                            errorCode = blame_messages.ErrorCode.ErrorCodeHolidayInvalidTerm;
                             break;
                         case 392:
-                            val = blame_messages.ErrorCode.ErrorCodeInvalidHolidayMonth;
+                            errorCode = blame_messages.ErrorCode.ErrorCodeInvalidHolidayMonth;
                             break;
                         case 393:
-                            val = blame_messages.ErrorCode.ErrorCodeNotAccumulatedToday;
+                            errorCode = blame_messages.ErrorCode.ErrorCodeNotAccumulatedToday;
                             break;
                         case 401:
-                            val = blame_messages.ErrorCode.ErrorTreasureReadyForEnter;
+                            errorCode = blame_messages.ErrorCode.ErrorTreasureReadyForEnter;
                             break;
                         case 402:
-                            val = blame_messages.ErrorCode.ErrorTreasureAlreadyBuffing;
+                            errorCode = blame_messages.ErrorCode.ErrorTreasureAlreadyBuffing;
                             break;
                         case 411:
-                            val = blame_messages.ErrorCode.ErrorLeagueMatchQuartersIdFailed;
+                            errorCode = blame_messages.ErrorCode.ErrorLeagueMatchQuartersIdFailed;
                             break;
                         case 412:
-                            val = blame_messages.ErrorCode.ErrorLeagueMathQuarterIndexInvaild;
+                            errorCode = blame_messages.ErrorCode.ErrorLeagueMathQuarterIndexInvaild;
                             break;
                         case 413:
-                            val = blame_messages.ErrorCode.ErrorLeagueMathQuarterIndeVersusIndexInvaild;
+                            errorCode = blame_messages.ErrorCode.ErrorLeagueMathQuarterIndeVersusIndexInvaild;
                             break;
                         case 461:
-                            val = blame_messages.ErrorCode.ErrorGeneralCacheIndexInvalid;
+                            errorCode = blame_messages.ErrorCode.ErrorGeneralCacheIndexInvalid;
                             break;
                         case 462:
-                            val = blame_messages.ErrorCode.ErrorGeneralCacheNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorGeneralCacheNotFound;
                             break;
                         case 471:
-                            val = blame_messages.ErrorCode.ErrorWorldPeakGlobalRankingSlotIndexInvalid;
+                            errorCode = blame_messages.ErrorCode.ErrorWorldPeakGlobalRankingSlotIndexInvalid;
                             break;
                         case 491:
-                            val = blame_messages.ErrorCode.ErrorDungeonNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorDungeonNotFound;
                             break;
                         case 492:
-                            val = blame_messages.ErrorCode.ErrorAlreadyCompleteDungeon;
+                            errorCode = blame_messages.ErrorCode.ErrorAlreadyCompleteDungeon;
                             break;
                         case 511:
-                            val = blame_messages.ErrorCode.ErrorPlayerDataStatistics;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerDataStatistics;
                             break;
                         case 512:
-                            val = blame_messages.ErrorCode.ErrorRoulette;
+                            errorCode = blame_messages.ErrorCode.ErrorRoulette;
                             break;
                         case 521:
-                            val = blame_messages.ErrorCode.ErrorAttendanceDataIsEmptyList;
+                            errorCode = blame_messages.ErrorCode.ErrorAttendanceDataIsEmptyList;
                             break;
                         case 531:
-                            val = blame_messages.ErrorCode.ErrorGuildRelationMaxSize;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildRelationMaxSize;
                             break;
                         case 532:
-                            val = blame_messages.ErrorCode.ErrorGuildRelationRequestMaxSize;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildRelationRequestMaxSize;
                             break;
                         case 533:
-                            val = blame_messages.ErrorCode.ErrorGuildRelationNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildRelationNotFound;
                             break;
                         case 534:
-                            val = blame_messages.ErrorCode.ErrorGuildRelationAlreadyExist;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildRelationAlreadyExist;
                             break;
                         case 541:
-                            val = blame_messages.ErrorCode.ErrorFairyLabyrinthNotFoundConfig;
+                            errorCode = blame_messages.ErrorCode.ErrorFairyLabyrinthNotFoundConfig;
                             break;
                         case 542:
-                            val = blame_messages.ErrorCode.ErrorFairyLabyrinthProcessedBySomeone;
+                            errorCode = blame_messages.ErrorCode.ErrorFairyLabyrinthProcessedBySomeone;
                             break;
                         case 551:
-                            val = blame_messages.ErrorCode.ErrorGuildMaxSizeMemberExist;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildMaxSizeMemberExist;
                             break;
                         case 552:
-                            val = blame_messages.ErrorCode.ErrorGuildNoRequestCancel;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildNoRequestCancel;
                             break;
                         case 553:
-                            val = blame_messages.ErrorCode.ErrorGuildMaxSizeInviteListExist;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildMaxSizeInviteListExist;
                             break;
                         case 554:
-                            val = blame_messages.ErrorCode.ErrorGuildMaxSizeAcceptMemberExist;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildMaxSizeAcceptMemberExist;
                             break;
                         case 555:
-                            val = blame_messages.ErrorCode.ErrorGuildStatusManageBuildingOnGoing;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildStatusManageBuildingOnGoing;
                             break;
                         case 556:
-                            val = blame_messages.ErrorCode.ErrorGuildPcUserRanksExpired;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildPcUserRanksExpired;
                             break;
                         case 561:
-                            val = blame_messages.ErrorCode.ErrorPcBattleNoErrorButCanNotJoin;
+                            errorCode = blame_messages.ErrorCode.ErrorPcBattleNoErrorButCanNotJoin;
                             break;
                         case 571:
-                            val = blame_messages.ErrorCode.ErrorDupCertLimited;
+                            errorCode = blame_messages.ErrorCode.ErrorDupCertLimited;
                             break;
                         case 581:
-                            val = blame_messages.ErrorCode.ErrorDimensionSeparationIsNotFoundMonster;
+                            errorCode = blame_messages.ErrorCode.ErrorDimensionSeparationIsNotFoundMonster;
                             break;
                         case 601:
-                            val = blame_messages.ErrorCode.ErrorTotalBattleAlreadySubmittedAssault;
+                            errorCode = blame_messages.ErrorCode.ErrorTotalBattleAlreadySubmittedAssault;
                             break;
                         case 602:
-                            val = blame_messages.ErrorCode.ErrorTotalBattleAlreadySubmittedDefense;
+                            errorCode = blame_messages.ErrorCode.ErrorTotalBattleAlreadySubmittedDefense;
                             break;
                         case 603:
-                            val = blame_messages.ErrorCode.ErrorTotalBattleSquadCommitFail;
+                            errorCode = blame_messages.ErrorCode.ErrorTotalBattleSquadCommitFail;
                             break;
                         case 604:
-                            val = blame_messages.ErrorCode.ErrorTotalBattleNotJoin;
+                            errorCode = blame_messages.ErrorCode.ErrorTotalBattleNotJoin;
                             break;
                         case 611:
-                            val = blame_messages.ErrorCode.TotalBattleSeasonRewardReceived;
+                            errorCode = blame_messages.ErrorCode.TotalBattleSeasonRewardReceived;
                             break;
                         case 612:
-                            val = blame_messages.ErrorCode.TotalBattleSeasonRewardNotFound;
+                            errorCode = blame_messages.ErrorCode.TotalBattleSeasonRewardNotFound;
                             break;
                         case 621:
-                            val = blame_messages.ErrorCode.TotalBattleGuildBonusNotFound;
+                            errorCode = blame_messages.ErrorCode.TotalBattleGuildBonusNotFound;
                             break;
                         case 622:
-                            val = blame_messages.ErrorCode.TotalBattleGuildBonusInfoNotFound;
+                            errorCode = blame_messages.ErrorCode.TotalBattleGuildBonusInfoNotFound;
                             break;
                         case 623:
-                            val = blame_messages.ErrorCode.TotalBattleGuildBonusRewardNotFound;
+                            errorCode = blame_messages.ErrorCode.TotalBattleGuildBonusRewardNotFound;
                             break;
                         case 631:
-                            val = blame_messages.ErrorCode.ErrorLeagueSquadCommitFail;
+                            errorCode = blame_messages.ErrorCode.ErrorLeagueSquadCommitFail;
                             break;
                         case 632:
-                            val = blame_messages.ErrorCode.ErrorTotalBattleSquadCommitNotChanged;
+                            errorCode = blame_messages.ErrorCode.ErrorTotalBattleSquadCommitNotChanged;
                             break;
                         case 641:
-                            val = blame_messages.ErrorCode.ErrorGuildDonateDataIsEmpty;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildDonateDataIsEmpty;
                             break;
                         case 642:
-                            val = blame_messages.ErrorCode.ErrorGuildDonateGradeIsInvaild;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildDonateGradeIsInvaild;
                             break;
                         case 643:
-                            val = blame_messages.ErrorCode.ErrorGuildDonateOnlyOneSet;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildDonateOnlyOneSet;
                             break;
                         case 651:
-                            val = blame_messages.ErrorCode.ErrorTerminateBothSave;
+                            errorCode = blame_messages.ErrorCode.ErrorTerminateBothSave;
                             break;
                         case 652:
-                            val = blame_messages.ErrorCode.ErrorTerminateFail;
+                            errorCode = blame_messages.ErrorCode.ErrorTerminateFail;
                             break;
                         case 653:
-                            val = blame_messages.ErrorCode.ErrorRevertFail;
+                            errorCode = blame_messages.ErrorCode.ErrorRevertFail;
                             break;
                         case 654:
-                            val = blame_messages.ErrorCode.ErrorTerminatedData;
+                            errorCode = blame_messages.ErrorCode.ErrorTerminatedData;
                             break;
                         case 661:
-                            val = blame_messages.ErrorCode.ErrorTwoFactorAuth;
+                            errorCode = blame_messages.ErrorCode.ErrorTwoFactorAuth;
                             break;
                         case 671:
-                            val = blame_messages.ErrorCode.ErrorGuildDefenseRankingRewardTerm;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildDefenseRankingRewardTerm;
                             break;
                         case 672:
-                            val = blame_messages.ErrorCode.ErrorGuildDefenseNotSeason;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildDefenseNotSeason;
                             break;
                         case 673:
-                            val = blame_messages.ErrorCode.ErrorGuildDefenseFloorInfoNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildDefenseFloorInfoNotFound;
                             break;
                         case 674:
-                            val = blame_messages.ErrorCode.ErrorGuildDefenseSquadCommitFail;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildDefenseSquadCommitFail;
                             break;
                         case 675:
-                            val = blame_messages.ErrorCode.ErrorGuildDefenseMaxRetry;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildDefenseMaxRetry;
                             break;
                         case 676:
-                            val = blame_messages.ErrorCode.ErrorGuildDefenseInvalidSlotID;
+                            errorCode = blame_messages.ErrorCode.ErrorGuildDefenseInvalidSlotID;
                             break;
                         case 681:
-                            val = blame_messages.ErrorCode.ErrorDailyMissionProgress;
+                            errorCode = blame_messages.ErrorCode.ErrorDailyMissionProgress;
                             break;
                         case 682:
-                            val = blame_messages.ErrorCode.ErrorDailyMissionDone;
+                            errorCode = blame_messages.ErrorCode.ErrorDailyMissionDone;
                             break;
                         case 683:
-                            val = blame_messages.ErrorCode.ErrorDailyMissionPopup;
+                            errorCode = blame_messages.ErrorCode.ErrorDailyMissionPopup;
                             break;
                         case 691:
-                            val = blame_messages.ErrorCode.ErrorHaveThisItem;
+                            errorCode = blame_messages.ErrorCode.ErrorHaveThisItem;
                             break;
                         case 692:
-                            val = blame_messages.ErrorCode.ErrorNotHaveThisItem;
+                            errorCode = blame_messages.ErrorCode.ErrorNotHaveThisItem;
                             break;
                         case 701:
-                            val = blame_messages.ErrorCode.ErrorAlreadyCompleteRoulette;
+                            errorCode = blame_messages.ErrorCode.ErrorAlreadyCompleteRoulette;
                             break;
                         case 702:
-                            val = blame_messages.ErrorCode.ErrorRouletteOrderNotMatch;
+                            errorCode = blame_messages.ErrorCode.ErrorRouletteOrderNotMatch;
                             break;
                         case 703:
-                            val = blame_messages.ErrorCode.ErrorNoDropGroupIdFromRatioTable;
+                            errorCode = blame_messages.ErrorCode.ErrorNoDropGroupIdFromRatioTable;
                             break;
                         case 711:
-                            val = blame_messages.ErrorCode.ErrorPlayerStatusIsDead;
+                            errorCode = blame_messages.ErrorCode.ErrorPlayerStatusIsDead;
                             break;
                         case 712:
-                            val = blame_messages.ErrorCode.ErrorNotEnoughResourceForContinue;
+                            errorCode = blame_messages.ErrorCode.ErrorNotEnoughResourceForContinue;
                             break;
                         case 713:
-                            val = blame_messages.ErrorCode.ContinueStopUntil;
+                            errorCode = blame_messages.ErrorCode.ContinueStopUntil;
                             break;
                         case 721:
-                            val = blame_messages.ErrorCode.ErrorClanBossDataNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorClanBossDataNotFound;
                             break;
                         case 731:
-                            val = blame_messages.ErrorCode.ErrorClanBossSeasonIsOff;
+                            errorCode = blame_messages.ErrorCode.ErrorClanBossSeasonIsOff;
                             break;
                         case 732:
-                            val = blame_messages.ErrorCode.ErrorClanBossGradeIsLow;
+                            errorCode = blame_messages.ErrorCode.ErrorClanBossGradeIsLow;
                             break;
                         case 741:
-                            val = blame_messages.ErrorCode.ErrorDuplicationRewardCode;
+                            errorCode = blame_messages.ErrorCode.ErrorDuplicationRewardCode;
                             break;
                         case 742:
-                            val = blame_messages.ErrorCode.ErrorUnusedRewardCode;
+                            errorCode = blame_messages.ErrorCode.ErrorUnusedRewardCode;
                             break;
                         case 751:
-                            val = blame_messages.ErrorCode.ErrorNotFoundHandleServerUri;
+                            errorCode = blame_messages.ErrorCode.ErrorNotFoundHandleServerUri;
                             break;
                         case 752:
-                            val = blame_messages.ErrorCode.ErrorMakeHttpRequestMessage;
+                            errorCode = blame_messages.ErrorCode.ErrorMakeHttpRequestMessage;
                             break;
                         case 761:
-                            val = blame_messages.ErrorCode.ErrorClanBattleStateNoPressEnter;
+                            errorCode = blame_messages.ErrorCode.ErrorClanBattleStateNoPressEnter;
                             break;
                         case 762:
-                            val = blame_messages.ErrorCode.ErrorClanBattleStateNoDeckLocked;
+                            errorCode = blame_messages.ErrorCode.ErrorClanBattleStateNoDeckLocked;
                             break;
                         case 763:
-                            val = blame_messages.ErrorCode.ErrorClanBattleOpponents;
+                            errorCode = blame_messages.ErrorCode.ErrorClanBattleOpponents;
                             break;
                         case 771:
-                            val = blame_messages.ErrorCode.ErrorExpeditionExistsNormal;
+                            errorCode = blame_messages.ErrorCode.ErrorExpeditionExistsNormal;
                             break;
                         case 772:
-                            val = blame_messages.ErrorCode.ErrorExpeditionNotExistsSpecial;
+                            errorCode = blame_messages.ErrorCode.ErrorExpeditionNotExistsSpecial;
                             break;
                         case 773:
-                            val = blame_messages.ErrorCode.ErrorExpeditionMaxCamp;
+                            errorCode = blame_messages.ErrorCode.ErrorExpeditionMaxCamp;
                             break;
                         case 774:
-                            val = blame_messages.ErrorCode.ErrorExpeditionAlreadySpecialReward;
+                            errorCode = blame_messages.ErrorCode.ErrorExpeditionAlreadySpecialReward;
                             break;
                         case 775:
-                            val = blame_messages.ErrorCode.ErrorExpeditionLvNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorExpeditionLvNotFound;
                             break;
                         case 776:
-                            val = blame_messages.ErrorCode.ErrorExpeditionNormalRewardNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorExpeditionNormalRewardNotFound;
                             break;
                         case 781:
-                            val = blame_messages.ErrorCode.ErrorCraftUpgradeTableNotFound;
+                            errorCode = blame_messages.ErrorCode.ErrorCraftUpgradeTableNotFound;
                             break;
                         case 790:
-                            val = blame_messages.ErrorCode.ErrorStageStarRewardFail;
+                            errorCode = blame_messages.ErrorCode.ErrorStageStarRewardFail;
                             break;
                         case 791:
-                            val = blame_messages.ErrorCode.ErrorStageStarAlreadyRead;
+                            errorCode = blame_messages.ErrorCode.ErrorStageStarAlreadyRead;
                             break;
                         case 792:
-                            val = blame_messages.ErrorCode.ErrorStageIsAlreadyReadSweep;
+                            errorCode = blame_messages.ErrorCode.ErrorStageIsAlreadyReadSweep;
                             break;
                         case 800:
-                            val = blame_messages.ErrorCode.ErrorRestrictWord;
+                            errorCode = blame_messages.ErrorCode.ErrorRestrictWord;
                             break;
                         case 801:
-                            val = blame_messages.ErrorCode.ErrorInvalidWordsInRestrictWord;
+                            errorCode = blame_messages.ErrorCode.ErrorInvalidWordsInRestrictWord;
                             break;
                         case 802:
-                            val = blame_messages.ErrorCode.ErrorDoubleInquiryRestrictWord;
+                            errorCode = blame_messages.ErrorCode.ErrorDoubleInquiryRestrictWord;
                             break;
                         case 803:
-                            val = blame_messages.ErrorCode.ErrorRestrictGuildNotice;
+                            errorCode = blame_messages.ErrorCode.ErrorRestrictGuildNotice;
                             break;
                         case 804:
-                            val = blame_messages.ErrorCode.ErrorRestrictGuildIntro;
+                            errorCode = blame_messages.ErrorCode.ErrorRestrictGuildIntro;
                             break;
                         case 805:
-                            val = blame_messages.ErrorCode.ErrorRestrictCharName;
+                            errorCode = blame_messages.ErrorCode.ErrorRestrictCharName;
                             break;
                         case 806:
-                            val = blame_messages.ErrorCode.ErrorRestrictCharGreeting;
+                            errorCode = blame_messages.ErrorCode.ErrorRestrictCharGreeting;
                             break;
                         case 807:
-                            val = blame_messages.ErrorCode.ErrorChannelName;
+                            errorCode = blame_messages.ErrorCode.ErrorChannelName;
                             break;
                         case 808:
-                            val = blame_messages.ErrorCode.ErrorMailTitle;
+                            errorCode = blame_messages.ErrorCode.ErrorMailTitle;
                             break;
                         case 809:
-                            val = blame_messages.ErrorCode.ErrorMailContents;
+                            errorCode = blame_messages.ErrorCode.ErrorMailContents;
                             break;
                         case 810:
-                            val = blame_messages.ErrorCode.ErrorChatMessage;
+                            errorCode = blame_messages.ErrorCode.ErrorChatMessage;
                             break;
                         }
                     // This assignment runs only after a known value has been mapped, because the
                     // default case throws first.
-                    obj.error_code = val;
+                    obj.error_code = errorCode;
                     break;
                 // Field 2 is a repeated embedded message. Each element arrives as its own
                 // length-delimited entry tagged with field 2.
