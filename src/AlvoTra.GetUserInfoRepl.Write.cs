@@ -23,7 +23,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 
         // The field is cast to the ErrorCode enum so the switch below can match it against named
         // members.
-        blame_messages.ErrorCode errorCode = (blame_messages.ErrorCode)instance.error_code;
+        blame_messages.ErrorCode errorCode = instance.error_code;
         // Field 1 is always written, even for success, so a reader always sees a result code. The
         // header is (1 << 3) | 0 = 0x08, a varint tag. The header goes out before the value is
         // validated. If the default branch throws, the writer is left part-way through a field,
@@ -34,7 +34,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // change. They are not contiguous. For example, 22, 24, 29 and 30 have no member. When a
         // code is added, it needs its own case with a wire number not used by another case, or it
         // falls into the default branch.
-        switch((blame_messages.ErrorCode)errorCode)
+        switch(errorCode)
         {
             // Success goes out as 0, which as a varint is the single byte 0x00 after the 0x08
             // header.
@@ -997,7 +997,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // named members, such as an unnamed integer cast into the enum. Only the codes listed
             // above can be serialized.
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (blame_messages.ErrorCode)errorCode);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
 

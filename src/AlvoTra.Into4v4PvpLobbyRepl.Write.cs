@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : TypeModel {
         }
         // The result code is read once into a local so that the header and the value below both
         // come from the same read.
-        global::blame_messages.ErrorCode errorCode = (global::blame_messages.ErrorCode)(a.error_code);
+        global::blame_messages.ErrorCode errorCode = a.error_code;
         // The header goes out before the switch. If the enum value is unknown, the default branch
         // throws after this header is already in the writer, so the output is left incomplete and
         // must not be used.
@@ -36,10 +36,10 @@ public sealed partial class AlvoTra : TypeModel {
         // change. The numbers are not contiguous, and gaps such as 22, 24, 29, 30 and 63 have no
         // case, so any enum value without a case reaches the default branch. Adding a member to
         // ErrorCode therefore needs a matching case here, or every reply carrying it will throw.
-        switch ((global::blame_messages.ErrorCode)(errorCode)) {
+        switch (errorCode) {
         // Any ErrorCode value with no case below, including a numeric value cast into the enum,
         // throws here instead of writing a guessed number.
-        default: ProtoWriter.ThrowEnumException(b, (object)errorCode); break;
+        default: ProtoWriter.ThrowEnumException(b, errorCode); break;
         case global::blame_messages.ErrorCode.ok:
             // ok is written as 0. The header is still written, so 0 appears on the wire explicitly
             // rather than being left to the reader's default.
@@ -770,58 +770,58 @@ public sealed partial class AlvoTra : TypeModel {
         if(a.my_rankSpecified) {
             // Widened to long before writing, so any narrower integer type of my_rank produces the
             // same varint as its int64 value.
-            long myRank = (long)(a.my_rank);
+            long myRank = a.my_rank;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             // WriteInt64 with the Variant wire type writes a plain varint, not a zigzag one. A
             // negative value therefore always takes ten bytes, for example -1 becomes ten bytes,
             // while 5 takes one byte.
-            ProtoWriter.WriteInt64((long)myRank, b);
+            ProtoWriter.WriteInt64(myRank, b);
         }
         // Same rule as field 2: the best rank is written only when its Specified flag is set.
         if(a.my_maxrankSpecified) {
-            long myMaxrank = (long)(a.my_maxrank);
+            long myMaxrank = a.my_maxrank;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt64((long)myMaxrank, b);
+            ProtoWriter.WriteInt64(myMaxrank, b);
         }
         // The win count goes to field 4, written only when its Specified flag is set, using the
         // same int64 varint encoding as above.
         if(a.my_wincountSpecified) {
-            long myWincount = (long)(a.my_wincount);
+            long myWincount = a.my_wincount;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt64((long)myWincount, b);
+            ProtoWriter.WriteInt64(myWincount, b);
         }
         // The loss count goes to field 5, written only when its Specified flag is set.
         if(a.my_losecountSpecified) {
-            long myLosecount = (long)(a.my_losecount);
+            long myLosecount = a.my_losecount;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt64((long)myLosecount, b);
+            ProtoWriter.WriteInt64(myLosecount, b);
         }
         // The streak goes to field 6, written only when its Specified flag is set. Because the
         // encoding is plain varint, a negative streak would take ten bytes on the wire.
         if(a.my_streakSpecified) {
-            long myStreak = (long)(a.my_streak);
+            long myStreak = a.my_streak;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt64((long)myStreak, b);
+            ProtoWriter.WriteInt64(myStreak, b);
         }
         // A null list and an empty list give the same output: no field 7 at all. A reader
         // therefore cannot tell them apart.
         if(a.challengers != null) {
             // The list is treated as a List<PvpUserLobbyInfo>. It is enumerated with foreach, so
             // changing the list while it is being written throws.
-            List<global::blame_messages.PvpUserLobbyInfo> challengers = (List<global::blame_messages.PvpUserLobbyInfo>)(a.challengers);
+            List<global::blame_messages.PvpUserLobbyInfo> challengers = a.challengers;
             // Each challenger becomes its own field 7 entry, written in list order, which is how a
             // repeated, non-packed message field is laid out.
-            foreach(global::blame_messages.PvpUserLobbyInfo challenger in (List<global::blame_messages.PvpUserLobbyInfo>)challengers) {
+            foreach(global::blame_messages.PvpUserLobbyInfo challenger in challengers) {
                 // The String wire type is the length-delimited form that embedded messages need.
                 // The length itself is filled in by the sub-item calls below.
                 ProtoWriter.WriteFieldHeader(7, WireType.String, b);
                 // StartSubItem and EndSubItem must stay paired around the nested write. The token
                 // records where the length prefix belongs, and a missing EndSubItem leaves the
                 // message unterminated.
-                SubItemToken token = ProtoWriter.StartSubItem((object)challenger, b);
+                SubItemToken token = ProtoWriter.StartSubItem(challenger, b);
                 // This calls the PvpUserLobbyInfo overload of Write in the same class. Element
                 // types are not checked here, so a null element in the list reaches that overload.
-                Write((global::blame_messages.PvpUserLobbyInfo)(challenger), b);
+                Write(challenger, b);
                 ProtoWriter.EndSubItem((SubItemToken)token, b);
             }
         }

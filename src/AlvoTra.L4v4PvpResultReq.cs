@@ -12,7 +12,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		if(ateamCount!=null) {
 			System.Collections.Generic.List<long>.Enumerator enumerator = ateamCount.GetEnumerator();
 			while(enumerator.MoveNext()) {
-				long count = (long)enumerator.Current;
+				long count = enumerator.Current;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt64(count, dest);
 			}
@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		if(bteamCount!=null) {
 			System.Collections.Generic.List<long>.Enumerator enumerator = bteamCount.GetEnumerator();
 			while(enumerator.MoveNext()) {
-				long count = (long)enumerator.Current;
+				long count = enumerator.Current;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt64(count, dest);
 			}

@@ -239,7 +239,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 // instead of being stored as an undefined enum value. The assignment after the
                 // throw call only satisfies definite assignment.
                 int ownValue = source.ReadInt32();
-                switch((int)ownValue)
+                switch(ownValue)
                 {
                     case (int)blame_messages.MailBoxOwn.Me: own = blame_messages.MailBoxOwn.Me; break;
                     case (int)blame_messages.MailBoxOwn.Share: own = blame_messages.MailBoxOwn.Share; break;
@@ -256,7 +256,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 NoteObject(obj, source);
                 blame_messages.MailBoxType type;
                 int typeValue = source.ReadInt32();
-                switch((int)typeValue)
+                switch(typeValue)
                 {
                     case (int)blame_messages.MailBoxType.RewardPersonal: type = blame_messages.MailBoxType.RewardPersonal; break;
                     case (int)blame_messages.MailBoxType.RewardSystem: type = blame_messages.MailBoxType.RewardSystem; break;
@@ -273,7 +273,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 NoteObject(obj, source);
                 blame_messages.MailBoxSource mailSource;
                 int sourceValue = source.ReadInt32();
-                switch((int)sourceValue)
+                switch(sourceValue)
                 {
                     // Wire 0 maps to None here, so a zero source is accepted while zero for own,
                     // type or reward_type is rejected.
@@ -299,7 +299,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 NoteObject(obj, source);
                 blame_messages.RewardType rewardType;
                 int rewardTypeValue = source.ReadInt32();
-                switch((int)rewardTypeValue)
+                switch(rewardTypeValue)
                 {
                     case (int)blame_messages.RewardType.RewardBlame: rewardType = blame_messages.RewardType.RewardBlame; break;
                     case (int)blame_messages.RewardType.RewardmMoney: rewardType = blame_messages.RewardType.RewardmMoney; break;

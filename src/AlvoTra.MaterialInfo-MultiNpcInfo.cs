@@ -14,19 +14,19 @@ private static void Write(blame_messages.MaterialInfo obj, ProtoBuf.ProtoWriter 
       }
       // material_index
       {
-      long material_index = (long)o.material_index;
+      long material_index = o.material_index;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(material_index, dest);
       }
       // value
       {
-      long value = (long)o.value;
+      long value = o.value;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(value, dest);
       }
       // remain
       {
-      long remain = (long)o.remain;
+      long remain = o.remain;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(remain, dest);
       }
@@ -53,21 +53,21 @@ private static blame_messages.MaterialInfo Read(blame_messages.MaterialInfo obj,
           // set.
           if (obj == null) { blame_messages.MaterialInfo created = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           long material_index = source.ReadInt64();
-          ((blame_messages.MaterialInfo)(obj)).material_index = material_index;
+          obj.material_index = material_index;
           continue;
           }
           case 2:
           {
           if (obj == null) { blame_messages.MaterialInfo created = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           long value = source.ReadInt64();
-          ((blame_messages.MaterialInfo)(obj)).value = value;
+          obj.value = value;
           continue;
           }
           case 3:
           {
           if (obj == null) { blame_messages.MaterialInfo created = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           long remain = source.ReadInt64();
-          ((blame_messages.MaterialInfo)(obj)).remain = remain;
+          obj.remain = remain;
           continue;
           }
           // Unrecognised field numbers are stored as extension data rather than skipped, which is
@@ -146,19 +146,19 @@ private static void Write(blame_messages.MissionInfo obj, ProtoBuf.ProtoWriter d
       }
       // index
       {
-      long index = (long)o.index;
+      long index = o.index;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(index, dest);
       }
       // count
       {
-      long count = (long)o.count;
+      long count = o.count;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(count, dest);
       }
       // is_reward
       {
-      bool is_reward = (bool)o.is_reward;
+      bool is_reward = o.is_reward;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteBoolean(is_reward, dest);
       }
@@ -168,7 +168,7 @@ private static void Write(blame_messages.MissionInfo obj, ProtoBuf.ProtoWriter d
       {
           // state
           {
-          blame_messages.MISSION_CLEAR_STATE state = (blame_messages.MISSION_CLEAR_STATE)(o.state);
+          blame_messages.MISSION_CLEAR_STATE state = o.state;
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(0), dest);
             switch (state)
             {
@@ -207,21 +207,21 @@ private static blame_messages.MissionInfo Read(blame_messages.MissionInfo obj, P
           {
           if (obj == null) { blame_messages.MissionInfo created = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           long index = source.ReadInt64();
-          ((blame_messages.MissionInfo)(obj)).index = index;
+          obj.index = index;
           continue;
           }
           case 2:
           {
           if (obj == null) { blame_messages.MissionInfo created = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           long count = source.ReadInt64();
-          ((blame_messages.MissionInfo)(obj)).count = count;
+          obj.count = count;
           continue;
           }
           case 3:
           {
           if (obj == null) { blame_messages.MissionInfo created = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           bool is_reward = source.ReadBoolean();
-          ((blame_messages.MissionInfo)(obj)).is_reward = is_reward;
+          obj.is_reward = is_reward;
           continue;
           }
           case 4:
@@ -243,7 +243,7 @@ private static blame_messages.MissionInfo Read(blame_messages.MissionInfo obj, P
             source.ThrowEnumException(typeof(blame_messages.MISSION_CLEAR_STATE), state_raw);
             break;
           }
-          ((blame_messages.MissionInfo)(obj)).state = (blame_messages.MISSION_CLEAR_STATE)(state);
+          obj.state = state;
           ((blame_messages.MissionInfo)(obj)).stateSpecified = true;
           continue;
           }
@@ -481,13 +481,13 @@ private static void Write(blame_messages.MultiMemberInfo obj, ProtoBuf.ProtoWrit
       }
       // position
       {
-      long position = (long)o.position;
+      long position = o.position;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(position, dest);
       }
       // name
       {
-      string name = (string)o.name;
+      string name = o.name;
       // A null name is omitted entirely; on reading, an absent field leaves name at whatever the
       // instance already held.
       if (name != null)
@@ -499,7 +499,7 @@ private static void Write(blame_messages.MultiMemberInfo obj, ProtoBuf.ProtoWrit
       }
       // attrclass
       {
-      blame_messages.CharacterClass attrclass = (blame_messages.CharacterClass)(o.attrclass);
+      blame_messages.CharacterClass attrclass = o.attrclass;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
         // CharacterClass starts at 1, so the enum default of 0 has no wire value and writing an
         // unset class throws here rather than emitting a zero.
@@ -522,7 +522,7 @@ private static void Write(blame_messages.MultiMemberInfo obj, ProtoBuf.ProtoWrit
       }
       // level
       {
-      long level = (long)o.level;
+      long level = o.level;
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(level, dest);
       }
@@ -544,7 +544,7 @@ private static void Write(blame_messages.MultiMemberInfo obj, ProtoBuf.ProtoWrit
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)(2), dest);
             // StartSubItem and EndSubItem must pair around the nested write so the length prefix
             // is filled in; an exception between them leaves the writer unusable.
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 Write(item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
@@ -564,7 +564,7 @@ Write(item, dest);
           foreach (blame_messages.SkillInfo skill in skills_enumerable)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)(2), dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)skill, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(skill, dest);
 Write(skill, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
@@ -574,13 +574,13 @@ Write(skill, dest);
       }
       // is_order
       {
-      bool is_order = (bool)o.is_order;
+      bool is_order = o.is_order;
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteBoolean(is_order, dest);
       }
       // is_public
       {
-      bool is_public = (bool)o.is_public;
+      bool is_public = o.is_public;
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteBoolean(is_public, dest);
       }
@@ -590,7 +590,7 @@ Write(skill, dest);
       {
           // pvp_win_score
           {
-          long pvp_win_score = (long)o.pvp_win_score;
+          long pvp_win_score = o.pvp_win_score;
           ProtoBuf.ProtoWriter.WriteFieldHeader(9, (ProtoBuf.WireType)(0), dest);
           ProtoBuf.ProtoWriter.WriteInt64(pvp_win_score, dest);
           }
@@ -600,7 +600,7 @@ Write(skill, dest);
       {
           // pvp_rank
           {
-          long pvp_rank = (long)o.pvp_rank;
+          long pvp_rank = o.pvp_rank;
           ProtoBuf.ProtoWriter.WriteFieldHeader(10, (ProtoBuf.WireType)(0), dest);
           ProtoBuf.ProtoWriter.WriteInt64(pvp_rank, dest);
           }
@@ -627,14 +627,14 @@ private static blame_messages.MultiMemberInfo Read(blame_messages.MultiMemberInf
           {
           if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           long position = source.ReadInt64();
-          ((blame_messages.MultiMemberInfo)(obj)).position = position;
+          obj.position = position;
           continue;
           }
           case 2:
           {
           if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           string name = source.ReadString();
-          if (name != null) ((blame_messages.MultiMemberInfo)(obj)).name = name;
+          if (name != null) obj.name = name;
           continue;
           }
           case 3:
@@ -658,14 +658,14 @@ private static blame_messages.MultiMemberInfo Read(blame_messages.MultiMemberInf
             source.ThrowEnumException(typeof(blame_messages.CharacterClass), attrclass_raw);
             break;
           }
-          ((blame_messages.MultiMemberInfo)(obj)).attrclass = (blame_messages.CharacterClass)(attrclass);
+          obj.attrclass = attrclass;
           continue;
           }
           case 4:
           {
           if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           long level = source.ReadInt64();
-          ((blame_messages.MultiMemberInfo)(obj)).level = level;
+          obj.level = level;
           continue;
           }
           case 5:
@@ -673,7 +673,7 @@ private static blame_messages.MultiMemberInfo Read(blame_messages.MultiMemberInf
           if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           // Items are appended to the existing list, so reading into an object that already has
           // items merges rather than replaces them.
-          items = ((blame_messages.MultiMemberInfo)(obj)).items;
+          items = obj.items;
           // The new list is only a local; unless it is stored on the object it is discarded once
           // this field is done.
           if (items == null) items = new System.Collections.Generic.List<blame_messages.ItemInfo>();
@@ -684,7 +684,7 @@ private static blame_messages.MultiMemberInfo Read(blame_messages.MultiMemberInf
           {
             token = ProtoBuf.ProtoReader.StartSubItem(source);
             // A null target makes the nested reader always build a fresh ItemInfo for each entry.
-            item = (global::blame_messages.ItemInfo)Read((global::blame_messages.ItemInfo)null, source);
+            item = Read((global::blame_messages.ItemInfo)null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             items.Add(item);
           } while (source.TryReadFieldHeader(read));
@@ -693,7 +693,7 @@ private static blame_messages.MultiMemberInfo Read(blame_messages.MultiMemberInf
           case 6:
           {
           if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
-          skills = ((blame_messages.MultiMemberInfo)(obj)).skills;
+          skills = obj.skills;
           // As with items, a new skills list is only held locally and the entries are appended to
           // it.
           if (skills == null) skills = new System.Collections.Generic.List<blame_messages.SkillInfo>();
@@ -701,7 +701,7 @@ private static blame_messages.MultiMemberInfo Read(blame_messages.MultiMemberInf
           do
           {
             token = ProtoBuf.ProtoReader.StartSubItem(source);
-            skill = (global::blame_messages.SkillInfo)Read((global::blame_messages.SkillInfo)null, source);
+            skill = Read((global::blame_messages.SkillInfo)null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             skills.Add(skill);
           } while (source.TryReadFieldHeader(read));
@@ -711,21 +711,21 @@ private static blame_messages.MultiMemberInfo Read(blame_messages.MultiMemberInf
           {
           if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           bool is_order = source.ReadBoolean();
-          ((blame_messages.MultiMemberInfo)(obj)).is_order = is_order;
+          obj.is_order = is_order;
           continue;
           }
           case 8:
           {
           if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           bool is_public = source.ReadBoolean();
-          ((blame_messages.MultiMemberInfo)(obj)).is_public = is_public;
+          obj.is_public = is_public;
           continue;
           }
           case 9:
           {
           if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           long pvp_win_score = source.ReadInt64();
-          ((blame_messages.MultiMemberInfo)(obj)).pvp_win_score = pvp_win_score;
+          obj.pvp_win_score = pvp_win_score;
           ((blame_messages.MultiMemberInfo)(obj)).pvp_win_scoreSpecified = true;
           continue;
           }
@@ -733,7 +733,7 @@ private static blame_messages.MultiMemberInfo Read(blame_messages.MultiMemberInf
           {
           if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
           long pvp_rank = source.ReadInt64();
-          ((blame_messages.MultiMemberInfo)(obj)).pvp_rank = pvp_rank;
+          obj.pvp_rank = pvp_rank;
           ((blame_messages.MultiMemberInfo)(obj)).pvp_rankSpecified = true;
           continue;
           }
@@ -812,13 +812,13 @@ private static void Write(blame_messages.MultiNpcInfo obj, ProtoBuf.ProtoWriter 
       }
       // object_id
       {
-      long object_id = (long)o.object_id;
+      long object_id = o.object_id;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(object_id, dest);
       }
       // uid
       {
-      long uid = (long)o.uid;
+      long uid = o.uid;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(uid, dest);
       }
@@ -828,7 +828,7 @@ private static void Write(blame_messages.MultiNpcInfo obj, ProtoBuf.ProtoWriter 
       {
           // hp
           {
-          long hp = (long)o.hp;
+          long hp = o.hp;
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
           ProtoBuf.ProtoWriter.WriteInt64(hp, dest);
           }
@@ -848,7 +848,7 @@ private static void Write(blame_messages.MultiNpcInfo obj, ProtoBuf.ProtoWriter 
           foreach (blame_messages.BuffInfo buff in buffs_enumerable)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(2), dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)buff, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(buff, dest);
 Write(buff, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
@@ -860,7 +860,7 @@ Write(buff, dest);
       {
           // stun
           {
-          bool stun = (bool)o.stun;
+          bool stun = o.stun;
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)(0), dest);
           ProtoBuf.ProtoWriter.WriteBoolean(stun, dest);
           }
@@ -875,7 +875,7 @@ Write(buff, dest);
       {
         ProtoBuf.SubItemToken token;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)(2), dest);
-        token = ProtoBuf.ProtoWriter.StartSubItem((object)start_pos, dest);
+        token = ProtoBuf.ProtoWriter.StartSubItem(start_pos, dest);
 Write(start_pos, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
