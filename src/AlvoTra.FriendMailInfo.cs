@@ -133,8 +133,7 @@ public sealed partial class AlvoTra
     reader.ThrowEnumException(typeof(blame_messages.CharacterClass), enumValue);
     break;
     }
-    blame_messages.CharacterClass val1 = attrclass;
-    obj.attrclass = val1;
+    obj.attrclass = attrclass;
     continue;
 
     case 4:

@@ -83,8 +83,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     System.Collections.Generic.List<blame_messages.FriendMailInfo> friendmails = a.friendmails;
     // A null list writes nothing for field 2, the same on the wire as an empty list.
     if(friendmails != null) {
-      System.Collections.Generic.List<blame_messages.FriendMailInfo> d = friendmails;
-      foreach(blame_messages.FriendMailInfo mail in d) {
+      foreach(blame_messages.FriendMailInfo mail in friendmails) {
         // Each mail is its own length-delimited field 2 entry in list order, so the repeated field
         // is not packed.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);

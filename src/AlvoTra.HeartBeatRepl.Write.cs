@@ -15,10 +15,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // after the header is already in the stream; callers should discard the output when this
         // method throws.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::blame_messages.ErrorCode val = errorCode;
         // Only error codes in this list reach the wire; any other value, including a gap such as
         // 22 or 24, throws instead of writing a number the reader could not map back to a member.
-        switch ((int)val)
+        switch ((int)errorCode)
         {
             case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
             case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
@@ -84,10 +83,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case 790: case 791: case 792:
             case 800: case 801: case 802: case 803: case 804: case 805:
             case 806: case 807: case 808: case 809: case 810:
-                ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32((int)errorCode, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
         // Field 2 is written only when its Specified flag is set, so an unset flag and a set false

@@ -56,8 +56,7 @@ public sealed partial class AlvoTra : TypeModel
                             source.ThrowEnumException(typeof(blame_messages.MultiMode), modeValue);
                             break;
                     }
-                    blame_messages.MultiMode obj3 = value;
-                    obj.mode = obj3;
+                    obj.mode = value;
                     continue;
             }
             if (obj == null)

@@ -809,7 +809,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     // case.
                     do
                     {
-                        System.Collections.Generic.List<blame_messages.PvpUserLobbyInfo> object2 = high_rankers;
                         // StartSubItem limits the reader to this element's length prefix, and
                         // EndSubItem must be called with the same token. Otherwise the reader's
                         // position and nesting would be wrong for the following fields.
@@ -818,7 +817,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // element. A new object is added for every entry, even one with no fields.
                         blame_messages.PvpUserLobbyInfo ranker = Read((blame_messages.PvpUserLobbyInfo)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        object2.Add(ranker);
+                        high_rankers.Add(ranker);
                     }
                     while (source.TryReadFieldHeader(num2));
                     break;

@@ -311,11 +311,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
         		blame_messages.PetInfo rewardPet = Read(pet, reader);
         		ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				blame_messages.PetInfo rewardPet2 = rewardPet;
 				// The stored pet is only replaced when the nested Read returned an instance, so a
 				// null result never clears a pet already held.
-				if (rewardPet2 != null) {
-        			message.reward_pet = rewardPet2;
+				if (rewardPet != null) {
+        			message.reward_pet = rewardPet;
 				}
        			continue;
 			}
@@ -370,9 +369,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
         		blame_messages.ItemInfo rewardItem = Read(item, reader);
         		ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				blame_messages.ItemInfo rewardItem2 = rewardItem;
-				if (rewardItem2 != null) {
-        			message.reward_item = rewardItem2;
+				if (rewardItem != null) {
+        			message.reward_item = rewardItem;
 				}
        			continue;
 			}
@@ -387,9 +385,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
         		blame_messages.PotionInfo rewardPotion = Read(potion, reader);
         		ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				blame_messages.PotionInfo rewardPotion2 = rewardPotion;
-				if (rewardPotion2 != null) {
-        			message.reward_potion = rewardPotion2;
+				if (rewardPotion != null) {
+        			message.reward_potion = rewardPotion;
 				}
        			continue;
 			}

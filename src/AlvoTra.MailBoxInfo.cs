@@ -247,8 +247,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     default: source.ThrowEnumException(typeof(blame_messages.MailBoxOwn), ownValue);
                         own = default(blame_messages.MailBoxOwn); break;
                 }
-                var tmp2 = own;
-                obj.own = tmp2;
+                obj.own = own;
                 break;
             }
             case 4: {
@@ -264,8 +263,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     default: source.ThrowEnumException(typeof(blame_messages.MailBoxType), typeValue);
                         type = default(blame_messages.MailBoxType); break;
                 }
-                var tmp5 = type;
-                obj.type = tmp5;
+                obj.type = type;
                 break;
             }
             case 5: {
@@ -290,8 +288,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     default: source.ThrowEnumException(typeof(blame_messages.MailBoxSource), sourceValue);
                         mailSource = default(blame_messages.MailBoxSource); break;
                 }
-                var tmp8 = mailSource;
-                obj.source = tmp8;
+                obj.source = mailSource;
                 break;
             }
             case 6: {
@@ -322,8 +319,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     default: source.ThrowEnumException(typeof(blame_messages.RewardType), rewardTypeValue);
                         rewardType = default(blame_messages.RewardType); break;
                 }
-                var tmp11 = rewardType;
-                obj.reward_type = tmp11;
+                obj.reward_type = rewardType;
                 break;
             }
             case 7: {

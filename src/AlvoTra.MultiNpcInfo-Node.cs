@@ -53,7 +53,6 @@ public sealed partial class AlvoTra : TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<blame_messages.BuffInfo> _temp9 = list2;
                             // The buff is a length-delimited nested message. The token bounds the
                             // reader to that length so Read for BuffInfo cannot run past it into
                             // the parent's fields.
@@ -62,7 +61,7 @@ public sealed partial class AlvoTra : TypeModel
                             // rather than merging into an earlier one.
                             blame_messages.BuffInfo buff = Read((blame_messages.BuffInfo)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            _temp9.Add(buff);
+                            list2.Add(buff);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
