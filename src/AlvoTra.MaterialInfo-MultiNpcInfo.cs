@@ -5,34 +5,33 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 private static void Write(blame_messages.MaterialInfo obj, ProtoBuf.ProtoWriter dest)
 {
-  blame_messages.MaterialInfo o = (blame_messages.MaterialInfo)(object)(obj);
       // Exact type check: a derived instance would lose its extra members on the wire, so it is
       // refused instead of written as the base type.
-      if (((object)(o)).GetType() != typeof(blame_messages.MaterialInfo))
+      if (obj.GetType() != typeof(blame_messages.MaterialInfo))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MaterialInfo), ((object)(o)).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MaterialInfo), obj.GetType());
       }
       // material_index
       {
-      long material_index = o.material_index;
+      long material_index = obj.material_index;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(material_index, dest);
       }
       // value
       {
-      long value = o.value;
+      long value = obj.value;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(value, dest);
       }
       // remain
       {
-      long remain = o.remain;
+      long remain = obj.remain;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(remain, dest);
       }
       // Fields kept from an earlier read that this model did not recognise are written back after
       // the known ones, so a round trip through this server does not drop them.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)o, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 
 }
 
@@ -139,36 +138,35 @@ private static blame_messages.MISSION_CLEAR_STATE Read(blame_messages.MISSION_CL
 
 private static void Write(blame_messages.MissionInfo obj, ProtoBuf.ProtoWriter dest)
 {
-  blame_messages.MissionInfo o = (blame_messages.MissionInfo)(object)(obj);
-      if (((object)(o)).GetType() != typeof(blame_messages.MissionInfo))
+      if (obj.GetType() != typeof(blame_messages.MissionInfo))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MissionInfo), ((object)(o)).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MissionInfo), obj.GetType());
       }
       // index
       {
-      long index = o.index;
+      long index = obj.index;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(index, dest);
       }
       // count
       {
-      long count = o.count;
+      long count = obj.count;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(count, dest);
       }
       // is_reward
       {
-      bool is_reward = o.is_reward;
+      bool is_reward = obj.is_reward;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteBoolean(is_reward, dest);
       }
       // State is written only when stateSpecified is set, so an unset rating is absent on the wire
       // instead of being sent as PERFECT (0).
-      if(o.stateSpecified)
+      if(obj.stateSpecified)
       {
           // state
           {
-          blame_messages.MISSION_CLEAR_STATE state = o.state;
+          blame_messages.MISSION_CLEAR_STATE state = obj.state;
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(0), dest);
             switch (state)
             {
@@ -189,7 +187,7 @@ private static void Write(blame_messages.MissionInfo obj, ProtoBuf.ProtoWriter d
           }
 
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)o, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 
 }
 
@@ -474,20 +472,19 @@ private static blame_messages.MissionType Read(blame_messages.MissionType obj, P
 
 private static void Write(blame_messages.MultiMemberInfo obj, ProtoBuf.ProtoWriter dest)
 {
-  blame_messages.MultiMemberInfo o = (blame_messages.MultiMemberInfo)(object)(obj);
-      if (((object)(o)).GetType() != typeof(blame_messages.MultiMemberInfo))
+      if (obj.GetType() != typeof(blame_messages.MultiMemberInfo))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MultiMemberInfo), ((object)(o)).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MultiMemberInfo), obj.GetType());
       }
       // position
       {
-      long position = o.position;
+      long position = obj.position;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(position, dest);
       }
       // name
       {
-      string name = o.name;
+      string name = obj.name;
       // A null name is omitted entirely; on reading, an absent field leaves name at whatever the
       // instance already held.
       if (name != null)
@@ -499,7 +496,7 @@ private static void Write(blame_messages.MultiMemberInfo obj, ProtoBuf.ProtoWrit
       }
       // attrclass
       {
-      blame_messages.CharacterClass attrclass = o.attrclass;
+      blame_messages.CharacterClass attrclass = obj.attrclass;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
         // CharacterClass starts at 1, so the enum default of 0 has no wire value and writing an
         // unset class throws here rather than emitting a zero.
@@ -522,17 +519,17 @@ private static void Write(blame_messages.MultiMemberInfo obj, ProtoBuf.ProtoWrit
       }
       // level
       {
-      long level = o.level;
+      long level = obj.level;
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(level, dest);
       }
       // A null list writes nothing, and an empty list also writes nothing, so the reader cannot
       // tell the two apart.
-      if (o.items != null)
+      if (obj.items != null)
       {
         // items
         {
-        var items = o.items;
+        var items = obj.items;
         if (items != null)
         {
           ProtoBuf.SubItemToken token;
@@ -552,11 +549,11 @@ Write(item, dest);
 
         }
       }
-      if (o.skills != null)
+      if (obj.skills != null)
       {
         // skills
         {
-        var skills = o.skills;
+        var skills = obj.skills;
         if (skills != null)
         {
           ProtoBuf.SubItemToken token;
@@ -574,39 +571,39 @@ Write(skill, dest);
       }
       // is_order
       {
-      bool is_order = o.is_order;
+      bool is_order = obj.is_order;
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteBoolean(is_order, dest);
       }
       // is_public
       {
-      bool is_public = o.is_public;
+      bool is_public = obj.is_public;
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteBoolean(is_public, dest);
       }
       // The PvP score and rank are sent only when their Specified flags are set, so a zero score
       // and an absent score stay distinct.
-      if(o.pvp_win_scoreSpecified)
+      if(obj.pvp_win_scoreSpecified)
       {
           // pvp_win_score
           {
-          long pvp_win_score = o.pvp_win_score;
+          long pvp_win_score = obj.pvp_win_score;
           ProtoBuf.ProtoWriter.WriteFieldHeader(9, (ProtoBuf.WireType)(0), dest);
           ProtoBuf.ProtoWriter.WriteInt64(pvp_win_score, dest);
           }
 
       }
-      if(o.pvp_rankSpecified)
+      if(obj.pvp_rankSpecified)
       {
           // pvp_rank
           {
-          long pvp_rank = o.pvp_rank;
+          long pvp_rank = obj.pvp_rank;
           ProtoBuf.ProtoWriter.WriteFieldHeader(10, (ProtoBuf.WireType)(0), dest);
           ProtoBuf.ProtoWriter.WriteInt64(pvp_rank, dest);
           }
 
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)o, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 
 }
 
@@ -805,30 +802,29 @@ private static blame_messages.MultiMode Read(blame_messages.MultiMode obj, Proto
 
 private static void Write(blame_messages.MultiNpcInfo obj, ProtoBuf.ProtoWriter dest)
 {
-  blame_messages.MultiNpcInfo o = (blame_messages.MultiNpcInfo)(object)(obj);
-      if (((object)(o)).GetType() != typeof(blame_messages.MultiNpcInfo))
+      if (obj.GetType() != typeof(blame_messages.MultiNpcInfo))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MultiNpcInfo), ((object)(o)).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.MultiNpcInfo), obj.GetType());
       }
       // object_id
       {
-      long object_id = o.object_id;
+      long object_id = obj.object_id;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(object_id, dest);
       }
       // uid
       {
-      long uid = o.uid;
+      long uid = obj.uid;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(0), dest);
       ProtoBuf.ProtoWriter.WriteInt64(uid, dest);
       }
       // hp, stun and start_pos are each optional: hp and stun depend on their Specified flags,
       // start_pos on being non-null, so unset values do not appear on the wire.
-      if(o.hpSpecified)
+      if(obj.hpSpecified)
       {
           // hp
           {
-          long hp = o.hp;
+          long hp = obj.hp;
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)(0), dest);
           ProtoBuf.ProtoWriter.WriteInt64(hp, dest);
           }
@@ -836,11 +832,11 @@ private static void Write(blame_messages.MultiNpcInfo obj, ProtoBuf.ProtoWriter 
       }
       // Buffs follow the same rule as items and skills: each buff is a separate field 4
       // sub-message, and null or empty lists write nothing.
-      if (o.buffs != null)
+      if (obj.buffs != null)
       {
         // buffs
         {
-        var buffs = o.buffs;
+        var buffs = obj.buffs;
         if (buffs != null)
         {
           ProtoBuf.SubItemToken token;
@@ -856,11 +852,11 @@ Write(buff, dest);
 
         }
       }
-      if(o.stunSpecified)
+      if(obj.stunSpecified)
       {
           // stun
           {
-          bool stun = o.stun;
+          bool stun = obj.stun;
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)(0), dest);
           ProtoBuf.ProtoWriter.WriteBoolean(stun, dest);
           }
@@ -870,7 +866,7 @@ Write(buff, dest);
       {
       // start_pos is a single nested message rather than a list; it is written once under field 6
       // and wrapped in its own length prefix.
-      var start_pos = o.start_pos;
+      var start_pos = obj.start_pos;
       if (start_pos != null)
       {
         ProtoBuf.SubItemToken token;
@@ -883,7 +879,7 @@ Write(start_pos, dest);
       }
       // Extension data goes last, after every known field, so preserved unknown fields trail the
       // known ones in the output.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)o, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 
 }
 
