@@ -52,7 +52,7 @@ public sealed partial class AlvoTra : TypeModel {
                 }
                 // Any field other than 1 or 2 is copied into the instance's extension data, so it
                 // survives a later write.
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
         }
         // An empty message with no fields still yields a fresh, non-null reply.
@@ -70,7 +70,7 @@ public sealed partial class AlvoTra : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.FriendListReq), instance.GetType());
         }
         // The request has no known fields, so only its extension data is written.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static blame_messages.FriendListReq Read(blame_messages.FriendListReq instance, ProtoReader source) {
@@ -81,7 +81,7 @@ public sealed partial class AlvoTra : TypeModel {
                 ProtoReader.NoteObject(obj, source);
                 instance = obj;
             }
-            source.AppendExtensionData((IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null) {
             blame_messages.FriendListReq created = new blame_messages.FriendListReq();

@@ -64,7 +64,7 @@ public sealed partial class AlvoTra
 
     // Fields kept from an earlier read with an unknown number are written back after the known
     // ones, so a round trip through this code does not lose them.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static blame_messages.FriendMailInfo Read(blame_messages.FriendMailInfo obj, ProtoBuf.ProtoReader reader)
     {
@@ -188,7 +188,7 @@ public sealed partial class AlvoTra
     }
     // Unrecognised field numbers are stored as extension data instead of being skipped, so Write
     // can emit them again.
-    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+    reader.AppendExtensionData(obj);
     continue;
 
         }

@@ -44,7 +44,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new blame_messages.GetUserInfoRepl(), source);
                     // Unrecognised fields are kept as extension data so that writing the message
                     // back out can round-trip them.
-                    source.AppendExtensionData((IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -65,7 +65,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 ProtoWriter.WriteString(obj.name, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static blame_messages.GetUserInfoReq Read(blame_messages.GetUserInfoReq obj, ProtoReader source)
@@ -77,7 +77,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     ProtoReader.NoteObject(obj = new blame_messages.GetUserInfoReq(), source);
-                source.AppendExtensionData((IExtensible)obj);
+                source.AppendExtensionData(obj);
                 continue;
             }
             if (obj == null)

@@ -99,6 +99,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         }
         // Extension data goes last so unknown fields kept from an earlier read follow the known
         // fields; obj must implement IExtensible or this cast throws.
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

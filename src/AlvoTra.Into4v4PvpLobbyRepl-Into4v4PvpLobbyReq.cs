@@ -352,7 +352,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new blame_messages.Into4v4PvpLobbyRepl(), source); }
                     // The cast to IExtensible requires the reply type to implement that interface.
                     // Otherwise the cast throws when an unknown field is met.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -382,7 +382,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt64(characterUid, dest);
         // Written last so that fields carried over from an earlier read follow the known field.
         // Fields read as extension data in the reply reader are echoed back this way as well.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -828,6 +828,6 @@ public sealed partial class AlvoTra : TypeModel {
         // Extension data is written last, after all the known fields, so unknown fields kept from
         // an earlier read are sent again with the reply. The object is cast to IExtensible, so the
         // reply type has to implement that interface.
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 }

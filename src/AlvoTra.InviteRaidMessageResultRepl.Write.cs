@@ -751,7 +751,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         // readers accept fields in any order. The cast requires InviteRaidMessageResultRepl to
         // implement IExtensible. If it did not, this line would throw InvalidCastException after
         // field 1 had already been written.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }
 #pragma warning restore CS1591, CS0612, NJ1008

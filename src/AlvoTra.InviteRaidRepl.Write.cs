@@ -759,6 +759,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // from an earlier parse goes back out unchanged. The cast assumes InviteRaidRepl
         // implements IExtensible; if it does not, the cast throws InvalidCastException after field
         // 1 has already been written.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

@@ -790,6 +790,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// data, nothing more is written and the message consists of field 1 only. Unknown fields
 		// read earlier into this instance are sent on unchanged, so a round trip through this
 		// serializer keeps fields it does not itself define.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
 }

@@ -100,7 +100,7 @@ public sealed partial class AlvoTra : TypeModel
 		ProtoWriter.WriteBoolean(islock, dest);
         // Preserved unknown fields are written last, after all known fields. A reader sees the
         // same values whatever their position.
-        global::ProtoBuf.IExtensible ext = obj as global::ProtoBuf.IExtensible;
+        global::ProtoBuf.IExtensible ext = obj;
     ProtoWriter.AppendExtensionData(ext, dest);
 	}
     /// <summary>
@@ -196,7 +196,7 @@ public sealed partial class AlvoTra : TypeModel
 					}
                     // This cast assumes every message type here implements IExtensible. Write, by
                     // contrast, uses "as" and passes on whatever that gives.
-                    global::ProtoBuf.IExtensible ext = (global::ProtoBuf.IExtensible)obj;
+                    global::ProtoBuf.IExtensible ext = obj;
                     source.AppendExtensionData(ext);
                     break;
             }
@@ -220,7 +220,7 @@ public sealed partial class AlvoTra : TypeModel
 		// Fixed64 on both sides, because reading it as a varint would misalign every later field.
 		ProtoWriter.WriteFieldHeader(2, WireType.Fixed64, dest);
 		ProtoWriter.WriteDouble(value, dest);
-        global::ProtoBuf.IExtensible ext = obj as global::ProtoBuf.IExtensible;
+        global::ProtoBuf.IExtensible ext = obj;
     ProtoWriter.AppendExtensionData(ext, dest);
 	}
     private static global::blame_messages.ItemRandomOption Read(global::blame_messages.ItemRandomOption obj, ProtoReader source)
@@ -236,7 +236,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (obj == null) {
 						global::blame_messages.ItemRandomOption newobj = new global::blame_messages.ItemRandomOption(); ProtoReader.NoteObject(newobj, source); obj = newobj;
 					}
-                    global::ProtoBuf.IExtensible ext = (global::ProtoBuf.IExtensible)obj;
+                    global::ProtoBuf.IExtensible ext = obj;
                     source.AppendExtensionData(ext);
                     break;
             }
@@ -257,7 +257,7 @@ public sealed partial class AlvoTra : TypeModel
         long socketIdx = obj.socketIdx;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(socketIdx, dest);
-        global::ProtoBuf.IExtensible ext = obj as global::ProtoBuf.IExtensible;
+        global::ProtoBuf.IExtensible ext = obj;
     ProtoWriter.AppendExtensionData(ext, dest);
 	}
     private static global::blame_messages.ItemSocketProperty Read(global::blame_messages.ItemSocketProperty obj, ProtoReader source)
@@ -273,7 +273,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (obj == null) {
 						global::blame_messages.ItemSocketProperty newobj = new global::blame_messages.ItemSocketProperty(); ProtoReader.NoteObject(newobj, source); obj = newobj;
 					}
-                    global::ProtoBuf.IExtensible ext = (global::ProtoBuf.IExtensible)obj;
+                    global::ProtoBuf.IExtensible ext = obj;
                     source.AppendExtensionData(ext);
                     break;
             }
@@ -375,7 +375,7 @@ public sealed partial class AlvoTra : TypeModel
         long inputTime = obj.inputTime;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(inputTime, dest);
-        global::ProtoBuf.IExtensible ext = obj as global::ProtoBuf.IExtensible;
+        global::ProtoBuf.IExtensible ext = obj;
     ProtoWriter.AppendExtensionData(ext, dest);
 	}
     private static global::blame_messages.JewelInfo Read(global::blame_messages.JewelInfo obj, ProtoReader source)
@@ -396,7 +396,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (obj == null) {
 						global::blame_messages.JewelInfo newobj = new global::blame_messages.JewelInfo(); ProtoReader.NoteObject(newobj, source); obj = newobj;
 					}
-                    global::ProtoBuf.IExtensible ext = (global::ProtoBuf.IExtensible)obj;
+                    global::ProtoBuf.IExtensible ext = obj;
                     source.AppendExtensionData(ext);
                     break;
             }

@@ -66,7 +66,7 @@ public sealed partial class AlvoTra : TypeModel
                 obj = created;
             }
             // Fields other than 1 and 2 are kept as extension data so they survive a re-serialize.
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null)
         {

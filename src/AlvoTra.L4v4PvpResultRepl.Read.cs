@@ -439,7 +439,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
    		   	if ((object) message == null) {
 			    ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
 			}
-        	reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+        	reader.AppendExtensionData(message);
 		}//end while
 		// An empty stream never enters the loop, so this final guard makes sure an empty reply
 		// still yields a new, registered message rather than null.

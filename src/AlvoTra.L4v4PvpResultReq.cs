@@ -36,7 +36,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt64(pvpPlayerRank, dest);
 		// Unknown fields kept by Read are appended after the known ones, so a read-then-write
 		// keeps them.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	static blame_messages.L4v4PvpResultReq Read(blame_messages.L4v4PvpResultReq obj, ProtoBuf.ProtoReader source) {
 		int field;
@@ -98,7 +98,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			}
 			default: {
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.L4v4PvpResultReq(), source);
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 		}

@@ -783,6 +783,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // message was read are therefore written back out, and a round trip through this type
         // keeps them. The cast requires LogOutRepl to implement IExtensible; if it did not, this
         // line would fail at run time, after field 1 has already been written.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 }

@@ -1365,7 +1365,7 @@ public sealed partial class AlvoTra : TypeModel {
       }
       // Fields this method does not know, such as 10 or later, are stored as extension data on the
       // instance instead of being dropped. This requires LoginRepl to implement IExtensible.
-      reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+      reader.AppendExtensionData(instance);
     }
     // Reached when the stream held no fields at all. A new object is still created, so callers
     // always get an instance back.

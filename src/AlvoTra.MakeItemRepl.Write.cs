@@ -787,7 +787,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // Extension data goes last, after the known fields, so that fields read into the object
         // but not known to this model are written back out. The cast assumes MakeItemRepl
         // implements IExtensible; if it does not, the cast throws InvalidCastException.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
 }

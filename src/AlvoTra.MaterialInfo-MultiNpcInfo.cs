@@ -74,14 +74,14 @@ private static blame_messages.MaterialInfo Read(blame_messages.MaterialInfo obj,
           default:
           {
           if (obj == null) { blame_messages.MaterialInfo created = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
-          source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+          source.AppendExtensionData(obj);
           continue;
           }
       }
       // An empty message with no fields still yields a fresh instance with default values, never
       // null.
       if (obj == null) { blame_messages.MaterialInfo created = new blame_messages.MaterialInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
-      return (blame_messages.MaterialInfo)obj;
+      return obj;
 
 }
 
@@ -248,12 +248,12 @@ private static blame_messages.MissionInfo Read(blame_messages.MissionInfo obj, P
           default:
           {
           if (obj == null) { blame_messages.MissionInfo created = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
-          source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+          source.AppendExtensionData(obj);
           continue;
           }
       }
       if (obj == null) { blame_messages.MissionInfo created = new blame_messages.MissionInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
-      return (blame_messages.MissionInfo)obj;
+      return obj;
 
 }
 
@@ -737,12 +737,12 @@ private static blame_messages.MultiMemberInfo Read(blame_messages.MultiMemberInf
           default:
           {
           if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
-          source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+          source.AppendExtensionData(obj);
           continue;
           }
       }
       if (obj == null) { blame_messages.MultiMemberInfo created = new blame_messages.MultiMemberInfo(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
-      return (blame_messages.MultiMemberInfo)obj;
+      return obj;
 
 }
 
