@@ -822,7 +822,7 @@ public sealed partial class AlvoTra : TypeModel {
                 // This calls the PvpUserLobbyInfo overload of Write in the same class. Element
                 // types are not checked here, so a null element in the list reaches that overload.
                 Write(challenger, b);
-                ProtoWriter.EndSubItem((SubItemToken)token, b);
+                ProtoWriter.EndSubItem(token, b);
             }
         }
         // Extension data is written last, after all the known fields, so unknown fields kept from

@@ -739,7 +739,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 if (value >= 800 && value <= 810)
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 else
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) errorCode);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 // After a throw this break is not reached. dest already contains the field-1
                 // header from before the switch, so the partially written output should not be
                 // used.

@@ -23,7 +23,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
    			        // that is filled in and finally returned. This same guard is repeated in every
    			        // branch because any field may be the first one in the stream.
    			        if ((object) message == null) {
-			            ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			            ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			        }
 				errorValue = reader.ReadInt32();//error_code
 				// Only the listed error codes are accepted; every case falls through to the single
@@ -286,7 +286,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			}
 			 else {
    			        if ((object) message == null) {
-			            ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			            ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			        }
 				int64Value = reader.ReadInt64();//change_rank_gap
         		message.change_rank_gap = int64Value;
@@ -299,7 +299,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			if (field == 3) //reward_pet
 			{
    			        if ((object) message == null) {
-			            ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			            ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			        }
 				// The existing reward_pet, if any, is passed to the nested Read so that a repeated
 				// field 3 merges into the same PetInfo instead of replacing it.
@@ -324,7 +324,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			}
 			 else {
    			        if ((object) message == null) {
-			            ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			            ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			        }
 				// reward_gold, reward_coin and remain_coin are read as doubles, while reward_cash,
 				// remain_cash and change_rank_gap are read as 64-bit integers; the wire type of
@@ -339,7 +339,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			}
 			 else {
    			        if ((object) message == null) {
-			            ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			            ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			        }
 				doubleValue = reader.ReadDouble();//reward_coin
         		message.reward_coin = doubleValue;
@@ -351,7 +351,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			}
 			 else {
    			        if ((object) message == null) {
-			            ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			            ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			        }
 				int64Value = reader.ReadInt64();//reward_cash
         		message.reward_cash = int64Value;
@@ -361,7 +361,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			if (field == 7) //reward_item
 			{
    			        if ((object) message == null) {
-			            ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			            ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			        }
 				// Same merge-then-store pattern as reward_pet: the current item is handed to the
 				// nested Read and only a non-null result is written back.
@@ -377,7 +377,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			if (field == 8) //reward_potion
 			{
    			        if ((object) message == null) {
-			            ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			            ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			        }
 				// Same merge-then-store pattern for the potion reward, bracketed by its own
 				// StartSubItem and EndSubItem pair.
@@ -395,7 +395,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			}
 			 else {
    			        if ((object) message == null) {
-			            ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			            ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			        }
 				doubleValue = reader.ReadDouble();//remain_coin
         		message.remain_coin = doubleValue;
@@ -407,7 +407,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			}
 			 else {
    			        if ((object) message == null) {
-			            ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			            ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			        }
 				int64Value = reader.ReadInt64();//remain_cash
         		message.remain_cash = int64Value;
@@ -420,7 +420,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			}
 			 else {
    			        if ((object) message == null) {
-			            ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			            ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			        }
 				text = reader.ReadString();//winner_name
 				// winner_name is only overwritten with a non-null string, yet winner_nameSpecified
@@ -437,14 +437,14 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
    		   	// instance; this keeps unknown fields so they can be carried along instead of being
    		   	// dropped.
    		   	if ((object) message == null) {
-			    ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+			    ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 			}
         	reader.AppendExtensionData(message);
 		}//end while
 		// An empty stream never enters the loop, so this final guard makes sure an empty reply
 		// still yields a new, registered message rather than null.
 		if ((object) message == null) {
-		    ProtoBuf.ProtoReader.NoteObject((object) (message = new blame_messages.L4v4PvpResultRepl()), reader);
+		    ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.L4v4PvpResultRepl(), reader);
 		}
 		return message;
     }

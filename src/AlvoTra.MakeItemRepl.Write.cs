@@ -754,7 +754,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             default:
                 // The value is boxed to object so the exception can report the value that was
                 // rejected.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)errorCode);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
         // A null Getitem leaves field 2 out of the message entirely, and the reader sees it as
