@@ -10,7 +10,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
   private static global::blame_messages.MailBoxNewRepl Read(global::blame_messages.MailBoxNewRepl a, global::ProtoBuf.ProtoReader b) {
     // Given a value up front because the compiler cannot tell that the default branch below always
     // throws.
-    global::blame_messages.ErrorCode tmpErrorCodeValue = default(global::blame_messages.ErrorCode);
+    global::blame_messages.ErrorCode errorCode = default(global::blame_messages.ErrorCode);
     int num;
     while ((num = b.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -27,220 +27,220 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
           // will fail to read.
           switch (num2) {
             case 0:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.NO_ERROR;
+              errorCode = global::blame_messages.ErrorCode.NO_ERROR;
               break;
             case 1:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ESYS;
+              errorCode = global::blame_messages.ErrorCode.ESYS;
               break;
             case 2:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EPERM;
+              errorCode = global::blame_messages.ErrorCode.EPERM;
               break;
             case 3:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOENT;
+              errorCode = global::blame_messages.ErrorCode.ENOENT;
               break;
             case 4:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ESRCH;
+              errorCode = global::blame_messages.ErrorCode.ESRCH;
               break;
             case 5:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EINTR;
+              errorCode = global::blame_messages.ErrorCode.EINTR;
               break;
             case 6:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EIO;
+              errorCode = global::blame_messages.ErrorCode.EIO;
               break;
             case 7:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENXIO;
+              errorCode = global::blame_messages.ErrorCode.ENXIO;
               break;
             case 8:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.E2BIG;
+              errorCode = global::blame_messages.ErrorCode.E2BIG;
               break;
             case 9:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOEXEC;
+              errorCode = global::blame_messages.ErrorCode.ENOEXEC;
               break;
             case 10:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EBADF;
+              errorCode = global::blame_messages.ErrorCode.EBADF;
               break;
             case 11:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ECHILD;
+              errorCode = global::blame_messages.ErrorCode.ECHILD;
               break;
             case 12:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EAGAIN;
+              errorCode = global::blame_messages.ErrorCode.EAGAIN;
               break;
             case 13:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOMEM;
+              errorCode = global::blame_messages.ErrorCode.ENOMEM;
               break;
             case 14:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EACCES;
+              errorCode = global::blame_messages.ErrorCode.EACCES;
               break;
             case 15:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EFAULT;
+              errorCode = global::blame_messages.ErrorCode.EFAULT;
               break;
             case 16:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOTBLK;
+              errorCode = global::blame_messages.ErrorCode.ENOTBLK;
               break;
             case 17:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EBUSY;
+              errorCode = global::blame_messages.ErrorCode.EBUSY;
               break;
             case 18:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EEXIST;
+              errorCode = global::blame_messages.ErrorCode.EEXIST;
               break;
             case 19:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EXDEV;
+              errorCode = global::blame_messages.ErrorCode.EXDEV;
               break;
             case 20:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENODEV;
+              errorCode = global::blame_messages.ErrorCode.ENODEV;
               break;
             case 21:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOTDIR;
+              errorCode = global::blame_messages.ErrorCode.ENOTDIR;
               break;
             case 23:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EINVAL;
+              errorCode = global::blame_messages.ErrorCode.EINVAL;
               break;
             case 25:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EMFILE;
+              errorCode = global::blame_messages.ErrorCode.EMFILE;
               break;
             case 26:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOTTY;
+              errorCode = global::blame_messages.ErrorCode.ENOTTY;
               break;
             case 27:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ETXTBSY;
+              errorCode = global::blame_messages.ErrorCode.ETXTBSY;
               break;
             case 28:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EFBIG;
+              errorCode = global::blame_messages.ErrorCode.EFBIG;
               break;
             case 31:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EROFS;
+              errorCode = global::blame_messages.ErrorCode.EROFS;
               break;
             case 41:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ELOOP;
+              errorCode = global::blame_messages.ErrorCode.ELOOP;
               break;
             case 42:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOMSG;
+              errorCode = global::blame_messages.ErrorCode.ENOMSG;
               break;
             case 43:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EIDRM;
+              errorCode = global::blame_messages.ErrorCode.EIDRM;
               break;
             case 44:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ECHRNG;
+              errorCode = global::blame_messages.ErrorCode.ECHRNG;
               break;
             case 45:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EL2NSYNC;
+              errorCode = global::blame_messages.ErrorCode.EL2NSYNC;
               break;
             case 46:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EL3HLT;
+              errorCode = global::blame_messages.ErrorCode.EL3HLT;
               break;
             case 47:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EL3RST;
+              errorCode = global::blame_messages.ErrorCode.EL3RST;
               break;
             case 48:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ELNRNG;
+              errorCode = global::blame_messages.ErrorCode.ELNRNG;
               break;
             case 49:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EUNATCH;
+              errorCode = global::blame_messages.ErrorCode.EUNATCH;
               break;
             case 51:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EL2HLT;
+              errorCode = global::blame_messages.ErrorCode.EL2HLT;
               break;
             case 52:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EBADE;
+              errorCode = global::blame_messages.ErrorCode.EBADE;
               break;
             case 53:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EBADR;
+              errorCode = global::blame_messages.ErrorCode.EBADR;
               break;
             case 54:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EXFULL;
+              errorCode = global::blame_messages.ErrorCode.EXFULL;
               break;
             case 61:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ETIME;
+              errorCode = global::blame_messages.ErrorCode.ETIME;
               break;
             case 62:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOSR;
+              errorCode = global::blame_messages.ErrorCode.ENOSR;
               break;
             case 64:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOPKG;
+              errorCode = global::blame_messages.ErrorCode.ENOPKG;
               break;
             case 65:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EREMOTE;
+              errorCode = global::blame_messages.ErrorCode.EREMOTE;
               break;
             case 66:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOLINK;
+              errorCode = global::blame_messages.ErrorCode.ENOLINK;
               break;
             case 71:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EMULTIHOP;
+              errorCode = global::blame_messages.ErrorCode.EMULTIHOP;
               break;
             case 72:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EDOTDOT;
+              errorCode = global::blame_messages.ErrorCode.EDOTDOT;
               break;
             case 73:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EBADMSG;
+              errorCode = global::blame_messages.ErrorCode.EBADMSG;
               break;
             case 81:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ELIBMAX;
+              errorCode = global::blame_messages.ErrorCode.ELIBMAX;
               break;
             case 82:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ELIBEXEC;
+              errorCode = global::blame_messages.ErrorCode.ELIBEXEC;
               break;
             case 83:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EILSEQ;
+              errorCode = global::blame_messages.ErrorCode.EILSEQ;
               break;
             case 84:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ERESTART;
+              errorCode = global::blame_messages.ErrorCode.ERESTART;
               break;
             case 85:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ESTRPIPE;
+              errorCode = global::blame_messages.ErrorCode.ESTRPIPE;
               break;
             case 86:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EUSERS;
+              errorCode = global::blame_messages.ErrorCode.EUSERS;
               break;
             case 87:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOTSOCK;
+              errorCode = global::blame_messages.ErrorCode.ENOTSOCK;
               break;
             case 93:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EPROTONOSUPPORT;
+              errorCode = global::blame_messages.ErrorCode.EPROTONOSUPPORT;
               break;
             case 101:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENETUNREACH;
+              errorCode = global::blame_messages.ErrorCode.ENETUNREACH;
               break;
             case 102:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENETRESET;
+              errorCode = global::blame_messages.ErrorCode.ENETRESET;
               break;
             case 104:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ECONNRESET;
+              errorCode = global::blame_messages.ErrorCode.ECONNRESET;
               break;
             case 105:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOBUFS;
+              errorCode = global::blame_messages.ErrorCode.ENOBUFS;
               break;
             case 106:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EISCONN;
+              errorCode = global::blame_messages.ErrorCode.EISCONN;
               break;
             case 112:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ECONNREFUSED;
+              errorCode = global::blame_messages.ErrorCode.ECONNREFUSED;
               break;
             case 113:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EHOSTUNREACH;
+              errorCode = global::blame_messages.ErrorCode.EHOSTUNREACH;
               break;
             case 114:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EALREADY;
+              errorCode = global::blame_messages.ErrorCode.EALREADY;
               break;
             case 115:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EINPROGRESS;
+              errorCode = global::blame_messages.ErrorCode.EINPROGRESS;
               break;
             case 121:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EREMOTEIO;
+              errorCode = global::blame_messages.ErrorCode.EREMOTEIO;
               break;
             case 122:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EDQUOT;
+              errorCode = global::blame_messages.ErrorCode.EDQUOT;
               break;
             case 123:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOMEDIUM;
+              errorCode = global::blame_messages.ErrorCode.ENOMEDIUM;
               break;
             case 131:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ENOTRECOVERABLE;
+              errorCode = global::blame_messages.ErrorCode.ENOTRECOVERABLE;
               break;
             case 132:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.ERFKILL;
+              errorCode = global::blame_messages.ErrorCode.ERFKILL;
               break;
             case 133:
-              tmpErrorCodeValue = global::blame_messages.ErrorCode.EHWPOISON;
+              errorCode = global::blame_messages.ErrorCode.EHWPOISON;
               break;
             // These values are accepted and cast straight to ErrorCode with no named mapping, so
             // the wire number and the enum number must stay equal for each of them.
@@ -277,7 +277,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
             case 781: case 790: case 791: case 792:
             case 800: case 801: case 802: case 803: case 804: case 805:
             case 806: case 807: case 808: case 809: case 810:
-              tmpErrorCodeValue = (global::blame_messages.ErrorCode) num2;
+              errorCode = (global::blame_messages.ErrorCode) num2;
               break;
             default:
               // Any value not listed above, such as 22, 24, 135 or a negative number, throws here,
@@ -286,7 +286,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
               break;
           }
           // If field 1 appears more than once, the last valid occurrence wins.
-          a.error_code = tmpErrorCodeValue;
+          a.error_code = errorCode;
           break;
         default:
           if (((object) a) == null) {
