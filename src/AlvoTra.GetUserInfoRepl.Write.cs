@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(blame_messages.GetUserInfoRepl), instance.GetType());
         }
 
-        // The field is cast to the ErrorCode enum so the switch below can match it against named
+        // The field is read into an ErrorCode local so the switch below can match it against named
         // members.
         blame_messages.ErrorCode errorCode = instance.error_code;
         // Field 1 is always written, even for success, so a reader always sees a result code. The

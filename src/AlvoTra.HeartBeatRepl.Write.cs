@@ -98,7 +98,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteBoolean(mailboxTapNew2, dest);
         }
         // Extension data goes last so unknown fields kept from an earlier read follow the known
-        // fields; obj must implement IExtensible or this cast throws.
+        // fields; obj must implement IExtensible to be passed here.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

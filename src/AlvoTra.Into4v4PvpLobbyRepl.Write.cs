@@ -826,7 +826,7 @@ public sealed partial class AlvoTra : TypeModel {
             }
         }
         // Extension data is written last, after all the known fields, so unknown fields kept from
-        // an earlier read are sent again with the reply. The object is cast to IExtensible, so the
+        // an earlier read are sent again with the reply. The object is passed as IExtensible, so the
         // reply type has to implement that interface.
         ProtoWriter.AppendExtensionData(a, b);
     }

@@ -194,8 +194,8 @@ public sealed partial class AlvoTra : TypeModel
                     if (obj == null) {
 						global::blame_messages.ItemInfo newobj = new global::blame_messages.ItemInfo(); ProtoReader.NoteObject(newobj, source); obj = newobj;
 					}
-                    // This cast assumes every message type here implements IExtensible. Write, by
-                    // contrast, uses "as" and passes on whatever that gives.
+                    // AppendExtensionData takes the message as IExtensible, which every message type here
+                    // implements. Write passes it on the same way.
                     global::ProtoBuf.IExtensible ext = obj;
                     source.AppendExtensionData(ext);
                     break;

@@ -433,7 +433,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
        			continue;
 			}
    		   	// Reached only for a field number outside 1 to 11. The message must exist before it is
-   		   	// cast to IExtensible, because AppendExtensionData stores the raw field on that
+   		   	// passed as IExtensible, because AppendExtensionData stores the raw field on that
    		   	// instance; this keeps unknown fields so they can be carried along instead of being
    		   	// dropped.
    		   	if ((object) message == null) {
