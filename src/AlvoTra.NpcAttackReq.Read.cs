@@ -33,11 +33,11 @@ private static blame_messages.NpcAttackReq Read(blame_messages.NpcAttackReq inst
 				instance = npcAttackReq2;
 			}
 			Vec3 pos = instance.pos;
-			SubItemToken value = ProtoReader.StartSubItem(source);
+			SubItemToken token = ProtoReader.StartSubItem(source);
 			// The current pos is passed in, so a repeated field 2 merges into it. A null result
 			// leaves pos unchanged.
 			Vec3 vec = AlvoTra.Read(pos, source);
-			ProtoReader.EndSubItem(value, source);
+			ProtoReader.EndSubItem(token, source);
 			Vec3 vec2 = vec;
 			if (vec2 != null)
 			{
@@ -53,17 +53,17 @@ private static blame_messages.NpcAttackReq Read(blame_messages.NpcAttackReq inst
 				ProtoReader.NoteObject(npcAttackReq3, source);
 				instance = npcAttackReq3;
 			}
-			List<AffectedTargetInfo> value2 = instance.targets ?? new List<AffectedTargetInfo>();
+			List<AffectedTargetInfo> targets = instance.targets ?? new List<AffectedTargetInfo>();
 			int fieldNumber = source.FieldNumber;
 			// Consecutive field 3 entries are read in one pass. TryReadFieldHeader consumes the
 			// next header only when its field number matches.
 			do
 			{
-				List<AffectedTargetInfo> list = value2;
-				SubItemToken value = ProtoReader.StartSubItem(source);
+				List<AffectedTargetInfo> list = targets;
+				SubItemToken token = ProtoReader.StartSubItem(source);
 				// Each target is read as a new object, never merged into an existing entry.
 				AffectedTargetInfo item = AlvoTra.Read((AffectedTargetInfo)null, source);
-				ProtoReader.EndSubItem(value, source);
+				ProtoReader.EndSubItem(token, source);
 				list.Add(item);
 			}
 			while (source.TryReadFieldHeader(fieldNumber));
@@ -96,9 +96,9 @@ private static blame_messages.NpcAttackReq Read(blame_messages.NpcAttackReq inst
 				instance = npcAttackReq6;
 			}
 			Vec3 new_pos = instance.new_pos;
-			SubItemToken value3 = ProtoReader.StartSubItem(source);
+			SubItemToken token2 = ProtoReader.StartSubItem(source);
 			Vec3 vec3 = AlvoTra.Read(new_pos, source);
-			ProtoReader.EndSubItem(value3, source);
+			ProtoReader.EndSubItem(token2, source);
 			Vec3 vec4 = vec3;
 			if (vec4 != null)
 			{

@@ -5,8 +5,8 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
             // the subclass adds.
             if(a.GetType() != typeof(blame_messages.NpcControllerRepl))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.NpcControllerRepl), a.GetType());
-            blame_messages.ErrorCode d = default(blame_messages.ErrorCode);
-            d = a.error_code;
+            blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
+            errorCode = a.error_code;
             // The field 1 header goes out before the code is checked. If the default branch below
             // throws, the output already holds a header with no value, so a caller that catches
             // the exception must throw the partial buffer away instead of sending it.
@@ -15,7 +15,7 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
             // so the bytes are the same as a plain cast would give, but any value that is not a
             // declared member reaches the default branch. When a member is added to ErrorCode it
             // needs a matching case here, or replies that carry it will fail to serialize.
-            switch ((int)d){
+            switch ((int)errorCode){
                 // UNSPECIFIED is written explicitly like every other code. Field 1 is therefore
                 // always present in the output, even when it holds the enum's default value.
                 case (int)blame_messages.ErrorCode.UNSPECIFIED: 
@@ -733,28 +733,28 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
                 // (ErrorCode)99999 when no member has that value, ends up here. ThrowEnumException
                 // aborts the write and puts nothing in the payload.
                 default: 
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, d);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, errorCode);
                     break;
             }
             // A null order_name leaves field 2 out entirely. An empty string is still written, as
             // a header plus a zero length, so a reader can tell empty apart from absent.
-            string c = a.order_name;
-            if(c != null){
+            string orderName = a.order_name;
+            if(orderName != null){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.ProtoWriter.WriteString(c, b);
+                global::ProtoBuf.ProtoWriter.WriteString(orderName, b);
             }
             // A null list and an empty list both produce no field 3 bytes, so a reader cannot tell
             // the two apart.
             if(a.patterns != null)
             {
-                global::System.Collections.Generic.List<blame_messages.NpcPattern> e = a.patterns;
+                global::System.Collections.Generic.List<blame_messages.NpcPattern> patterns = a.patterns;
                 // The List enumerator is used directly. Adding to or removing from patterns while
                 // this loop runs makes MoveNext throw InvalidOperationException, so the list must
                 // not be changed during serialization.
-                global::System.Collections.Generic.List<blame_messages.NpcPattern>.Enumerator f = e.GetEnumerator();
+                global::System.Collections.Generic.List<blame_messages.NpcPattern>.Enumerator enumerator = patterns.GetEnumerator();
                 try {
-                    while (f.MoveNext()) {
-                        blame_messages.NpcPattern g = f.Current;
+                    while (enumerator.MoveNext()) {
+                        blame_messages.NpcPattern pattern = enumerator.Current;
                         // Every pattern gets its own field 3 header as a length-delimited record,
                         // and the entries appear in list order. A list of three patterns yields
                         // three separate field 3 records.
@@ -762,16 +762,16 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
                         // StartSubItem opens a length-prefixed nested record. The token it returns
                         // has to be passed to the matching EndSubItem, after the nested fields
                         // have been written, so that the length gets resolved.
-                        global::ProtoBuf.SubItemToken h = global::ProtoBuf.ProtoWriter.StartSubItem(g, b);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pattern, b);
                         // Overload resolution sends this call to the Write overload that takes
                         // NpcPattern, not to this method.
-                        Write(g, b);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(h, b);
+                        Write(pattern, b);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
                     }
                 } finally {
                     // The finally block disposes the enumerator even when writing a pattern throws
                     // partway through the list.
-                    f.Dispose();
+                    enumerator.Dispose();
                 }
             }
             // Any unknown fields kept from an earlier parse are written last, after fields 1 to 3.
@@ -781,21 +781,21 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
         }
 
         private static blame_messages.NpcControllerRepl Read(blame_messages.NpcControllerRepl a, global::ProtoBuf.ProtoReader b){
-            int c;
-            while ((c = b.ReadFieldHeader()) > 0){
+            int field;
+            while ((field = b.ReadFieldHeader()) > 0){
                 // The instance is created and noted before any field is stored, so one passed in
                 // is merged into rather than replaced.
                 if (a == null){
                     a = new blame_messages.NpcControllerRepl();
                     global::ProtoBuf.ProtoReader.NoteObject(a, b);
                 }
-                switch (c){
+                switch (field){
                     case 1:
                         // The same codes the Write switch accepts; any other number throws.
-                        int d = b.ReadInt32();
-                        if (!KnownErrorCodeValues.Contains(d))
-                            b.ThrowEnumException(typeof(blame_messages.ErrorCode), d);
-                        a.error_code = (blame_messages.ErrorCode)d;
+                        int rawErrorCode = b.ReadInt32();
+                        if (!KnownErrorCodeValues.Contains(rawErrorCode))
+                            b.ThrowEnumException(typeof(blame_messages.ErrorCode), rawErrorCode);
+                        a.error_code = (blame_messages.ErrorCode)rawErrorCode;
                         break;
                     case 2:
                         a.order_name = b.ReadString();
@@ -803,15 +803,15 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
                     case 3:
                         // patterns has no initial list, so one is set when the first entry arrives;
                         // later entries are appended in wire order.
-                        global::System.Collections.Generic.List<blame_messages.NpcPattern> e = a.patterns;
-                        if (e == null)
-                            a.patterns = e = new global::System.Collections.Generic.List<blame_messages.NpcPattern>();
-                        int f = b.FieldNumber;
+                        global::System.Collections.Generic.List<blame_messages.NpcPattern> patterns = a.patterns;
+                        if (patterns == null)
+                            a.patterns = patterns = new global::System.Collections.Generic.List<blame_messages.NpcPattern>();
+                        int fieldNumber = b.FieldNumber;
                         do {
-                            global::ProtoBuf.SubItemToken h = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                            e.Add(Read((blame_messages.NpcPattern)null, b));
-                            global::ProtoBuf.ProtoReader.EndSubItem(h, b);
-                        } while (b.TryReadFieldHeader(f));
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                            patterns.Add(Read((blame_messages.NpcPattern)null, b));
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+                        } while (b.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         b.AppendExtensionData((global::ProtoBuf.IExtensible)a);

@@ -8,7 +8,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 	{
 		// Stays at the enum default when field 1 never arrives, so a reply without an error code
 		// reads back as that default.
-		global::blame_messages.ErrorCode val3 = default(global::blame_messages.ErrorCode);
+		global::blame_messages.ErrorCode errorCode = default(global::blame_messages.ErrorCode);
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -54,7 +54,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 					case 761: case 762: case 763: case 771: case 772: case 773: case 774: case 775: case 776:
 					case 781: case 790: case 791: case 792:
 					case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
-						val3 = (global::blame_messages.ErrorCode)num2;
+						errorCode = (global::blame_messages.ErrorCode)num2;
 						break;
 					default:
 						// A value outside the listed error codes aborts the whole read here rather
@@ -63,7 +63,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 						source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), num2);
 						break;
 				}
-				instance.error_code = val3;
+				instance.error_code = errorCode;
 			}
 			else
 			{
@@ -92,45 +92,45 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.NpcMoveReq), instance.GetType());
 		}
-		long val = instance.object_id;
+		long object_id = instance.object_id;
 		// object_id, speed and type are always written, even when zero, while the three vectors
 		// are left out entirely when null.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt64(object_id, dest);
 		global::blame_messages.Vec3 end_pos = instance.end_pos;
-		global::ProtoBuf.SubItemToken val2;
+		global::ProtoBuf.SubItemToken token;
 		if ((object)end_pos != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 			// The token must be handed to EndSubItem after the nested Write, so that the length
 			// prefix of the embedded Vec3 gets filled in.
-			val2 = global::ProtoBuf.ProtoWriter.StartSubItem((object)end_pos, dest);
+			token = global::ProtoBuf.ProtoWriter.StartSubItem((object)end_pos, dest);
 			Write(end_pos, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(val2, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		global::blame_messages.Vec3 current_pos = instance.current_pos;
 		if ((object)current_pos != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-			val2 = global::ProtoBuf.ProtoWriter.StartSubItem((object)current_pos, dest);
+			token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current_pos, dest);
 			Write(current_pos, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(val2, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		float val3 = instance.speed;
+		float speed = instance.speed;
 		// Speed goes out as a fixed four-byte float, so every message spends four bytes on it
 		// whatever its value.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest);
-		global::ProtoBuf.ProtoWriter.WriteSingle(val3, dest);
-		long val4 = instance.type;
+		global::ProtoBuf.ProtoWriter.WriteSingle(speed, dest);
+		long type = instance.type;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt64(val4, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt64(type, dest);
 		global::blame_messages.Vec3 direction = instance.direction;
 		if ((object)direction != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-			val2 = global::ProtoBuf.ProtoWriter.StartSubItem((object)direction, dest);
+			token = global::ProtoBuf.ProtoWriter.StartSubItem((object)direction, dest);
 			Write(direction, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(val2, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		// This is written last, so any retained unknown fields follow the known ones on the wire.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);

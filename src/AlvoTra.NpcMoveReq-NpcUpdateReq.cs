@@ -14,55 +14,55 @@ public sealed partial class AlvoTra : TypeModel
         // loop.
         while ((field = source.ReadFieldHeader()) > 0)
         {
-            long tmpLong;
+            long longValue;
             switch (field)
             {
                 case 1:
                     // Every branch creates and registers the instance before storing anything, so
                     // the object exists no matter which field arrives first.
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcMoveReq(), source);
-                    tmpLong = source.ReadInt64();
-                    instance.object_id = tmpLong;
+                    longValue = source.ReadInt64();
+                    instance.object_id = longValue;
                     break;
                 case 2:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcMoveReq(), source);
                     // Passing the existing end_pos merges the incoming sub-message into it. If the
                     // field appears twice, the second occurrence overlays the first rather than
                     // replacing it.
-                    object tmp = instance.end_pos;
-                    var tmpProtoReaderSubItemToken = ProtoReader.StartSubItem(source);
-                    var _value = Read((blame_messages.Vec3)tmp, source);
-                    ProtoReader.EndSubItem(tmpProtoReaderSubItemToken, source);
+                    object oldEndPos = instance.end_pos;
+                    var subItemToken = ProtoReader.StartSubItem(source);
+                    var newEndPos = Read((blame_messages.Vec3)oldEndPos, source);
+                    ProtoReader.EndSubItem(subItemToken, source);
                     // The value is assigned only when the read produced an object, so an existing
                     // position is kept when it does.
-                    if ((object)_value != null) instance.end_pos = _value;
+                    if ((object)newEndPos != null) instance.end_pos = newEndPos;
                     break;
                 case 3:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcMoveReq(), source);
-                    object tmp2 = instance.current_pos;
-                    var tmpProtoReaderSubItemToken2 = ProtoReader.StartSubItem(source);
-                    var _value2 = Read((blame_messages.Vec3)tmp2, source);
-                    ProtoReader.EndSubItem(tmpProtoReaderSubItemToken2, source);
-                    if ((object)_value2 != null) instance.current_pos = _value2;
+                    object oldCurrentPos = instance.current_pos;
+                    var subItemToken2 = ProtoReader.StartSubItem(source);
+                    var newCurrentPos = Read((blame_messages.Vec3)oldCurrentPos, source);
+                    ProtoReader.EndSubItem(subItemToken2, source);
+                    if ((object)newCurrentPos != null) instance.current_pos = newCurrentPos;
                     break;
                 case 4:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcMoveReq(), source);
-                    var tmpFloat = source.ReadSingle();
-                    instance.speed = tmpFloat;
+                    var speed = source.ReadSingle();
+                    instance.speed = speed;
                     break;
                 case 5:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcMoveReq(), source);
-                    tmpLong = source.ReadInt64();
-                    instance.type = tmpLong;
+                    longValue = source.ReadInt64();
+                    instance.type = longValue;
                     break;
                 case 6:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcMoveReq(), source);
-                    object tmp3 =
+                    object oldDirection =
                         instance.direction;
-                    var tmpProtoReaderSubItemToken3 = ProtoReader.StartSubItem(source);
-                    var _value3 = Read((blame_messages.Vec3)tmp3, source);
-                    ProtoReader.EndSubItem(tmpProtoReaderSubItemToken3, source);
-                    if ((object)_value3 != null) instance.direction = _value3;
+                    var subItemToken3 = ProtoReader.StartSubItem(source);
+                    var newDirection = Read((blame_messages.Vec3)oldDirection, source);
+                    ProtoReader.EndSubItem(subItemToken3, source);
+                    if ((object)newDirection != null) instance.direction = newDirection;
                     break;
                 default:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcMoveReq(), source);
@@ -91,37 +91,37 @@ public sealed partial class AlvoTra : TypeModel
         // and an unflagged non-zero value is omitted.
         if (instance.obj_idSpecified)
         {
-            var tmp = instance.obj_id;
+            var objId = instance.obj_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp, dest);
+            ProtoWriter.WriteInt64(objId, dest);
         }
 
         if (instance.page_indexSpecified)
         {
-            var tmp2 = instance.page_index;
+            var pageIndex = instance.page_index;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp2, dest);
+            ProtoWriter.WriteInt64(pageIndex, dest);
         }
 
         if (instance.battle_statusSpecified)
         {
-            var tmp3 = instance.battle_status;
+            var battleStatus = instance.battle_status;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp3, dest);
+            ProtoWriter.WriteInt64(battleStatus, dest);
         }
 
         // A null or empty list writes nothing. Otherwise each node goes out as its own
         // length-delimited field 4, not as a packed block.
-        var tmp5 = instance.nodes;
-        if (tmp5 is not null)
-            foreach (var tmp4 in tmp5)
+        var nodes = instance.nodes;
+        if (nodes is not null)
+            foreach (var node in nodes)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                 // The sub-item token brackets the nested write so its length prefix covers exactly
                 // this node.
-                var tmpProtoWriterSubItemToken = ProtoWriter.StartSubItem(tmp4, dest);
-                Write(tmp4, dest);
-                ProtoWriter.EndSubItem(tmpProtoWriterSubItemToken, dest);
+                var subItemToken = ProtoWriter.StartSubItem(node, dest);
+                Write(node, dest);
+                ProtoWriter.EndSubItem(subItemToken, dest);
             }
 
         // Extension data captured on read is emitted after the known fields.
@@ -132,46 +132,46 @@ public sealed partial class AlvoTra : TypeModel
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
-            long tmpLong;
+            long longValue;
             switch (field)
             {
                 case 1:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcPattern(), source);
-                    tmpLong = source.ReadInt64();
-                    instance.obj_id = tmpLong;
+                    longValue = source.ReadInt64();
+                    instance.obj_id = longValue;
                     // Setting the flag together with the value keeps presence intact, so a later
                     // Write re-emits the field even when it is zero.
                     instance.obj_idSpecified = true;
                     break;
                 case 2:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcPattern(), source);
-                    tmpLong = source.ReadInt64();
-                    instance.page_index = tmpLong;
+                    longValue = source.ReadInt64();
+                    instance.page_index = longValue;
                     instance.page_indexSpecified = true;
                     break;
                 case 3:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcPattern(), source);
-                    tmpLong = source.ReadInt64();
-                    instance.battle_status = tmpLong;
+                    longValue = source.ReadInt64();
+                    instance.battle_status = longValue;
                     instance.battle_statusSpecified = true;
                     break;
                 case 4:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcPattern(), source);
-                    var tmp = instance.nodes;
-                    if (tmp is null)
-                        tmp = new global::System.Collections.Generic.List<blame_messages.Node>();
+                    var nodes = instance.nodes;
+                    if (nodes is null)
+                        nodes = new global::System.Collections.Generic.List<blame_messages.Node>();
                     // Consecutive field-4 entries are consumed in one pass: TryReadFieldHeader
                     // only advances while the next header is the same field number. A field 4 that
                     // comes after other fields re-enters this case.
-                    int tmpFieldNumber = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
-                        var tmpProtoReaderSubItemToken = ProtoReader.StartSubItem(source);
+                        var subItemToken = ProtoReader.StartSubItem(source);
                         // Each node is read into a fresh instance (null passed), so nodes are
                         // never merged with earlier entries; duplicates are simply appended.
-                        tmp.Add(Read((blame_messages.Node)null, source));
-                        ProtoReader.EndSubItem(tmpProtoReaderSubItemToken, source);
-                    } while (source.TryReadFieldHeader(tmpFieldNumber));
+                        nodes.Add(Read((blame_messages.Node)null, source));
+                        ProtoReader.EndSubItem(subItemToken, source);
+                    } while (source.TryReadFieldHeader(fieldNumber));
 
                     break;
                 default:
@@ -192,14 +192,14 @@ public sealed partial class AlvoTra : TypeModel
         var actualType = instance.GetType(); // for subtypes
         if (actualType != typeof(blame_messages.NpcUpdateReq)) TypeModel.ThrowUnexpectedSubtype(
             typeof(blame_messages.NpcUpdateReq), actualType);
-        var tmp = instance.patterns;
+        var patterns = instance.patterns;
         // A null patterns value omits field 1 entirely. A reader then leaves patterns unassigned.
-        if (tmp is not null)
+        if (patterns is not null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            var tmpProtoWriterSubItemToken = ProtoWriter.StartSubItem(tmp, dest);
-            Write(tmp, dest);
-            ProtoWriter.EndSubItem(tmpProtoWriterSubItemToken, dest);
+            var subItemToken = ProtoWriter.StartSubItem(patterns, dest);
+            Write(patterns, dest);
+            ProtoWriter.EndSubItem(subItemToken, dest);
         }
 
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -213,14 +213,14 @@ public sealed partial class AlvoTra : TypeModel
             {
                 case 1:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcUpdateReq(), source);
-                    object tmp =
+                    object oldPatterns =
                         instance.patterns;
-                    var tmpProtoReaderSubItemToken = ProtoReader.StartSubItem(source);
+                    var subItemToken = ProtoReader.StartSubItem(source);
                     // Reading into the existing patterns object merges a repeated field 1 into it
                     // instead of starting over.
-                    var _value = Read((blame_messages.NpcPattern)tmp, source);
-                    ProtoReader.EndSubItem(tmpProtoReaderSubItemToken, source);
-                    if ((object)_value != null) instance.patterns = _value;
+                    var newPatterns = Read((blame_messages.NpcPattern)oldPatterns, source);
+                    ProtoReader.EndSubItem(subItemToken, source);
+                    if ((object)newPatterns != null) instance.patterns = newPatterns;
                     break;
                 default:
                     if (instance is null) ProtoReader.NoteObject(instance = new blame_messages.NpcUpdateReq(), source);

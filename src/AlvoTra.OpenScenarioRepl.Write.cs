@@ -11,13 +11,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// Only the exact type is accepted; a subclass would carry members this writer never emits,
 		// so it is rejected rather than silently truncated.
 		if (type != typeof(global::blame_messages.OpenScenarioRepl)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.OpenScenarioRepl), type);
-		global::blame_messages.ErrorCode val = obj.error_code;
+		global::blame_messages.ErrorCode errorCode = obj.error_code;
 		// The field header is written before the value is checked, so on a rejected code the
 		// output already holds a dangling header and must be discarded.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// The case list is the set of error codes this serializer accepts; a new enum member must
 		// be added here too or writing it will throw.
-		switch((int)val)
+		switch((int)errorCode)
 		{
 		case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9: case 10:
 		case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19: case 20: case 21:
@@ -80,12 +80,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		case 781:
 		case 790: case 791: case 792:
 		case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
-			ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
+			ProtoBuf.ProtoWriter.WriteInt32((int)errorCode, dest);
 			break;
 		default:
 			// Any code not listed, including unnamed values cast into the enum, stops
 			// serialization here instead of writing an unknown number.
-			ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
 			break;
 		}
 		// A null list writes nothing for field 2, the same as an empty list.

@@ -11,7 +11,7 @@ public sealed partial class AlvoTra : TypeModel {
 		if ((object)obj.GetType() != typeof(global::blame_messages.PcActiveSkillRepl)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.PcActiveSkillRepl), obj.GetType());
 		// The enum is read once, so the switch and the exception in the default branch see the
 		// same value.
-		global::blame_messages.ErrorCode val = obj.error_code;
+		global::blame_messages.ErrorCode errorCode = obj.error_code;
 		// The header (field 1, varint, encoded as the single byte 0x08) is written before the
 		// value is validated. If the default branch throws, the header is already in the stream
 		// with no value after it, so the writer must not be reused for this message.
@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : TypeModel {
 		// Each known member maps to a fixed wire number. The protocol depends on these numbers and
 		// not on the enum's own ordering, so existing mappings must never change. The numbers are
 		// sparse; values such as 22, 24, 29, 30 and 32 to 40 are never emitted.
-		switch (val) {
+		switch (errorCode) {
 			// The success code is still written explicitly as 0 (header plus one byte, 0x08 0x00).
 			// Field 1 is always present, even when there is no error.
 			case global::blame_messages.ErrorCode.EC_NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -279,7 +279,7 @@ public sealed partial class AlvoTra : TypeModel {
 			// not a defined member, and also a new member added to the enum without a matching
 			// case here. Every new member needs a case with its agreed wire number, or
 			// serialization fails at runtime.
-			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
+			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode); break;
 		}
 		// Extension data is appended only after field 1 has been written successfully. Unknown
 		// fields kept from an earlier read therefore follow the known field in the output and are

@@ -14,7 +14,7 @@ public sealed partial class AlvoTra : TypeModel
     {
         // The default is kept if field 1 never appears, so error_code is never written in that
         // case and the object keeps whatever value it already had.
-        blame_messages.ErrorCode val = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
@@ -273,7 +273,7 @@ public sealed partial class AlvoTra : TypeModel
                                 // Only values accepted by the case list reach this cast. The list
                                 // has gaps, for example 22, 24 and 29, which are rejected like any
                                 // other unknown value.
-                                val = (blame_messages.ErrorCode)num2;
+                                errorCode = (blame_messages.ErrorCode)num2;
                                 break;
                             default:
                                 // Any error code not in the list above aborts the read with an
@@ -284,7 +284,7 @@ public sealed partial class AlvoTra : TypeModel
                                 reader.ThrowEnumException(typeof(blame_messages.ErrorCode), num2);
                                 break;
                         }
-                        obj.error_code = val;
+                        obj.error_code = errorCode;
                         break;
                     }
                 default:

@@ -21,13 +21,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
     {
       // The field is read once into a local so that the switch and the exception in the default
       // branch both see the same value.
-      blame_messages.ErrorCode val = obj.error_code;
+      blame_messages.ErrorCode errorCode = obj.error_code;
       // The field header goes out before the switch picks a value. Every case that returns
       // normally must follow it with exactly one varint, or the reader sees field 1 with no
       // payload. The field is always written, even for Unknown (0); no branch skips a default
       // value.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      switch (val) {
+      switch (errorCode) {
         // Each case writes an explicit wire number instead of casting the enum. Readers map these
         // numbers back to names, so they are the contract, not the enum's own values. Changing a
         // number here changes what every reader decodes for that code. The list has holes (for
@@ -773,7 +773,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
           // dest, so the caller should discard the buffer rather than reuse it. A member added to
           // ErrorCode without a matching case here will also throw at runtime, not at compile
           // time.
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
           break;
       }
     }

@@ -17,7 +17,7 @@ using ProtoBuf.Meta;
             if ((object)type != (object)typeof(blame_messages.PcReviveRepl)) ThrowUnexpectedSubtype(typeof(blame_messages.PcReviveRepl), type);
             // error_code is read once into a local. The switch and the exception in the default
             // branch then both see the same value.
-            blame_messages.ErrorCode @value = a.error_code;
+            blame_messages.ErrorCode errorCode = a.error_code;
             // The header is written before the value is checked. For field 1 with the varint wire
             // type, the header is the single byte 0x08, which is (1 << 3) | 0. If the default
             // branch throws, that header is already in b with no value after it. Output from a
@@ -27,7 +27,7 @@ using ProtoBuf.Meta;
             // 809's neighbours beyond 810, fall to the default branch and are never written. When
             // a member is added to ErrorCode, it needs a matching case here or any reply using it
             // fails to serialise.
-            switch (@value)
+            switch (errorCode)
             {
                 // Each case writes the same number it matched, so the wire value equals the enum's
                 // numeric value. Codes 0 to 127 take one varint byte after the header. For
@@ -275,7 +275,7 @@ using ProtoBuf.Meta;
                 // ThrowEnumException raises an exception, so nothing is written for an unlisted
                 // code, and the extension data below is never reached in that case. The break only
                 // satisfies the switch syntax.
-                default: ProtoWriter.ThrowEnumException(b, @value); break;
+                default: ProtoWriter.ThrowEnumException(b, errorCode); break;
             }
 
             // Extension data is written after field 1. This carries along any fields the message

@@ -778,9 +778,9 @@ public sealed partial class AlvoTra : TypeModel
 				// StartSubItem limits the nested reader to the length-prefixed bytes of field 2.
 				// EndSubItem must be called with the same token afterwards, or the outer loop
 				// would resume at the wrong position in the stream.
-				SubItemToken funSubItemToken = ProtoReader.StartSubItem(funProtoReader);
+				SubItemToken subItemToken = ProtoReader.StartSubItem(funProtoReader);
 				blame_messages.PetInfo petInfo = Read(currentValue, funProtoReader);
-				ProtoReader.EndSubItem(funSubItemToken, funProtoReader);
+				ProtoReader.EndSubItem(subItemToken, funProtoReader);
 				blame_messages.PetInfo petInfo2 = petInfo;
 				// The nested reader result replaces petinfo only when it is non-null, so an
 				// existing petinfo is never cleared by this field.

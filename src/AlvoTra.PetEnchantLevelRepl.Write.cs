@@ -17,7 +17,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         {
             // The value is read once into a local so the header and the value switched on come
             // from the same read of the property.
-            blame_messages.ErrorCode val = obj.error_code;
+            blame_messages.ErrorCode errorCode = obj.error_code;
             // The tag for field 1 as a varint is the single byte 0x08, computed as (1 << 3) | 0.
             // It goes out before the value is checked. If the switch below reaches its default,
             // the stream already holds this header with no value after it, so the caller must
@@ -28,7 +28,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             // to ErrorCode therefore also needs its own case here, or every reply carrying it
             // throws. The code is written even when it is 0; there is no skip for a default value,
             // so field 1 is always present in the output.
-            switch (val) {
+            switch (errorCode) {
                 // Each case writes the same number it matched, so the wire value equals the enum's
                 // numeric value. All listed values are non-negative, so none of them takes the
                 // 10-byte form that a negative Int32 varint would need.
@@ -272,16 +272,16 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 case (blame_messages.ErrorCode)(808): ProtoBuf.ProtoWriter.WriteInt32((int)808, dest); break;
                 case (blame_messages.ErrorCode)(809): ProtoBuf.ProtoWriter.WriteInt32((int)809, dest); break;
                 case (blame_messages.ErrorCode)(810): ProtoBuf.ProtoWriter.WriteInt32((int)810, dest); break;
-                // This is reached for any value of val that has no case above, including casts
+                // This is reached for any value of errorCode that has no case above, including casts
                 // from integers the enum does not name. It raises the library's enum exception and
                 // writes nothing more, so fields 2 to 4 and the extension data are never emitted.
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
             }
         }
         // A null petinfo leaves field 2 out entirely instead of writing an empty message. A reader
         // then sees the field as absent, which differs from a PetInfo whose fields are all unset.
-        blame_messages.PetInfo tmp5 = obj.petinfo;
-        if (tmp5 != null) {
+        blame_messages.PetInfo petinfo = obj.petinfo;
+        if (petinfo != null) {
             // The tag for field 2 with the length-delimited wire type is 0x12, computed as (2 <<
             // 3) | 2. The header has to come immediately before StartSubItem, because the length
             // prefix that the sub-item produces belongs to this tag.
@@ -290,35 +290,35 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             // be written to dest between them except the nested message. EndSubItem fixes the byte
             // length of everything written since StartSubItem. An early return or a second field
             // written in between would corrupt the length and every field after it.
-            ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem(tmp5, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(petinfo, dest);
             // Overload resolution picks the PetInfo writer here, not this method. The nested
             // message is written in full inside the sub-item before this method continues with
             // field 3.
-            Write(tmp5, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+            Write(petinfo, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Whether field 3 is present depends only on the Specified flag, not on the value. A
         // remain_gold of 0 is still written when the flag is set, and any value is dropped when it
         // is not. Anyone setting remain_gold must also set remain_goldSpecified, or the reply goes
         // out without it.
         if (obj.remain_goldSpecified) {
-            double tmp6 = obj.remain_gold;
+            double remainGold = obj.remain_gold;
             // A double is always sent as Fixed64: the tag byte 0x19, computed as (3 << 3) | 1,
             // followed by eight bytes. That makes nine bytes whatever the amount, for example the
             // same for 0.0 as for 1500.0. Changing the wire type here without changing the reader
             // would make the client misparse everything after this field.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed64, dest);
-            ProtoBuf.ProtoWriter.WriteDouble(tmp6, dest);
+            ProtoBuf.ProtoWriter.WriteDouble(remainGold, dest);
         }
         // This follows the same rule as remain_gold. remain_enchant_stoneSpecified alone decides
         // presence, so a zero stone count is written when the flag is set.
         if (obj.remain_enchant_stoneSpecified) {
-            double tmp7 = obj.remain_enchant_stone;
+            double remainEnchantStone = obj.remain_enchant_stone;
             // The tag for field 4 as Fixed64 is 0x21, computed as (4 << 3) | 1, and it is followed
             // by eight bytes for the double. The known fields go out in ascending number order, 1
             // to 4, before any extension data.
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed64, dest);
-            ProtoBuf.ProtoWriter.WriteDouble(tmp7, dest);
+            ProtoBuf.ProtoWriter.WriteDouble(remainEnchantStone, dest);
         }
         // This writes back whatever unknown fields the object carries from an earlier read, so
         // passing the reply through this server does not drop fields it does not model. It comes

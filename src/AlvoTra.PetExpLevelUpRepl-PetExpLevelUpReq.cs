@@ -12,38 +12,38 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static blame_messages.PetExpLevelUpRepl Read(blame_messages.PetExpLevelUpRepl instance, global::ProtoBuf.ProtoReader source)
 		{
-			blame_messages.ErrorCode _error_code = default(blame_messages.ErrorCode);
+			blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0) {
 					if (num == 1) {
 						if (instance == null) {
-							 global::blame_messages.PetExpLevelUpRepl _PetExpLevelUpRepl_0 = new blame_messages.PetExpLevelUpRepl();
+							 global::blame_messages.PetExpLevelUpRepl created = new blame_messages.PetExpLevelUpRepl();
 							 // The new object is registered with the reader right after creation,
 							 // before any of its fields are read.
-							 global::ProtoBuf.ProtoReader.NoteObject(_PetExpLevelUpRepl_0, source);
-							 instance = _PetExpLevelUpRepl_0;
+							 global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							 instance = created;
 						}
 						int num2 = source.ReadInt32();
 						// Only numbers in KnownErrorCodeValues are accepted; any other value,
 						// including a gap such as 22 or 24, makes the read throw instead of
 						// storing an undefined ErrorCode.
 						if (KnownErrorCodeValues.Contains(num2)) {
-							_error_code = (blame_messages.ErrorCode)num2;
+							errorCode = (blame_messages.ErrorCode)num2;
 						} else {
 							source.ThrowEnumException(typeof(blame_messages.ErrorCode), num2);
 						}
-						instance.error_code = _error_code;
+						instance.error_code = errorCode;
 						continue;
 					}
 					if (num == 2) {
 						if (instance == null) {
-							 global::blame_messages.PetExpLevelUpRepl _PetExpLevelUpRepl_1 = new blame_messages.PetExpLevelUpRepl();
-							 global::ProtoBuf.ProtoReader.NoteObject(_PetExpLevelUpRepl_1, source);
-							 instance = _PetExpLevelUpRepl_1;
+							 global::blame_messages.PetExpLevelUpRepl created = new blame_messages.PetExpLevelUpRepl();
+							 global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							 instance = created;
 						}
-						global::System.Collections.Generic.List<global::blame_messages.PetInfo> _petinfos = instance.petinfos;
-						if (_petinfos == null) {
-							_petinfos = new global::System.Collections.Generic.List<global::blame_messages.PetInfo>();
+						global::System.Collections.Generic.List<global::blame_messages.PetInfo> petinfos = instance.petinfos;
+						if (petinfos == null) {
+							petinfos = new global::System.Collections.Generic.List<global::blame_messages.PetInfo>();
 						}
 						// Consecutive headers with the same field number are read as further list
 						// items, so one pass of this block drains a packed run of repeated PetInfo
@@ -55,15 +55,15 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 							global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 							global::blame_messages.PetInfo item = AlvoTra.Read((global::blame_messages.PetInfo)null, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-							_petinfos.Add(item);
+							petinfos.Add(item);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 						continue;
 					}
 					if (instance == null) {
-						global::blame_messages.PetExpLevelUpRepl _PetExpLevelUpRepl_2 = new blame_messages.PetExpLevelUpRepl();
-						global::ProtoBuf.ProtoReader.NoteObject(_PetExpLevelUpRepl_2, source);
-						instance = _PetExpLevelUpRepl_2;
+						global::blame_messages.PetExpLevelUpRepl created = new blame_messages.PetExpLevelUpRepl();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// Fields other than 1 and 2 are kept as extension data, so newer senders'
 					// fields survive a read and are written back out.
@@ -72,9 +72,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		// An empty message, with no field headers at all, still yields a non-null reply whose
 		// error_code stays at its default.
 		if (instance == null) {
-			global::blame_messages.PetExpLevelUpRepl _PetExpLevelUpRepl_3 = new blame_messages.PetExpLevelUpRepl();
-			global::ProtoBuf.ProtoReader.NoteObject(_PetExpLevelUpRepl_3, source);
-			instance = _PetExpLevelUpRepl_3;
+			global::blame_messages.PetExpLevelUpRepl created = new blame_messages.PetExpLevelUpRepl();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -88,11 +88,11 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
  {
  global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PetExpLevelUpReq), obj.GetType());
  }
- global::System.Collections.Generic.List<global::blame_messages.PetInfo> _mypets = obj.mypets;
+ global::System.Collections.Generic.List<global::blame_messages.PetInfo> mypets = obj.mypets;
  // A null mypets list writes no field 1 at all, which reads back the same as an empty list.
- if (_mypets != null)
+ if (mypets != null)
  {
- foreach (blame_messages.PetInfo current in _mypets)
+ foreach (blame_messages.PetInfo current in mypets)
  {
 // Each pet is written as its own field 1 entry with wire type String, meaning length-prefixed.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -117,9 +117,9 @@ global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
  {
  if (instance == null)
  {
- global::blame_messages.PetExpLevelUpReq _PetExpLevelUpReq_0 = new blame_messages.PetExpLevelUpReq();
-global::ProtoBuf.ProtoReader.NoteObject(_PetExpLevelUpReq_0, source);
-instance = _PetExpLevelUpReq_0;
+ global::blame_messages.PetExpLevelUpReq created = new blame_messages.PetExpLevelUpReq();
+global::ProtoBuf.ProtoReader.NoteObject(created, source);
+instance = created;
  }
  source.AppendExtensionData(instance);
  }
@@ -127,14 +127,14 @@ instance = _PetExpLevelUpReq_0;
  {
  if (instance == null)
  {
- global::blame_messages.PetExpLevelUpReq _PetExpLevelUpReq_1 = new blame_messages.PetExpLevelUpReq();
-global::ProtoBuf.ProtoReader.NoteObject(_PetExpLevelUpReq_1, source);
-instance = _PetExpLevelUpReq_1;
+ global::blame_messages.PetExpLevelUpReq created = new blame_messages.PetExpLevelUpReq();
+global::ProtoBuf.ProtoReader.NoteObject(created, source);
+instance = created;
  }
- global::System.Collections.Generic.List<global::blame_messages.PetInfo> _mypets = instance.mypets;
- if (_mypets == null)
+ global::System.Collections.Generic.List<global::blame_messages.PetInfo> mypets = instance.mypets;
+ if (mypets == null)
  {
-_mypets = new global::System.Collections.Generic.List<global::blame_messages.PetInfo>();
+mypets = new global::System.Collections.Generic.List<global::blame_messages.PetInfo>();
  }
  int fieldNumber = source.FieldNumber;
  do
@@ -142,7 +142,7 @@ _mypets = new global::System.Collections.Generic.List<global::blame_messages.Pet
 global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 global::blame_messages.PetInfo item = AlvoTra.Read((global::blame_messages.PetInfo)null, source);
 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-_mypets.Add(item);
+mypets.Add(item);
  }
  while (source.TryReadFieldHeader(fieldNumber));
  }
@@ -150,9 +150,9 @@ _mypets.Add(item);
  // With no fields present, a fresh request is still returned rather than null.
  if (instance == null)
  {
- global::blame_messages.PetExpLevelUpReq _PetExpLevelUpReq_2 = new blame_messages.PetExpLevelUpReq();
- global::ProtoBuf.ProtoReader.NoteObject(_PetExpLevelUpReq_2, source);
- instance = _PetExpLevelUpReq_2;
+ global::blame_messages.PetExpLevelUpReq created = new blame_messages.PetExpLevelUpReq();
+ global::ProtoBuf.ProtoReader.NoteObject(created, source);
+ instance = created;
  }
  return instance;
 	}

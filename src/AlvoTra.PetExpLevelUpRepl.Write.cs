@@ -24,7 +24,7 @@ using blame_messages;
             }
             // The enum is read once into a local so that the value written and the value reported
             // on failure are always the same.
-            blame_messages.ErrorCode enumVal=obj.error_code;
+            blame_messages.ErrorCode errorCode=obj.error_code;
             // The header for field 1 is written before the value is checked. When the switch below
             // throws, the stream is left holding a header with no value, so a writer that has
             // failed must not be reused or flushed as a complete message.
@@ -34,7 +34,7 @@ using blame_messages;
             // position or value in the C# declaration. To add a result code, add a case here with
             // the number the other side expects; leaving it out makes every reply using it fail at
             // the default branch.
-            switch(enumVal) {
+            switch(errorCode) {
                 case blame_messages.ErrorCode.ERROR_SUCCESS:
                 // Success goes on the wire as 0. The field is written even for this value, so a
                 // reader always finds field 1 present.
@@ -760,7 +760,7 @@ using blame_messages;
                 // throws from the writer here. Nothing past this point is written, so the reply
                 // never reaches the wire with an unmapped code.
                 default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)enumVal);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
                 break;
             }
             // Pet entries go out in list order as repeated field 2, one length-delimited
@@ -775,7 +775,7 @@ using blame_messages;
                 while(enumerator.MoveNext()) {
                     // Duplicate PetInfo references are written once per occurrence. Each one
                     // produces its own copy on the wire.
-                    blame_messages.PetInfo lstValue=enumerator.Current;
+                    blame_messages.PetInfo petinfo=enumerator.Current;
                     // WireType.String is the protobuf length-delimited type used for embedded
                     // messages, not only for text. The length prefix is handled by the start and
                     // end sub-item calls around the nested write.
@@ -784,11 +784,11 @@ using blame_messages;
                     // this order. The writer relies on that pairing to fill in the length of the
                     // nested pet message. The object passed in lets the writer track the instance
                     // while it is open.
-                    ProtoBuf.SubItemToken token1=ProtoBuf.ProtoWriter.StartSubItem((object)lstValue, writer);
+                    ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem((object)petinfo, writer);
                     // Calls the PetInfo overload of Write in this serializer, which writes the
                     // pet's own fields inside the open sub-item.
-                    AlvoTra.Write(lstValue, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
+                    AlvoTra.Write(petinfo, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // Extension data is appended after all known fields. Any fields received but not

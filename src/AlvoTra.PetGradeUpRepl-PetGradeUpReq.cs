@@ -14,7 +14,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     	// pv1 holds the decoded result code between reading the raw number and storing it on the
     	// instance. Its default only matters if the default branch of the switch returns instead
     	// of throwing.
-    	global::ProtoBuf.SubItemToken opaqueToken = default(global::ProtoBuf.SubItemToken); global::blame_messages.ErrorCode pv1 = default(global::blame_messages.ErrorCode);
+    	global::ProtoBuf.SubItemToken subItemToken = default(global::ProtoBuf.SubItemToken); global::blame_messages.ErrorCode pv1 = default(global::blame_messages.ErrorCode);
     	
         int num;
 		// ReadFieldHeader returns zero at the end of the message or of the current sub-item, which
@@ -36,14 +36,14 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 					// The result code arrives as a plain varint. It is mapped through an explicit
 					// switch instead of a cast, so only the listed wire values become ErrorCode
 					// members.
-					int keyref1 = source.ReadInt32();
+					int rawErrorCode = source.ReadInt32();
 
 					// The wire numbers are sparse, for example 21 is followed by 23 and then 25,
 					// and 106 is followed by 112. Any value that is not listed, including
 					// negatives and the gaps, falls to the default branch. Adding a new code on
 					// the server therefore needs a matching case here, or replies that carry it
 					// will fail to decode.
-					switch(keyref1) {
+					switch(rawErrorCode) {
 						case (int)0:
 							pv1 = global::blame_messages.ErrorCode.OK;
 							break;
@@ -759,7 +759,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 							// A result code that is not listed throws instead of mapping to a
 							// fallback value. The whole reply is rejected, and the pet data in
 							// field 2 is never read if it comes after the code.
-							source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), keyref1);
+							source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), rawErrorCode);
 							break;
 					}
 		
@@ -784,10 +784,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 					// message. The token it returns must be passed to the matching EndSubItem,
 					// which checks that the nested read consumed exactly that span. Reading or
 					// skipping outside this pair would misalign the outer stream.
-					opaqueToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 			// This call resolves to the PetInfo overload of Read, which is not shown here.
 			global::blame_messages.PetInfo newpetinfo = Read(oldpetinfo, source);
-			global::ProtoBuf.ProtoReader.EndSubItem(opaqueToken, source);
+			global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
 
 					global::blame_messages.PetInfo pv9 = (global::blame_messages.PetInfo)newpetinfo;
 													// The existing petinfo is replaced only when the
@@ -824,7 +824,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(global::blame_messages.PetGradeUpReq instance, global::ProtoBuf.ProtoWriter dest)
     {
-    	global::ProtoBuf.SubItemToken opaqueToken = default(global::ProtoBuf.SubItemToken);
+    	global::ProtoBuf.SubItemToken subItemToken = default(global::ProtoBuf.SubItemToken);
         // Only the exact PetGradeUpReq type is accepted. A derived type is rejected, because this
         // writer knows nothing about fields added by a subclass and would silently drop them.
         Type type = instance.GetType();
@@ -844,10 +844,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			// StartSubItem reserves room for the length prefix, and EndSubItem fills it in once
 			// the nested bytes are known. Every write to dest between the two calls is counted as
 			// part of the pet data.
-			opaqueToken = global::ProtoBuf.ProtoWriter.StartSubItem(petinfo, dest);
+			subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(petinfo, dest);
 			// This call resolves to the PetInfo overload of Write, which is not shown here.
 			Write(petinfo, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(opaqueToken, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
 		}
 		// Extension data captured by an earlier read is written after the known fields, so a
 		// message that is decoded and then encoded again keeps its unknown fields.
@@ -859,7 +859,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static global::blame_messages.PetGradeUpReq Read(global::blame_messages.PetGradeUpReq instance, global::ProtoBuf.ProtoReader source)
     {
-    	global::ProtoBuf.SubItemToken opaqueToken = default(global::ProtoBuf.SubItemToken); 
+    	global::ProtoBuf.SubItemToken subItemToken = default(global::ProtoBuf.SubItemToken); 
         
         int num;
 		while((num = source.ReadFieldHeader()) > 0) {
@@ -877,9 +877,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 					// The StartSubItem and EndSubItem calls must stay paired around the nested
 					// read. Without them, the PetInfo reader would continue past its own bytes
 					// into the outer message's fields.
-					opaqueToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 			global::blame_messages.PetInfo newpetinfo = Read(oldpetinfo, source);
-			global::ProtoBuf.ProtoReader.EndSubItem(opaqueToken, source);
+			global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
 
 					global::blame_messages.PetInfo pv9 = (global::blame_messages.PetInfo)newpetinfo;
 													if(pv9 != null) instance.petinfo = pv9;

@@ -30,20 +30,20 @@ public sealed partial class AlvoTra : TypeModel
 		if (obj.GetType() != typeof(global::blame_messages.PetLevelUpRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.PetLevelUpRepl), obj.GetType());
 		// The code is read once into a local so the switch and the exception report the same
 		// value.
-		global::blame_messages.ErrorCode _enum_error_code = obj.error_code;
+		global::blame_messages.ErrorCode errorCode = obj.error_code;
 		// The field header is written before the switch checks the value. If the code is not one
 		// of the listed cases, the throw happens after this header is already in dest. The stream
 		// then ends with a dangling field 1 and no value, so a caller that catches the exception
 		// must discard the whole output rather than send it.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (_enum_error_code)
+		switch (errorCode)
 		{
 		// Any ErrorCode value without a case below is rejected here and the whole reply fails to
 		// serialize, Success included. A new member added to ErrorCode needs a matching case with
 		// its wire number, or every reply carrying it will throw.
 		default:
 			// The rejected value is passed on so the exception can name it.
-			ProtoWriter.ThrowEnumException(dest, _enum_error_code);
+			ProtoWriter.ThrowEnumException(dest, errorCode);
 			break;
 		// Each case writes the schema's fixed wire number, not the enum's ordinal. The numbers
 		// have gaps: 21 is followed by 23 and then 25, and 31 is followed by 41. Reordering or
@@ -765,8 +765,8 @@ public sealed partial class AlvoTra : TypeModel
 		}
 		// A null pet omits field 2 entirely. The reply then carries a code and possibly coins, but
 		// no pet for the reader to apply.
-		PetInfo val = obj.mypets;
-		if (val != null)
+		PetInfo mypets = obj.mypets;
+		if (mypets != null)
 		{
 			// String is the length-delimited wire type that protobuf uses for embedded messages,
 			// not only for text.
@@ -774,9 +774,9 @@ public sealed partial class AlvoTra : TypeModel
 			// StartSubItem and EndSubItem bracket the nested write so the writer can fill in the
 			// pet's byte length. They must stay paired around exactly one Write call, or the
 			// length prefix and the following fields get out of step.
-			SubItemToken token = ProtoWriter.StartSubItem(val, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(mypets, dest);
 			// This resolves to the PetInfo overload of Write, not a recursive call to this method.
-			Write(val, dest);
+			Write(mypets, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
 		// remain_coin is written only when its Specified flag is set. This keeps a real balance of

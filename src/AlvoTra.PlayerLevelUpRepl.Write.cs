@@ -18,7 +18,7 @@ public sealed partial class AlvoTra : TypeModel {
 
         // The switched value is kept in a local so that the default branch can report the exact
         // value that was not recognised.
-        blame_messages.ErrorCode __enumValue;
+        blame_messages.ErrorCode errorCode;
         // The header for field 1 goes out before the switch. When the value is unknown, the
         // default branch throws after this header has already been written, so dest must be
         // treated as unusable once that exception is raised.
@@ -29,7 +29,7 @@ public sealed partial class AlvoTra : TypeModel {
         // are not continuous: 22, 24 and 29 to 30 are never written, among other gaps. A new
         // ErrorCode member needs its own case added here, otherwise writing it fails at run time
         // in the default branch.
-        switch (__enumValue = obj.error_code) {
+        switch (errorCode = obj.error_code) {
             case ErrorCode.OK: {
                 // OK maps to 0. Field 1 has no Specified flag, so even the zero value is written
                 // out explicitly, and a successful reply always carries this field.
@@ -994,7 +994,7 @@ public sealed partial class AlvoTra : TypeModel {
                 // member, ends up here. This raises an exception through protobuf-net instead of
                 // producing a message the peer could not decode. Field 1's header has already been
                 // written at this point.
-                ProtoWriter.ThrowEnumException(dest, __enumValue);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
             }
         }

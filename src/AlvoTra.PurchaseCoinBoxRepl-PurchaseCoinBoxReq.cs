@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     private static global::blame_messages.PurchaseCoinBoxRepl Read(global::blame_messages.PurchaseCoinBoxRepl instance, ProtoBuf.ProtoReader source)
     {
         // Starts as the enum default; it is only assigned when field 1 carries a listed code.
-        global::blame_messages.ErrorCode __st_error_code = default(global::blame_messages.ErrorCode);
+        global::blame_messages.ErrorCode errorCode = default(global::blame_messages.ErrorCode);
         int num;
         // ReadFieldHeader returns 0 at the end of the message, so the loop reads fields until the
         // input runs out; a repeated field overwrites the earlier value.
@@ -50,7 +50,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     num2 = source.ReadInt32();
                     if (PurchaseCoinBoxReplErrorCodes.Contains(num2))
                     {
-                        __st_error_code = (global::blame_messages.ErrorCode)num2;
+                        errorCode = (global::blame_messages.ErrorCode)num2;
                     }
                     else
                     {
@@ -58,7 +58,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // assignment below and the reply is not returned.
                         source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), num2);
                     }
-                    instance.error_code = __st_error_code;
+                    instance.error_code = errorCode;
                     continue;
                 case 2:
                     if (instance == null)

@@ -12,13 +12,13 @@ public sealed partial class AlvoTra : TypeModel
     /// </summary>
     private static void Write(blame_messages.PurchaseGoldBoxRepl a, ProtoWriter b)
     {    if(((object) a).GetType() != typeof(blame_messages.PurchaseGoldBoxRepl)) ThrowUnexpectedSubtype(typeof(blame_messages.PurchaseGoldBoxRepl), ((object) a).GetType());
-        blame_messages.ErrorCode val = a.error_code;
+        blame_messages.ErrorCode errorCode = a.error_code;
         // The field 1 header is written before the value check, so an unknown code throws with a
         // header already in the writer's output.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // The cases list every accepted error code; the gaps (22, 24, 29 and so on) are rejected.
         // A code added to ErrorCode must also be added here, or writing it throws.
-        switch((Int32)val)
+        switch((Int32)errorCode)
         {
             case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9: case 10:
             case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19: case 20: case 21:
@@ -76,25 +76,25 @@ public sealed partial class AlvoTra : TypeModel
             case 790: case 791: case 792:
             case 800: case 801: case 802: case 803: case 804: case 805:
             case 806: case 807: case 808: case 809: case 810:
-                ProtoWriter.WriteInt32((Int32)val, (ProtoWriter) b); break;
+                ProtoWriter.WriteInt32((Int32)errorCode, (ProtoWriter) b); break;
             // An unlisted value, including any cast from an integer, fails the whole message
             // instead of being sent as a number the reader may not know.
-            default: ProtoWriter.ThrowEnumException(b, (object)val); break;
+            default: ProtoWriter.ThrowEnumException(b, (object)errorCode); break;
         }
         // Cash is written only when flagged as specified, so a real zero balance still goes out
         // when the flag is set, and an unset value is left out entirely.
         if(a.remain_cashSpecified)
         {
-            global::System.Int64 val1 = a.remain_cash;
+            global::System.Int64 remainCash = a.remain_cash;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             // A negative balance written as a varint int64 takes ten bytes.
-            ProtoWriter.WriteInt64(val1, b);
+            ProtoWriter.WriteInt64(remainCash, b);
         }
         if(a.add_goldSpecified)
         {
-            global::System.Int64 val2 = a.add_gold;
+            global::System.Int64 addGold = a.add_gold;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt64(val2, b);
+            ProtoWriter.WriteInt64(addGold, b);
         }
         // Unknown fields kept from an earlier read go out after the known fields, so they survive
         // a read-and-write round trip.

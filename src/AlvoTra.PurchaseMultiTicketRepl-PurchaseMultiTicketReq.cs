@@ -766,7 +766,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 // Consecutive entries with this field number are collected in the loop below.
                 case 2:
                     if(instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.PurchaseMultiTicketRepl(), source);
-                    var __pbn__wallets = instance.wallets ?? new global::System.Collections.Generic.List<global::blame_messages.WalletInfo>();
+                    var wallets = instance.wallets ?? new global::System.Collections.Generic.List<global::blame_messages.WalletInfo>();
                     // fieldNumber is reused here to hold the wire field number, which is 2. Here
                     // it is not an enum value. It tells TryReadFieldHeader which field continues
                     // the run.
@@ -785,7 +785,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         // fresh object for every entry. Entries therefore never share an instance.
                         var wallet = Read(default(global::blame_messages.WalletInfo), source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        __pbn__wallets.Add(wallet);
+                        wallets.Add(wallet);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 // Unrecognised field numbers land here. Any field other than 1 or 2 is handed to

@@ -20,7 +20,7 @@ public sealed partial class AlvoTra : TypeModel
             // The stored error_code is cast to ErrorCode, so the switch below can compare it with
             // the known members. The cast itself never fails; range checking happens only through
             // the switch.
-            blame_messages.ErrorCode val = (blame_messages.ErrorCode)obj.error_code;
+            blame_messages.ErrorCode errorCode = (blame_messages.ErrorCode)obj.error_code;
             // The field header goes out before the value is checked. When the default branch
             // throws, field 1's header is already in dest, so whatever dest holds at that point is
             // not a complete message and must be discarded, not sent.
@@ -29,12 +29,12 @@ public sealed partial class AlvoTra : TypeModel
             // branch and throws. The list has gaps (22, 24, 29, 30, 32 to 40 and more), and those
             // values are rejected just like codes outside the range. A new ErrorCode member needs
             // its own case here, or serializing it will throw.
-            switch (val)
+            switch (errorCode)
             {
                 // The default branch sits first, but C# matches a switch on the case values, not
                 // on their order, so it runs only when no listed case matches.
                 default:
-                    ProtoWriter.ThrowEnumException(dest, val);
+                    ProtoWriter.ThrowEnumException(dest, errorCode);
                     break;
                 // Zero has its own case and is always written. This field is never skipped when it
                 // holds its default value, so every reply carries field 1.
@@ -758,18 +758,18 @@ public sealed partial class AlvoTra : TypeModel
         }
         // If wallets is null, field 2 is written zero times, the same as for an empty list. A
         // reader therefore cannot tell a null list from an empty one.
-        System.Collections.Generic.List<blame_messages.WalletInfo> limiter = obj.wallets;
-        if (limiter != null)
+        System.Collections.Generic.List<blame_messages.WalletInfo> wallets = obj.wallets;
+        if (wallets != null)
         {
             // The list's struct enumerator is used directly. If the list is changed while this
             // loop runs, MoveNext throws InvalidOperationException, and the partly written output
             // must be discarded.
-            System.Collections.Generic.List<blame_messages.WalletInfo>.Enumerator enumerator = limiter.GetEnumerator();
+            System.Collections.Generic.List<blame_messages.WalletInfo>.Enumerator enumerator = wallets.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
                 {
-                    blame_messages.WalletInfo val = enumerator.Current;
+                    blame_messages.WalletInfo wallet = enumerator.Current;
                     // Each wallet gets its own field-2 header as a length-delimited record, in
                     // list order. Nested messages are never packed, so repeating the header for
                     // each element is required.
@@ -777,11 +777,11 @@ public sealed partial class AlvoTra : TypeModel
                     // StartSubItem reserves the length prefix for the nested message, and
                     // EndSubItem below fills it in. The two calls must stay paired around exactly
                     // one nested Write, or the length and later field offsets will be wrong.
-                    SubItemToken token = ProtoWriter.StartSubItem(val, dest);
-                    // Overload resolution picks the WalletInfo writer because val is declared as
+                    SubItemToken token = ProtoWriter.StartSubItem(wallet, dest);
+                    // Overload resolution picks the WalletInfo writer because wallet is declared as
                     // WalletInfo, so the nested body is written with that type's own field
                     // numbers.
-                    Write(val, dest);
+                    Write(wallet, dest);
                     // The token from StartSubItem must be passed back here before the next field
                     // header is written.
                     ProtoWriter.EndSubItem(token, dest);

@@ -6,7 +6,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	{
 		// Stays 0 unless field 1 is read, but it is only assigned to the message inside that case,
 		// so an absent mode leaves the field untouched.
-		blame_messages.MultiMode val = (blame_messages.MultiMode)0;
+		blame_messages.MultiMode multiMode = (blame_messages.MultiMode)0;
 		while (source.ReadFieldHeader() > 0)
 		{
 			switch (source.FieldNumber)
@@ -25,16 +25,16 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				switch (mode)
 				{
 				case 0:
-					val = (blame_messages.MultiMode)0;
+					multiMode = (blame_messages.MultiMode)0;
 					break;
 				case 1:
-					val = (blame_messages.MultiMode)1;
+					multiMode = (blame_messages.MultiMode)1;
 					break;
 				case 2:
-					val = (blame_messages.MultiMode)2;
+					multiMode = (blame_messages.MultiMode)2;
 					break;
 				case 3:
-					val = (blame_messages.MultiMode)3;
+					multiMode = (blame_messages.MultiMode)3;
 					break;
 				default:
 					// Any wire value outside 0..3 throws here instead of storing an undefined
@@ -42,7 +42,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					source.ThrowEnumException(typeof(blame_messages.MultiMode), mode);
 					break;
 				}
-				value.mode = val;
+				value.mode = multiMode;
 				break;
 			}
 			default:

@@ -30,12 +30,12 @@ public sealed partial class AlvoTra : TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
                         // NoteObject registers the new object with the reader before any member is
                         // read. This keeps reference tracking consistent if the object is referred
                         // to again in the stream. Every creation point below repeats this pairing.
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The error code is read as a plain Int32 varint and then checked against an
                     // explicit list of known values. A value with no case, such as 22, 24 or 30,
@@ -767,14 +767,14 @@ public sealed partial class AlvoTra : TypeModel
                 case 2:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // ReadInt64 decodes a varint. Negative values arrive as ten-byte varints and
                     // are still read correctly.
-                    long _shopindex = source.ReadInt64();
-                    instance.shopindex = _shopindex;
+                    long shopindex = source.ReadInt64();
+                    instance.shopindex = shopindex;
                     // The Specified flag records that the field was present on the wire. This lets
                     // a transmitted 0 be told apart from a missing field, since both leave the
                     // value at 0.
@@ -783,35 +783,35 @@ public sealed partial class AlvoTra : TypeModel
                 case 3:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long _p_cash = source.ReadInt64();
-                    instance.p_cash = _p_cash;
+                    long p_cash = source.ReadInt64();
+                    instance.p_cash = p_cash;
                     instance.p_cashSpecified = true;
                     break;
                 case 4:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long _p_coin = source.ReadInt64();
-                    instance.p_coin = _p_coin;
+                    long p_coin = source.ReadInt64();
+                    instance.p_coin = p_coin;
                     instance.p_coinSpecified = true;
                     break;
                 case 5:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    List<blame_messages.PotionInfo> _p_potion = instance.p_potion;
-                    if (_p_potion == null)
-                        _p_potion = new List<blame_messages.PotionInfo>();
+                    List<blame_messages.PotionInfo> p_potion = instance.p_potion;
+                    if (p_potion == null)
+                        p_potion = new List<blame_messages.PotionInfo>();
                     // The current field number is captured so the do/while below keeps reading
                     // while the next header carries the same number. This consumes a run of
                     // consecutive repeated potion entries in one pass. If the same field appears
@@ -827,80 +827,80 @@ public sealed partial class AlvoTra : TypeModel
                         SubItemToken token_p_potion = ProtoReader.StartSubItem(source);
                         // Passing default, which is null, makes the nested Read allocate a fresh
                         // PotionInfo for every element. Entries therefore never share one object.
-                        blame_messages.PotionInfo s = Read(default(blame_messages.PotionInfo), source);
+                        blame_messages.PotionInfo potion = Read(default(blame_messages.PotionInfo), source);
                         ProtoReader.EndSubItem(token_p_potion, source);
-                        _p_potion.Add(s);
+                        p_potion.Add(potion);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 case 6:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long _p_skillpoint = source.ReadInt64();
-                    instance.p_skillpoint = _p_skillpoint;
+                    long p_skillpoint = source.ReadInt64();
+                    instance.p_skillpoint = p_skillpoint;
                     instance.p_skillpointSpecified = true;
                     break;
                 case 7:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long _p_petcode = source.ReadInt64();
-                    instance.p_petcode = _p_petcode;
+                    long p_petcode = source.ReadInt64();
+                    instance.p_petcode = p_petcode;
                     instance.p_petcodeSpecified = true;
                     break;
                 case 8:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // A field sent as false still sets is_receipt_validateSpecified to true.
                     // Presence and value are tracked separately.
-                    bool _is_receipt_validate = source.ReadBoolean();
-                    instance.is_receipt_validate = _is_receipt_validate;
+                    bool is_receipt_validate = source.ReadBoolean();
+                    instance.is_receipt_validate = is_receipt_validate;
                     instance.is_receipt_validateSpecified = true;
                     break;
                 case 9:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The total remaining balance is kept separate from p_cash above. Each has its
                     // own presence flag, so either may arrive without the other.
-                    long _total_remain_cash = source.ReadInt64();
-                    instance.total_remain_cash = _total_remain_cash;
+                    long total_remain_cash = source.ReadInt64();
+                    instance.total_remain_cash = total_remain_cash;
                     instance.total_remain_cashSpecified = true;
                     break;
                 case 10:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long _total_remain_coin = source.ReadInt64();
-                    instance.total_remain_coin = _total_remain_coin;
+                    long total_remain_coin = source.ReadInt64();
+                    instance.total_remain_coin = total_remain_coin;
                     instance.total_remain_coinSpecified = true;
                     break;
                 case 11:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    List<blame_messages.MyShopInfo> _p_stats = instance.p_stats;
-                    if (_p_stats == null)
-                        _p_stats = new List<blame_messages.MyShopInfo>();
+                    List<blame_messages.MyShopInfo> p_stats = instance.p_stats;
+                    if (p_stats == null)
+                        p_stats = new List<blame_messages.MyShopInfo>();
 
                     // Same run-reading scheme as the potion list. Consecutive field-11 entries are
                     // read in one loop, and later non-adjacent ones are appended on re-entry.
@@ -909,35 +909,35 @@ public sealed partial class AlvoTra : TypeModel
                     {
                         SubItemToken token_p_stats = ProtoReader.StartSubItem(source);
                         // A null seed gives each MyShopInfo its own new object.
-                        blame_messages.MyShopInfo s = Read(default(blame_messages.MyShopInfo), source);
+                        blame_messages.MyShopInfo shopInfo = Read(default(blame_messages.MyShopInfo), source);
                         ProtoReader.EndSubItem(token_p_stats, source);
-                        _p_stats.Add(s);
+                        p_stats.Add(shopInfo);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 case 12:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The value is stored exactly as received, with no unit conversion applied
                     // here.
-                    long _purchase_time = source.ReadInt64();
-                    instance.purchase_time = _purchase_time;
+                    long purchase_time = source.ReadInt64();
+                    instance.purchase_time = purchase_time;
                     instance.purchase_timeSpecified = true;
                     break;
                 case 13:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Field 13 follows the same presence pattern as the balances. A missing cap
                     // leaves max_coinSpecified false.
-                    long _max_coin = source.ReadInt64();
-                    instance.max_coin = _max_coin;
+                    long max_coin = source.ReadInt64();
+                    instance.max_coin = max_coin;
                     instance.max_coinSpecified = true;
                     break;
                 // Field numbers this method does not know are not dropped. They are kept as
@@ -946,9 +946,9 @@ public sealed partial class AlvoTra : TypeModel
                 default:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-                        ProtoReader.NoteObject(s, source);
-                        instance = s;
+                        blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -958,9 +958,9 @@ public sealed partial class AlvoTra : TypeModel
         // instance instead of null.
         if (instance == null)
         {
-            blame_messages.PurchaseShopItemRepl s = new blame_messages.PurchaseShopItemRepl();
-            ProtoReader.NoteObject(s, source);
-            instance = s;
+            blame_messages.PurchaseShopItemRepl created = new blame_messages.PurchaseShopItemRepl();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

@@ -19,7 +19,7 @@ using blame_messages;
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.PurchaseShopItemRepl), ____instance.GetType());
             // The result code is read into a local once, so the switch and the exception path both
             // see the same value.
-            var __field_error_code = ____instance.error_code;
+            var errorCode = ____instance.error_code;
             // Field 1 has no Specified flag and is always written, even for SUCCESS. The client
             // therefore always receives a result code, and SUCCESS goes on the wire as 0 rather
             // than being left out as a default.
@@ -28,7 +28,7 @@ using blame_messages;
             // the mapping explicit preserves the gaps in the numbering (for example, 21 is
             // followed by 23, then 25), so renaming or reordering enum members never changes what
             // goes on the wire.
-            switch (__field_error_code)
+            switch (errorCode)
             {
                 // SUCCESS is written as 0 and UNKNOWN as 1. These two wire values have to stay
                 // fixed because they are the ones a client is most likely to compare against
@@ -276,37 +276,37 @@ using blame_messages;
                 // cast to ErrorCode, throws instead of writing a guessed number. Field 1's header
                 // has already been emitted at this point, so the writer's output is incomplete and
                 // must not be used.
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, __field_error_code); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode); break;
             }
             // Optional scalars are written only when their Specified flag is set. If the flag is
             // clear, the field is left off the wire completely, so the reader can tell "not sent"
             // apart from an explicit zero.
             if (____instance.shopindexSpecified)
             {
-                var __field_shopindex = ____instance.shopindex;
+                var shopindex = ____instance.shopindex;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // WriteInt64 writes a varint. A negative value takes the full ten bytes, because
                 // int64 is not zigzag-encoded.
-                global::ProtoBuf.ProtoWriter.WriteInt64(__field_shopindex, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(shopindex, writer);
             }
             if (____instance.p_cashSpecified)
             {
-                var __field_p_cash = ____instance.p_cash;
+                var p_cash = ____instance.p_cash;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(__field_p_cash, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(p_cash, writer);
             }
             if (____instance.p_coinSpecified)
             {
-                var __field_p_coin = ____instance.p_coin;
+                var p_coin = ____instance.p_coin;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(__field_p_coin, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(p_coin, writer);
             }
             // A null list writes nothing and an empty list also writes nothing, so the reader
             // cannot tell the two apart. Each element becomes its own field-5 record; the list is
             // not packed.
             if (____instance.p_potion != null)
             {
-                foreach (var __item in ____instance.p_potion)
+                foreach (var potion in ____instance.p_potion)
                 {
                     // Field 5 uses the length-delimited wire type because every potion is a nested
                     // message and not a scalar.
@@ -315,74 +315,74 @@ using blame_messages;
                     // record the sub-message's length. The token must be passed to EndSubItem on
                     // the same writer, and a Write call that throws in between leaves the message
                     // unfinished.
-                    var __tok = global::ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(potion, writer);
                     // This goes through the Write overload chosen by the element's static type,
                     // which is a different method from this one; it is not a recursive call.
-                    Write(__item, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__tok, writer);
+                    Write(potion, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             if (____instance.p_skillpointSpecified)
             {
-                var __field_p_skillpoint = ____instance.p_skillpoint;
+                var p_skillpoint = ____instance.p_skillpoint;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(__field_p_skillpoint, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(p_skillpoint, writer);
             }
             if (____instance.p_petcodeSpecified)
             {
-                var __field_p_petcode = ____instance.p_petcode;
+                var p_petcode = ____instance.p_petcode;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(__field_p_petcode, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(p_petcode, writer);
             }
             // The flag is only written when it is specified, so "false" and "not reported" reach
             // the client as two different states.
             if (____instance.is_receipt_validateSpecified)
             {
-                var __field_is_receipt_validate = ____instance.is_receipt_validate;
+                var is_receipt_validate = ____instance.is_receipt_validate;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 // WriteBoolean puts a one-byte varint on the wire, either 0 or 1.
-                global::ProtoBuf.ProtoWriter.WriteBoolean(__field_is_receipt_validate, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(is_receipt_validate, writer);
             }
             // Fields 9 and 10 hold remaining totals that are separate from p_cash and p_coin in
             // fields 3 and 4. They are set independently, so either pair can be sent without the
             // other.
             if (____instance.total_remain_cashSpecified)
             {
-                var __field_total_remain_cash = ____instance.total_remain_cash;
+                var total_remain_cash = ____instance.total_remain_cash;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(__field_total_remain_cash, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(total_remain_cash, writer);
             }
             if (____instance.total_remain_coinSpecified)
             {
-                var __field_total_remain_coin = ____instance.total_remain_coin;
+                var total_remain_coin = ____instance.total_remain_coin;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(__field_total_remain_coin, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(total_remain_coin, writer);
             }
             // Like field 5, null and empty both produce no output, and each element is written as
             // its own length-delimited field-11 entry.
             if (____instance.p_stats != null)
             {
-                foreach (var __item in ____instance.p_stats)
+                foreach (var shopInfo in ____instance.p_stats)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
-                    var __tok = global::ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
-                    Write(__item, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(__tok, writer);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(shopInfo, writer);
+                    Write(shopInfo, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             if (____instance.purchase_timeSpecified)
             {
-                var __field_purchase_time = ____instance.purchase_time;
+                var purchase_time = ____instance.purchase_time;
                 // purchase_time is sent as a plain int64 varint, and its unit and epoch are
                 // whatever the caller stored. The serializer does not convert it.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(__field_purchase_time, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(purchase_time, writer);
             }
             if (____instance.max_coinSpecified)
             {
-                var __field_max_coin = ____instance.max_coin;
+                var max_coin = ____instance.max_coin;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(__field_max_coin, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(max_coin, writer);
             }
             // Extension data is appended last, after all the known fields. Unknown fields that
             // were kept from an earlier read therefore round-trip unchanged, and they come after

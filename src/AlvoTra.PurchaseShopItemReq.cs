@@ -20,56 +20,56 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     // Specified field holding null is dropped, so it reads back as not specified.
     if (instance.market_typeSpecified)
     {
-      string var_marketType=instance.market_type;
-      if (null != var_marketType)
+      string marketType=instance.market_type;
+      if (null != marketType)
       {
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        ProtoWriter.WriteString(var_marketType, writer);
+        ProtoWriter.WriteString(marketType, writer);
       }
     }
     if (instance.p_idSpecified)
     {
-      string var_pId=instance.p_id;
-      if (null != var_pId)
+      string pId=instance.p_id;
+      if (null != pId)
       {
         ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-        ProtoWriter.WriteString(var_pId, writer);
+        ProtoWriter.WriteString(pId, writer);
       }
     }
     if (instance.p_tockenSpecified)
     {
-      string var_pTocken=instance.p_tocken;
-      if (null != var_pTocken)
+      string pTocken=instance.p_tocken;
+      if (null != pTocken)
       {
         ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-        ProtoWriter.WriteString(var_pTocken, writer);
+        ProtoWriter.WriteString(pTocken, writer);
       }
     }
     if (instance.os_txidSpecified)
     {
-      string var_osTxid=instance.os_txid;
-      if (null != var_osTxid)
+      string osTxid=instance.os_txid;
+      if (null != osTxid)
       {
         ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-        ProtoWriter.WriteString(var_osTxid, writer);
+        ProtoWriter.WriteString(osTxid, writer);
       }
     }
     if (instance.os_signdataSpecified)
     {
-      string var_osSigndata=instance.os_signdata;
-      if (null != var_osSigndata)
+      string osSigndata=instance.os_signdata;
+      if (null != osSigndata)
       {
         ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-        ProtoWriter.WriteString(var_osSigndata, writer);
+        ProtoWriter.WriteString(osSigndata, writer);
       }
     }
     if (instance.os_productSpecified)
     {
-      string var_osProduct=instance.os_product;
-      if (null != var_osProduct)
+      string osProduct=instance.os_product;
+      if (null != osProduct)
       {
         ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-        ProtoWriter.WriteString(var_osProduct, writer);
+        ProtoWriter.WriteString(osProduct, writer);
       }
     }
     // Unknown fields go after the known ones.

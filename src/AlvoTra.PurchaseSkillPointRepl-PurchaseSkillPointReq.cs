@@ -29,15 +29,15 @@ public sealed partial class AlvoTra : TypeModel
                     // any nested content is read.
                     if (instance == null)
                     {
-                        blame_messages.PurchaseSkillPointRepl newP = new blame_messages.PurchaseSkillPointRepl();
-                        ProtoBuf.ProtoReader.NoteObject(newP, source);
-                        instance = newP;
+                        blame_messages.PurchaseSkillPointRepl created = new blame_messages.PurchaseSkillPointRepl();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The result code is a varint read as a 32-bit integer; each known value maps
                     // straight to its enum member, so this switch only adds the check in the
                     // default branch.
-                    int enumValue01 = source.ReadInt32();
-                    switch (enumValue01)
+                    int enumValue = source.ReadInt32();
+                    switch (enumValue)
                     {
                         case (int)blame_messages.ErrorCode.SUCCESS:
                             errorCode = blame_messages.ErrorCode.SUCCESS;
@@ -418,10 +418,10 @@ public sealed partial class AlvoTra : TypeModel
                             // Values not listed above but still members of ErrorCode are accepted
                             // by casting; any other number throws, so an unknown result code fails
                             // the whole read instead of passing through as a raw integer.
-                            if (Enum.IsDefined(typeof(blame_messages.ErrorCode), enumValue01))
-                                errorCode = (blame_messages.ErrorCode)enumValue01;
+                            if (Enum.IsDefined(typeof(blame_messages.ErrorCode), enumValue))
+                                errorCode = (blame_messages.ErrorCode)enumValue;
                             else
-                                source.ThrowEnumException(typeof(blame_messages.ErrorCode), enumValue01);
+                                source.ThrowEnumException(typeof(blame_messages.ErrorCode), enumValue);
                             break;
                     }
                     // Assigned only after the value has been validated, so an invalid code never
@@ -431,9 +431,9 @@ public sealed partial class AlvoTra : TypeModel
                 case 2:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseSkillPointRepl newP = new blame_messages.PurchaseSkillPointRepl();
-                        ProtoBuf.ProtoReader.NoteObject(newP, source);
-                        instance = newP;
+                        blame_messages.PurchaseSkillPointRepl created = new blame_messages.PurchaseSkillPointRepl();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Read as a 64-bit varint to match the writer side, which writes skill point
                     // counts with WriteInt64.
@@ -443,24 +443,24 @@ public sealed partial class AlvoTra : TypeModel
                 case 3:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseSkillPointRepl newP = new blame_messages.PurchaseSkillPointRepl();
-                        ProtoBuf.ProtoReader.NoteObject(newP, source);
-                        instance = newP;
+                        blame_messages.PurchaseSkillPointRepl created = new blame_messages.PurchaseSkillPointRepl();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Passes the existing wallet in so the nested Read merges into it; a second
                     // field 3 in the same stream therefore updates one WalletInfo rather than
                     // replacing it.
-                    blame_messages.WalletInfo originalValueToken = instance.wallet;
+                    blame_messages.WalletInfo oldWallet = instance.wallet;
                     // StartSubItem limits the reader to the nested message's length prefix, so the
                     // nested Read stops at the wallet's end and the outer loop resumes with the
                     // next reply field.
                     ProtoBuf.SubItemToken walletToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    blame_messages.WalletInfo finalvalue = Read(originalValueToken, source);
+                    blame_messages.WalletInfo newWallet = Read(oldWallet, source);
                     // EndSubItem must run after the nested Read returns; skipping it leaves the
                     // reader out of step with the outer message and the next header is read from
                     // the wrong place.
                     ProtoBuf.ProtoReader.EndSubItem(walletToken, source);
-                    blame_messages.WalletInfo valuewallet = finalvalue;
+                    blame_messages.WalletInfo valuewallet = newWallet;
                     // The nested Read always returns an instance, so this guard only matters if
                     // that changes; a null result keeps the previous wallet instead of clearing
                     // it.
@@ -470,9 +470,9 @@ public sealed partial class AlvoTra : TypeModel
                 default:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseSkillPointRepl newP = new blame_messages.PurchaseSkillPointRepl();
-                        ProtoBuf.ProtoReader.NoteObject(newP, source);
-                        instance = newP;
+                        blame_messages.PurchaseSkillPointRepl created = new blame_messages.PurchaseSkillPointRepl();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Unknown field numbers are kept on the instance as extension data, so a reply
                     // from a newer schema survives a read and write round trip without losing
@@ -484,9 +484,9 @@ public sealed partial class AlvoTra : TypeModel
         // can read fields without a null check; error_code is then the enum's default value.
         if (instance == null)
         {
-            blame_messages.PurchaseSkillPointRepl valueInstance = new blame_messages.PurchaseSkillPointRepl();
-            ProtoBuf.ProtoReader.NoteObject(valueInstance, source);
-            instance = valueInstance;
+            blame_messages.PurchaseSkillPointRepl empty = new blame_messages.PurchaseSkillPointRepl();
+            ProtoBuf.ProtoReader.NoteObject(empty, source);
+            instance = empty;
         }
         return instance;
     }
@@ -525,9 +525,9 @@ public sealed partial class AlvoTra : TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseSkillPointReq newP = new blame_messages.PurchaseSkillPointReq();
-                        ProtoBuf.ProtoReader.NoteObject(newP, source);
-                        instance = newP;
+                        blame_messages.PurchaseSkillPointReq created = new blame_messages.PurchaseSkillPointReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     long skillPointNum = source.ReadInt64();
                     instance.skillPoint_num = skillPointNum;
@@ -535,9 +535,9 @@ public sealed partial class AlvoTra : TypeModel
                 default:
                     if (instance == null)
                     {
-                        blame_messages.PurchaseSkillPointReq newP = new blame_messages.PurchaseSkillPointReq();
-                        ProtoBuf.ProtoReader.NoteObject(newP, source);
-                        instance = newP;
+                        blame_messages.PurchaseSkillPointReq created = new blame_messages.PurchaseSkillPointReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     continue;
@@ -546,9 +546,9 @@ public sealed partial class AlvoTra : TypeModel
         // reply reader's.
         if (instance == null)
         {
-            blame_messages.PurchaseSkillPointReq valueInstance = new blame_messages.PurchaseSkillPointReq();
-            ProtoBuf.ProtoReader.NoteObject(valueInstance, source);
-            instance = valueInstance;
+            blame_messages.PurchaseSkillPointReq empty = new blame_messages.PurchaseSkillPointReq();
+            ProtoBuf.ProtoReader.NoteObject(empty, source);
+            instance = empty;
         }
         return instance;
     }

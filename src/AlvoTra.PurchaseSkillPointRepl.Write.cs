@@ -13,11 +13,11 @@ public sealed partial class AlvoTra : TypeModel
         // Only the exact type is written here; a subclass would carry members this writer never
         // emits, so it is rejected rather than silently truncated.
         if(obj.GetType() != typeof(PurchaseSkillPointRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(PurchaseSkillPointRepl), obj.GetType());
-        ErrorCode val_1 = obj.error_code;
+        ErrorCode errorCode = obj.error_code;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // The value is checked against the fixed list of known codes; the gaps, such as 22, 24 and
         // 29, are not accepted.
-        switch((int)val_1)
+        switch((int)errorCode)
         {
             case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
             case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
@@ -51,33 +51,33 @@ public sealed partial class AlvoTra : TypeModel
             case 790: case 791: case 792:
             case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
             {
-                ProtoWriter.WriteInt32((int)val_1, dest);
+                ProtoWriter.WriteInt32((int)errorCode, dest);
                 break;
             }
             // An unlisted code throws after the field header is already written, so the output
             // stream cannot be used afterwards.
             default:
             {
-                ProtoWriter.ThrowEnumException(dest, val_1);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
             }
         }
         
         // Field 2 is always written, even when zero, so a reader sees an explicit count.
-        long val_2 = obj.purchase_skillpoint;
+        long purchaseSkillpoint = obj.purchase_skillpoint;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(val_2, dest);
-        WalletInfo val_3 = obj.wallet;
+        ProtoWriter.WriteInt64(purchaseSkillpoint, dest);
+        WalletInfo wallet = obj.wallet;
         // A null wallet omits field 3 entirely, which a reader cannot tell apart from a reply
         // without a wallet.
-        if(val_3 != null)
+        if(wallet != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             // The start and end calls must stay paired around the nested write so that the length
             // prefix of the sub-message is filled in.
-            SubItemToken val_4 = ProtoWriter.StartSubItem(val_3, dest);
-            Write(val_3, dest);
-            ProtoWriter.EndSubItem(val_4, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(wallet, dest);
+            Write(wallet, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         
         ProtoWriter.AppendExtensionData(obj, dest);

@@ -9,14 +9,14 @@ public sealed partial class AlvoTra : TypeModel {
     /// one. On an empty message it still returns a fresh instance, never null.
     /// </summary>
     private static blame_messages.PutInCharacterInfoRepl Read(blame_messages.PutInCharacterInfoRepl instance, ProtoBuf.ProtoReader source) {
-    blame_messages.ErrorCode val_error_code = default(blame_messages.ErrorCode);
+    blame_messages.ErrorCode error_code = default(blame_messages.ErrorCode);
     int num;
     while ((num = source.ReadFieldHeader()) > 0) {
         if (num == 1) {
             // The object is created lazily and registered with NoteObject before any field is
             // stored, so the reader can track it as the current object. The same guard repeats in
             // every branch because any field may arrive first.
-            if (instance == null) { blame_messages.PutInCharacterInfoRepl additional; ProtoBuf.ProtoReader.NoteObject((object)(additional = new blame_messages.PutInCharacterInfoRepl()), source); instance = additional; }
+            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject((object)(created = new blame_messages.PutInCharacterInfoRepl()), source); instance = created; }
             int raw_error_code = source.ReadInt32();
             // Only the listed codes are accepted. The list has gaps (22, 24 and 29 are absent, for
             // example), so a new ErrorCode member must also be added here or it will be rejected.
@@ -54,7 +54,7 @@ public sealed partial class AlvoTra : TypeModel {
                 case 771: case 772: case 773: case 774: case 775: case 776:
                 case 781: case 790: case 791: case 792:
                 case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
-                    val_error_code = (blame_messages.ErrorCode)raw_error_code;
+                    error_code = (blame_messages.ErrorCode)raw_error_code;
                     break;
                 default:
                     // An unlisted value throws instead of being cast, so the message fails to
@@ -63,15 +63,15 @@ public sealed partial class AlvoTra : TypeModel {
                     break;
             }
             // A repeated field 1 overwrites the earlier value, so the last occurrence wins.
-            instance.error_code = val_error_code;
+            instance.error_code = error_code;
             continue;
         }
         if (num == 2) {
-            if (instance == null) { blame_messages.PutInCharacterInfoRepl additional; ProtoBuf.ProtoReader.NoteObject((object)(additional = new blame_messages.PutInCharacterInfoRepl()), source); instance = additional; }
-            long val_current_stage;
-            val_current_stage = source.ReadInt64();
+            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject((object)(created = new blame_messages.PutInCharacterInfoRepl()), source); instance = created; }
+            long current_stage;
+            current_stage = source.ReadInt64();
             
-            instance.current_stage = val_current_stage;
+            instance.current_stage = current_stage;
             
             // The Specified flag records that field 2 was present on the wire, which tells a sent
             // 0 apart from an absent field.
@@ -79,18 +79,18 @@ public sealed partial class AlvoTra : TypeModel {
             continue;
         }
         if (num == 3) {
-            if (instance == null) { blame_messages.PutInCharacterInfoRepl additional; ProtoBuf.ProtoReader.NoteObject((object)(additional = new blame_messages.PutInCharacterInfoRepl()), source); instance = additional; }
-            long val_max_stage;
-            val_max_stage = source.ReadInt64();
+            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject((object)(created = new blame_messages.PutInCharacterInfoRepl()), source); instance = created; }
+            long max_stage;
+            max_stage = source.ReadInt64();
             
-            instance.max_stage = val_max_stage;
+            instance.max_stage = max_stage;
             
             // The same presence rule applies to max_stage as to current_stage.
             instance.max_stageSpecified = true;
             continue;
         }
         {
-            if (instance == null) { blame_messages.PutInCharacterInfoRepl additional; ProtoBuf.ProtoReader.NoteObject((object)(additional = new blame_messages.PutInCharacterInfoRepl()), source); instance = additional; }
+            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject((object)(created = new blame_messages.PutInCharacterInfoRepl()), source); instance = created; }
         }
         // An unrecognised field number is kept as extension data instead of being skipped, so it
         // survives a re-serialize. This requires the type to implement IExtensible, or the cast
@@ -99,7 +99,7 @@ public sealed partial class AlvoTra : TypeModel {
     }
     if (instance == null)
     {
-            blame_messages.PutInCharacterInfoRepl additional; ProtoBuf.ProtoReader.NoteObject((object)(additional = new blame_messages.PutInCharacterInfoRepl()), source); instance = additional;
+            blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject((object)(created = new blame_messages.PutInCharacterInfoRepl()), source); instance = created;
     }
     return instance;
 }

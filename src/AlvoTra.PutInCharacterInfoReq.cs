@@ -15,66 +15,66 @@ public sealed partial class AlvoTra : TypeModel {
 		if(obj.GetType() != typeof(blame_messages.PutInCharacterInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PutInCharacterInfoReq), obj.GetType());
 		// Fields 1 to 8 and 15 have no Specified flag and are always written, even when zero. The
 		// output therefore never shrinks by leaving defaults out.
-		long val = obj.character_uid;
+		long longValue = obj.character_uid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Varint encoding of a signed 64-bit value: 300 takes 2 bytes, while any negative value
 		// such as -1 takes 10 bytes, because no zigzag is applied.
-		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
-		val = obj.character_level;
+		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		longValue = obj.character_level;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
-		val = obj.character_exp;
+		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		longValue = obj.character_exp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
-		val = obj.stageSelectNum;
+		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		longValue = obj.stageSelectNum;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
-		val = obj.rebirthtimes;
+		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		longValue = obj.rebirthtimes;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
-		val = obj.skillpoint_1;
+		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		longValue = obj.skillpoint_1;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
-		val = obj.skillpoint_2;
+		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		longValue = obj.skillpoint_2;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
 		// Doubles use Fixed64, always 8 bytes whatever the value.
-		double val_d = obj.gold;
+		double doubleValue = obj.gold;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed64, writer);
-		ProtoBuf.ProtoWriter.WriteDouble((double)val_d, writer);
+		ProtoBuf.ProtoWriter.WriteDouble((double)doubleValue, writer);
 		// A null list and an empty list both write nothing, so a reader cannot tell them apart.
 		if (obj.skills != null) {
 			System.Collections.Generic.List<blame_messages.SkillInfo>.Enumerator enumerator = obj.skills.GetEnumerator();
 			while(enumerator.MoveNext()) {
-				blame_messages.SkillInfo subObj = enumerator.Current;
+				blame_messages.SkillInfo skill = enumerator.Current;
 				// Each element gets its own field header (a repeated field, not packed).
 				// WireType.String marks a length-delimited embedded message.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
 				// StartSubItem and EndSubItem must bracket the nested Write so the element's
 				// length prefix can be filled in. Without the pair the following fields would run
 				// into this element.
-				ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoWriter.StartSubItem(subObj, writer);
-				Write(subObj, writer);
+				ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoWriter.StartSubItem(skill, writer);
+				Write(skill, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(subToken, writer);
 			}
 		}
 		if (obj.missions != null) {
 			System.Collections.Generic.List<blame_messages.MissionInfo>.Enumerator enumerator0 = obj.missions.GetEnumerator();
 			while(enumerator0.MoveNext()) {
-				blame_messages.MissionInfo subObj0 = enumerator0.Current;
+				blame_messages.MissionInfo mission = enumerator0.Current;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoWriter.StartSubItem(subObj0, writer);
-				Write(subObj0, writer);
+				ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoWriter.StartSubItem(mission, writer);
+				Write(mission, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(subToken0, writer);
 			}
 		}
 		if (obj.potions != null) {
 			System.Collections.Generic.List<blame_messages.PotionInfo>.Enumerator enumerator1 = obj.potions.GetEnumerator();
 			while(enumerator1.MoveNext()) {
-				blame_messages.PotionInfo subObj1 = enumerator1.Current;
+				blame_messages.PotionInfo potion = enumerator1.Current;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken subToken1 = ProtoBuf.ProtoWriter.StartSubItem(subObj1, writer);
-				Write(subObj1, writer);
+				ProtoBuf.SubItemToken subToken1 = ProtoBuf.ProtoWriter.StartSubItem(potion, writer);
+				Write(potion, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(subToken1, writer);
 			}
 		}
@@ -82,69 +82,69 @@ public sealed partial class AlvoTra : TypeModel {
 		// whenever the field is present, so presence is kept across a round trip. A cleared flag
 		// drops the value even if it is non-zero.
 		if (obj.tutorial_typeSpecified) {
-			val = obj.tutorial_type;
+			longValue = obj.tutorial_type;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
 		}
 		if (obj.tutorial_stepSpecified) {
-			val = obj.tutorial_step;
+			longValue = obj.tutorial_step;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
 		}
 		if (obj.tutorial_is_completeSpecified) {
-			bool val_b = obj.tutorial_is_complete;
+			bool boolValue = obj.tutorial_is_complete;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteBoolean((bool)val_b, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean((bool)boolValue, writer);
 		}
 		// Field 15 is written after the optional tutorial fields; field order on the wire does not
 		// matter to the reader, which dispatches on field number.
-		val = obj.savedversion;
+		longValue = obj.savedversion;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
 		if (obj.pi_max_floorSpecified) {
-			val = obj.pi_max_floor;
+			longValue = obj.pi_max_floor;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
 		}
 		if (obj.pi_max_rebirthtimesSpecified) {
-			val = obj.pi_max_rebirthtimes;
+			longValue = obj.pi_max_rebirthtimes;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
 		}
 		if (obj.pi_playtimeSpecified) {
-			val_d = obj.pi_playtime;
+			doubleValue = obj.pi_playtime;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Fixed64, writer);
-			ProtoBuf.ProtoWriter.WriteDouble((double)val_d, writer);
+			ProtoBuf.ProtoWriter.WriteDouble((double)doubleValue, writer);
 		}
 		if (obj.pi_total_playtimeSpecified) {
-			val_d = obj.pi_total_playtime;
+			doubleValue = obj.pi_total_playtime;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Fixed64, writer);
-			ProtoBuf.ProtoWriter.WriteDouble((double)val_d, writer);
+			ProtoBuf.ProtoWriter.WriteDouble((double)doubleValue, writer);
 		}
 		if (obj.pi_killmonsterSpecified) {
-			val = obj.pi_killmonster;
+			longValue = obj.pi_killmonster;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
 		}
 		if (obj.pi_total_killmonsterSpecified) {
-			val = obj.pi_total_killmonster;
+			longValue = obj.pi_total_killmonster;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
 		}
 		if (obj.pi_gaingoldSpecified) {
-			val_d = obj.pi_gaingold;
+			doubleValue = obj.pi_gaingold;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Fixed64, writer);
-			ProtoBuf.ProtoWriter.WriteDouble((double)val_d, writer);
+			ProtoBuf.ProtoWriter.WriteDouble((double)doubleValue, writer);
 		}
 		if (obj.pi_max_gaingoldSpecified) {
-			val_d = obj.pi_max_gaingold;
+			doubleValue = obj.pi_max_gaingold;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Fixed64, writer);
-			ProtoBuf.ProtoWriter.WriteDouble((double)val_d, writer);
+			ProtoBuf.ProtoWriter.WriteDouble((double)doubleValue, writer);
 		}
 		if (obj.pvp_attack_powerSpecified) {
-			val = obj.pvp_attack_power;
+			longValue = obj.pvp_attack_power;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
 		}
 		// Re-emits any unknown fields captured by the default case in Read, so data from fields
 		// this code does not know survives a read-then-write round trip.
@@ -157,105 +157,105 @@ public sealed partial class AlvoTra : TypeModel {
 	/// null, a new instance is created on the first field.
 	/// </summary>
 	private static blame_messages.PutInCharacterInfoReq Read(blame_messages.PutInCharacterInfoReq obj, ProtoBuf.ProtoReader reader) {
-		int i;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
 		// ends the loop.
-		while ((i = reader.ReadFieldHeader()) > 0) switch (i) {
+		while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				// The object is created lazily on the first field seen. NoteObject registers it
 				// with the reader before its contents are filled in.
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val = reader.ReadInt64();
-				obj.character_uid = val;
+				long character_uid = reader.ReadInt64();
+				obj.character_uid = character_uid;
 				break;
 			}
 			case 2: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val0 = reader.ReadInt64();
-				obj.character_level = val0;
+				long character_level = reader.ReadInt64();
+				obj.character_level = character_level;
 				break;
 			}
 			case 3: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val1 = reader.ReadInt64();
-				obj.character_exp = val1;
+				long character_exp = reader.ReadInt64();
+				obj.character_exp = character_exp;
 				break;
 			}
 			case 4: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val2 = reader.ReadInt64();
-				obj.stageSelectNum = val2;
+				long stageSelectNum = reader.ReadInt64();
+				obj.stageSelectNum = stageSelectNum;
 				break;
 			}
 			case 5: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val3 = reader.ReadInt64();
-				obj.rebirthtimes = val3;
+				long rebirthtimes = reader.ReadInt64();
+				obj.rebirthtimes = rebirthtimes;
 				break;
 			}
 			case 6: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val4 = reader.ReadInt64();
-				obj.skillpoint_1 = val4;
+				long skillpoint_1 = reader.ReadInt64();
+				obj.skillpoint_1 = skillpoint_1;
 				break;
 			}
 			case 7: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val5 = reader.ReadInt64();
-				obj.skillpoint_2 = val5;
+				long skillpoint_2 = reader.ReadInt64();
+				obj.skillpoint_2 = skillpoint_2;
 				break;
 			}
 			case 8: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				double val_d = reader.ReadDouble();
-				obj.gold = val_d;
+				double gold = reader.ReadDouble();
+				obj.gold = gold;
 				break;
 			}
 			case 9: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				System.Collections.Generic.List<blame_messages.SkillInfo> var_skills = obj.skills;
-				if (var_skills == null) var_skills = new System.Collections.Generic.List<blame_messages.SkillInfo>();
+				System.Collections.Generic.List<blame_messages.SkillInfo> skills = obj.skills;
+				if (skills == null) skills = new System.Collections.Generic.List<blame_messages.SkillInfo>();
 				int num = reader.FieldNumber;
 				do {
-					System.Collections.Generic.List<blame_messages.SkillInfo> _skills = var_skills;
+					System.Collections.Generic.List<blame_messages.SkillInfo> _skills = skills;
 					blame_messages.SkillInfo newItem = null;
 					// The StartSubItem/EndSubItem pair bounds the nested read to the element's
 					// length prefix. EndSubItem checks that the nested read stopped exactly at
 					// that boundary.
 					ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-					blame_messages.SkillInfo newItem0 = Read(newItem, reader);
+					blame_messages.SkillInfo skill = Read(newItem, reader);
 					ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-					_skills.Add(newItem0);
+					_skills.Add(skill);
 				} while (reader.TryReadFieldHeader(num));
 				break;
 			}
 			case 10: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				System.Collections.Generic.List<blame_messages.MissionInfo> var_missions = obj.missions;
-				if (var_missions == null) var_missions = new System.Collections.Generic.List<blame_messages.MissionInfo>();
+				System.Collections.Generic.List<blame_messages.MissionInfo> missions = obj.missions;
+				if (missions == null) missions = new System.Collections.Generic.List<blame_messages.MissionInfo>();
 				int num0 = reader.FieldNumber;
 				do {
-					System.Collections.Generic.List<blame_messages.MissionInfo> _missions = var_missions;
+					System.Collections.Generic.List<blame_messages.MissionInfo> _missions = missions;
 					blame_messages.MissionInfo newItem1 = null;
 					ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					blame_messages.MissionInfo newItem2 = Read(newItem1, reader);
+					blame_messages.MissionInfo mission = Read(newItem1, reader);
 					ProtoBuf.ProtoReader.EndSubItem(subToken0, reader);
-					_missions.Add(newItem2);
+					_missions.Add(mission);
 				} while (reader.TryReadFieldHeader(num0));
 				break;
 			}
 			case 11: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				System.Collections.Generic.List<blame_messages.PotionInfo> var_potions = obj.potions;
-				if (var_potions == null) var_potions = new System.Collections.Generic.List<blame_messages.PotionInfo>();
+				System.Collections.Generic.List<blame_messages.PotionInfo> potions = obj.potions;
+				if (potions == null) potions = new System.Collections.Generic.List<blame_messages.PotionInfo>();
 				int num1 = reader.FieldNumber;
 				do {
-					System.Collections.Generic.List<blame_messages.PotionInfo> _potions = var_potions;
+					System.Collections.Generic.List<blame_messages.PotionInfo> _potions = potions;
 					blame_messages.PotionInfo newItem3 = null;
 					ProtoBuf.SubItemToken subToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					blame_messages.PotionInfo newItem4 = Read(newItem3, reader);
+					blame_messages.PotionInfo potion = Read(newItem3, reader);
 					ProtoBuf.ProtoReader.EndSubItem(subToken1, reader);
-					_potions.Add(newItem4);
+					_potions.Add(potion);
 				} while (reader.TryReadFieldHeader(num1));
 				break;
 			}
@@ -263,91 +263,91 @@ public sealed partial class AlvoTra : TypeModel {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
 				// A repeated scalar field overwrites the earlier value, so the last occurrence
 				// wins.
-				long val6 = reader.ReadInt64();
-				obj.tutorial_type = val6;
+				long tutorial_type = reader.ReadInt64();
+				obj.tutorial_type = tutorial_type;
 				obj.tutorial_typeSpecified = true;
 				break;
 			}
 			case 13: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val7 = reader.ReadInt64();
-				obj.tutorial_step = val7;
+				long tutorial_step = reader.ReadInt64();
+				obj.tutorial_step = tutorial_step;
 				obj.tutorial_stepSpecified = true;
 				break;
 			}
 			case 14: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				bool val8 = reader.ReadBoolean();
-				obj.tutorial_is_complete = val8;
+				bool tutorial_is_complete = reader.ReadBoolean();
+				obj.tutorial_is_complete = tutorial_is_complete;
 				obj.tutorial_is_completeSpecified = true;
 				break;
 			}
 			case 15: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val9 = reader.ReadInt64();
-				obj.savedversion = val9;
+				long savedversion = reader.ReadInt64();
+				obj.savedversion = savedversion;
 				break;
 			}
 			case 16: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val10 = reader.ReadInt64();
-				obj.pi_max_floor = val10;
+				long pi_max_floor = reader.ReadInt64();
+				obj.pi_max_floor = pi_max_floor;
 				obj.pi_max_floorSpecified = true;
 				break;
 			}
 			case 17: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val11 = reader.ReadInt64();
-				obj.pi_max_rebirthtimes = val11;
+				long pi_max_rebirthtimes = reader.ReadInt64();
+				obj.pi_max_rebirthtimes = pi_max_rebirthtimes;
 				obj.pi_max_rebirthtimesSpecified = true;
 				break;
 			}
 			case 18: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				double val_d0 = reader.ReadDouble();
-				obj.pi_playtime = val_d0;
+				double pi_playtime = reader.ReadDouble();
+				obj.pi_playtime = pi_playtime;
 				obj.pi_playtimeSpecified = true;
 				break;
 			}
 			case 19: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				double val_d1 = reader.ReadDouble();
-				obj.pi_total_playtime = val_d1;
+				double pi_total_playtime = reader.ReadDouble();
+				obj.pi_total_playtime = pi_total_playtime;
 				obj.pi_total_playtimeSpecified = true;
 				break;
 			}
 			case 20: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val12 = reader.ReadInt64();
-				obj.pi_killmonster = val12;
+				long pi_killmonster = reader.ReadInt64();
+				obj.pi_killmonster = pi_killmonster;
 				obj.pi_killmonsterSpecified = true;
 				break;
 			}
 			case 21: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val13 = reader.ReadInt64();
-				obj.pi_total_killmonster = val13;
+				long pi_total_killmonster = reader.ReadInt64();
+				obj.pi_total_killmonster = pi_total_killmonster;
 				obj.pi_total_killmonsterSpecified = true;
 				break;
 			}
 			case 22: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				double val_d2 = reader.ReadDouble();
-				obj.pi_gaingold = val_d2;
+				double pi_gaingold = reader.ReadDouble();
+				obj.pi_gaingold = pi_gaingold;
 				obj.pi_gaingoldSpecified = true;
 				break;
 			}
 			case 23: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				double val_d3 = reader.ReadDouble();
-				obj.pi_max_gaingold = val_d3;
+				double pi_max_gaingold = reader.ReadDouble();
+				obj.pi_max_gaingold = pi_max_gaingold;
 				obj.pi_max_gaingoldSpecified = true;
 				break;
 			}
 			case 24: {
 				if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new blame_messages.PutInCharacterInfoReq(), reader);
-				long val14 = reader.ReadInt64();
-				obj.pvp_attack_power = val14;
+				long pvp_attack_power = reader.ReadInt64();
+				obj.pvp_attack_power = pvp_attack_power;
 				obj.pvp_attack_powerSpecified = true;
 				break;
 			}

@@ -13,7 +13,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(global::blame_messages.PutInInventoryRepl)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.PutInInventoryRepl), obj.GetType()); }
         // The field is read once, so the switch and the exception in the default branch both see
         // the same value.
-        global::blame_messages.ErrorCode val = obj.error_code;
+        global::blame_messages.ErrorCode errorCode = obj.error_code;
         // The header for field 1 (varint wire type) is written before the value is chosen, so the
         // field is always present, even for NO_ERR_PutInInventory. The header byte is (1 << 3) | 0
         // = 0x08. If the default branch throws, this header has already been written with no value
@@ -24,7 +24,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // values. Renumbering or reordering the enum does not change the output, but changing a
         // number here changes what every reader receives. The wire numbers are not contiguous: for
         // example, 22, 24, 29, 30 and 32 to 40 are never written.
-        switch(val)
+        switch(errorCode)
         {
             // NO_ERR_PutInInventory is written as 0, which encodes as the two bytes 0x08 0x00. It
             // is written explicitly, not left out as a default.
@@ -288,7 +288,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // field 1. That includes an integer cast to ErrorCode that matches no member. A new
             // ErrorCode member must be added to this switch, or replies that carry it cannot be
             // serialized.
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode); break;
         }
         // Extension data comes after field 1, so unknown fields kept from an earlier read go out
         // again. The explicit cast needs the type to implement IExtensible; otherwise it throws

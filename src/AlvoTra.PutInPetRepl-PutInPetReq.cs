@@ -11,27 +11,27 @@ public sealed partial class AlvoTra : TypeModel {
 /// </summary>
 private static blame_messages.PutInPetRepl Read(blame_messages.PutInPetRepl a, ProtoBuf.ProtoReader b) {
 blame_messages.ErrorCode d = default;
-int c;
+int field;
 // Field 1 is the error code. Every other field number goes to the default branch and is kept as
 // extension data, so unknown fields survive a read-then-write round trip.
-while ((c = b.ReadFieldHeader()) > 0) {
-switch (c) {
+while ((field = b.ReadFieldHeader()) > 0) {
+switch (field) {
 case 1:
 {
 // NoteObject registers the new instance with the reader before any data goes into it. This keeps
 // reference tracking consistent. The same pattern is used before every assignment below.
 if ((object)a == null) {
-blame_messages.PutInPetRepl f = new blame_messages.PutInPetRepl();
-ProtoBuf.ProtoReader.NoteObject(f, b);
-a = f;
+blame_messages.PutInPetRepl created = new blame_messages.PutInPetRepl();
+ProtoBuf.ProtoReader.NoteObject(created, b);
+a = created;
 }
 // The wire carries the enum as a plain int32 varint. Each numeric value maps to one named member
 // here.
-int e = b.ReadInt32();
+int rawErrorCode = b.ReadInt32();
 // The accepted values are sparse. For example, 22, 24, 29, 30 and 32–40 have no case, so they fall
 // to the default branch and throw instead of producing an unnamed enum value. Adding a member to
 // ErrorCode without adding a case here makes its wire value unreadable.
-switch (e) {
+switch (rawErrorCode) {
 case 0:
 {
 // Wire value 0 maps to NOT_FIND_PET. This differs from `default` of the enum type, which only
@@ -1461,7 +1461,7 @@ break;
 // rejected at this point rather than partly filled.
 default:
 {
-b.ThrowEnumException(typeof(blame_messages.ErrorCode), e);
+b.ThrowEnumException(typeof(blame_messages.ErrorCode), rawErrorCode);
 
 break;
 }
@@ -1475,9 +1475,9 @@ continue;
 }
 }
 if ((object)a == null) {
-blame_messages.PutInPetRepl g = new blame_messages.PutInPetRepl();
-ProtoBuf.ProtoReader.NoteObject(g, b);
-a = g;
+blame_messages.PutInPetRepl created = new blame_messages.PutInPetRepl();
+ProtoBuf.ProtoReader.NoteObject(created, b);
+a = created;
 }
 // Unknown fields are copied into the instance's extension data, not skipped.
 b.AppendExtensionData(a);
@@ -1485,9 +1485,9 @@ continue;
 }
 // Reached when the stream holds no fields at all, so the caller always gets a non-null instance.
 if ((object)a == null) {
-blame_messages.PutInPetRepl i = new blame_messages.PutInPetRepl();
-ProtoBuf.ProtoReader.NoteObject(i, b);
-a = i;
+blame_messages.PutInPetRepl created = new blame_messages.PutInPetRepl();
+ProtoBuf.ProtoReader.NoteObject(created, b);
+a = created;
 }
 return a;
 }
@@ -1501,34 +1501,34 @@ private static void Write(blame_messages.PutInPetReq a, ProtoBuf.ProtoWriter b) 
 if ((object)a.GetType() != (object)typeof(blame_messages.PutInPetReq)) {
 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PutInPetReq), a.GetType());
 }
-long f = a.character_uid;
+long characterUid = a.character_uid;
 // Header for field 1 with varint wire type, a single byte 0x08. Because the value goes through
 // WriteInt64 without zig-zag encoding, a negative uid always takes 10 bytes, while small positive
 // ids take as few as 1.
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-ProtoBuf.ProtoWriter.WriteInt64(f, b);
-System.Collections.Generic.List<blame_messages.PetInfo> g = a.mypets;
+ProtoBuf.ProtoWriter.WriteInt64(characterUid, b);
+System.Collections.Generic.List<blame_messages.PetInfo> mypets = a.mypets;
 // A null list writes nothing for field 2, and so does an empty list. The reader therefore cannot
 // tell the two apart.
-if (g == null) {
+if (mypets == null) {
 }
 else {
-System.Collections.Generic.List<blame_messages.PetInfo> c = g; {
+System.Collections.Generic.List<blame_messages.PetInfo> pets = mypets; {
 // Each pet is its own length-prefixed field-2 entry (header byte 0x12), not a packed block.
 // StartSubItem and EndSubItem reserve and then patch the length prefix around the nested PetInfo
 // body.
-foreach (blame_messages.PetInfo h in c) {
+foreach (blame_messages.PetInfo pet in pets) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(h, b);
-Write(h, b);
-ProtoBuf.ProtoWriter.EndSubItem(e, b);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pet, b);
+Write(pet, b);
+ProtoBuf.ProtoWriter.EndSubItem(token, b);
 }
 }}
 // total_gold is always written, even when it is 0. It takes a 1-byte header (0x19) plus 8
 // little-endian bytes, so 9 bytes in all.
-double i = a.total_gold;
+double totalGold = a.total_gold;
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, b);
-ProtoBuf.ProtoWriter.WriteDouble(i, b);
+ProtoBuf.ProtoWriter.WriteDouble(totalGold, b);
 // Extension data goes last, after the known fields, so fields read from a newer peer are sent back
 // unchanged.
 ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -1538,59 +1538,59 @@ ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 /// the earlier value, except for the list, which appends.
 /// </summary>
 private static blame_messages.PutInPetReq Read(blame_messages.PutInPetReq a, ProtoBuf.ProtoReader b) {
-int c;
-while ((c = b.ReadFieldHeader()) > 0) {
-switch (c) {
+int field;
+while ((field = b.ReadFieldHeader()) > 0) {
+switch (field) {
 case 1:
 {
 if ((object)a == null) {
-blame_messages.PutInPetReq i = new blame_messages.PutInPetReq();
-ProtoBuf.ProtoReader.NoteObject(i, b);
-a = i;
+blame_messages.PutInPetReq created = new blame_messages.PutInPetReq();
+ProtoBuf.ProtoReader.NoteObject(created, b);
+a = created;
 }
 // Read as a plain int64 varint, matching WriteInt64 on the write side.
-long d = b.ReadInt64();
-a.character_uid = d;
+long characterUid = b.ReadInt64();
+a.character_uid = characterUid;
 continue;
 }
 case 2:
 {
 if ((object)a == null) {
-blame_messages.PutInPetReq j = new blame_messages.PutInPetReq();
-ProtoBuf.ProtoReader.NoteObject(j, b);
-a = j;
+blame_messages.PutInPetReq created = new blame_messages.PutInPetReq();
+ProtoBuf.ProtoReader.NoteObject(created, b);
+a = created;
 }
 // Entries are appended to whatever the instance already holds, so reading into a pre-filled object
 // extends its list rather than replacing it.
-System.Collections.Generic.List<blame_messages.PetInfo> e = a.mypets;
-if (e == null) {
-e = new System.Collections.Generic.List<blame_messages.PetInfo>();
+System.Collections.Generic.List<blame_messages.PetInfo> mypets = a.mypets;
+if (mypets == null) {
+mypets = new System.Collections.Generic.List<blame_messages.PetInfo>();
 }
 // The field number is captured so the loop below keeps consuming only consecutive field-2 entries.
 // A field-2 entry that appears after some other field is picked up by a later pass of the outer
 // loop.
-int f = b.FieldNumber;
+int fieldNumber = b.FieldNumber;
 do {
-System.Collections.Generic.List<blame_messages.PetInfo> k = e;
-ProtoBuf.SubItemToken g = ProtoBuf.ProtoReader.StartSubItem(b);
+System.Collections.Generic.List<blame_messages.PetInfo> list = mypets;
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
 // A null is passed so that each entry is read into a newly created PetInfo rather than a shared
 // one.
-blame_messages.PetInfo l = Read((blame_messages.PetInfo)null, b);
-ProtoBuf.ProtoReader.EndSubItem(g, b);
-k.Add(l);
-} while (b.TryReadFieldHeader(f));
+blame_messages.PetInfo pet = Read((blame_messages.PetInfo)null, b);
+ProtoBuf.ProtoReader.EndSubItem(token, b);
+list.Add(pet);
+} while (b.TryReadFieldHeader(fieldNumber));
 continue;
 }
 case 3:
 {
 if ((object)a == null) {
-blame_messages.PutInPetReq m = new blame_messages.PutInPetReq();
-ProtoBuf.ProtoReader.NoteObject(m, b);
-a = m;
+blame_messages.PutInPetReq created = new blame_messages.PutInPetReq();
+ProtoBuf.ProtoReader.NoteObject(created, b);
+a = created;
 }
 // Reads 8 fixed bytes as a double, matching the Fixed64 wire type used by Write.
-double h = b.ReadDouble();
-a.total_gold = h;
+double totalGold = b.ReadDouble();
+a.total_gold = totalGold;
 continue;
 }
 
@@ -1599,9 +1599,9 @@ continue;
 default:
 {
 if ((object)a == null) {
-blame_messages.PutInPetReq n = new blame_messages.PutInPetReq();
-ProtoBuf.ProtoReader.NoteObject(n, b);
-a = n;
+blame_messages.PutInPetReq created = new blame_messages.PutInPetReq();
+ProtoBuf.ProtoReader.NoteObject(created, b);
+a = created;
 }
 b.AppendExtensionData(a);
 continue;
@@ -1610,9 +1610,9 @@ continue;
 }
 // Reached when the stream holds no fields at all, so the caller always gets a non-null instance.
 if ((object)a == null) {
-blame_messages.PutInPetReq p = new blame_messages.PutInPetReq();
-ProtoBuf.ProtoReader.NoteObject(p, b);
-a = p;
+blame_messages.PutInPetReq created = new blame_messages.PutInPetReq();
+ProtoBuf.ProtoReader.NoteObject(created, b);
+a = created;
 }
 return a;
 }

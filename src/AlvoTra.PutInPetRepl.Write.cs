@@ -9,7 +9,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PutInPetRepl), instance.GetType());
 		}
-		blame_messages.ErrorCode value2 = instance.error_code;
+		blame_messages.ErrorCode errorCode = instance.error_code;
 		// The header for field 1 goes out before the value is checked. An unknown code therefore
 		// throws after the header is already in the destination, leaving the output incomplete, so
 		// callers must treat a thrown writer as unusable. The field is always written, even for
@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// contract with the other side: changing a number here changes what a peer decodes, so a
 		// number must never be reused or renumbered. Adding a member to ErrorCode needs a new case
 		// here, or writing it throws.
-		switch (value2)
+		switch (errorCode)
 		{
 		// ERR_OK goes out as 0. A varint zero still takes one byte after the header, because the
 		// field is written unconditionally.
@@ -747,7 +747,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// Any ErrorCode value with no case, such as an integer cast into the enum, lands here. The
 		// writer throws rather than emitting a number a reader could not map back.
 		default:
-			ProtoBuf.ProtoWriter.ThrowEnumException(dest, value2);
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
 			break;
 		}
 		// Extension fields run last, after the known field. They are unknown fields kept from an

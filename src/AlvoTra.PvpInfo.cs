@@ -10,31 +10,31 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         }
         // Fields 1 to 4 are written on every call, even when zero, so a reader always sees them;
         // only 5 and 6 depend on their Specified flags.
-        long val = (long)obj.pvpstreak;
+        long pvpstreak = (long)obj.pvpstreak;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(val, writer);
-        long val2 = (long)obj.pvp_winstack_point;
+        ProtoBuf.ProtoWriter.WriteInt64(pvpstreak, writer);
+        long pvp_winstack_point = (long)obj.pvp_winstack_point;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(val2, writer);
-        long val3 = (long)obj.pvp_wincount;
+        ProtoBuf.ProtoWriter.WriteInt64(pvp_winstack_point, writer);
+        long pvp_wincount = (long)obj.pvp_wincount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(val3, writer);
-        long val4 = (long)obj.pvp_losecount;
+        ProtoBuf.ProtoWriter.WriteInt64(pvp_wincount, writer);
+        long pvp_losecount = (long)obj.pvp_losecount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(val4, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(pvp_losecount, writer);
         // The Specified flag, not the value, decides presence: a rank of zero with the flag set is
         // still written, and a nonzero rank with the flag clear is dropped.
         if (obj.pvp_myrankSpecified)
         {
-            long val5 = (long)obj.pvp_myrank;
+            long pvp_myrank = (long)obj.pvp_myrank;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(val5, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(pvp_myrank, writer);
         }
         if (obj.pvp_myscoreSpecified)
         {
-            long val6 = (long)obj.pvp_myscore;
+            long pvp_myscore = (long)obj.pvp_myscore;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(val6, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(pvp_myscore, writer);
         }
         // Unknown fields kept by Read are written back after the known ones, so a round trip
         // preserves data this type does not model.

@@ -34,12 +34,12 @@ public sealed partial class AlvoTra : TypeModel
 				// replaced.
 				if (instance == null)
 				{
-					blame_messages.PvpRankRewardRepl span = new blame_messages.PvpRankRewardRepl();
+					blame_messages.PvpRankRewardRepl created = new blame_messages.PvpRankRewardRepl();
 					// The new object is registered with the reader before any field is read into
 					// it. Keep this call between construction and the first read so reader-side
 					// object tracking sees it in the same order as the stream.
-					ProtoReader.NoteObject(span, source);
-					instance = span;
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// Unknown fields are copied onto the instance rather than skipped. This lets a
 				// later write emit them again, so fields this client does not know survive a
@@ -795,9 +795,9 @@ public sealed partial class AlvoTra : TypeModel
 		// then a fresh reply with error_code left at whatever the type's own initializer sets.
 		if (instance == null)
 		{
-			blame_messages.PvpRankRewardRepl span2 = new blame_messages.PvpRankRewardRepl();
-			ProtoReader.NoteObject(span2, source);
-			instance = span2;
+			blame_messages.PvpRankRewardRepl empty = new blame_messages.PvpRankRewardRepl();
+			ProtoReader.NoteObject(empty, source);
+			instance = empty;
 		}
 		return instance;
 	}
@@ -846,9 +846,9 @@ public sealed partial class AlvoTra : TypeModel
 		// as in the loop.
 		if (instance == null)
 		{
-			blame_messages.PvpRankRewardReq span = new blame_messages.PvpRankRewardReq();
-			ProtoReader.NoteObject(span, source);
-			instance = span;
+			blame_messages.PvpRankRewardReq empty = new blame_messages.PvpRankRewardReq();
+			ProtoReader.NoteObject(empty, source);
+			instance = empty;
 		}
 		return instance;
 	}
