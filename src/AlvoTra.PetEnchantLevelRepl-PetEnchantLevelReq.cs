@@ -13,7 +13,7 @@ public sealed partial class AlvoTra : TypeModel
 	{
 		// The result code starts as ERR_SUCCESS. It is written to error_code only when field 1 is
 		// present, so a reply without field 1 leaves error_code as the instance had it.
-		blame_messages.ErrorCode memberDesignError = blame_messages.ErrorCode.ERR_SUCCESS;
+		blame_messages.ErrorCode errorCode = blame_messages.ErrorCode.ERR_SUCCESS;
 		int num;
 		// ReadFieldHeader returns zero at the end of the message or sub-item, which ends the loop.
 		// Fields may arrive in any order and may repeat; for a repeated scalar field the last
@@ -46,720 +46,720 @@ public sealed partial class AlvoTra : TypeModel
 					funProtoReader.ThrowEnumException(typeof(blame_messages.ErrorCode), num2);
 					break;
 				case 0:
-					memberDesignError = blame_messages.ErrorCode.ERR_SUCCESS;
+					errorCode = blame_messages.ErrorCode.ERR_SUCCESS;
 					break;
 				case 1:
-					memberDesignError = blame_messages.ErrorCode.ERR_USER_NOT_FOUND;
+					errorCode = blame_messages.ErrorCode.ERR_USER_NOT_FOUND;
 					break;
 				case 2:
-					memberDesignError = blame_messages.ErrorCode.ERR_PLAYER_NOT_FOUND;
+					errorCode = blame_messages.ErrorCode.ERR_PLAYER_NOT_FOUND;
 					break;
 				case 3:
-					memberDesignError = blame_messages.ErrorCode.ERR_DATA_SIGN_ERROR;
+					errorCode = blame_messages.ErrorCode.ERR_DATA_SIGN_ERROR;
 					break;
 				case 4:
-					memberDesignError = blame_messages.ErrorCode.ERR_INVALID_COHESION_REQUEST;
+					errorCode = blame_messages.ErrorCode.ERR_INVALID_COHESION_REQUEST;
 					break;
 				case 5:
-					memberDesignError = blame_messages.ErrorCode.ERR_VALIDATION_FAILED;
+					errorCode = blame_messages.ErrorCode.ERR_VALIDATION_FAILED;
 					break;
 				case 6:
-					memberDesignError = blame_messages.ErrorCode.ERR_REPLAYATTACK_FAILED;
+					errorCode = blame_messages.ErrorCode.ERR_REPLAYATTACK_FAILED;
 					break;
 				case 7:
-					memberDesignError = blame_messages.ErrorCode.ERR_REQUEST_INFO_INCONSISTENCY;
+					errorCode = blame_messages.ErrorCode.ERR_REQUEST_INFO_INCONSISTENCY;
 					break;
 				case 8:
-					memberDesignError = blame_messages.ErrorCode.ERR_USER_INFO_DESERIALIZE_FAILED;
+					errorCode = blame_messages.ErrorCode.ERR_USER_INFO_DESERIALIZE_FAILED;
 					break;
 				case 9:
-					memberDesignError = blame_messages.ErrorCode.ERR_DATA_UNMATCH;
+					errorCode = blame_messages.ErrorCode.ERR_DATA_UNMATCH;
 					break;
 				case 10:
-					memberDesignError = blame_messages.ErrorCode.ERR_SAVEUSERINFO_FAILED;
+					errorCode = blame_messages.ErrorCode.ERR_SAVEUSERINFO_FAILED;
 					break;
 				case 11:
-					memberDesignError = blame_messages.ErrorCode.ERR_LOGIN_EXCEPTION;
+					errorCode = blame_messages.ErrorCode.ERR_LOGIN_EXCEPTION;
 					break;
 				case 12:
-					memberDesignError = blame_messages.ErrorCode.ERR_USER_INFO_NOT_VALIDA;
+					errorCode = blame_messages.ErrorCode.ERR_USER_INFO_NOT_VALIDA;
 					break;
 				case 13:
-					memberDesignError = blame_messages.ErrorCode.ERR_HEART_BEAT_REPEAT;
+					errorCode = blame_messages.ErrorCode.ERR_HEART_BEAT_REPEAT;
 					break;
 				case 14:
-					memberDesignError = blame_messages.ErrorCode.ERR_LOGIN_OTHER_DEVICE_REPEATED;
+					errorCode = blame_messages.ErrorCode.ERR_LOGIN_OTHER_DEVICE_REPEATED;
 					break;
 				case 15:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACCOUNT_IS_NOT_EXIST;
+					errorCode = blame_messages.ErrorCode.ERR_ACCOUNT_IS_NOT_EXIST;
 					break;
 				case 16:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACCOUNT_IS_FROZEN;
+					errorCode = blame_messages.ErrorCode.ERR_ACCOUNT_IS_FROZEN;
 					break;
 				case 17:
-					memberDesignError = blame_messages.ErrorCode.ERR_CSRF_VERIFY;
+					errorCode = blame_messages.ErrorCode.ERR_CSRF_VERIFY;
 					break;
 				case 18:
-					memberDesignError = blame_messages.ErrorCode.ERR_USER_OFFLINE;
+					errorCode = blame_messages.ErrorCode.ERR_USER_OFFLINE;
 					break;
 				case 19:
-					memberDesignError = blame_messages.ErrorCode.ERR_USER_GAME_OFFLINE;
+					errorCode = blame_messages.ErrorCode.ERR_USER_GAME_OFFLINE;
 					break;
 				case 20:
-					memberDesignError = blame_messages.ErrorCode.ERR_USER_SESSION_KEY;
+					errorCode = blame_messages.ErrorCode.ERR_USER_SESSION_KEY;
 					break;
 				case 21:
-					memberDesignError = blame_messages.ErrorCode.ERR_USER_IP_AUTH;
+					errorCode = blame_messages.ErrorCode.ERR_USER_IP_AUTH;
 					break;
 				case 23:
-					memberDesignError = blame_messages.ErrorCode.ERR_EXPIRED_LOGIN_ALL;
+					errorCode = blame_messages.ErrorCode.ERR_EXPIRED_LOGIN_ALL;
 					break;
 				case 25:
-					memberDesignError = blame_messages.ErrorCode.ERR_EXPIRED_LOGIN_WEB;
+					errorCode = blame_messages.ErrorCode.ERR_EXPIRED_LOGIN_WEB;
 					break;
 				case 26:
-					memberDesignError = blame_messages.ErrorCode.ERR_SYSTEM_CLOSING;
+					errorCode = blame_messages.ErrorCode.ERR_SYSTEM_CLOSING;
 					break;
 				case 27:
-					memberDesignError = blame_messages.ErrorCode.ERR_SYSTEM_MAINTENING;
+					errorCode = blame_messages.ErrorCode.ERR_SYSTEM_MAINTENING;
 					break;
 				case 28:
-					memberDesignError = blame_messages.ErrorCode.ERR_LBS_CHECK_FAIL;
+					errorCode = blame_messages.ErrorCode.ERR_LBS_CHECK_FAIL;
 					break;
 				case 31:
-					memberDesignError = blame_messages.ErrorCode.ERR_REQUEST_PARAM_ERROR;
+					errorCode = blame_messages.ErrorCode.ERR_REQUEST_PARAM_ERROR;
 					break;
 				case 41:
-					memberDesignError = blame_messages.ErrorCode.ERR_INSTANCE_DROP_CFG_NOT_EXIST;
+					errorCode = blame_messages.ErrorCode.ERR_INSTANCE_DROP_CFG_NOT_EXIST;
 					break;
 				case 42:
-					memberDesignError = blame_messages.ErrorCode.ERR_INSTANCE_NOT_EXIST;
+					errorCode = blame_messages.ErrorCode.ERR_INSTANCE_NOT_EXIST;
 					break;
 				case 43:
-					memberDesignError = blame_messages.ErrorCode.ERR_INSTANCE_NO_DROP;
+					errorCode = blame_messages.ErrorCode.ERR_INSTANCE_NO_DROP;
 					break;
 				case 44:
-					memberDesignError = blame_messages.ErrorCode.ERR_INSTANCE_IS_BUSY;
+					errorCode = blame_messages.ErrorCode.ERR_INSTANCE_IS_BUSY;
 					break;
 				case 45:
-					memberDesignError = blame_messages.ErrorCode.ERR_INSTANCE_PICKUP_FAILED;
+					errorCode = blame_messages.ErrorCode.ERR_INSTANCE_PICKUP_FAILED;
 					break;
 				case 46:
-					memberDesignError = blame_messages.ErrorCode.ERR_INSTANCE_NOT_IN_SPECIFIED_STATUS;
+					errorCode = blame_messages.ErrorCode.ERR_INSTANCE_NOT_IN_SPECIFIED_STATUS;
 					break;
 				case 47:
-					memberDesignError = blame_messages.ErrorCode.ERR_INSTANCE_CAN_NOT_EQ_OR_STACK;
+					errorCode = blame_messages.ErrorCode.ERR_INSTANCE_CAN_NOT_EQ_OR_STACK;
 					break;
 				case 48:
-					memberDesignError = blame_messages.ErrorCode.ERR_INSTANCE_CAN_NOT_DROP;
+					errorCode = blame_messages.ErrorCode.ERR_INSTANCE_CAN_NOT_DROP;
 					break;
 				case 49:
-					memberDesignError = blame_messages.ErrorCode.ERR_INSTANCE_CONFIG_FAILED;
+					errorCode = blame_messages.ErrorCode.ERR_INSTANCE_CONFIG_FAILED;
 					break;
 				case 51:
-					memberDesignError = blame_messages.ErrorCode.ERR_BATTLE_FAIL;
+					errorCode = blame_messages.ErrorCode.ERR_BATTLE_FAIL;
 					break;
 				case 52:
-					memberDesignError = blame_messages.ErrorCode.ERR_SKILL_CFG;
+					errorCode = blame_messages.ErrorCode.ERR_SKILL_CFG;
 					break;
 				case 53:
-					memberDesignError = blame_messages.ErrorCode.ERR_INSTANCE_WRONG_GROUP;
+					errorCode = blame_messages.ErrorCode.ERR_INSTANCE_WRONG_GROUP;
 					break;
 				case 54:
-					memberDesignError = blame_messages.ErrorCode.ERR_TARGET_IS_NOT_EXIST;
+					errorCode = blame_messages.ErrorCode.ERR_TARGET_IS_NOT_EXIST;
 					break;
 				case 61:
-					memberDesignError = blame_messages.ErrorCode.ERR_EXFLIST_NOT_INFINITE;
+					errorCode = blame_messages.ErrorCode.ERR_EXFLIST_NOT_INFINITE;
 					break;
 				case 62:
-					memberDesignError = blame_messages.ErrorCode.ERR_EXFLIST_OPTION_SEALED;
+					errorCode = blame_messages.ErrorCode.ERR_EXFLIST_OPTION_SEALED;
 					break;
 				case 64:
-					memberDesignError = blame_messages.ErrorCode.ERR_EXFLIST_INVALIDNESS;
+					errorCode = blame_messages.ErrorCode.ERR_EXFLIST_INVALIDNESS;
 					break;
 				case 65:
-					memberDesignError = blame_messages.ErrorCode.ERR_EXFLIST_LEVEL;
+					errorCode = blame_messages.ErrorCode.ERR_EXFLIST_LEVEL;
 					break;
 				case 66:
-					memberDesignError = blame_messages.ErrorCode.ERR_EXFLIST_OPTION_ID;
+					errorCode = blame_messages.ErrorCode.ERR_EXFLIST_OPTION_ID;
 					break;
 				case 71:
-					memberDesignError = blame_messages.ErrorCode.ERR_IS_NOT_TEAM_LEADER;
+					errorCode = blame_messages.ErrorCode.ERR_IS_NOT_TEAM_LEADER;
 					break;
 				case 72:
-					memberDesignError = blame_messages.ErrorCode.ERR_TEAM_IS_FULL;
+					errorCode = blame_messages.ErrorCode.ERR_TEAM_IS_FULL;
 					break;
 				case 73:
-					memberDesignError = blame_messages.ErrorCode.ERR_USER_NOT_LEADER_MEMBER;
+					errorCode = blame_messages.ErrorCode.ERR_USER_NOT_LEADER_MEMBER;
 					break;
 				case 81:
-					memberDesignError = blame_messages.ErrorCode.ERR_GUILD_DO_NOT_EXIST;
+					errorCode = blame_messages.ErrorCode.ERR_GUILD_DO_NOT_EXIST;
 					break;
 				case 82:
-					memberDesignError = blame_messages.ErrorCode.ERR_GUILD_CONFIG_ERROR;
+					errorCode = blame_messages.ErrorCode.ERR_GUILD_CONFIG_ERROR;
 					break;
 				case 83:
-					memberDesignError = blame_messages.ErrorCode.ERR_GUILD_DB_ERROR;
+					errorCode = blame_messages.ErrorCode.ERR_GUILD_DB_ERROR;
 					break;
 				case 84:
-					memberDesignError = blame_messages.ErrorCode.ERR_GUILD_NAME_UNAVAILABLE;
+					errorCode = blame_messages.ErrorCode.ERR_GUILD_NAME_UNAVAILABLE;
 					break;
 				case 85:
-					memberDesignError = blame_messages.ErrorCode.ERR_GUILD_NOT_GUILD_MEMBER;
+					errorCode = blame_messages.ErrorCode.ERR_GUILD_NOT_GUILD_MEMBER;
 					break;
 				case 86:
-					memberDesignError = blame_messages.ErrorCode.ERR_GUILD_NO_PERMISSION;
+					errorCode = blame_messages.ErrorCode.ERR_GUILD_NO_PERMISSION;
 					break;
 				case 87:
-					memberDesignError = blame_messages.ErrorCode.ERR_GUILD_IS_NOT_OPEN;
+					errorCode = blame_messages.ErrorCode.ERR_GUILD_IS_NOT_OPEN;
 					break;
 				case 93:
-					memberDesignError = blame_messages.ErrorCode.ERR_GUILD_DAILYTASK_NOT_FINISHED;
+					errorCode = blame_messages.ErrorCode.ERR_GUILD_DAILYTASK_NOT_FINISHED;
 					break;
 				case 101:
-					memberDesignError = blame_messages.ErrorCode.ERR_CONDITION_NOT_SATIFIED;
+					errorCode = blame_messages.ErrorCode.ERR_CONDITION_NOT_SATIFIED;
 					break;
 				case 102:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACHIVEMENT_FINISH_FAILED;
+					errorCode = blame_messages.ErrorCode.ERR_ACHIVEMENT_FINISH_FAILED;
 					break;
 				case 104:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_IN_TIME;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_IN_TIME;
 					break;
 				case 105:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_IN_ALLOWED_SERVER;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_IN_ALLOWED_SERVER;
 					break;
 				case 106:
-					memberDesignError = blame_messages.ErrorCode.ERR_BAD_TASK_STATUS;
+					errorCode = blame_messages.ErrorCode.ERR_BAD_TASK_STATUS;
 					break;
 				case 112:
-					memberDesignError = blame_messages.ErrorCode.ERR_HAS_ACTIVITED;
+					errorCode = blame_messages.ErrorCode.ERR_HAS_ACTIVITED;
 					break;
 				case 113:
-					memberDesignError = blame_messages.ErrorCode.ERR_FROEPET_NOT_ACTIVATED;
+					errorCode = blame_messages.ErrorCode.ERR_FROEPET_NOT_ACTIVATED;
 					break;
 				case 114:
-					memberDesignError = blame_messages.ErrorCode.ERR_FAILED_TIMES_NOT_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_FAILED_TIMES_NOT_ENOUGH;
 					break;
 				case 115:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_POWERS;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_POWERS;
 					break;
 				case 121:
-					memberDesignError = blame_messages.ErrorCode.ERR_I3K_ADD_RECORD_FAILED;
+					errorCode = blame_messages.ErrorCode.ERR_I3K_ADD_RECORD_FAILED;
 					break;
 				case 122:
-					memberDesignError = blame_messages.ErrorCode.ERR_I3K_COUNT_RECORD_FAILED;
+					errorCode = blame_messages.ErrorCode.ERR_I3K_COUNT_RECORD_FAILED;
 					break;
 				case 123:
-					memberDesignError = blame_messages.ErrorCode.ERR_BATTLE_PARAM;
+					errorCode = blame_messages.ErrorCode.ERR_BATTLE_PARAM;
 					break;
 				case 131:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACTIVITY_COST_INSUFFICIE_STA;
+					errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_COST_INSUFFICIE_STA;
 					break;
 				case 132:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACTIVITY_ROLE_LEVEL_NOT_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_ROLE_LEVEL_NOT_ENOUGH;
 					break;
 				case 133:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACTIVITY_BEGIN;
+					errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_BEGIN;
 					break;
 				case 134:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACTIVITY_END;
+					errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_END;
 					break;
 				case 141:
-					memberDesignError = blame_messages.ErrorCode.ERR_CACHE_ERROR;
+					errorCode = blame_messages.ErrorCode.ERR_CACHE_ERROR;
 					break;
 				case 151:
-					memberDesignError = blame_messages.ErrorCode.ERR_NO_BID_GOODS;
+					errorCode = blame_messages.ErrorCode.ERR_NO_BID_GOODS;
 					break;
 				case 152:
-					memberDesignError = blame_messages.ErrorCode.ERR_GOODS_HAS_SOLD_OR_CANCEL;
+					errorCode = blame_messages.ErrorCode.ERR_GOODS_HAS_SOLD_OR_CANCEL;
 					break;
 				case 153:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_IN_BIDING_TIME;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_IN_BIDING_TIME;
 					break;
 				case 171:
-					memberDesignError = blame_messages.ErrorCode.ERR_DAILY_RECHARGE_MAX;
+					errorCode = blame_messages.ErrorCode.ERR_DAILY_RECHARGE_MAX;
 					break;
 				case 172:
-					memberDesignError = blame_messages.ErrorCode.ERR_RECHARGE_MONEY_NO_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_RECHARGE_MONEY_NO_ENOUGH;
 					break;
 				case 173:
-					memberDesignError = blame_messages.ErrorCode.ERR_METRO_CLOSE;
+					errorCode = blame_messages.ErrorCode.ERR_METRO_CLOSE;
 					break;
 				case 174:
-					memberDesignError = blame_messages.ErrorCode.ERR_CAN_BUY_TIMES_NO_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_CAN_BUY_TIMES_NO_ENOUGH;
 					break;
 				case 181:
-					memberDesignError = blame_messages.ErrorCode.STRONG_NOT_EXIST;
+					errorCode = blame_messages.ErrorCode.STRONG_NOT_EXIST;
 					break;
 				case 191:
-					memberDesignError = blame_messages.ErrorCode.ERR_GOODS_NOT_EXIST;
+					errorCode = blame_messages.ErrorCode.ERR_GOODS_NOT_EXIST;
 					break;
 				case 192:
-					memberDesignError = blame_messages.ErrorCode.ERR_EQUIPMENT_NOT_EXIST;
+					errorCode = blame_messages.ErrorCode.ERR_EQUIPMENT_NOT_EXIST;
 					break;
 				case 193:
-					memberDesignError = blame_messages.ErrorCode.ERR_PRICE_NOT_DEMAND;
+					errorCode = blame_messages.ErrorCode.ERR_PRICE_NOT_DEMAND;
 					break;
 				case 194:
-					memberDesignError = blame_messages.ErrorCode.ERR_IN_TRADE;
+					errorCode = blame_messages.ErrorCode.ERR_IN_TRADE;
 					break;
 				case 195:
-					memberDesignError = blame_messages.ErrorCode.ERR_TRADE_STATUS;
+					errorCode = blame_messages.ErrorCode.ERR_TRADE_STATUS;
 					break;
 				case 196:
-					memberDesignError = blame_messages.ErrorCode.ERR_EQUIPMENT_STORED;
+					errorCode = blame_messages.ErrorCode.ERR_EQUIPMENT_STORED;
 					break;
 				case 197:
-					memberDesignError = blame_messages.ErrorCode.ERR_ATTR_EMPTY;
+					errorCode = blame_messages.ErrorCode.ERR_ATTR_EMPTY;
 					break;
 				case 201:
-					memberDesignError = blame_messages.ErrorCode.ERR_DECOMPOSITION_POSITION_EMPTY;
+					errorCode = blame_messages.ErrorCode.ERR_DECOMPOSITION_POSITION_EMPTY;
 					break;
 				case 202:
-					memberDesignError = blame_messages.ErrorCode.ERR_DECOMPOSITION_NOT_STAIR;
+					errorCode = blame_messages.ErrorCode.ERR_DECOMPOSITION_NOT_STAIR;
 					break;
 				case 203:
-					memberDesignError = blame_messages.ErrorCode.ERR_BAG_NOT_ENOUGH_GRID;
+					errorCode = blame_messages.ErrorCode.ERR_BAG_NOT_ENOUGH_GRID;
 					break;
 				case 204:
-					memberDesignError = blame_messages.ErrorCode.ERR_BAG_NOT_ENOUGH_ENCHANT_STONE;
+					errorCode = blame_messages.ErrorCode.ERR_BAG_NOT_ENOUGH_ENCHANT_STONE;
 					break;
 				case 205:
-					memberDesignError = blame_messages.ErrorCode.ERR_BOX_BAG_NOT_ENOUGH_GRID;
+					errorCode = blame_messages.ErrorCode.ERR_BOX_BAG_NOT_ENOUGH_GRID;
 					break;
 				case 211:
-					memberDesignError = blame_messages.ErrorCode.ERR_PET_NOT_FOUND;
+					errorCode = blame_messages.ErrorCode.ERR_PET_NOT_FOUND;
 					break;
 				case 212:
-					memberDesignError = blame_messages.ErrorCode.ERR_PET_CONDITION_NOT_SATIFIED;
+					errorCode = blame_messages.ErrorCode.ERR_PET_CONDITION_NOT_SATIFIED;
 					break;
 				case 214:
-					memberDesignError = blame_messages.ErrorCode.ERR_PET_NOT_RELAX;
+					errorCode = blame_messages.ErrorCode.ERR_PET_NOT_RELAX;
 					break;
 				case 215:
-					memberDesignError = blame_messages.ErrorCode.ERR_PET_NOT_BQUANT;
+					errorCode = blame_messages.ErrorCode.ERR_PET_NOT_BQUANT;
 					break;
 				case 216:
-					memberDesignError = blame_messages.ErrorCode.ERR_PET_NOT_IN_USE;
+					errorCode = blame_messages.ErrorCode.ERR_PET_NOT_IN_USE;
 					break;
 				case 221:
-					memberDesignError = blame_messages.ErrorCode.ERR_LEVEL_NOT_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_LEVEL_NOT_ENOUGH;
 					break;
 				case 222:
-					memberDesignError = blame_messages.ErrorCode.ERR_GOLD_NOT_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_GOLD_NOT_ENOUGH;
 					break;
 				case 223:
-					memberDesignError = blame_messages.ErrorCode.ERR_GIFT_BAG_REWARD_NOT_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_GIFT_BAG_REWARD_NOT_ENOUGH;
 					break;
 				case 231:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERSONALSPACE_RELATIONSHIP_NONE;
+					errorCode = blame_messages.ErrorCode.ERR_PERSONALSPACE_RELATIONSHIP_NONE;
 					break;
 				case 232:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERSONALSPACE_STRANGER_CANNOT_DO;
+					errorCode = blame_messages.ErrorCode.ERR_PERSONALSPACE_STRANGER_CANNOT_DO;
 					break;
 				case 233:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERSONALSPACE_ASK_PLAYER_BAG;
+					errorCode = blame_messages.ErrorCode.ERR_PERSONALSPACE_ASK_PLAYER_BAG;
 					break;
 				case 234:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERSONALSPACE_NOT_GIVE_YOU_GIFT;
+					errorCode = blame_messages.ErrorCode.ERR_PERSONALSPACE_NOT_GIVE_YOU_GIFT;
 					break;
 				case 235:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERSONALSPACE_ASK_NPC_BAG;
+					errorCode = blame_messages.ErrorCode.ERR_PERSONALSPACE_ASK_NPC_BAG;
 					break;
 				case 241:
-					memberDesignError = blame_messages.ErrorCode.ERR_RELATIONSHIP_SELFMAXNUM;
+					errorCode = blame_messages.ErrorCode.ERR_RELATIONSHIP_SELFMAXNUM;
 					break;
 				case 251:
-					memberDesignError = blame_messages.ErrorCode.ERR_IS_FRIEND_ALREADY;
+					errorCode = blame_messages.ErrorCode.ERR_IS_FRIEND_ALREADY;
 					break;
 				case 261:
-					memberDesignError = blame_messages.ErrorCode.ERR_FRIENDSHIP_FULL;
+					errorCode = blame_messages.ErrorCode.ERR_FRIENDSHIP_FULL;
 					break;
 				case 271:
-					memberDesignError = blame_messages.ErrorCode.ERR_PENing_INVITATION;
+					errorCode = blame_messages.ErrorCode.ERR_PENing_INVITATION;
 					break;
 				case 281:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_IN_PKRANK;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_IN_PKRANK;
 					break;
 				case 291:
-					memberDesignError = blame_messages.ErrorCode.ERR_FRIEND_handsel_TODAY_MAX;
+					errorCode = blame_messages.ErrorCode.ERR_FRIEND_handsel_TODAY_MAX;
 					break;
 				case 301:
-					memberDesignError = blame_messages.ErrorCode.ERR_offlinereply_CDTIME;
+					errorCode = blame_messages.ErrorCode.ERR_offlinereply_CDTIME;
 					break;
 				case 311:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERSONALSPACE_handsel_TODAY_MAX;
+					errorCode = blame_messages.ErrorCode.ERR_PERSONALSPACE_handsel_TODAY_MAX;
 					break;
 				case 321:
-					memberDesignError = blame_messages.ErrorCode.ERR_SHOP_NOT_FOUND;
+					errorCode = blame_messages.ErrorCode.ERR_SHOP_NOT_FOUND;
 					break;
 				case 322:
-					memberDesignError = blame_messages.ErrorCode.ERR_SHOP_ITEM_NOT_FOUND;
+					errorCode = blame_messages.ErrorCode.ERR_SHOP_ITEM_NOT_FOUND;
 					break;
 				case 323:
-					memberDesignError = blame_messages.ErrorCode.ERR_SHOP_ITEM_SOUT_OUT;
+					errorCode = blame_messages.ErrorCode.ERR_SHOP_ITEM_SOUT_OUT;
 					break;
 				case 324:
-					memberDesignError = blame_messages.ErrorCode.ERR_SHOP_OFF_ITEM;
+					errorCode = blame_messages.ErrorCode.ERR_SHOP_OFF_ITEM;
 					break;
 				case 325:
-					memberDesignError = blame_messages.ErrorCode.ERR_SHOP_NEED_ITEM;
+					errorCode = blame_messages.ErrorCode.ERR_SHOP_NEED_ITEM;
 					break;
 				case 331:
-					memberDesignError = blame_messages.ErrorCode.ERR_BOSS_MODEL_CLOSE;
+					errorCode = blame_messages.ErrorCode.ERR_BOSS_MODEL_CLOSE;
 					break;
 				case 333:
-					memberDesignError = blame_messages.ErrorCode.ERR_LACK_BOSS_FREE_TICKET;
+					errorCode = blame_messages.ErrorCode.ERR_LACK_BOSS_FREE_TICKET;
 					break;
 				case 334:
-					memberDesignError = blame_messages.ErrorCode.ERR_LACK_BOSS_TICKET;
+					errorCode = blame_messages.ErrorCode.ERR_LACK_BOSS_TICKET;
 					break;
 				case 341:
-					memberDesignError = blame_messages.ErrorCode.ERR_ARENA_RCODE;
+					errorCode = blame_messages.ErrorCode.ERR_ARENA_RCODE;
 					break;
 				case 342:
-					memberDesignError = blame_messages.ErrorCode.ERR_ARENA_GIFT_NOT_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_ARENA_GIFT_NOT_ENOUGH;
 					break;
 				case 351:
-					memberDesignError = blame_messages.ErrorCode.ERR_SCIENCE_UNLOCKED_NOT;
+					errorCode = blame_messages.ErrorCode.ERR_SCIENCE_UNLOCKED_NOT;
 					break;
 				case 352:
-					memberDesignError = blame_messages.ErrorCode.ERR_SCIENCE_LINK_UNLOCKED_NOT;
+					errorCode = blame_messages.ErrorCode.ERR_SCIENCE_LINK_UNLOCKED_NOT;
 					break;
 				case 353:
-					memberDesignError = blame_messages.ErrorCode.ERR_SCIENCE_STUDYTIME_NOT_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_SCIENCE_STUDYTIME_NOT_ENOUGH;
 					break;
 				case 361:
-					memberDesignError = blame_messages.ErrorCode.OTHERS_FIGHTING;
+					errorCode = blame_messages.ErrorCode.OTHERS_FIGHTING;
 					break;
 				case 362:
-					memberDesignError = blame_messages.ErrorCode.ERR_DAILY_ACTS_AWARD_GOT;
+					errorCode = blame_messages.ErrorCode.ERR_DAILY_ACTS_AWARD_GOT;
 					break;
 				case 363:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_COMPASSION_DUNG;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_COMPASSION_DUNG;
 					break;
 				case 364:
-					memberDesignError = blame_messages.ErrorCode.ERR_VITALITY_FULL;
+					errorCode = blame_messages.ErrorCode.ERR_VITALITY_FULL;
 					break;
 				case 371:
-					memberDesignError = blame_messages.ErrorCode.ERR_BUFF_ALREADY_EXISTS;
+					errorCode = blame_messages.ErrorCode.ERR_BUFF_ALREADY_EXISTS;
 					break;
 				case 372:
-					memberDesignError = blame_messages.ErrorCode.ERR_WELFARE_CAN_NOT_BUY;
+					errorCode = blame_messages.ErrorCode.ERR_WELFARE_CAN_NOT_BUY;
 					break;
 				case 373:
-					memberDesignError = blame_messages.ErrorCode.ERR_WELFARE_COUNT_NOT_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_WELFARE_COUNT_NOT_ENOUGH;
 					break;
 				case 374:
-					memberDesignError = blame_messages.ErrorCode.ERR_MALL_GOODS_NOT_EXISTS;
+					errorCode = blame_messages.ErrorCode.ERR_MALL_GOODS_NOT_EXISTS;
 					break;
 				case 375:
-					memberDesignError = blame_messages.ErrorCode.ERR_WELFARE_AWARDED;
+					errorCode = blame_messages.ErrorCode.ERR_WELFARE_AWARDED;
 					break;
 				case 381:
-					memberDesignError = blame_messages.ErrorCode.ERR_MALL_BUY_MAX_BUY_MAX;
+					errorCode = blame_messages.ErrorCode.ERR_MALL_BUY_MAX_BUY_MAX;
 					break;
 				case 382:
-					memberDesignError = blame_messages.ErrorCode.ERR_MALL_RANDOM_NO_GOODS_TO_BUY;
+					errorCode = blame_messages.ErrorCode.ERR_MALL_RANDOM_NO_GOODS_TO_BUY;
 					break;
 				case 391:
-					memberDesignError = blame_messages.ErrorCode.ERR_LABYRINTH_NOT_FOUND;
+					errorCode = blame_messages.ErrorCode.ERR_LABYRINTH_NOT_FOUND;
 					break;
 				case 392:
-					memberDesignError = blame_messages.ErrorCode.ERR_FASTPASS_NEED_PASS;
+					errorCode = blame_messages.ErrorCode.ERR_FASTPASS_NEED_PASS;
 					break;
 				case 393:
-					memberDesignError = blame_messages.ErrorCode.ERR_COUNTDOWN_RESTRAIN;
+					errorCode = blame_messages.ErrorCode.ERR_COUNTDOWN_RESTRAIN;
 					break;
 				case 401:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_FIND_GOODTYPE;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_FIND_GOODTYPE;
 					break;
 				case 402:
-					memberDesignError = blame_messages.ErrorCode.ERR_UPDATE_STARTTIME;
+					errorCode = blame_messages.ErrorCode.ERR_UPDATE_STARTTIME;
 					break;
 				case 411:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_READY_OPEN;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_READY_OPEN;
 					break;
 				case 412:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_FIND_MONEYTYPE;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_FIND_MONEYTYPE;
 					break;
 				case 413:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_ENOUGH_MONEYTYPE;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_ENOUGH_MONEYTYPE;
 					break;
 				case 461:
-					memberDesignError = blame_messages.ErrorCode.ERR_CONFIG_NO_FOUND;
+					errorCode = blame_messages.ErrorCode.ERR_CONFIG_NO_FOUND;
 					break;
 				case 462:
-					memberDesignError = blame_messages.ErrorCode.ERR_CONFIG_FOOD_NO_FOUND;
+					errorCode = blame_messages.ErrorCode.ERR_CONFIG_FOOD_NO_FOUND;
 					break;
 				case 471:
-					memberDesignError = blame_messages.ErrorCode.ERR_DOING_COOK;
+					errorCode = blame_messages.ErrorCode.ERR_DOING_COOK;
 					break;
 				case 491:
-					memberDesignError = blame_messages.ErrorCode.ERR_NO_COOKER;
+					errorCode = blame_messages.ErrorCode.ERR_NO_COOKER;
 					break;
 				case 492:
-					memberDesignError = blame_messages.ErrorCode.ERR_LACK_COOK_FOOD;
+					errorCode = blame_messages.ErrorCode.ERR_LACK_COOK_FOOD;
 					break;
 				case 511:
-					memberDesignError = blame_messages.ErrorCode.ERR_HAVE_SIGNINED;
+					errorCode = blame_messages.ErrorCode.ERR_HAVE_SIGNINED;
 					break;
 				case 512:
-					memberDesignError = blame_messages.ErrorCode.ERR_COUNT_NOT_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_COUNT_NOT_ENOUGH;
 					break;
 				case 521:
-					memberDesignError = blame_messages.ErrorCode.ERR_DOUBLE_REWARD;
+					errorCode = blame_messages.ErrorCode.ERR_DOUBLE_REWARD;
 					break;
 				case 531:
-					memberDesignError = blame_messages.ErrorCode.ERR_CHALLENTE_TYPE;
+					errorCode = blame_messages.ErrorCode.ERR_CHALLENTE_TYPE;
 					break;
 				case 532:
-					memberDesignError = blame_messages.ErrorCode.ERR_ATTACK_TARGET;
+					errorCode = blame_messages.ErrorCode.ERR_ATTACK_TARGET;
 					break;
 				case 533:
-					memberDesignError = blame_messages.ErrorCode.ERR_HE_NO_G_ATTEND;
+					errorCode = blame_messages.ErrorCode.ERR_HE_NO_G_ATTEND;
 					break;
 				case 534:
-					memberDesignError = blame_messages.ErrorCode.ERR_I_NO_G_ATTEND;
+					errorCode = blame_messages.ErrorCode.ERR_I_NO_G_ATTEND;
 					break;
 				case 541:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_IN_PASTERANK;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_IN_PASTERANK;
 					break;
 				case 542:
-					memberDesignError = blame_messages.ErrorCode.ERR_BASE_NOT_ENOUGH_PASTER;
+					errorCode = blame_messages.ErrorCode.ERR_BASE_NOT_ENOUGH_PASTER;
 					break;
 				case 551:
-					memberDesignError = blame_messages.ErrorCode.ERR_MINING_NOT_EXISTS;
+					errorCode = blame_messages.ErrorCode.ERR_MINING_NOT_EXISTS;
 					break;
 				case 552:
-					memberDesignError = blame_messages.ErrorCode.ERR_MINING_EXCHANGE_NO_EXISTS;
+					errorCode = blame_messages.ErrorCode.ERR_MINING_EXCHANGE_NO_EXISTS;
 					break;
 				case 553:
-					memberDesignError = blame_messages.ErrorCode.ERR_MINING_EXIST;
+					errorCode = blame_messages.ErrorCode.ERR_MINING_EXIST;
 					break;
 				case 554:
-					memberDesignError = blame_messages.ErrorCode.ERR_MINING_PER_PLANT_GOLD_NOT_SATIFIED;
+					errorCode = blame_messages.ErrorCode.ERR_MINING_PER_PLANT_GOLD_NOT_SATIFIED;
 					break;
 				case 555:
-					memberDesignError = blame_messages.ErrorCode.ERR_MINING_PLANT_MAX;
+					errorCode = blame_messages.ErrorCode.ERR_MINING_PLANT_MAX;
 					break;
 				case 556:
-					memberDesignError = blame_messages.ErrorCode.ERR_MINING_PUT_OUTTIME;
+					errorCode = blame_messages.ErrorCode.ERR_MINING_PUT_OUTTIME;
 					break;
 				case 561:
-					memberDesignError = blame_messages.ErrorCode.ERR_ID_IS_EMPTY;
+					errorCode = blame_messages.ErrorCode.ERR_ID_IS_EMPTY;
 					break;
 				case 571:
-					memberDesignError = blame_messages.ErrorCode.ERR_INFINITE_MAX;
+					errorCode = blame_messages.ErrorCode.ERR_INFINITE_MAX;
 					break;
 				case 581:
-					memberDesignError = blame_messages.ErrorCode.ERR_MY_TOPTEAM_NOT_SET;
+					errorCode = blame_messages.ErrorCode.ERR_MY_TOPTEAM_NOT_SET;
 					break;
 				case 601:
-					memberDesignError = blame_messages.ErrorCode.ERR_PET_CODE_BETTER_ERROR;
+					errorCode = blame_messages.ErrorCode.ERR_PET_CODE_BETTER_ERROR;
 					break;
 				case 602:
-					memberDesignError = blame_messages.ErrorCode.ERR_PET_CODE_PROFILE_ERROR;
+					errorCode = blame_messages.ErrorCode.ERR_PET_CODE_PROFILE_ERROR;
 					break;
 				case 603:
-					memberDesignError = blame_messages.ErrorCode.ERR_PET_CODE_IPAD_ERROR;
+					errorCode = blame_messages.ErrorCode.ERR_PET_CODE_IPAD_ERROR;
 					break;
 				case 604:
-					memberDesignError = blame_messages.ErrorCode.ERR_PET_CODE_PRICE_ERROR;
+					errorCode = blame_messages.ErrorCode.ERR_PET_CODE_PRICE_ERROR;
 					break;
 				case 611:
-					memberDesignError = blame_messages.ErrorCode.ERR_LPM_POST_POSITIONS;
+					errorCode = blame_messages.ErrorCode.ERR_LPM_POST_POSITIONS;
 					break;
 				case 612:
-					memberDesignError = blame_messages.ErrorCode.ERR_LPM_POST_APPLY_FOR;
+					errorCode = blame_messages.ErrorCode.ERR_LPM_POST_APPLY_FOR;
 					break;
 				case 621:
-					memberDesignError = blame_messages.ErrorCode.ERR_PARTY_NOT_STARTING;
+					errorCode = blame_messages.ErrorCode.ERR_PARTY_NOT_STARTING;
 					break;
 				case 622:
-					memberDesignError = blame_messages.ErrorCode.ERR_PARTY_NOT_CONSUMING;
+					errorCode = blame_messages.ErrorCode.ERR_PARTY_NOT_CONSUMING;
 					break;
 				case 623:
-					memberDesignError = blame_messages.ErrorCode.ERR_PARTY_FOOD_NO_NUMBER;
+					errorCode = blame_messages.ErrorCode.ERR_PARTY_FOOD_NO_NUMBER;
 					break;
 				case 631:
-					memberDesignError = blame_messages.ErrorCode.ERR_MULTIMAG_NO_NUMBER;
+					errorCode = blame_messages.ErrorCode.ERR_MULTIMAG_NO_NUMBER;
 					break;
 				case 632:
-					memberDesignError = blame_messages.ErrorCode.ERR_MULTIMAG_SYS_MSG_FORBID;
+					errorCode = blame_messages.ErrorCode.ERR_MULTIMAG_SYS_MSG_FORBID;
 					break;
 				case 641:
-					memberDesignError = blame_messages.ErrorCode.ERR_CHALLENGE_START_TIME;
+					errorCode = blame_messages.ErrorCode.ERR_CHALLENGE_START_TIME;
 					break;
 				case 642:
-					memberDesignError = blame_messages.ErrorCode.ERR_CHALLENGE_NO_CHANCE;
+					errorCode = blame_messages.ErrorCode.ERR_CHALLENGE_NO_CHANCE;
 					break;
 				case 643:
-					memberDesignError = blame_messages.ErrorCode.ERR_CHALLENGE_OPEN_LEVEL;
+					errorCode = blame_messages.ErrorCode.ERR_CHALLENGE_OPEN_LEVEL;
 					break;
 				case 651:
-					memberDesignError = blame_messages.ErrorCode.ERR_SIGN_IN_MAX;
+					errorCode = blame_messages.ErrorCode.ERR_SIGN_IN_MAX;
 					break;
 				case 652:
-					memberDesignError = blame_messages.ErrorCode.ERR_ALREADY_SIGN_IN;
+					errorCode = blame_messages.ErrorCode.ERR_ALREADY_SIGN_IN;
 					break;
 				case 653:
-					memberDesignError = blame_messages.ErrorCode.ERR_BU_QIAN_TIME_MAX;
+					errorCode = blame_messages.ErrorCode.ERR_BU_QIAN_TIME_MAX;
 					break;
 				case 654:
-					memberDesignError = blame_messages.ErrorCode.ERR_BU_QIAN_TIME_NO;
+					errorCode = blame_messages.ErrorCode.ERR_BU_QIAN_TIME_NO;
 					break;
 				case 661:
-					memberDesignError = blame_messages.ErrorCode.ERR_PRICE_NOT_ENOUGH;
+					errorCode = blame_messages.ErrorCode.ERR_PRICE_NOT_ENOUGH;
 					break;
 				case 671:
-					memberDesignError = blame_messages.ErrorCode.ERR_DAILY_MINE_NONE;
+					errorCode = blame_messages.ErrorCode.ERR_DAILY_MINE_NONE;
 					break;
 				case 672:
-					memberDesignError = blame_messages.ErrorCode.ERR_DAILY_MINE_AWARDAD;
+					errorCode = blame_messages.ErrorCode.ERR_DAILY_MINE_AWARDAD;
 					break;
 				case 673:
-					memberDesignError = blame_messages.ErrorCode.ERR_DAILY_MINE_VIP_LEVEL;
+					errorCode = blame_messages.ErrorCode.ERR_DAILY_MINE_VIP_LEVEL;
 					break;
 				case 674:
-					memberDesignError = blame_messages.ErrorCode.ERR_DAILY_MINE_VIP_BUY;
+					errorCode = blame_messages.ErrorCode.ERR_DAILY_MINE_VIP_BUY;
 					break;
 				case 675:
-					memberDesignError = blame_messages.ErrorCode.ERR_TEAMPK_BUY_FREE_LIMIT_TIMES;
+					errorCode = blame_messages.ErrorCode.ERR_TEAMPK_BUY_FREE_LIMIT_TIMES;
 					break;
 				case 676:
-					memberDesignError = blame_messages.ErrorCode.ERR_TEAMPK_OPEN_LATER;
+					errorCode = blame_messages.ErrorCode.ERR_TEAMPK_OPEN_LATER;
 					break;
 				case 681:
-					memberDesignError = blame_messages.ErrorCode.ERR_HAS_RECEIVED;
+					errorCode = blame_messages.ErrorCode.ERR_HAS_RECEIVED;
 					break;
 				case 682:
-					memberDesignError = blame_messages.ErrorCode.ERR_HAVE_NO_ATTRIBUTES;
+					errorCode = blame_messages.ErrorCode.ERR_HAVE_NO_ATTRIBUTES;
 					break;
 				case 683:
-					memberDesignError = blame_messages.ErrorCode.ERR_NO_TIME_PROMPT;
+					errorCode = blame_messages.ErrorCode.ERR_NO_TIME_PROMPT;
 					break;
 				case 691:
-					memberDesignError = blame_messages.ErrorCode.ERR_AREADY_IS_BLACKLIST;
+					errorCode = blame_messages.ErrorCode.ERR_AREADY_IS_BLACKLIST;
 					break;
 				case 692:
-					memberDesignError = blame_messages.ErrorCode.ERR_BLACKLIST_FULL;
+					errorCode = blame_messages.ErrorCode.ERR_BLACKLIST_FULL;
 					break;
 				case 701:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_IN_LEVEL;
+					errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_IN_LEVEL;
 					break;
 				case 702:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_BTIME;
+					errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_BTIME;
 					break;
 				case 703:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_DAY;
+					errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_NOT_DAY;
 					break;
 				case 711:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACTIVITY_SHAKE_IS_COOL;
+					errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_SHAKE_IS_COOL;
 					break;
 				case 712:
-					memberDesignError = blame_messages.ErrorCode.ERR_ACTIVITY_SHAKE_TIMES_TOOMANY;
+					errorCode = blame_messages.ErrorCode.ERR_ACTIVITY_SHAKE_TIMES_TOOMANY;
 					break;
 				case 713:
-					memberDesignError = blame_messages.ErrorCode.ERR_SHAKE_IS_OVER;
+					errorCode = blame_messages.ErrorCode.ERR_SHAKE_IS_OVER;
 					break;
 				case 721:
-					memberDesignError = blame_messages.ErrorCode.ERR_UPDATE_SAME_VALUE;
+					errorCode = blame_messages.ErrorCode.ERR_UPDATE_SAME_VALUE;
 					break;
 				case 731:
-					memberDesignError = blame_messages.ErrorCode.ERR_COLUMN_NOT_FOUND;
+					errorCode = blame_messages.ErrorCode.ERR_COLUMN_NOT_FOUND;
 					break;
 				case 732:
-					memberDesignError = blame_messages.ErrorCode.ERR_TASK_SAME_CATEGORY;
+					errorCode = blame_messages.ErrorCode.ERR_TASK_SAME_CATEGORY;
 					break;
 				case 741:
-					memberDesignError = blame_messages.ErrorCode.ERR_AUCTION_NOT_EXISTS;
+					errorCode = blame_messages.ErrorCode.ERR_AUCTION_NOT_EXISTS;
 					break;
 				case 742:
-					memberDesignError = blame_messages.ErrorCode.ERR_HAS_AUCTION;
+					errorCode = blame_messages.ErrorCode.ERR_HAS_AUCTION;
 					break;
 				case 751:
-					memberDesignError = blame_messages.ErrorCode.ERR_GUIDE_BAG_FULL;
+					errorCode = blame_messages.ErrorCode.ERR_GUIDE_BAG_FULL;
 					break;
 				case 752:
-					memberDesignError = blame_messages.ErrorCode.ERR_FIRST_PET_UNLOCK;
+					errorCode = blame_messages.ErrorCode.ERR_FIRST_PET_UNLOCK;
 					break;
 				case 761:
-					memberDesignError = blame_messages.ErrorCode.ERR_TIANTI_TIMES;
+					errorCode = blame_messages.ErrorCode.ERR_TIANTI_TIMES;
 					break;
 				case 762:
-					memberDesignError = blame_messages.ErrorCode.ERR_IN_PROGRESS;
+					errorCode = blame_messages.ErrorCode.ERR_IN_PROGRESS;
 					break;
 				case 763:
-					memberDesignError = blame_messages.ErrorCode.ERR_IN_QUEUE;
+					errorCode = blame_messages.ErrorCode.ERR_IN_QUEUE;
 					break;
 				case 771:
-					memberDesignError = blame_messages.ErrorCode.ERR_UI_EXHIBITION_STATE;
+					errorCode = blame_messages.ErrorCode.ERR_UI_EXHIBITION_STATE;
 					break;
 				case 772:
-					memberDesignError = blame_messages.ErrorCode.ERR_UI_EXHIBITION_NOT;
+					errorCode = blame_messages.ErrorCode.ERR_UI_EXHIBITION_NOT;
 					break;
 				case 773:
-					memberDesignError = blame_messages.ErrorCode.ERR_UI_EXHIBITION_NOFROM;
+					errorCode = blame_messages.ErrorCode.ERR_UI_EXHIBITION_NOFROM;
 					break;
 				case 774:
-					memberDesignError = blame_messages.ErrorCode.ERR_UI_EXHIBITION_NOTMIN;
+					errorCode = blame_messages.ErrorCode.ERR_UI_EXHIBITION_NOTMIN;
 					break;
 				case 775:
-					memberDesignError = blame_messages.ErrorCode.ERR_UI_EXHIBITION_NOTMAX;
+					errorCode = blame_messages.ErrorCode.ERR_UI_EXHIBITION_NOTMAX;
 					break;
 				case 776:
-					memberDesignError = blame_messages.ErrorCode.ERR_UI_EXHIBITION_NOTON;
+					errorCode = blame_messages.ErrorCode.ERR_UI_EXHIBITION_NOTON;
 					break;
 				case 781:
-					memberDesignError = blame_messages.ErrorCode.ERR_PIECE_LIMITED;
+					errorCode = blame_messages.ErrorCode.ERR_PIECE_LIMITED;
 					break;
 				case 790:
-					memberDesignError = blame_messages.ErrorCode.ERR_TODAY_IS_SENT;
+					errorCode = blame_messages.ErrorCode.ERR_TODAY_IS_SENT;
 					break;
 				case 791:
-					memberDesignError = blame_messages.ErrorCode.ERR_NO_ELIGIBLE_FRIEND;
+					errorCode = blame_messages.ErrorCode.ERR_NO_ELIGIBLE_FRIEND;
 					break;
 				case 792:
-					memberDesignError = blame_messages.ErrorCode.ERR_NOT_IN_FRIEND_LIST;
+					errorCode = blame_messages.ErrorCode.ERR_NOT_IN_FRIEND_LIST;
 					break;
 				case 800:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_EXIST;
+					errorCode = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_EXIST;
 					break;
 				case 801:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_CHECK;
+					errorCode = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_CHECK;
 					break;
 				case 802:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_VER;
+					errorCode = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_VER;
 					break;
 				case 803:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_UNMATCH;
+					errorCode = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_UNMATCH;
 					break;
 				case 804:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_TEAMPREPARE;
+					errorCode = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_TEAMPREPARE;
 					break;
 				case 805:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_FIRSTTIME;
+					errorCode = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_FIRSTTIME;
 					break;
 				case 806:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_ISTEAMOPEN;
+					errorCode = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_ISTEAMOPEN;
 					break;
 				case 807:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_ISHATOPEN;
+					errorCode = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_ISHATOPEN;
 					break;
 				case 808:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_VERSION_OLD;
+					errorCode = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_VERSION_OLD;
 					break;
 				case 809:
-					memberDesignError = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_TEAMTOTAL;
+					errorCode = blame_messages.ErrorCode.ERR_PERPLAYER_RACE_TEAMTOTAL;
 					break;
 				case 810:
-					memberDesignError = blame_messages.ErrorCode.ERR_PET_MAX_ENCHLEVEL;
+					errorCode = blame_messages.ErrorCode.ERR_PET_MAX_ENCHLEVEL;
 					break;
 				}
 				// This line is reached only after a recognised code. A code of 0 stores
 				// ERR_SUCCESS explicitly, which is the same value used when field 1 is absent.
-				FunInstance.error_code = memberDesignError;
+				FunInstance.error_code = errorCode;
 				break;
 			}
 			case 2:

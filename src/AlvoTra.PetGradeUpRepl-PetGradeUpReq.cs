@@ -11,10 +11,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static global::blame_messages.PetGradeUpRepl Read(global::blame_messages.PetGradeUpRepl instance, global::ProtoBuf.ProtoReader source)
     {
-    	// pv1 holds the decoded result code between reading the raw number and storing it on the
+    	// errorCode holds the decoded result code between reading the raw number and storing it on the
     	// instance. Its default only matters if the default branch of the switch returns instead
     	// of throwing.
-    	global::ProtoBuf.SubItemToken subItemToken = default(global::ProtoBuf.SubItemToken); global::blame_messages.ErrorCode pv1 = default(global::blame_messages.ErrorCode);
+    	global::ProtoBuf.SubItemToken subItemToken = default(global::ProtoBuf.SubItemToken); global::blame_messages.ErrorCode errorCode = default(global::blame_messages.ErrorCode);
     	
         int num;
 		// ReadFieldHeader returns zero at the end of the message or of the current sub-item, which
@@ -45,715 +45,715 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 					// will fail to decode.
 					switch(rawErrorCode) {
 						case (int)0:
-							pv1 = global::blame_messages.ErrorCode.OK;
+							errorCode = global::blame_messages.ErrorCode.OK;
 							break;
 						case (int)1:
-							pv1 = global::blame_messages.ErrorCode.UNKNOWN_ERROR;
+							errorCode = global::blame_messages.ErrorCode.UNKNOWN_ERROR;
 							break;
 						case (int)2:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_SILVER_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_SILVER_LIMIT;
 							break;
 						case (int)3:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_LEVEL_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_LEVEL_LIMIT;
 							break;
 						case (int)4:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_NO_CALL_BEAST;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_NO_CALL_BEAST;
 							break;
 						case (int)5:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_TYPE_ERROR;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_TYPE_ERROR;
 							break;
 						case (int)6:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_GRADE_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_GRADE_LIMIT;
 							break;
 						case (int)7:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_NO_PET;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_NO_PET;
 							break;
 						case (int)8:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_NO_EXP_END;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_NO_EXP_END;
 							break;
 						case (int)9:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_ITEM_INVALID;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_ITEM_INVALID;
 							break;
 						case (int)10:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_ITEM_NUM_INVALID;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_ITEM_NUM_INVALID;
 							break;
 						case (int)11:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_QUALILFY_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_QUALILFY_LIMIT;
 							break;
 						case (int)12:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_LOCKED;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_LOCKED;
 							break;
 						case (int)13:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_CAN_NOT;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_CAN_NOT;
 							break;
 						case (int)14:
-							pv1 = global::blame_messages.ErrorCode.REFINED_PET_ADD_FAIL;
+							errorCode = global::blame_messages.ErrorCode.REFINED_PET_ADD_FAIL;
 							break;
 						case (int)15:
-							pv1 = global::blame_messages.ErrorCode.REFINED_QUALITY_PET_ADD_FAIL;
+							errorCode = global::blame_messages.ErrorCode.REFINED_QUALITY_PET_ADD_FAIL;
 							break;
 						case (int)16:
-							pv1 = global::blame_messages.ErrorCode.PETGRADE_EQUIP_FULL;
+							errorCode = global::blame_messages.ErrorCode.PETGRADE_EQUIP_FULL;
 							break;
 						case (int)17:
-							pv1 = global::blame_messages.ErrorCode.PETGRADE_UPGRADE_COST_ERROR;
+							errorCode = global::blame_messages.ErrorCode.PETGRADE_UPGRADE_COST_ERROR;
 							break;
 						case (int)18:
-							pv1 = global::blame_messages.ErrorCode.PETGRADE_MONEY_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PETGRADE_MONEY_NOT_ENOUGH;
 							break;
 						case (int)19:
-							pv1 = global::blame_messages.ErrorCode.PETGRADE_GOLD_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PETGRADE_GOLD_NOT_ENOUGH;
 							break;
 						case (int)20:
-							pv1 = global::blame_messages.ErrorCode.PET_EVOL_ADD_EQUIP_FAIL;
+							errorCode = global::blame_messages.ErrorCode.PET_EVOL_ADD_EQUIP_FAIL;
 							break;
 						case (int)21:
-							pv1 = global::blame_messages.ErrorCode.PET_EVOL_NEED_MOVE_PET;
+							errorCode = global::blame_messages.ErrorCode.PET_EVOL_NEED_MOVE_PET;
 							break;
 						case (int)23:
-							pv1 = global::blame_messages.ErrorCode.PET_EVOL_COUNT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PET_EVOL_COUNT_LIMIT;
 							break;
 						case (int)25:
-							pv1 = global::blame_messages.ErrorCode.PETGRADE_UP_TYPE_CAN_NOT;
+							errorCode = global::blame_messages.ErrorCode.PETGRADE_UP_TYPE_CAN_NOT;
 							break;
 						case (int)26:
-							pv1 = global::blame_messages.ErrorCode.PETGRADE_UPGRADE_TIME_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PETGRADE_UPGRADE_TIME_LIMIT;
 							break;
 						case (int)27:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_MINE_PET_CANT_GRADEUP;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_MINE_PET_CANT_GRADEUP;
 							break;
 						case (int)28:
-							pv1 = global::blame_messages.ErrorCode.PETGRADEUP_MINE_DEVIL_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PETGRADEUP_MINE_DEVIL_NOT_ENOUGH;
 							break;
 						case (int)31:
-							pv1 = global::blame_messages.ErrorCode.PET_ELEMENT_UPGRADE;
+							errorCode = global::blame_messages.ErrorCode.PET_ELEMENT_UPGRADE;
 							break;
 						case (int)41:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_EXP_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_EXP_LIMIT;
 							break;
 						case (int)42:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_COIN_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_COIN_LIMIT;
 							break;
 						case (int)43:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_COOLDOWN;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_COOLDOWN;
 							break;
 						case (int)44:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_NO_RECORD;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_NO_RECORD;
 							break;
 						case (int)45:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_COIN_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_COIN_NOT_ENOUGH;
 							break;
 						case (int)46:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_GOLD_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_GOLD_NOT_ENOUGH;
 							break;
 						case (int)47:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_ADD_EQUIP_FAIL;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_ADD_EQUIP_FAIL;
 							break;
 						case (int)48:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_NEED_MOVE_PET;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_NEED_MOVE_PET;
 							break;
 						case (int)49:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_MINE_PET_CANT_GRADEUP;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_MINE_PET_CANT_GRADEUP;
 							break;
 						case (int)51:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_MINE_DEVIL_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_MINE_DEVIL_NOT_ENOUGH;
 							break;
 						case (int)52:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_PET_NUM_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_PET_NUM_LIMIT;
 							break;
 						case (int)53:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_SELECT_ERROR;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_SELECT_ERROR;
 							break;
 						case (int)54:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_HIERARCHY_ERROR;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_GRADE_HIERARCHY_ERROR;
 							break;
 						case (int)61:
-							pv1 = global::blame_messages.ErrorCode.PET_COMBINE_QUALITY;
+							errorCode = global::blame_messages.ErrorCode.PET_COMBINE_QUALITY;
 							break;
 						case (int)62:
-							pv1 = global::blame_messages.ErrorCode.PET_COMBINE_HIGH_GRADE;
+							errorCode = global::blame_messages.ErrorCode.PET_COMBINE_HIGH_GRADE;
 							break;
 						case (int)64:
-							pv1 = global::blame_messages.ErrorCode.PET_COMBINE_SILVER_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PET_COMBINE_SILVER_NOT_ENOUGH;
 							break;
 						case (int)65:
-							pv1 = global::blame_messages.ErrorCode.PET_COMBINE_GOLD_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PET_COMBINE_GOLD_NOT_ENOUGH;
 							break;
 						case (int)66:
-							pv1 = global::blame_messages.ErrorCode.PET_COMBINE_TALENT_CONFLICT;
+							errorCode = global::blame_messages.ErrorCode.PET_COMBINE_TALENT_CONFLICT;
 							break;
 						case (int)71:
-							pv1 = global::blame_messages.ErrorCode.PET_EVOL_NEXT_LEVEL;
+							errorCode = global::blame_messages.ErrorCode.PET_EVOL_NEXT_LEVEL;
 							break;
 						case (int)72:
-							pv1 = global::blame_messages.ErrorCode.PET_EVOL_PET_NOT_READY;
+							errorCode = global::blame_messages.ErrorCode.PET_EVOL_PET_NOT_READY;
 							break;
 						case (int)73:
-							pv1 = global::blame_messages.ErrorCode.PET_EVOL_ITEM_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PET_EVOL_ITEM_NOT_ENOUGH;
 							break;
 						case (int)81:
-							pv1 = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_COIN_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_COIN_NOT_ENOUGH;
 							break;
 						case (int)82:
-							pv1 = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_GOLD_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_GOLD_NOT_ENOUGH;
 							break;
 						case (int)83:
-							pv1 = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_EXP_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_EXP_LIMIT;
 							break;
 						case (int)84:
-							pv1 = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_COIN_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_COIN_LIMIT;
 							break;
 						case (int)85:
-							pv1 = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_CD_TIME;
+							errorCode = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_CD_TIME;
 							break;
 						case (int)86:
-							pv1 = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_PET_NUM_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_PET_NUM_LIMIT;
 							break;
 						case (int)87:
-							pv1 = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_GRADE_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PET_CHANGE_GRADE_GRADE_LIMIT;
 							break;
 						case (int)93:
-							pv1 = global::blame_messages.ErrorCode.PET_EVOL_ITEM_SKILL_FULL;
+							errorCode = global::blame_messages.ErrorCode.PET_EVOL_ITEM_SKILL_FULL;
 							break;
 						case (int)101:
-							pv1 = global::blame_messages.ErrorCode.PET_QUICKENING_ITEM_NOT_REGISTE;
+							errorCode = global::blame_messages.ErrorCode.PET_QUICKENING_ITEM_NOT_REGISTE;
 							break;
 						case (int)102:
-							pv1 = global::blame_messages.ErrorCode.PET_QUICKENING_PET_NOT_READY;
+							errorCode = global::blame_messages.ErrorCode.PET_QUICKENING_PET_NOT_READY;
 							break;
 						case (int)104:
-							pv1 = global::blame_messages.ErrorCode.PET_QUICKENING_COIN_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PET_QUICKENING_COIN_NOT_ENOUGH;
 							break;
 						case (int)105:
-							pv1 = global::blame_messages.ErrorCode.PET_QUICKENING_GOLD_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PET_QUICKENING_GOLD_NOT_ENOUGH;
 							break;
 						case (int)106:
-							pv1 = global::blame_messages.ErrorCode.PET_QUICKENING_NO_RESULT_PET;
+							errorCode = global::blame_messages.ErrorCode.PET_QUICKENING_NO_RESULT_PET;
 							break;
 						case (int)112:
-							pv1 = global::blame_messages.ErrorCode.REACH_PET_DECOMPOSE_COUNT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.REACH_PET_DECOMPOSE_COUNT_LIMIT;
 							break;
 						case (int)113:
-							pv1 = global::blame_messages.ErrorCode.EVOLUTION_TIP;
+							errorCode = global::blame_messages.ErrorCode.EVOLUTION_TIP;
 							break;
 						case (int)114:
-							pv1 = global::blame_messages.ErrorCode.REACH_PET_NORMAL_EVOLVE_COUNT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.REACH_PET_NORMAL_EVOLVE_COUNT_LIMIT;
 							break;
 						case (int)115:
-							pv1 = global::blame_messages.ErrorCode.REACH_PET_E_TYPE_EVOLVE_COUNT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.REACH_PET_E_TYPE_EVOLVE_COUNT_LIMIT;
 							break;
 						case (int)121:
-							pv1 = global::blame_messages.ErrorCode.PET_EQUIP_ADD_SKILL_NUM_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PET_EQUIP_ADD_SKILL_NUM_LIMIT;
 							break;
 						case (int)122:
-							pv1 = global::blame_messages.ErrorCode.PET_EQUIP_ADD_SKILL_CD_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PET_EQUIP_ADD_SKILL_CD_LIMIT;
 							break;
 						case (int)123:
-							pv1 = global::blame_messages.ErrorCode.PET_EQUIP_ADD_SKILL_BREAK;
+							errorCode = global::blame_messages.ErrorCode.PET_EQUIP_ADD_SKILL_BREAK;
 							break;
 						case (int)131:
-							pv1 = global::blame_messages.ErrorCode.PET_COMBINE_ONLY_ONE_PET;
+							errorCode = global::blame_messages.ErrorCode.PET_COMBINE_ONLY_ONE_PET;
 							break;
 						case (int)132:
-							pv1 = global::blame_messages.ErrorCode.PET_COMBINE_B_PET_CAN_NOT_BE_B_PLUS;
+							errorCode = global::blame_messages.ErrorCode.PET_COMBINE_B_PET_CAN_NOT_BE_B_PLUS;
 							break;
 						case (int)133:
-							pv1 = global::blame_messages.ErrorCode.PET_COMBINE_HIGH_EVOLVE_COUNT;
+							errorCode = global::blame_messages.ErrorCode.PET_COMBINE_HIGH_EVOLVE_COUNT;
 							break;
 						case (int)134:
-							pv1 = global::blame_messages.ErrorCode.PET_COMBINE_CAN_NOT_COMBINE;
+							errorCode = global::blame_messages.ErrorCode.PET_COMBINE_CAN_NOT_COMBINE;
 							break;
 						case (int)141:
-							pv1 = global::blame_messages.ErrorCode.EVOLVE_PET_CAL_LIMIT_CAN_NOT_EVOLVE;
+							errorCode = global::blame_messages.ErrorCode.EVOLVE_PET_CAL_LIMIT_CAN_NOT_EVOLVE;
 							break;
 						case (int)151:
-							pv1 = global::blame_messages.ErrorCode.QUICKEN_PET_CAL_LIMIT_CAN_NOT_QUICKEN;
+							errorCode = global::blame_messages.ErrorCode.QUICKEN_PET_CAL_LIMIT_CAN_NOT_QUICKEN;
 							break;
 						case (int)152:
-							pv1 = global::blame_messages.ErrorCode.QUICKEN_PET_CAL_LIMIT_CAN_NOT_QUICKEN_A;
+							errorCode = global::blame_messages.ErrorCode.QUICKEN_PET_CAL_LIMIT_CAN_NOT_QUICKEN_A;
 							break;
 						case (int)153:
-							pv1 = global::blame_messages.ErrorCode.QUICKEN_PET_CAL_LIMIT_CAN_NOT_QUICKEN_S;
+							errorCode = global::blame_messages.ErrorCode.QUICKEN_PET_CAL_LIMIT_CAN_NOT_QUICKEN_S;
 							break;
 						case (int)171:
-							pv1 = global::blame_messages.ErrorCode.HATCH_PET_CAL_NULL_NO_HATCH;
+							errorCode = global::blame_messages.ErrorCode.HATCH_PET_CAL_NULL_NO_HATCH;
 							break;
 						case (int)172:
-							pv1 = global::blame_messages.ErrorCode.HATCH_PET_CAL_NO_ENOUGH_LOCUS;
+							errorCode = global::blame_messages.ErrorCode.HATCH_PET_CAL_NO_ENOUGH_LOCUS;
 							break;
 						case (int)173:
-							pv1 = global::blame_messages.ErrorCode.HATCH_PET_CAL_DAY_HATCH_COUNT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.HATCH_PET_CAL_DAY_HATCH_COUNT_LIMIT;
 							break;
 						case (int)174:
-							pv1 = global::blame_messages.ErrorCode.HATCH_PET_CAL_DAY_HATCH_EGG_SAME_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.HATCH_PET_CAL_DAY_HATCH_EGG_SAME_LIMIT;
 							break;
 						case (int)181:
-							pv1 = global::blame_messages.ErrorCode.HATCH_PET_IS_NOT_FREE;
+							errorCode = global::blame_messages.ErrorCode.HATCH_PET_IS_NOT_FREE;
 							break;
 						case (int)191:
-							pv1 = global::blame_messages.ErrorCode.PET_LOCUS_ADD_FAIL;
+							errorCode = global::blame_messages.ErrorCode.PET_LOCUS_ADD_FAIL;
 							break;
 						case (int)192:
-							pv1 = global::blame_messages.ErrorCode.PET_LOCUS_REDUCE_FAIL;
+							errorCode = global::blame_messages.ErrorCode.PET_LOCUS_REDUCE_FAIL;
 							break;
 						case (int)193:
-							pv1 = global::blame_messages.ErrorCode.PET_TOKEN_ADD_FAIL;
+							errorCode = global::blame_messages.ErrorCode.PET_TOKEN_ADD_FAIL;
 							break;
 						case (int)194:
-							pv1 = global::blame_messages.ErrorCode.PET_TOKEN_REDUCE_FAIL;
+							errorCode = global::blame_messages.ErrorCode.PET_TOKEN_REDUCE_FAIL;
 							break;
 						case (int)195:
-							pv1 = global::blame_messages.ErrorCode.PET_STR_USELESS_ADD_FAIL;
+							errorCode = global::blame_messages.ErrorCode.PET_STR_USELESS_ADD_FAIL;
 							break;
 						case (int)196:
-							pv1 = global::blame_messages.ErrorCode.PET_STR_ADD_FAIL;
+							errorCode = global::blame_messages.ErrorCode.PET_STR_ADD_FAIL;
 							break;
 						case (int)197:
-							pv1 = global::blame_messages.ErrorCode.PET_STR_REDUCE_FAIL;
+							errorCode = global::blame_messages.ErrorCode.PET_STR_REDUCE_FAIL;
 							break;
 						case (int)201:
-							pv1 = global::blame_messages.ErrorCode.EVOLUTION_TIP_0;
+							errorCode = global::blame_messages.ErrorCode.EVOLUTION_TIP_0;
 							break;
 						case (int)202:
-							pv1 = global::blame_messages.ErrorCode.QUICKEN_TIP_0;
+							errorCode = global::blame_messages.ErrorCode.QUICKEN_TIP_0;
 							break;
 						case (int)203:
-							pv1 = global::blame_messages.ErrorCode.QUICKEN_TIP_1;
+							errorCode = global::blame_messages.ErrorCode.QUICKEN_TIP_1;
 							break;
 						case (int)204:
-							pv1 = global::blame_messages.ErrorCode.QUICKEN_TIP_20171109;
+							errorCode = global::blame_messages.ErrorCode.QUICKEN_TIP_20171109;
 							break;
 						case (int)205:
-							pv1 = global::blame_messages.ErrorCode.SUITCALC_TIP_1;
+							errorCode = global::blame_messages.ErrorCode.SUITCALC_TIP_1;
 							break;
 						case (int)211:
-							pv1 = global::blame_messages.ErrorCode.OGRE_HATCH_RET_SHORTAGE;
+							errorCode = global::blame_messages.ErrorCode.OGRE_HATCH_RET_SHORTAGE;
 							break;
 						case (int)212:
-							pv1 = global::blame_messages.ErrorCode.HATCH_PET_UNIQUE_ERROR;
+							errorCode = global::blame_messages.ErrorCode.HATCH_PET_UNIQUE_ERROR;
 							break;
 						case (int)214:
-							pv1 = global::blame_messages.ErrorCode.HATCH_PET_TALENT_ERROR;
+							errorCode = global::blame_messages.ErrorCode.HATCH_PET_TALENT_ERROR;
 							break;
 						case (int)215:
-							pv1 = global::blame_messages.ErrorCode.HATCH_PET_LENGTH_ERROR;
+							errorCode = global::blame_messages.ErrorCode.HATCH_PET_LENGTH_ERROR;
 							break;
 						case (int)216:
-							pv1 = global::blame_messages.ErrorCode.HATCH_PET_NAME_ERROR;
+							errorCode = global::blame_messages.ErrorCode.HATCH_PET_NAME_ERROR;
 							break;
 						case (int)221:
-							pv1 = global::blame_messages.ErrorCode.OGRE_HATCH_GOLD_SHORTAGE;
+							errorCode = global::blame_messages.ErrorCode.OGRE_HATCH_GOLD_SHORTAGE;
 							break;
 						case (int)222:
-							pv1 = global::blame_messages.ErrorCode.OGRE_HATCH_COIN_SHORTAGE;
+							errorCode = global::blame_messages.ErrorCode.OGRE_HATCH_COIN_SHORTAGE;
 							break;
 						case (int)223:
-							pv1 = global::blame_messages.ErrorCode.OGRE_HATCH_SELECT_ERROR;
+							errorCode = global::blame_messages.ErrorCode.OGRE_HATCH_SELECT_ERROR;
 							break;
 						case (int)231:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_RENEW_UNKOWN;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_RENEW_UNKOWN;
 							break;
 						case (int)232:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_HAS_BEING_RENEW;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_HAS_BEING_RENEW;
 							break;
 						case (int)233:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_REPLACE_STONE_EXIST;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_REPLACE_STONE_EXIST;
 							break;
 						case (int)234:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_NOTHING_RENEW;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_NOTHING_RENEW;
 							break;
 						case (int)235:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_RENEW_NOT_FINISH;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_RENEW_NOT_FINISH;
 							break;
 						case (int)241:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_TALENT_RENEW_RESET_ERROR;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_TALENT_RENEW_RESET_ERROR;
 							break;
 						case (int)251:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_INHERIT_NOT_MONSTER;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_INHERIT_NOT_MONSTER;
 							break;
 						case (int)261:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_INHERIT_NOT_GOAL;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_INHERIT_NOT_GOAL;
 							break;
 						case (int)271:
-							pv1 = global::blame_messages.ErrorCode.VIP_SAME_TIME_RESTORE_WRONG;
+							errorCode = global::blame_messages.ErrorCode.VIP_SAME_TIME_RESTORE_WRONG;
 							break;
 						case (int)281:
-							pv1 = global::blame_messages.ErrorCode.VIP_ONCE_BUY_COIN_WRONG;
+							errorCode = global::blame_messages.ErrorCode.VIP_ONCE_BUY_COIN_WRONG;
 							break;
 						case (int)291:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_WORD_NEED_NUM;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_WORD_NEED_NUM;
 							break;
 						case (int)301:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_MAX_INHERIT;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_MAX_INHERIT;
 							break;
 						case (int)311:
-							pv1 = global::blame_messages.ErrorCode.TODAY_TIMES_USED_UPPER_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.TODAY_TIMES_USED_UPPER_LIMIT;
 							break;
 						case (int)321:
-							pv1 = global::blame_messages.ErrorCode.PET_LOCUS_EXCEED_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PET_LOCUS_EXCEED_LIMIT;
 							break;
 						case (int)322:
-							pv1 = global::blame_messages.ErrorCode.JINCHANTAN_OPEN_FAILED;
+							errorCode = global::blame_messages.ErrorCode.JINCHANTAN_OPEN_FAILED;
 							break;
 						case (int)323:
-							pv1 = global::blame_messages.ErrorCode.PET_TOKEN_EXCEED_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PET_TOKEN_EXCEED_LIMIT;
 							break;
 						case (int)324:
-							pv1 = global::blame_messages.ErrorCode.PET_STR_USELESS_EXCEED_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PET_STR_USELESS_EXCEED_LIMIT;
 							break;
 						case (int)325:
-							pv1 = global::blame_messages.ErrorCode.PET_STR_EXCEED_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PET_STR_EXCEED_LIMIT;
 							break;
 						case (int)331:
-							pv1 = global::blame_messages.ErrorCode.RETURN_WARN;
+							errorCode = global::blame_messages.ErrorCode.RETURN_WARN;
 							break;
 						case (int)333:
-							pv1 = global::blame_messages.ErrorCode.AUTO_BANISH_SUCCESS;
+							errorCode = global::blame_messages.ErrorCode.AUTO_BANISH_SUCCESS;
 							break;
 						case (int)334:
-							pv1 = global::blame_messages.ErrorCode.AUTO_BANISH_FAILED;
+							errorCode = global::blame_messages.ErrorCode.AUTO_BANISH_FAILED;
 							break;
 						case (int)341:
-							pv1 = global::blame_messages.ErrorCode.FLY_ERROR_1;
+							errorCode = global::blame_messages.ErrorCode.FLY_ERROR_1;
 							break;
 						case (int)342:
-							pv1 = global::blame_messages.ErrorCode.FLY_ERROR_2;
+							errorCode = global::blame_messages.ErrorCode.FLY_ERROR_2;
 							break;
 						case (int)351:
-							pv1 = global::blame_messages.ErrorCode.DELET_HIDE_PLEASE;
+							errorCode = global::blame_messages.ErrorCode.DELET_HIDE_PLEASE;
 							break;
 						case (int)352:
-							pv1 = global::blame_messages.ErrorCode.DELET_HIDE_HIAE_BONUNDRY;
+							errorCode = global::blame_messages.ErrorCode.DELET_HIDE_HIAE_BONUNDRY;
 							break;
 						case (int)353:
-							pv1 = global::blame_messages.ErrorCode.DELET_HIDE_OPEN_SKILL;
+							errorCode = global::blame_messages.ErrorCode.DELET_HIDE_OPEN_SKILL;
 							break;
 						case (int)361:
-							pv1 = global::blame_messages.ErrorCode.EVOLVE_SOUL_ADD_FAIL;
+							errorCode = global::blame_messages.ErrorCode.EVOLVE_SOUL_ADD_FAIL;
 							break;
 						case (int)362:
-							pv1 = global::blame_messages.ErrorCode.EVOLVE_SOUL_REDUCE_FAIL;
+							errorCode = global::blame_messages.ErrorCode.EVOLVE_SOUL_REDUCE_FAIL;
 							break;
 						case (int)363:
-							pv1 = global::blame_messages.ErrorCode.EVOLVE_SOUL_EXCEED_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.EVOLVE_SOUL_EXCEED_LIMIT;
 							break;
 						case (int)364:
-							pv1 = global::blame_messages.ErrorCode.EVOLVE_IS_LIMIT_100;
+							errorCode = global::blame_messages.ErrorCode.EVOLVE_IS_LIMIT_100;
 							break;
 						case (int)371:
-							pv1 = global::blame_messages.ErrorCode.PURITY_TOKEN_ADD_FAIL;
+							errorCode = global::blame_messages.ErrorCode.PURITY_TOKEN_ADD_FAIL;
 							break;
 						case (int)372:
-							pv1 = global::blame_messages.ErrorCode.PURITY_TOKEN_REDUCE_FAIL;
+							errorCode = global::blame_messages.ErrorCode.PURITY_TOKEN_REDUCE_FAIL;
 							break;
 						case (int)373:
-							pv1 = global::blame_messages.ErrorCode.PURITY_TOKEN_EXCEED_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.PURITY_TOKEN_EXCEED_LIMIT;
 							break;
 						case (int)374:
-							pv1 = global::blame_messages.ErrorCode.PURITY_CHANGED_FAILED;
+							errorCode = global::blame_messages.ErrorCode.PURITY_CHANGED_FAILED;
 							break;
 						case (int)375:
-							pv1 = global::blame_messages.ErrorCode.PET_IS_LOCKED;
+							errorCode = global::blame_messages.ErrorCode.PET_IS_LOCKED;
 							break;
 						case (int)381:
-							pv1 = global::blame_messages.ErrorCode.PATTERN_NOT_OPEN;
+							errorCode = global::blame_messages.ErrorCode.PATTERN_NOT_OPEN;
 							break;
 						case (int)382:
-							pv1 = global::blame_messages.ErrorCode.SET_PATTERN_ERROR;
+							errorCode = global::blame_messages.ErrorCode.SET_PATTERN_ERROR;
 							break;
 						case (int)391:
-							pv1 = global::blame_messages.ErrorCode.EVOLVE_TIP_RESTART_1;
+							errorCode = global::blame_messages.ErrorCode.EVOLVE_TIP_RESTART_1;
 							break;
 						case (int)392:
-							pv1 = global::blame_messages.ErrorCode.EVOLVE_TIP_RESTART_2;
+							errorCode = global::blame_messages.ErrorCode.EVOLVE_TIP_RESTART_2;
 							break;
 						case (int)393:
-							pv1 = global::blame_messages.ErrorCode.EVOLVE_TIP_RESTART_3;
+							errorCode = global::blame_messages.ErrorCode.EVOLVE_TIP_RESTART_3;
 							break;
 						case (int)401:
-							pv1 = global::blame_messages.ErrorCode.TALENT_REFRESH_TIP_1;
+							errorCode = global::blame_messages.ErrorCode.TALENT_REFRESH_TIP_1;
 							break;
 						case (int)402:
-							pv1 = global::blame_messages.ErrorCode.TALENT_REFRESH_TIP_2;
+							errorCode = global::blame_messages.ErrorCode.TALENT_REFRESH_TIP_2;
 							break;
 						case (int)411:
-							pv1 = global::blame_messages.ErrorCode.ADD_GOLD_FLOG_ERROR;
+							errorCode = global::blame_messages.ErrorCode.ADD_GOLD_FLOG_ERROR;
 							break;
 						case (int)412:
-							pv1 = global::blame_messages.ErrorCode.ADD_COIN_FLOG_ERROR;
+							errorCode = global::blame_messages.ErrorCode.ADD_COIN_FLOG_ERROR;
 							break;
 						case (int)413:
-							pv1 = global::blame_messages.ErrorCode.TALENT_REFRESH_TIP_3;
+							errorCode = global::blame_messages.ErrorCode.TALENT_REFRESH_TIP_3;
 							break;
 						case (int)461:
-							pv1 = global::blame_messages.ErrorCode.SPIRIT_ADD_FAIL;
+							errorCode = global::blame_messages.ErrorCode.SPIRIT_ADD_FAIL;
 							break;
 						case (int)462:
-							pv1 = global::blame_messages.ErrorCode.SPIRIT_REDUCE_FAIL;
+							errorCode = global::blame_messages.ErrorCode.SPIRIT_REDUCE_FAIL;
 							break;
 						case (int)471:
-							pv1 = global::blame_messages.ErrorCode.ANGLER_NUM_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.ANGLER_NUM_LIMIT;
 							break;
 						case (int)491:
-							pv1 = global::blame_messages.ErrorCode.SKILL_CHANGE_TYPE_CONSUME;
+							errorCode = global::blame_messages.ErrorCode.SKILL_CHANGE_TYPE_CONSUME;
 							break;
 						case (int)492:
-							pv1 = global::blame_messages.ErrorCode.SKILL_CHANGE_COUNT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.SKILL_CHANGE_COUNT_LIMIT;
 							break;
 						case (int)511:
-							pv1 = global::blame_messages.ErrorCode.SKILLSCHEME_NUM_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.SKILLSCHEME_NUM_LIMIT;
 							break;
 						case (int)512:
-							pv1 = global::blame_messages.ErrorCode.SKILLSCHEME_NOEXIST;
+							errorCode = global::blame_messages.ErrorCode.SKILLSCHEME_NOEXIST;
 							break;
 						case (int)521:
-							pv1 = global::blame_messages.ErrorCode.SKILL_EXP_ADD_FAIL;
+							errorCode = global::blame_messages.ErrorCode.SKILL_EXP_ADD_FAIL;
 							break;
 						case (int)531:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_RENEW_LEVEL_IS_ZERO;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_RENEW_LEVEL_IS_ZERO;
 							break;
 						case (int)532:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_RENEW_INHERIT_NOT_MONSTER;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_RENEW_INHERIT_NOT_MONSTER;
 							break;
 						case (int)533:
-							pv1 = global::blame_messages.ErrorCode.MONSTER_RENEW_BONE_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.MONSTER_RENEW_BONE_LIMIT;
 							break;
 						case (int)534:
-							pv1 = global::blame_messages.ErrorCode.NORMAL_MONSTER_RENEW_ACTIVITY_CLOSE;
+							errorCode = global::blame_messages.ErrorCode.NORMAL_MONSTER_RENEW_ACTIVITY_CLOSE;
 							break;
 						case (int)541:
-							pv1 = global::blame_messages.ErrorCode.FLWING_ERROR_INVALID;
+							errorCode = global::blame_messages.ErrorCode.FLWING_ERROR_INVALID;
 							break;
 						case (int)542:
-							pv1 = global::blame_messages.ErrorCode.FOLLOW_ERROR_CURRENT_MAIN;
+							errorCode = global::blame_messages.ErrorCode.FOLLOW_ERROR_CURRENT_MAIN;
 							break;
 						case (int)551:
-							pv1 = global::blame_messages.ErrorCode.SKILL_MUST_EVOLVE_ITEM;
+							errorCode = global::blame_messages.ErrorCode.SKILL_MUST_EVOLVE_ITEM;
 							break;
 						case (int)552:
-							pv1 = global::blame_messages.ErrorCode.SKILL_MUST_TYPE_6;
+							errorCode = global::blame_messages.ErrorCode.SKILL_MUST_TYPE_6;
 							break;
 						case (int)553:
-							pv1 = global::blame_messages.ErrorCode.SKILL_NOT_CONTAIN;
+							errorCode = global::blame_messages.ErrorCode.SKILL_NOT_CONTAIN;
 							break;
 						case (int)554:
-							pv1 = global::blame_messages.ErrorCode.SKILL_MAX_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.SKILL_MAX_LIMIT;
 							break;
 						case (int)555:
-							pv1 = global::blame_messages.ErrorCode.SKILL_GRADE_PRI;
+							errorCode = global::blame_messages.ErrorCode.SKILL_GRADE_PRI;
 							break;
 						case (int)556:
-							pv1 = global::blame_messages.ErrorCode.SKILL_GRADE_E;
+							errorCode = global::blame_messages.ErrorCode.SKILL_GRADE_E;
 							break;
 						case (int)561:
-							pv1 = global::blame_messages.ErrorCode.PLUS_TIPS_ERROR;
+							errorCode = global::blame_messages.ErrorCode.PLUS_TIPS_ERROR;
 							break;
 						case (int)571:
-							pv1 = global::blame_messages.ErrorCode.PRI_SKILL_DIS_MUST_GRADE_E;
+							errorCode = global::blame_messages.ErrorCode.PRI_SKILL_DIS_MUST_GRADE_E;
 							break;
 						case (int)581:
-							pv1 = global::blame_messages.ErrorCode.MOVE_PET_REEORR_72;
+							errorCode = global::blame_messages.ErrorCode.MOVE_PET_REEORR_72;
 							break;
 						case (int)601:
-							pv1 = global::blame_messages.ErrorCode.DEVELOP_FAIL_SAME;
+							errorCode = global::blame_messages.ErrorCode.DEVELOP_FAIL_SAME;
 							break;
 						case (int)602:
-							pv1 = global::blame_messages.ErrorCode.DEVELOP_FAIL_DIFF;
+							errorCode = global::blame_messages.ErrorCode.DEVELOP_FAIL_DIFF;
 							break;
 						case (int)603:
-							pv1 = global::blame_messages.ErrorCode.DEVELOP_SUCCESS;
+							errorCode = global::blame_messages.ErrorCode.DEVELOP_SUCCESS;
 							break;
 						case (int)604:
-							pv1 = global::blame_messages.ErrorCode.DEVELOP_SUCCESS_STRAGE;
+							errorCode = global::blame_messages.ErrorCode.DEVELOP_SUCCESS_STRAGE;
 							break;
 						case (int)611:
-							pv1 = global::blame_messages.ErrorCode.WILD_UN_OPEN;
+							errorCode = global::blame_messages.ErrorCode.WILD_UN_OPEN;
 							break;
 						case (int)612:
-							pv1 = global::blame_messages.ErrorCode.WILD_PAY_FAIL;
+							errorCode = global::blame_messages.ErrorCode.WILD_PAY_FAIL;
 							break;
 						case (int)621:
-							pv1 = global::blame_messages.ErrorCode.BIRTH_REFUSE_CHANGE;
+							errorCode = global::blame_messages.ErrorCode.BIRTH_REFUSE_CHANGE;
 							break;
 						case (int)622:
-							pv1 = global::blame_messages.ErrorCode.EVOLTION_FAIL;
+							errorCode = global::blame_messages.ErrorCode.EVOLTION_FAIL;
 							break;
 						case (int)623:
-							pv1 = global::blame_messages.ErrorCode.EVOLTION_SUCCESS;
+							errorCode = global::blame_messages.ErrorCode.EVOLTION_SUCCESS;
 							break;
 						case (int)631:
-							pv1 = global::blame_messages.ErrorCode.EXP_POOL_FULL;
+							errorCode = global::blame_messages.ErrorCode.EXP_POOL_FULL;
 							break;
 						case (int)632:
-							pv1 = global::blame_messages.ErrorCode.STAGE_REF_EXP_PRE;
+							errorCode = global::blame_messages.ErrorCode.STAGE_REF_EXP_PRE;
 							break;
 						case (int)641:
-							pv1 = global::blame_messages.ErrorCode.PET_ATTRIBUTE_POINT_LACK;
+							errorCode = global::blame_messages.ErrorCode.PET_ATTRIBUTE_POINT_LACK;
 							break;
 						case (int)642:
-							pv1 = global::blame_messages.ErrorCode.PET_ATTRIBUTE_POINT_MUST_POSITIVE;
+							errorCode = global::blame_messages.ErrorCode.PET_ATTRIBUTE_POINT_MUST_POSITIVE;
 							break;
 						case (int)643:
-							pv1 = global::blame_messages.ErrorCode.PET_ATTRIBUTE_POINT_TOO_MUCH;
+							errorCode = global::blame_messages.ErrorCode.PET_ATTRIBUTE_POINT_TOO_MUCH;
 							break;
 						case (int)651:
-							pv1 = global::blame_messages.ErrorCode.HOROSCOPE_START_TIP;
+							errorCode = global::blame_messages.ErrorCode.HOROSCOPE_START_TIP;
 							break;
 						case (int)652:
-							pv1 = global::blame_messages.ErrorCode.HOROSCOPE_START_FAIL;
+							errorCode = global::blame_messages.ErrorCode.HOROSCOPE_START_FAIL;
 							break;
 						case (int)653:
-							pv1 = global::blame_messages.ErrorCode.HOROSCOPE_MOVE_PARM_ERROR;
+							errorCode = global::blame_messages.ErrorCode.HOROSCOPE_MOVE_PARM_ERROR;
 							break;
 						case (int)654:
-							pv1 = global::blame_messages.ErrorCode.HOROSCOPE_START_AWAKEN;
+							errorCode = global::blame_messages.ErrorCode.HOROSCOPE_START_AWAKEN;
 							break;
 						case (int)661:
-							pv1 = global::blame_messages.ErrorCode.WILD_MONSTER_JINNINGHUN_AWAKEN_FAIL;
+							errorCode = global::blame_messages.ErrorCode.WILD_MONSTER_JINNINGHUN_AWAKEN_FAIL;
 							break;
 						case (int)671:
-							pv1 = global::blame_messages.ErrorCode.HANDBOOK_SIZE_MAX;
+							errorCode = global::blame_messages.ErrorCode.HANDBOOK_SIZE_MAX;
 							break;
 						case (int)672:
-							pv1 = global::blame_messages.ErrorCode.HANDBOOK_STATUS_INVALID;
+							errorCode = global::blame_messages.ErrorCode.HANDBOOK_STATUS_INVALID;
 							break;
 						case (int)673:
-							pv1 = global::blame_messages.ErrorCode.HANDBOOK_SHARE_INVALID;
+							errorCode = global::blame_messages.ErrorCode.HANDBOOK_SHARE_INVALID;
 							break;
 						case (int)674:
-							pv1 = global::blame_messages.ErrorCode.HANDBOOK_COMMENT_TEXT_SIZE_MAX;
+							errorCode = global::blame_messages.ErrorCode.HANDBOOK_COMMENT_TEXT_SIZE_MAX;
 							break;
 						case (int)675:
-							pv1 = global::blame_messages.ErrorCode.HANDBOOK_COMMENT_PIC_SIZE_MAX;
+							errorCode = global::blame_messages.ErrorCode.HANDBOOK_COMMENT_PIC_SIZE_MAX;
 							break;
 						case (int)676:
-							pv1 = global::blame_messages.ErrorCode.HANDBOOK_EVOLUTION_INVALID;
+							errorCode = global::blame_messages.ErrorCode.HANDBOOK_EVOLUTION_INVALID;
 							break;
 						case (int)681:
-							pv1 = global::blame_messages.ErrorCode.HATCH_MUST_MOVE;
+							errorCode = global::blame_messages.ErrorCode.HATCH_MUST_MOVE;
 							break;
 						case (int)682:
-							pv1 = global::blame_messages.ErrorCode.HATCH_GOLD_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.HATCH_GOLD_NOT_ENOUGH;
 							break;
 						case (int)683:
-							pv1 = global::blame_messages.ErrorCode.HATCH_COIN_NOT_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.HATCH_COIN_NOT_ENOUGH;
 							break;
 						case (int)691:
-							pv1 = global::blame_messages.ErrorCode.EQUIP_SKILL_MAINPET_SKILLOPEN;
+							errorCode = global::blame_messages.ErrorCode.EQUIP_SKILL_MAINPET_SKILLOPEN;
 							break;
 						case (int)692:
-							pv1 = global::blame_messages.ErrorCode.EQUIP_SKILL_OOS_MAIN_SKILL;
+							errorCode = global::blame_messages.ErrorCode.EQUIP_SKILL_OOS_MAIN_SKILL;
 							break;
 						case (int)701:
-							pv1 = global::blame_messages.ErrorCode.RIDE_PET_CANT_BE_ALLY;
+							errorCode = global::blame_messages.ErrorCode.RIDE_PET_CANT_BE_ALLY;
 							break;
 						case (int)702:
-							pv1 = global::blame_messages.ErrorCode.PET_CANT_BE_RIDE;
+							errorCode = global::blame_messages.ErrorCode.PET_CANT_BE_RIDE;
 							break;
 						case (int)703:
-							pv1 = global::blame_messages.ErrorCode.COMPETITION_OPENNED_CANT_BE_RIDE;
+							errorCode = global::blame_messages.ErrorCode.COMPETITION_OPENNED_CANT_BE_RIDE;
 							break;
 						case (int)711:
-							pv1 = global::blame_messages.ErrorCode.AFTER_CHANGE_PET_HAVE_BAD_UNIQUE;
+							errorCode = global::blame_messages.ErrorCode.AFTER_CHANGE_PET_HAVE_BAD_UNIQUE;
 							break;
 						case (int)712:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_CANT_CHANGED_WITH_HA;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_CANT_CHANGED_WITH_HA;
 							break;
 						case (int)713:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_BAD_UNIQUE;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_BAD_UNIQUE;
 							break;
 						case (int)721:
-							pv1 = global::blame_messages.ErrorCode.CHANGE_PET_DIE_NOT_BE_ALLY;
+							errorCode = global::blame_messages.ErrorCode.CHANGE_PET_DIE_NOT_BE_ALLY;
 							break;
 						case (int)731:
-							pv1 = global::blame_messages.ErrorCode.FUSION_HAVE_NOT_THIS_PET;
+							errorCode = global::blame_messages.ErrorCode.FUSION_HAVE_NOT_THIS_PET;
 							break;
 						case (int)732:
-							pv1 = global::blame_messages.ErrorCode.FUSION_PET_IS_WORKING;
+							errorCode = global::blame_messages.ErrorCode.FUSION_PET_IS_WORKING;
 							break;
 						case (int)741:
-							pv1 = global::blame_messages.ErrorCode.FUSION_CAN_NOT_FLY;
+							errorCode = global::blame_messages.ErrorCode.FUSION_CAN_NOT_FLY;
 							break;
 						case (int)742:
-							pv1 = global::blame_messages.ErrorCode.FUSION_CAN_NOT_RIDE;
+							errorCode = global::blame_messages.ErrorCode.FUSION_CAN_NOT_RIDE;
 							break;
 						case (int)751:
-							pv1 = global::blame_messages.ErrorCode.REACH_PET_QUICKEN_COUNT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.REACH_PET_QUICKEN_COUNT_LIMIT;
 							break;
 						case (int)752:
-							pv1 = global::blame_messages.ErrorCode.REACH_PET_HORSCOPE_COUNT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.REACH_PET_HORSCOPE_COUNT_LIMIT;
 							break;
 						case (int)761:
-							pv1 = global::blame_messages.ErrorCode.REACH_PET_NORMAL_TRAINING_COUNT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.REACH_PET_NORMAL_TRAINING_COUNT_LIMIT;
 							break;
 						case (int)762:
-							pv1 = global::blame_messages.ErrorCode.REACH_PET_MEDICINE_TRAINING_COUNT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.REACH_PET_MEDICINE_TRAINING_COUNT_LIMIT;
 							break;
 						case (int)763:
-							pv1 = global::blame_messages.ErrorCode.REACH_PET_GRADE_UP_COUNT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.REACH_PET_GRADE_UP_COUNT_LIMIT;
 							break;
 						case (int)771:
-							pv1 = global::blame_messages.ErrorCode.PET_ATTACK_APT_NEED_PET;
+							errorCode = global::blame_messages.ErrorCode.PET_ATTACK_APT_NEED_PET;
 							break;
 						case (int)772:
-							pv1 = global::blame_messages.ErrorCode.PET_ATTACK_APT_LEVEL_MAX;
+							errorCode = global::blame_messages.ErrorCode.PET_ATTACK_APT_LEVEL_MAX;
 							break;
 						case (int)773:
-							pv1 = global::blame_messages.ErrorCode.PET_ATTACK_APT_EVOLVE_NO_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PET_ATTACK_APT_EVOLVE_NO_ENOUGH;
 							break;
 						case (int)774:
-							pv1 = global::blame_messages.ErrorCode.PET_ATTACK_APT_QUICKEN_NO_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PET_ATTACK_APT_QUICKEN_NO_ENOUGH;
 							break;
 						case (int)775:
-							pv1 = global::blame_messages.ErrorCode.PET_ATTACK_APT_TOKEN_NO_ENOUGH;
+							errorCode = global::blame_messages.ErrorCode.PET_ATTACK_APT_TOKEN_NO_ENOUGH;
 							break;
 						case (int)776:
-							pv1 = global::blame_messages.ErrorCode.POINT_DO_NOT_CLEAR;
+							errorCode = global::blame_messages.ErrorCode.POINT_DO_NOT_CLEAR;
 							break;
 						case (int)781:
-							pv1 = global::blame_messages.ErrorCode.USE_GOLDEN_EVOLVE_FUCKING_FAIL;
+							errorCode = global::blame_messages.ErrorCode.USE_GOLDEN_EVOLVE_FUCKING_FAIL;
 							break;
 						case (int)790:
-							pv1 = global::blame_messages.ErrorCode.PETINFO_GRADE_WORD_ERROR;
+							errorCode = global::blame_messages.ErrorCode.PETINFO_GRADE_WORD_ERROR;
 							break;
 						case (int)791:
-							pv1 = global::blame_messages.ErrorCode.COPY_GRADE_WORD_ERROR1;
+							errorCode = global::blame_messages.ErrorCode.COPY_GRADE_WORD_ERROR1;
 							break;
 						case (int)792:
-							pv1 = global::blame_messages.ErrorCode.COPY_GRADE_WORD_ERROR2;
+							errorCode = global::blame_messages.ErrorCode.COPY_GRADE_WORD_ERROR2;
 							break;
 						case (int)800:
-							pv1 = global::blame_messages.ErrorCode.UNLOCK_INHERIT_OPENED;
+							errorCode = global::blame_messages.ErrorCode.UNLOCK_INHERIT_OPENED;
 							break;
 						case (int)801:
-							pv1 = global::blame_messages.ErrorCode.UNLOCK_INHERIT_LEVEL_ERROR;
+							errorCode = global::blame_messages.ErrorCode.UNLOCK_INHERIT_LEVEL_ERROR;
 							break;
 						case (int)802:
-							pv1 = global::blame_messages.ErrorCode.UNLOCK_INHERIT_CANOT_UNLOCK;
+							errorCode = global::blame_messages.ErrorCode.UNLOCK_INHERIT_CANOT_UNLOCK;
 							break;
 						case (int)803:
-							pv1 = global::blame_messages.ErrorCode.UNLOCK_COST_COIN_MIN;
+							errorCode = global::blame_messages.ErrorCode.UNLOCK_COST_COIN_MIN;
 							break;
 						case (int)804:
-							pv1 = global::blame_messages.ErrorCode.UNLOCK_INHERIT_LIMIT;
+							errorCode = global::blame_messages.ErrorCode.UNLOCK_INHERIT_LIMIT;
 							break;
 						case (int)805:
-							pv1 = global::blame_messages.ErrorCode.USE_INHERIT_PET_ERROR;
+							errorCode = global::blame_messages.ErrorCode.USE_INHERIT_PET_ERROR;
 							break;
 						case (int)806:
-							pv1 = global::blame_messages.ErrorCode.USE_BONUS_PET_ERROR;
+							errorCode = global::blame_messages.ErrorCode.USE_BONUS_PET_ERROR;
 							break;
 						case (int)807:
-							pv1 = global::blame_messages.ErrorCode.WILD_MONSTER_HATCH_SAVE_FAIL;
+							errorCode = global::blame_messages.ErrorCode.WILD_MONSTER_HATCH_SAVE_FAIL;
 							break;
 						case (int)808:
-							pv1 = global::blame_messages.ErrorCode.WILD_MONSTER_HATCH_OUT_COUNT;
+							errorCode = global::blame_messages.ErrorCode.WILD_MONSTER_HATCH_OUT_COUNT;
 							break;
 						case (int)809:
-							pv1 = global::blame_messages.ErrorCode.PET_BUY_BAG_ERROR;
+							errorCode = global::blame_messages.ErrorCode.PET_BUY_BAG_ERROR;
 							break;
 						case (int)810:
-							pv1 = global::blame_messages.ErrorCode.PET_BAG_MAX;
+							errorCode = global::blame_messages.ErrorCode.PET_BAG_MAX;
 							break;
 						default:
 							// A result code that is not listed throws instead of mapping to a
@@ -763,11 +763,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 							break;
 					}
 		
-				pv1 = pv1;
+				errorCode = errorCode;
 													// This assignment is reached only after the switch
-													// has set pv1 from a listed case, because the
+													// has set errorCode from a listed case, because the
 													// default branch throws first.
-													instance.error_code = pv1;
+													instance.error_code = errorCode;
 				continue;
 				}
 				case 2: {

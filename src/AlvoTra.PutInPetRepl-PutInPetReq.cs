@@ -10,7 +10,7 @@ public sealed partial class AlvoTra : TypeModel {
 /// empty message therefore still returns a fresh, default instance rather than null.
 /// </summary>
 private static blame_messages.PutInPetRepl Read(blame_messages.PutInPetRepl a, ProtoBuf.ProtoReader b) {
-blame_messages.ErrorCode d = default;
+blame_messages.ErrorCode errorCode = default;
 int field;
 // Field 1 is the error code. Every other field number goes to the default branch and is kept as
 // extension data, so unknown fields survive a read-then-write round trip.
@@ -35,1424 +35,1424 @@ switch (rawErrorCode) {
 case 0:
 {
 // Wire value 0 maps to NOT_FIND_PET. This differs from `default` of the enum type, which only
-// stays in d until a case assigns it.
-d = blame_messages.ErrorCode.NOT_FIND_PET;
+// stays in errorCode until a case assigns it.
+errorCode = blame_messages.ErrorCode.NOT_FIND_PET;
 
 break;
 }
 case 1:
 {
-d = blame_messages.ErrorCode.PET_FROZEN;
+errorCode = blame_messages.ErrorCode.PET_FROZEN;
 
 break;
 }
 case 2:
 {
-d = blame_messages.ErrorCode.PET_LOCK;
+errorCode = blame_messages.ErrorCode.PET_LOCK;
 
 break;
 }
 case 3:
 {
-d = blame_messages.ErrorCode.PET_DEAD;
+errorCode = blame_messages.ErrorCode.PET_DEAD;
 
 break;
 }
 case 4:
 {
-d = blame_messages.ErrorCode.PET_ON_REENTER;
+errorCode = blame_messages.ErrorCode.PET_ON_REENTER;
 
 break;
 }
 case 5:
 {
-d = blame_messages.ErrorCode.PET_NOT_IN_WAREHOUSE;
+errorCode = blame_messages.ErrorCode.PET_NOT_IN_WAREHOUSE;
 
 break;
 }
 case 6:
 {
-d = blame_messages.ErrorCode.CONFIG_ERROR;
+errorCode = blame_messages.ErrorCode.CONFIG_ERROR;
 
 break;
 }
 case 7:
 {
-d = blame_messages.ErrorCode.NOT_FIND_CHARACTER;
+errorCode = blame_messages.ErrorCode.NOT_FIND_CHARACTER;
 
 break;
 }
 case 8:
 {
-d = blame_messages.ErrorCode.CHARACTER_NOT_INIT_POSITION;
+errorCode = blame_messages.ErrorCode.CHARACTER_NOT_INIT_POSITION;
 
 break;
 }
 case 9:
 {
-d = blame_messages.ErrorCode.ERROR_GROUP;
+errorCode = blame_messages.ErrorCode.ERROR_GROUP;
 
 break;
 }
 case 10:
 {
-d = blame_messages.ErrorCode.MAX_PET_IN_WAREHOUSE;
+errorCode = blame_messages.ErrorCode.MAX_PET_IN_WAREHOUSE;
 
 break;
 }
 case 11:
 {
-d = blame_messages.ErrorCode.PET_IN_REDEEM_STATE;
+errorCode = blame_messages.ErrorCode.PET_IN_REDEEM_STATE;
 
 break;
 }
 case 12:
 {
-d = blame_messages.ErrorCode.PET_BUSY;
+errorCode = blame_messages.ErrorCode.PET_BUSY;
 
 break;
 }
 case 13:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_IRON;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_IRON;
 
 break;
 }
 case 14:
 {
-d = blame_messages.ErrorCode.PHYSICAL_NOT_FULL;
+errorCode = blame_messages.ErrorCode.PHYSICAL_NOT_FULL;
 
 break;
 }
 case 15:
 {
-d = blame_messages.ErrorCode.INVALID_STORY;
+errorCode = blame_messages.ErrorCode.INVALID_STORY;
 
 break;
 }
 case 16:
 {
-d = blame_messages.ErrorCode.NOT_FIND_STORY;
+errorCode = blame_messages.ErrorCode.NOT_FIND_STORY;
 
 break;
 }
 case 17:
 {
-d = blame_messages.ErrorCode.PAY_COUPON_NOT_ENOUGH;
+errorCode = blame_messages.ErrorCode.PAY_COUPON_NOT_ENOUGH;
 
 break;
 }
 case 18:
 {
-d = blame_messages.ErrorCode.NPC_NOT_BATTLE_PHYSICAL;
+errorCode = blame_messages.ErrorCode.NPC_NOT_BATTLE_PHYSICAL;
 
 break;
 }
 case 19:
 {
-d = blame_messages.ErrorCode.NOT_FIND_GANG;
+errorCode = blame_messages.ErrorCode.NOT_FIND_GANG;
 
 break;
 }
 case 20:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_SCORE_TO_CULTIVATE;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_SCORE_TO_CULTIVATE;
 
 break;
 }
 case 21:
 {
-d = blame_messages.ErrorCode.ERROR_PET_LEVEL;
+errorCode = blame_messages.ErrorCode.ERROR_PET_LEVEL;
 
 break;
 }
 case 23:
 {
-d = blame_messages.ErrorCode.MAX_GHOST;
+errorCode = blame_messages.ErrorCode.MAX_GHOST;
 
 break;
 }
 case 25:
 {
-d = blame_messages.ErrorCode.CAN_NOT_PUT_AWAY;
+errorCode = blame_messages.ErrorCode.CAN_NOT_PUT_AWAY;
 
 break;
 }
 case 26:
 {
-d = blame_messages.ErrorCode.PAY_ADD_ROLE_FAILED;
+errorCode = blame_messages.ErrorCode.PAY_ADD_ROLE_FAILED;
 
 break;
 }
 case 27:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_CAPSULE;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_CAPSULE;
 
 break;
 }
 case 28:
 {
-d = blame_messages.ErrorCode.BELONG_LIMIT;
+errorCode = blame_messages.ErrorCode.BELONG_LIMIT;
 
 break;
 }
 case 31:
 {
-d = blame_messages.ErrorCode.NOT_FIND_EXCHANGE_ITEM;
+errorCode = blame_messages.ErrorCode.NOT_FIND_EXCHANGE_ITEM;
 
 break;
 }
 case 41:
 {
-d = blame_messages.ErrorCode.MAX_PARTNER_IN_WAREHOUSE;
+errorCode = blame_messages.ErrorCode.MAX_PARTNER_IN_WAREHOUSE;
 
 break;
 }
 case 42:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_PARTNERCAPSULE;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_PARTNERCAPSULE;
 
 break;
 }
 case 43:
 {
-d = blame_messages.ErrorCode.NOT_FIND_EQUPIT;
+errorCode = blame_messages.ErrorCode.NOT_FIND_EQUPIT;
 
 break;
 }
 case 44:
 {
-d = blame_messages.ErrorCode.MAX_EQUIT_IN_EQUIT_BAG;
+errorCode = blame_messages.ErrorCode.MAX_EQUIT_IN_EQUIT_BAG;
 
 break;
 }
 case 45:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_EQUIT_CAPSULE;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_EQUIT_CAPSULE;
 
 break;
 }
 case 46:
 {
-d = blame_messages.ErrorCode.MAX_LING_SHI_NUMBER;
+errorCode = blame_messages.ErrorCode.MAX_LING_SHI_NUMBER;
 
 break;
 }
 case 47:
 {
-d = blame_messages.ErrorCode.NOT_FIND_SUMMON_EQUIT;
+errorCode = blame_messages.ErrorCode.NOT_FIND_SUMMON_EQUIT;
 
 break;
 }
 case 48:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_SUMMON_CAPSULE;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_SUMMON_CAPSULE;
 
 break;
 }
 case 49:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_FRIEND_SCORE;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_FRIEND_SCORE;
 
 break;
 }
 case 51:
 {
-d = blame_messages.ErrorCode.MAX_RIDE_IN_RIDE_BAG;
+errorCode = blame_messages.ErrorCode.MAX_RIDE_IN_RIDE_BAG;
 
 break;
 }
 case 52:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_RIDE_CAPSULE;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_RIDE_CAPSULE;
 
 break;
 }
 case 53:
 {
-d = blame_messages.ErrorCode.NO_ENOUGH_RIDE_CULTIVATE;
+errorCode = blame_messages.ErrorCode.NO_ENOUGH_RIDE_CULTIVATE;
 
 break;
 }
 case 54:
 {
-d = blame_messages.ErrorCode.NOT_FIND_RIDE;
+errorCode = blame_messages.ErrorCode.NOT_FIND_RIDE;
 
 break;
 }
 case 61:
 {
-d = blame_messages.ErrorCode.DEST_FULL;
+errorCode = blame_messages.ErrorCode.DEST_FULL;
 
 break;
 }
 case 62:
 {
-d = blame_messages.ErrorCode.REBORN_TIME_LIMIT;
+errorCode = blame_messages.ErrorCode.REBORN_TIME_LIMIT;
 
 break;
 }
 case 64:
 {
-d = blame_messages.ErrorCode.CANT_EQUIP;
+errorCode = blame_messages.ErrorCode.CANT_EQUIP;
 
 break;
 }
 case 65:
 {
-d = blame_messages.ErrorCode.EQUIP_COLOR_ERROR;
+errorCode = blame_messages.ErrorCode.EQUIP_COLOR_ERROR;
 
 break;
 }
 case 66:
 {
-d = blame_messages.ErrorCode.USE_ITEM_FAIL;
+errorCode = blame_messages.ErrorCode.USE_ITEM_FAIL;
 
 break;
 }
 case 71:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_GULD_TO_BLEND;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_GULD_TO_BLEND;
 
 break;
 }
 case 72:
 {
-d = blame_messages.ErrorCode.ERROR_FUSION_WEIGHT;
+errorCode = blame_messages.ErrorCode.ERROR_FUSION_WEIGHT;
 
 break;
 }
 case 73:
 {
-d = blame_messages.ErrorCode.ERROR_FUSION_GULD;
+errorCode = blame_messages.ErrorCode.ERROR_FUSION_GULD;
 
 break;
 }
 case 81:
 {
-d = blame_messages.ErrorCode.ERROR_TASK_NPC_ID;
+errorCode = blame_messages.ErrorCode.ERROR_TASK_NPC_ID;
 
 break;
 }
 case 82:
 {
-d = blame_messages.ErrorCode.ERROR_TASK_PARAMETER;
+errorCode = blame_messages.ErrorCode.ERROR_TASK_PARAMETER;
 
 break;
 }
 case 83:
 {
-d = blame_messages.ErrorCode.PRIZE_PERCENTAGE_ERROR;
+errorCode = blame_messages.ErrorCode.PRIZE_PERCENTAGE_ERROR;
 
 break;
 }
 case 84:
 {
-d = blame_messages.ErrorCode.USE_STATE_ERROR;
+errorCode = blame_messages.ErrorCode.USE_STATE_ERROR;
 
 break;
 }
 case 85:
 {
-d = blame_messages.ErrorCode.COLOR_ERROR;
+errorCode = blame_messages.ErrorCode.COLOR_ERROR;
 
 break;
 }
 case 86:
 {
-d = blame_messages.ErrorCode.GENDER_ERROR;
+errorCode = blame_messages.ErrorCode.GENDER_ERROR;
 
 break;
 }
 case 87:
 {
-d = blame_messages.ErrorCode.MOUSE_TASK_TOTAL;
+errorCode = blame_messages.ErrorCode.MOUSE_TASK_TOTAL;
 
 break;
 }
 case 93:
 {
-d = blame_messages.ErrorCode.TASK_STATE_ERROR;
+errorCode = blame_messages.ErrorCode.TASK_STATE_ERROR;
 
 break;
 }
 case 101:
 {
-d = blame_messages.ErrorCode.TEAM_NOT_FIND;
+errorCode = blame_messages.ErrorCode.TEAM_NOT_FIND;
 
 break;
 }
 case 102:
 {
-d = blame_messages.ErrorCode.ERROR_IN_TEAM;
+errorCode = blame_messages.ErrorCode.ERROR_IN_TEAM;
 
 break;
 }
 case 104:
 {
-d = blame_messages.ErrorCode.TEAM_IN_BATTLE;
+errorCode = blame_messages.ErrorCode.TEAM_IN_BATTLE;
 
 break;
 }
 case 105:
 {
-d = blame_messages.ErrorCode.OTHER_TEAM_IN_BATTLE;
+errorCode = blame_messages.ErrorCode.OTHER_TEAM_IN_BATTLE;
 
 break;
 }
 case 106:
 {
-d = blame_messages.ErrorCode.MAX_TEAM_NUMBER;
+errorCode = blame_messages.ErrorCode.MAX_TEAM_NUMBER;
 
 break;
 }
 case 112:
 {
-d = blame_messages.ErrorCode.DEL_FRIEND_NOT_EXIST;
+errorCode = blame_messages.ErrorCode.DEL_FRIEND_NOT_EXIST;
 
 break;
 }
 case 113:
 {
-d = blame_messages.ErrorCode.ADD_FRIEND_EXIST;
+errorCode = blame_messages.ErrorCode.ADD_FRIEND_EXIST;
 
 break;
 }
 case 114:
 {
-d = blame_messages.ErrorCode.MAX_FRIEND_NUMBER;
+errorCode = blame_messages.ErrorCode.MAX_FRIEND_NUMBER;
 
 break;
 }
 case 115:
 {
-d = blame_messages.ErrorCode.ADD_BLACK_EXIST;
+errorCode = blame_messages.ErrorCode.ADD_BLACK_EXIST;
 
 break;
 }
 case 121:
 {
-d = blame_messages.ErrorCode.ERROR_SWITCH_PARAMETER;
+errorCode = blame_messages.ErrorCode.ERROR_SWITCH_PARAMETER;
 
 break;
 }
 case 122:
 {
-d = blame_messages.ErrorCode.ERROR_SWITCH_SCHEDULE_NPC;
+errorCode = blame_messages.ErrorCode.ERROR_SWITCH_SCHEDULE_NPC;
 
 break;
 }
 case 123:
 {
-d = blame_messages.ErrorCode.ERROR_SWITCH_SCHEDULE_TASK;
+errorCode = blame_messages.ErrorCode.ERROR_SWITCH_SCHEDULE_TASK;
 
 break;
 }
 case 131:
 {
-d = blame_messages.ErrorCode.NOT_FIND_WING;
+errorCode = blame_messages.ErrorCode.NOT_FIND_WING;
 
 break;
 }
 case 132:
 {
-d = blame_messages.ErrorCode.ERROR_CHIP_PARAMETER;
+errorCode = blame_messages.ErrorCode.ERROR_CHIP_PARAMETER;
 
 break;
 }
 case 133:
 {
-d = blame_messages.ErrorCode.ERROR_CHIP_COMPOUND;
+errorCode = blame_messages.ErrorCode.ERROR_CHIP_COMPOUND;
 
 break;
 }
 case 134:
 {
-d = blame_messages.ErrorCode.MAX_WING_NUMBER;
+errorCode = blame_messages.ErrorCode.MAX_WING_NUMBER;
 
 break;
 }
 case 141:
 {
-d = blame_messages.ErrorCode.NOT_FIND_PARTNER_EQUIP;
+errorCode = blame_messages.ErrorCode.NOT_FIND_PARTNER_EQUIP;
 
 break;
 }
 case 151:
 {
-d = blame_messages.ErrorCode.NOT_FIND_PARTNER;
+errorCode = blame_messages.ErrorCode.NOT_FIND_PARTNER;
 
 break;
 }
 case 152:
 {
-d = blame_messages.ErrorCode.MAX_ACTIVE_PARTNER;
+errorCode = blame_messages.ErrorCode.MAX_ACTIVE_PARTNER;
 
 break;
 }
 case 153:
 {
-d = blame_messages.ErrorCode.LACK_CHIP_COMPOUND;
+errorCode = blame_messages.ErrorCode.LACK_CHIP_COMPOUND;
 
 break;
 }
 case 171:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_ORDER;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_ORDER;
 
 break;
 }
 case 172:
 {
-d = blame_messages.ErrorCode.PASSKEY_SUCCESS;
+errorCode = blame_messages.ErrorCode.PASSKEY_SUCCESS;
 
 break;
 }
 case 173:
 {
-d = blame_messages.ErrorCode.MATCH_OPEN_SHUTDOWN;
+errorCode = blame_messages.ErrorCode.MATCH_OPEN_SHUTDOWN;
 
 break;
 }
 case 174:
 {
-d = blame_messages.ErrorCode.NPC_PARAMETER_ERROR;
+errorCode = blame_messages.ErrorCode.NPC_PARAMETER_ERROR;
 
 break;
 }
 case 181:
 {
-d = blame_messages.ErrorCode.ERROR_STRENGTHEN_PARAMETER;
+errorCode = blame_messages.ErrorCode.ERROR_STRENGTHEN_PARAMETER;
 
 break;
 }
 case 191:
 {
-d = blame_messages.ErrorCode.MIN_PROP_POINT;
+errorCode = blame_messages.ErrorCode.MIN_PROP_POINT;
 
 break;
 }
 case 192:
 {
-d = blame_messages.ErrorCode.MAX_PROP_POINT;
+errorCode = blame_messages.ErrorCode.MAX_PROP_POINT;
 
 break;
 }
 case 193:
 {
-d = blame_messages.ErrorCode.ERROR_PROP_POINT;
+errorCode = blame_messages.ErrorCode.ERROR_PROP_POINT;
 
 break;
 }
 case 194:
 {
-d = blame_messages.ErrorCode.MAX_ROLE_POINT;
+errorCode = blame_messages.ErrorCode.MAX_ROLE_POINT;
 
 break;
 }
 case 195:
 {
-d = blame_messages.ErrorCode.ERROR_CONVERT_PROP;
+errorCode = blame_messages.ErrorCode.ERROR_CONVERT_PROP;
 
 break;
 }
 case 196:
 {
-d = blame_messages.ErrorCode.ERROR_CONVERT_SCORE;
+errorCode = blame_messages.ErrorCode.ERROR_CONVERT_SCORE;
 
 break;
 }
 case 197:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_GOODNESS;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_GOODNESS;
 
 break;
 }
 case 201:
 {
-d = blame_messages.ErrorCode.ERROR_NPC_SOUL;
+errorCode = blame_messages.ErrorCode.ERROR_NPC_SOUL;
 
 break;
 }
 case 202:
 {
-d = blame_messages.ErrorCode.NEED_HIGH_LEVEL_SOUL;
+errorCode = blame_messages.ErrorCode.NEED_HIGH_LEVEL_SOUL;
 
 break;
 }
 case 203:
 {
-d = blame_messages.ErrorCode.NEED_LOW_LEVEL_SOUL;
+errorCode = blame_messages.ErrorCode.NEED_LOW_LEVEL_SOUL;
 
 break;
 }
 case 204:
 {
-d = blame_messages.ErrorCode.IS_MAX_LEVEL_SOUL;
+errorCode = blame_messages.ErrorCode.IS_MAX_LEVEL_SOUL;
 
 break;
 }
 case 205:
 {
-d = blame_messages.ErrorCode.IS_MAX_PART_SOUL;
+errorCode = blame_messages.ErrorCode.IS_MAX_PART_SOUL;
 
 break;
 }
 case 211:
 {
-d = blame_messages.ErrorCode.NOT_FIND_RUNE;
+errorCode = blame_messages.ErrorCode.NOT_FIND_RUNE;
 
 break;
 }
 case 212:
 {
-d = blame_messages.ErrorCode.RUNE_IS_NOT_EXIST;
+errorCode = blame_messages.ErrorCode.RUNE_IS_NOT_EXIST;
 
 break;
 }
 case 214:
 {
-d = blame_messages.ErrorCode.RUNE_NUMBER_NOT_ENOUGH;
+errorCode = blame_messages.ErrorCode.RUNE_NUMBER_NOT_ENOUGH;
 
 break;
 }
 case 215:
 {
-d = blame_messages.ErrorCode.MAX_RUNE_NUMBER;
+errorCode = blame_messages.ErrorCode.MAX_RUNE_NUMBER;
 
 break;
 }
 case 216:
 {
-d = blame_messages.ErrorCode.RUNE_POINT_NOT_ENOUGH;
+errorCode = blame_messages.ErrorCode.RUNE_POINT_NOT_ENOUGH;
 
 break;
 }
 case 221:
 {
-d = blame_messages.ErrorCode.FROM_RUNE_NUMBER_NOT_ENOUGH;
+errorCode = blame_messages.ErrorCode.FROM_RUNE_NUMBER_NOT_ENOUGH;
 
 break;
 }
 case 222:
 {
-d = blame_messages.ErrorCode.TARGET_RUNE_NUMBER_NOT_ENOUGH;
+errorCode = blame_messages.ErrorCode.TARGET_RUNE_NUMBER_NOT_ENOUGH;
 
 break;
 }
 case 223:
 {
-d = blame_messages.ErrorCode.NOT_LACK_POINT;
+errorCode = blame_messages.ErrorCode.NOT_LACK_POINT;
 
 break;
 }
 case 231:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_NET_IDL;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_NET_IDL;
 
 break;
 }
 case 232:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_ITEM;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_ITEM;
 
 break;
 }
 case 233:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_EXPCARD;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_EXPCARD;
 
 break;
 }
 case 234:
 {
-d = blame_messages.ErrorCode.MATERIAL_FULL;
+errorCode = blame_messages.ErrorCode.MATERIAL_FULL;
 
 break;
 }
 case 235:
 {
-d = blame_messages.ErrorCode.CAPSULE_FULL;
+errorCode = blame_messages.ErrorCode.CAPSULE_FULL;
 
 break;
 }
 case 241:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGH_FOOD;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGH_FOOD;
 
 break;
 }
 case 251:
 {
-d = blame_messages.ErrorCode.MAX_GEM_NUMBER;
+errorCode = blame_messages.ErrorCode.MAX_GEM_NUMBER;
 
 break;
 }
 case 261:
 {
-d = blame_messages.ErrorCode.ERROR_OPEN_GEM;
+errorCode = blame_messages.ErrorCode.ERROR_OPEN_GEM;
 
 break;
 }
 case 271:
 {
-d = blame_messages.ErrorCode.NOT_FIND_GEM;
+errorCode = blame_messages.ErrorCode.NOT_FIND_GEM;
 
 break;
 }
 case 281:
 {
-d = blame_messages.ErrorCode.EMBED_LIMIT;
+errorCode = blame_messages.ErrorCode.EMBED_LIMIT;
 
 break;
 }
 case 291:
 {
-d = blame_messages.ErrorCode.IS_MAX_GEM_LEVEL;
+errorCode = blame_messages.ErrorCode.IS_MAX_GEM_LEVEL;
 
 break;
 }
 case 301:
 {
-d = blame_messages.ErrorCode.ERROR_GEM_TYPE;
+errorCode = blame_messages.ErrorCode.ERROR_GEM_TYPE;
 
 break;
 }
 case 311:
 {
-d = blame_messages.ErrorCode.ERROR_WEAR_GEM;
+errorCode = blame_messages.ErrorCode.ERROR_WEAR_GEM;
 
 break;
 }
 case 321:
 {
-d = blame_messages.ErrorCode.NO_OWN_HERO;
+errorCode = blame_messages.ErrorCode.NO_OWN_HERO;
 
 break;
 }
 case 322:
 {
-d = blame_messages.ErrorCode.NO_AFTER_SALE_GOD;
+errorCode = blame_messages.ErrorCode.NO_AFTER_SALE_GOD;
 
 break;
 }
 case 323:
 {
-d = blame_messages.ErrorCode.MAX_ACTIVE_GOD;
+errorCode = blame_messages.ErrorCode.MAX_ACTIVE_GOD;
 
 break;
 }
 case 324:
 {
-d = blame_messages.ErrorCode.NOT_IS_SEND;
+errorCode = blame_messages.ErrorCode.NOT_IS_SEND;
 
 break;
 }
 case 325:
 {
-d = blame_messages.ErrorCode.NOT_FIND_EX_PLAYERS;
+errorCode = blame_messages.ErrorCode.NOT_FIND_EX_PLAYERS;
 
 break;
 }
 case 331:
 {
-d = blame_messages.ErrorCode.NOT_SAME_FORCE;
+errorCode = blame_messages.ErrorCode.NOT_SAME_FORCE;
 
 break;
 }
 case 333:
 {
-d = blame_messages.ErrorCode.PRACTICE_TIME_LIMIT;
+errorCode = blame_messages.ErrorCode.PRACTICE_TIME_LIMIT;
 
 break;
 }
 case 334:
 {
-d = blame_messages.ErrorCode.MAX_PRACTICE;
+errorCode = blame_messages.ErrorCode.MAX_PRACTICE;
 
 break;
 }
 case 341:
 {
-d = blame_messages.ErrorCode.ERROR_TASK_TYPE;
+errorCode = blame_messages.ErrorCode.ERROR_TASK_TYPE;
 
 break;
 }
 case 342:
 {
-d = blame_messages.ErrorCode.MATERIAL_IS_USING;
+errorCode = blame_messages.ErrorCode.MATERIAL_IS_USING;
 
 break;
 }
 case 351:
 {
-d = blame_messages.ErrorCode.MAX_LEVEL;
+errorCode = blame_messages.ErrorCode.MAX_LEVEL;
 
 break;
 }
 case 352:
 {
-d = blame_messages.ErrorCode.ROLE_LEVEL_LIMIT;
+errorCode = blame_messages.ErrorCode.ROLE_LEVEL_LIMIT;
 
 break;
 }
 case 353:
 {
-d = blame_messages.ErrorCode.MARK_IS_MAX;
+errorCode = blame_messages.ErrorCode.MARK_IS_MAX;
 
 break;
 }
 case 361:
 {
-d = blame_messages.ErrorCode.NPC_TASK_FINISH;
+errorCode = blame_messages.ErrorCode.NPC_TASK_FINISH;
 
 break;
 }
 case 362:
 {
-d = blame_messages.ErrorCode.NPC_TASK_SEQ_ERROR;
+errorCode = blame_messages.ErrorCode.NPC_TASK_SEQ_ERROR;
 
 break;
 }
 case 363:
 {
-d = blame_messages.ErrorCode.MAX_NPC_TASK;
+errorCode = blame_messages.ErrorCode.MAX_NPC_TASK;
 
 break;
 }
 case 364:
 {
-d = blame_messages.ErrorCode.NPC_TALKED;
+errorCode = blame_messages.ErrorCode.NPC_TALKED;
 
 break;
 }
 case 371:
 {
-d = blame_messages.ErrorCode.NOT_MAKE_PROP;
+errorCode = blame_messages.ErrorCode.NOT_MAKE_PROP;
 
 break;
 }
 case 372:
 {
-d = blame_messages.ErrorCode.SKILL_NUMBER_ERROR;
+errorCode = blame_messages.ErrorCode.SKILL_NUMBER_ERROR;
 
 break;
 }
 case 373:
 {
-d = blame_messages.ErrorCode.GROUPROLE_GROUP_ALRELEAD;
+errorCode = blame_messages.ErrorCode.GROUPROLE_GROUP_ALRELEAD;
 
 break;
 }
 case 374:
 {
-d = blame_messages.ErrorCode.NOT_FIND_BUILD;
+errorCode = blame_messages.ErrorCode.NOT_FIND_BUILD;
 
 break;
 }
 case 375:
 {
-d = blame_messages.ErrorCode.SEVER_SKILLPOINT_ERROR;
+errorCode = blame_messages.ErrorCode.SEVER_SKILLPOINT_ERROR;
 
 break;
 }
 case 381:
 {
-d = blame_messages.ErrorCode.BLACKLIST_CANNOT_TELEPORT;
+errorCode = blame_messages.ErrorCode.BLACKLIST_CANNOT_TELEPORT;
 
 break;
 }
 case 382:
 {
-d = blame_messages.ErrorCode.CFG_ID_ERROR;
+errorCode = blame_messages.ErrorCode.CFG_ID_ERROR;
 
 break;
 }
 case 391:
 {
-d = blame_messages.ErrorCode.ROLE_DEAD;
+errorCode = blame_messages.ErrorCode.ROLE_DEAD;
 
 break;
 }
 case 392:
 {
-d = blame_messages.ErrorCode.LEVEL_ERROR;
+errorCode = blame_messages.ErrorCode.LEVEL_ERROR;
 
 break;
 }
 case 393:
 {
-d = blame_messages.ErrorCode.WAREROOM_FULL;
+errorCode = blame_messages.ErrorCode.WAREROOM_FULL;
 
 break;
 }
 case 401:
 {
-d = blame_messages.ErrorCode.INIT_STORY;
+errorCode = blame_messages.ErrorCode.INIT_STORY;
 
 break;
 }
 case 402:
 {
-d = blame_messages.ErrorCode.NOT_ENOUGGH_LINGSHI;
+errorCode = blame_messages.ErrorCode.NOT_ENOUGGH_LINGSHI;
 
 break;
 }
 case 411:
 {
-d = blame_messages.ErrorCode.NOT_FIND_ACTIVATE;
+errorCode = blame_messages.ErrorCode.NOT_FIND_ACTIVATE;
 
 break;
 }
 case 412:
 {
-d = blame_messages.ErrorCode.FINISH_ACTIVATE;
+errorCode = blame_messages.ErrorCode.FINISH_ACTIVATE;
 
 break;
 }
 case 413:
 {
-d = blame_messages.ErrorCode.UNFINISH_ACTIVATE;
+errorCode = blame_messages.ErrorCode.UNFINISH_ACTIVATE;
 
 break;
 }
 case 461:
 {
-d = blame_messages.ErrorCode.ADDSHOP_NO_TIGGER;
+errorCode = blame_messages.ErrorCode.ADDSHOP_NO_TIGGER;
 
 break;
 }
 case 462:
 {
-d = blame_messages.ErrorCode.NOT_GET_TIME;
+errorCode = blame_messages.ErrorCode.NOT_GET_TIME;
 
 break;
 }
 case 471:
 {
-d = blame_messages.ErrorCode.MAX_STORE;
+errorCode = blame_messages.ErrorCode.MAX_STORE;
 
 break;
 }
 case 491:
 {
-d = blame_messages.ErrorCode.FAMILY_MAX_PARTNER;
+errorCode = blame_messages.ErrorCode.FAMILY_MAX_PARTNER;
 
 break;
 }
 case 492:
 {
-d = blame_messages.ErrorCode.HAVE_PARTNER;
+errorCode = blame_messages.ErrorCode.HAVE_PARTNER;
 
 break;
 }
 case 511:
 {
-d = blame_messages.ErrorCode.MAX_SOCIETY_NUMBER;
+errorCode = blame_messages.ErrorCode.MAX_SOCIETY_NUMBER;
 
 break;
 }
 case 512:
 {
-d = blame_messages.ErrorCode.MAX_SOCIETY_MAX_APPLY;
+errorCode = blame_messages.ErrorCode.MAX_SOCIETY_MAX_APPLY;
 
 break;
 }
 case 521:
 {
-d = blame_messages.ErrorCode.ADD_SOCIETY_EXIST;
+errorCode = blame_messages.ErrorCode.ADD_SOCIETY_EXIST;
 
 break;
 }
 case 531:
 {
-d = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_ING;
+errorCode = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_ING;
 
 break;
 }
 case 532:
 {
-d = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_TIME_ERROR;
+errorCode = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_TIME_ERROR;
 
 break;
 }
 case 533:
 {
-d = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_Net;
+errorCode = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_Net;
 
 break;
 }
 case 534:
 {
-d = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_CD;
+errorCode = blame_messages.ErrorCode.SUMMON_SOCIETY_SHOP_CD;
 
 break;
 }
 case 541:
 {
-d = blame_messages.ErrorCode.BUILD_SOCIETY_SHOP_ING;
+errorCode = blame_messages.ErrorCode.BUILD_SOCIETY_SHOP_ING;
 
 break;
 }
 case 542:
 {
-d = blame_messages.ErrorCode.BUILD_SOCIETY_SHOP_TIME_ERROR;
+errorCode = blame_messages.ErrorCode.BUILD_SOCIETY_SHOP_TIME_ERROR;
 
 break;
 }
 case 551:
 {
-d = blame_messages.ErrorCode.SOCIETY_ERROR;
+errorCode = blame_messages.ErrorCode.SOCIETY_ERROR;
 
 break;
 }
 case 552:
 {
-d = blame_messages.ErrorCode.AUTHORITY_ERROR;
+errorCode = blame_messages.ErrorCode.AUTHORITY_ERROR;
 
 break;
 }
 case 553:
 {
-d = blame_messages.ErrorCode.EDIT_SOCIETY_POST_ERROR;
+errorCode = blame_messages.ErrorCode.EDIT_SOCIETY_POST_ERROR;
 
 break;
 }
 case 554:
 {
-d = blame_messages.ErrorCode.SOCIETY_POST_MAX;
+errorCode = blame_messages.ErrorCode.SOCIETY_POST_MAX;
 
 break;
 }
 case 555:
 {
-d = blame_messages.ErrorCode.APPLY_SOCIETY_ERROR;
+errorCode = blame_messages.ErrorCode.APPLY_SOCIETY_ERROR;
 
 break;
 }
 case 556:
 {
-d = blame_messages.ErrorCode.APPLY_SEND_ERROR;
+errorCode = blame_messages.ErrorCode.APPLY_SEND_ERROR;
 
 break;
 }
 case 561:
 {
-d = blame_messages.ErrorCode.SUMMON_SOCIETY_TIMES_LIMIT_ERROR;
+errorCode = blame_messages.ErrorCode.SUMMON_SOCIETY_TIMES_LIMIT_ERROR;
 
 break;
 }
 case 571:
 {
-d = blame_messages.ErrorCode.NOT_FIND_SUMMON_SOCIETY;
+errorCode = blame_messages.ErrorCode.NOT_FIND_SUMMON_SOCIETY;
 
 break;
 }
 case 581:
 {
-d = blame_messages.ErrorCode.SUMMON_SOCIETY_NOT_CALL;
+errorCode = blame_messages.ErrorCode.SUMMON_SOCIETY_NOT_CALL;
 
 break;
 }
 case 601:
 {
-d = blame_messages.ErrorCode.AUTO_TEAM_MYPET_LIMIT;
+errorCode = blame_messages.ErrorCode.AUTO_TEAM_MYPET_LIMIT;
 
 break;
 }
 case 602:
 {
-d = blame_messages.ErrorCode.AUTO_TEAM_TEAMMATE_DIE;
+errorCode = blame_messages.ErrorCode.AUTO_TEAM_TEAMMATE_DIE;
 
 break;
 }
 case 603:
 {
-d = blame_messages.ErrorCode.AUTO_TEAM_DIE;
+errorCode = blame_messages.ErrorCode.AUTO_TEAM_DIE;
 
 break;
 }
 case 604:
 {
-d = blame_messages.ErrorCode.MAX_AUTO_TEAM_GROWIND;
+errorCode = blame_messages.ErrorCode.MAX_AUTO_TEAM_GROWIND;
 
 break;
 }
 case 611:
 {
-d = blame_messages.ErrorCode.UN_EXSIT_SPRITE;
+errorCode = blame_messages.ErrorCode.UN_EXSIT_SPRITE;
 
 break;
 }
 case 612:
 {
-d = blame_messages.ErrorCode.UN_HAVE_SPRITE;
+errorCode = blame_messages.ErrorCode.UN_HAVE_SPRITE;
 
 break;
 }
 case 621:
 {
-d = blame_messages.ErrorCode.ERROR_COMPOSE_NUMBER;
+errorCode = blame_messages.ErrorCode.ERROR_COMPOSE_NUMBER;
 
 break;
 }
 case 622:
 {
-d = blame_messages.ErrorCode.ERROR_ITEM_ID;
+errorCode = blame_messages.ErrorCode.ERROR_ITEM_ID;
 
 break;
 }
 case 623:
 {
-d = blame_messages.ErrorCode.GENERATE_ACTIVATE_FAIL;
+errorCode = blame_messages.ErrorCode.GENERATE_ACTIVATE_FAIL;
 
 break;
 }
 case 631:
 {
-d = blame_messages.ErrorCode.IS_MEETING;
+errorCode = blame_messages.ErrorCode.IS_MEETING;
 
 break;
 }
 case 632:
 {
-d = blame_messages.ErrorCode.TIME_SHORTAGE;
+errorCode = blame_messages.ErrorCode.TIME_SHORTAGE;
 
 break;
 }
 case 641:
 {
-d = blame_messages.ErrorCode.MAX_PUBLIC_PET;
+errorCode = blame_messages.ErrorCode.MAX_PUBLIC_PET;
 
 break;
 }
 case 642:
 {
-d = blame_messages.ErrorCode.PUBLIC_PET_FROZEN;
+errorCode = blame_messages.ErrorCode.PUBLIC_PET_FROZEN;
 
 break;
 }
 case 643:
 {
-d = blame_messages.ErrorCode.PUBLIC_PET_IN_REDEEM_STATE;
+errorCode = blame_messages.ErrorCode.PUBLIC_PET_IN_REDEEM_STATE;
 
 break;
 }
 case 651:
 {
-d = blame_messages.ErrorCode.NOT_FIND_PUBLIC_PET;
+errorCode = blame_messages.ErrorCode.NOT_FIND_PUBLIC_PET;
 
 break;
 }
 case 652:
 {
-d = blame_messages.ErrorCode.PET_IN_REDEEM_STATE_2;
+errorCode = blame_messages.ErrorCode.PET_IN_REDEEM_STATE_2;
 
 break;
 }
 case 653:
 {
-d = blame_messages.ErrorCode.PLAY_PUPPET_EXIST;
+errorCode = blame_messages.ErrorCode.PLAY_PUPPET_EXIST;
 
 break;
 }
 case 654:
 {
-d = blame_messages.ErrorCode.PUBLIC_PET_HAS_OVER_TIME;
+errorCode = blame_messages.ErrorCode.PUBLIC_PET_HAS_OVER_TIME;
 
 break;
 }
 case 661:
 {
-d = blame_messages.ErrorCode.ITEM_IN_FORBID_LIST;
+errorCode = blame_messages.ErrorCode.ITEM_IN_FORBID_LIST;
 
 break;
 }
 case 671:
 {
-d = blame_messages.ErrorCode.Is_HOT_Kid;
+errorCode = blame_messages.ErrorCode.Is_HOT_Kid;
 
 break;
 }
 case 672:
 {
-d = blame_messages.ErrorCode.MAX_Kid;
+errorCode = blame_messages.ErrorCode.MAX_Kid;
 
 break;
 }
 case 673:
 {
-d = blame_messages.ErrorCode.Time_Interval;
+errorCode = blame_messages.ErrorCode.Time_Interval;
 
 break;
 }
 case 674:
 {
-d = blame_messages.ErrorCode.LOCK_KID_ERR;
+errorCode = blame_messages.ErrorCode.LOCK_KID_ERR;
 
 break;
 }
 case 675:
 {
-d = blame_messages.ErrorCode.LOCKPlAYER_NOT_FIND;
+errorCode = blame_messages.ErrorCode.LOCKPlAYER_NOT_FIND;
 
 break;
 }
 case 676:
 {
-d = blame_messages.ErrorCode.FRIENDLYDEGREE_LOWER;
+errorCode = blame_messages.ErrorCode.FRIENDLYDEGREE_LOWER;
 
 break;
 }
 case 681:
 {
-d = blame_messages.ErrorCode.MERGE_NOT_POWER;
+errorCode = blame_messages.ErrorCode.MERGE_NOT_POWER;
 
 break;
 }
 case 682:
 {
-d = blame_messages.ErrorCode.MERGE_MONEY_LESS;
+errorCode = blame_messages.ErrorCode.MERGE_MONEY_LESS;
 
 break;
 }
 case 683:
 {
-d = blame_messages.ErrorCode.MERGE_NOT_OPEN;
+errorCode = blame_messages.ErrorCode.MERGE_NOT_OPEN;
 
 break;
 }
 case 691:
 {
-d = blame_messages.ErrorCode.CUR_STATUS_CAN_NOT_USE_YOUR_REQUEST;
+errorCode = blame_messages.ErrorCode.CUR_STATUS_CAN_NOT_USE_YOUR_REQUEST;
 
 break;
 }
 case 692:
 {
-d = blame_messages.ErrorCode.NO_IN_SKILL_TARGET_RANGE;
+errorCode = blame_messages.ErrorCode.NO_IN_SKILL_TARGET_RANGE;
 
 break;
 }
 case 701:
 {
-d = blame_messages.ErrorCode.GUILD_CONTENTTEXT_ERROR;
+errorCode = blame_messages.ErrorCode.GUILD_CONTENTTEXT_ERROR;
 
 break;
 }
 case 702:
 {
-d = blame_messages.ErrorCode.GUILD_NOTMEMBER_ERROE;
+errorCode = blame_messages.ErrorCode.GUILD_NOTMEMBER_ERROE;
 
 break;
 }
 case 703:
 {
-d = blame_messages.ErrorCode.GUILD_LITDGACT_OTHERJOIN_ERROR;
+errorCode = blame_messages.ErrorCode.GUILD_LITDGACT_OTHERJOIN_ERROR;
 
 break;
 }
 case 711:
 {
-d = blame_messages.ErrorCode.GUILD_LITDGEACT_NEEDEGG_ERROR;
+errorCode = blame_messages.ErrorCode.GUILD_LITDGEACT_NEEDEGG_ERROR;
 
 break;
 }
 case 712:
 {
-d = blame_messages.ErrorCode.GUILD_LITDGEACT_ERROR;
+errorCode = blame_messages.ErrorCode.GUILD_LITDGEACT_ERROR;
 
 break;
 }
 case 713:
 {
-d = blame_messages.ErrorCode.GUILD_LITDGEACT_ISFIGHTING_ERROR;
+errorCode = blame_messages.ErrorCode.GUILD_LITDGEACT_ISFIGHTING_ERROR;
 
 break;
 }
 case 721:
 {
-d = blame_messages.ErrorCode.GUILD_CONTRIBUTE_ITEMID_ERROR;
+errorCode = blame_messages.ErrorCode.GUILD_CONTRIBUTE_ITEMID_ERROR;
 
 break;
 }
 case 731:
 {
-d = blame_messages.ErrorCode.TMPBAG_FULL;
+errorCode = blame_messages.ErrorCode.TMPBAG_FULL;
 
 break;
 }
 case 732:
 {
-d = blame_messages.ErrorCode.CAPSULE_IS_FULL_2;
+errorCode = blame_messages.ErrorCode.CAPSULE_IS_FULL_2;
 
 break;
 }
 case 741:
 {
-d = blame_messages.ErrorCode.NOT_FIND_BORNE_PET;
+errorCode = blame_messages.ErrorCode.NOT_FIND_BORNE_PET;
 
 break;
 }
 case 742:
 {
-d = blame_messages.ErrorCode.BORNE_PET_RACE_ERROR;
+errorCode = blame_messages.ErrorCode.BORNE_PET_RACE_ERROR;
 
 break;
 }
 case 751:
 {
-d = blame_messages.ErrorCode.HORSE_RIDING;
+errorCode = blame_messages.ErrorCode.HORSE_RIDING;
 
 break;
 }
 case 752:
 {
-d = blame_messages.ErrorCode.HORSE_SPRING_BAG_FULL;
+errorCode = blame_messages.ErrorCode.HORSE_SPRING_BAG_FULL;
 
 break;
 }
 case 761:
 {
-d = blame_messages.ErrorCode.BOTTLE_BAG_FULL;
+errorCode = blame_messages.ErrorCode.BOTTLE_BAG_FULL;
 
 break;
 }
 case 762:
 {
-d = blame_messages.ErrorCode.HAVE_DRUNK;
+errorCode = blame_messages.ErrorCode.HAVE_DRUNK;
 
 break;
 }
 case 763:
 {
-d = blame_messages.ErrorCode.NO_BOTTLE;
+errorCode = blame_messages.ErrorCode.NO_BOTTLE;
 
 break;
 }
 case 771:
 {
-d = blame_messages.ErrorCode.IS_OXOCEAN;
+errorCode = blame_messages.ErrorCode.IS_OXOCEAN;
 
 break;
 }
 case 772:
 {
-d = blame_messages.ErrorCode.IS_IN_TEAM;
+errorCode = blame_messages.ErrorCode.IS_IN_TEAM;
 
 break;
 }
 case 773:
 {
-d = blame_messages.ErrorCode.IS_OPEND;
+errorCode = blame_messages.ErrorCode.IS_OPEND;
 
 break;
 }
 case 774:
 {
-d = blame_messages.ErrorCode.IS_CLOSED;
+errorCode = blame_messages.ErrorCode.IS_CLOSED;
 
 break;
 }
 case 775:
 {
-d = blame_messages.ErrorCode.UPPERTOP;
+errorCode = blame_messages.ErrorCode.UPPERTOP;
 
 break;
 }
 case 776:
 {
-d = blame_messages.ErrorCode.TIME_NOT_ENOUGH;
+errorCode = blame_messages.ErrorCode.TIME_NOT_ENOUGH;
 
 break;
 }
 case 781:
 {
-d = blame_messages.ErrorCode.QUICK_FINISH_BATTLE_LIMIT;
+errorCode = blame_messages.ErrorCode.QUICK_FINISH_BATTLE_LIMIT;
 
 break;
 }
 case 790:
 {
-d = blame_messages.ErrorCode.HORSE_NOT_NORIDE;
+errorCode = blame_messages.ErrorCode.HORSE_NOT_NORIDE;
 
 break;
 }
 case 791:
 {
-d = blame_messages.ErrorCode.HORSE_NOT_BAIKE;
+errorCode = blame_messages.ErrorCode.HORSE_NOT_BAIKE;
 
 break;
 }
 case 792:
 {
-d = blame_messages.ErrorCode.HORSE_NOT_CULTIVATE;
+errorCode = blame_messages.ErrorCode.HORSE_NOT_CULTIVATE;
 
 break;
 }
 case 800:
 {
-d = blame_messages.ErrorCode.PET_EQUIP_HOUND_USED;
+errorCode = blame_messages.ErrorCode.PET_EQUIP_HOUND_USED;
 
 break;
 }
 case 801:
 {
-d = blame_messages.ErrorCode.PET_EQUIP_UNUSED;
+errorCode = blame_messages.ErrorCode.PET_EQUIP_UNUSED;
 
 break;
 }
 case 802:
 {
-d = blame_messages.ErrorCode.TARGET_PET_EQUIP_HOUND_USED;
+errorCode = blame_messages.ErrorCode.TARGET_PET_EQUIP_HOUND_USED;
 
 break;
 }
 case 803:
 {
-d = blame_messages.ErrorCode.PET_EQUIP_NONEQUIP;
+errorCode = blame_messages.ErrorCode.PET_EQUIP_NONEQUIP;
 
 break;
 }
 case 804:
 {
-d = blame_messages.ErrorCode.PET_EQUIP_NOTJADE;
+errorCode = blame_messages.ErrorCode.PET_EQUIP_NOTJADE;
 
 break;
 }
 case 805:
 {
-d = blame_messages.ErrorCode.PET_EQUIP_USEDYING;
+errorCode = blame_messages.ErrorCode.PET_EQUIP_USEDYING;
 
 break;
 }
 case 806:
 {
-d = blame_messages.ErrorCode.PET_EQUIP_LOWLEVEL;
+errorCode = blame_messages.ErrorCode.PET_EQUIP_LOWLEVEL;
 
 break;
 }
 case 807:
 {
-d = blame_messages.ErrorCode.PET_EQUIP_NOTEXP;
+errorCode = blame_messages.ErrorCode.PET_EQUIP_NOTEXP;
 
 break;
 }
 case 808:
 {
-d = blame_messages.ErrorCode.PET_EQUIP_MAXEXP;
+errorCode = blame_messages.ErrorCode.PET_EQUIP_MAXEXP;
 
 break;
 }
 case 809:
 {
-d = blame_messages.ErrorCode.LIE_MAIN_SEQ_ERROR;
+errorCode = blame_messages.ErrorCode.LIE_MAIN_SEQ_ERROR;
 
 break;
 }
 case 810:
 {
-d = blame_messages.ErrorCode.LIE_MAIN_NOT_READY;
+errorCode = blame_messages.ErrorCode.LIE_MAIN_NOT_READY;
 
 break;
 }
@@ -1467,10 +1467,10 @@ break;
 }
 }
 
-d = d;
+errorCode = errorCode;
 // If field 1 appears more than once, each later occurrence overwrites the earlier one, so the last
 // value on the wire wins.
-a.error_code = d;
+a.error_code = errorCode;
 continue;
 }
 }
