@@ -11,7 +11,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static blame_messages.PcMoveRepl Read(blame_messages.PcMoveRepl obj, ProtoBuf.ProtoReader reader)
     {
-        blame_messages.ErrorCode tmp_error_code = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         int num;
         // ReadFieldHeader returns zero at the end of the message or sub-message, which ends the
         // loop; each pass handles exactly one field.
@@ -51,951 +51,951 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // adds a code, a new branch is needed here or replies carrying it fail to parse.
             if (num2 == 0)
             {
-                tmp_error_code = ErrorCode.None;
+                errorCode = ErrorCode.None;
             }
             else if (num2 == 1)
             {
-                tmp_error_code = ErrorCode.Requested;
+                errorCode = ErrorCode.Requested;
             }
             else if (num2 == 2)
             {
-                tmp_error_code = ErrorCode.NotExist;
+                errorCode = ErrorCode.NotExist;
             }
             else if (num2 == 3)
             {
-                tmp_error_code = ErrorCode.NotYourObject;
+                errorCode = ErrorCode.NotYourObject;
             }
             else if (num2 == 4)
             {
-                tmp_error_code = ErrorCode.AlreadyInside;
+                errorCode = ErrorCode.AlreadyInside;
             }
             else if (num2 == 5)
             {
-                tmp_error_code = ErrorCode.NotPlayerAccount;
+                errorCode = ErrorCode.NotPlayerAccount;
             }
             else if (num2 == 6)
             {
-                tmp_error_code = ErrorCode.NotLoggedin;
+                errorCode = ErrorCode.NotLoggedin;
             }
             else if (num2 == 7)
             {
-                tmp_error_code = ErrorCode.AlreadyLoggedin;
+                errorCode = ErrorCode.AlreadyLoggedin;
             }
             else if (num2 == 8)
             {
-                tmp_error_code = ErrorCode.LocalMapNotLoaded;
+                errorCode = ErrorCode.LocalMapNotLoaded;
             }
             else if (num2 == 9)
             {
-                tmp_error_code = ErrorCode.AlreadyLoaded;
+                errorCode = ErrorCode.AlreadyLoaded;
             }
             else if (num2 == 10)
             {
-                tmp_error_code = ErrorCode.GetInfoFailed;
+                errorCode = ErrorCode.GetInfoFailed;
             }
             else if (num2 == 11)
             {
-                tmp_error_code = ErrorCode.EmptyPath;
+                errorCode = ErrorCode.EmptyPath;
             }
             else if (num2 == 12)
             {
-                tmp_error_code = ErrorCode.PathUnreachable;
+                errorCode = ErrorCode.PathUnreachable;
             }
             else if (num2 == 13)
             {
-                tmp_error_code = ErrorCode.ArrivedToTarget;
+                errorCode = ErrorCode.ArrivedToTarget;
             }
             else if (num2 == 14)
             {
-                tmp_error_code = ErrorCode.OnDifferentZone;
+                errorCode = ErrorCode.OnDifferentZone;
             }
             else if (num2 == 15)
             {
-                tmp_error_code = ErrorCode.MapTypeError;
+                errorCode = ErrorCode.MapTypeError;
             }
             else if (num2 == 16)
             {
-                tmp_error_code = ErrorCode.AlreadyMyItemExistsInSlot;
+                errorCode = ErrorCode.AlreadyMyItemExistsInSlot;
             }
             else if (num2 == 17)
             {
-                tmp_error_code = ErrorCode.ItemSlotNumberIsZero;
+                errorCode = ErrorCode.ItemSlotNumberIsZero;
             }
             else if (num2 == 18)
             {
-                tmp_error_code = ErrorCode.NOPAYITEM;
+                errorCode = ErrorCode.NOPAYITEM;
             }
             else if (num2 == 19)
             {
-                tmp_error_code = ErrorCode.NotEnoughItemInSlot;
+                errorCode = ErrorCode.NotEnoughItemInSlot;
             }
             else if (num2 == 20)
             {
-                tmp_error_code = ErrorCode.DuplicatedPcRequest;
+                errorCode = ErrorCode.DuplicatedPcRequest;
             }
             else if (num2 == 21)
             {
-                tmp_error_code = ErrorCode.ReceiveSocialPartyInviteFailed;
+                errorCode = ErrorCode.ReceiveSocialPartyInviteFailed;
             }
             else if (num2 == 23)
             {
-                tmp_error_code = ErrorCode.MemberNotFound;
+                errorCode = ErrorCode.MemberNotFound;
             }
             else if (num2 == 25)
             {
-                tmp_error_code = ErrorCode.NoSkillInLearnSkillReq;
+                errorCode = ErrorCode.NoSkillInLearnSkillReq;
             }
             else if (num2 == 26)
             {
-                tmp_error_code = ErrorCode.ZeroCostSkill;
+                errorCode = ErrorCode.ZeroCostSkill;
             }
             else if (num2 == 27)
             {
-                tmp_error_code = ErrorCode.ShopPriceSetError;
+                errorCode = ErrorCode.ShopPriceSetError;
             }
             else if (num2 == 28)
             {
-                tmp_error_code = ErrorCode.ShopItemListContainsDuplicatedItemInstance;
+                errorCode = ErrorCode.ShopItemListContainsDuplicatedItemInstance;
             }
             else if (num2 == 31)
             {
-                tmp_error_code = ErrorCode.LevelMismatched;
+                errorCode = ErrorCode.LevelMismatched;
             }
             else if (num2 == 41)
             {
-                tmp_error_code = ErrorCode.QuestAlreadyStarted;
+                errorCode = ErrorCode.QuestAlreadyStarted;
             }
             else if (num2 == 42)
             {
-                tmp_error_code = ErrorCode.QuestAlreadyCompleted;
+                errorCode = ErrorCode.QuestAlreadyCompleted;
             }
             else if (num2 == 43)
             {
-                tmp_error_code = ErrorCode.NotYetCompleted;
+                errorCode = ErrorCode.NotYetCompleted;
             }
             else if (num2 == 44)
             {
-                tmp_error_code = ErrorCode.RequiredQuestNotAccepted;
+                errorCode = ErrorCode.RequiredQuestNotAccepted;
             }
             else if (num2 == 45)
             {
-                tmp_error_code = ErrorCode.RequiredQuestNotCompleted;
+                errorCode = ErrorCode.RequiredQuestNotCompleted;
             }
             else if (num2 == 46)
             {
-                tmp_error_code = ErrorCode.RequiredLevelNotReached;
+                errorCode = ErrorCode.RequiredLevelNotReached;
             }
             else if (num2 == 47)
             {
-                tmp_error_code = ErrorCode.ExceedQuestLevelLimit;
+                errorCode = ErrorCode.ExceedQuestLevelLimit;
             }
             else if (num2 == 48)
             {
-                tmp_error_code = ErrorCode.NotInParty;
+                errorCode = ErrorCode.NotInParty;
             }
             else if (num2 == 49)
             {
-                tmp_error_code = ErrorCode.CannotStartAsLeader;
+                errorCode = ErrorCode.CannotStartAsLeader;
             }
             else if (num2 == 51)
             {
-                tmp_error_code = ErrorCode.PartyAlreadyHasLeader;
+                errorCode = ErrorCode.PartyAlreadyHasLeader;
             }
             else if (num2 == 52)
             {
-                tmp_error_code = ErrorCode.PartyAlreadyJoined;
+                errorCode = ErrorCode.PartyAlreadyJoined;
             }
             else if (num2 == 53)
             {
-                tmp_error_code = ErrorCode.PartyHasTooManyMembers;
+                errorCode = ErrorCode.PartyHasTooManyMembers;
             }
             else if (num2 == 54)
             {
-                tmp_error_code = ErrorCode.PartyNotFound;
+                errorCode = ErrorCode.PartyNotFound;
             }
             else if (num2 == 61)
             {
-                tmp_error_code = ErrorCode.InvitationAlreadyOccupied;
+                errorCode = ErrorCode.InvitationAlreadyOccupied;
             }
             else if (num2 == 62)
             {
-                tmp_error_code = ErrorCode.InvitationTimeout;
+                errorCode = ErrorCode.InvitationTimeout;
             }
             else if (num2 == 64)
             {
-                tmp_error_code = ErrorCode.AlreadyInvitedPlayer;
+                errorCode = ErrorCode.AlreadyInvitedPlayer;
             }
             else if (num2 == 65)
             {
-                tmp_error_code = ErrorCode.AlreadyRequestedUser;
+                errorCode = ErrorCode.AlreadyRequestedUser;
             }
             else if (num2 == 66)
             {
-                tmp_error_code = ErrorCode.InviteRequestOverFlow;
+                errorCode = ErrorCode.InviteRequestOverFlow;
             }
             else if (num2 == 71)
             {
-                tmp_error_code = ErrorCode.AlreadyInTrade;
+                errorCode = ErrorCode.AlreadyInTrade;
             }
             else if (num2 == 72)
             {
-                tmp_error_code = ErrorCode.CannotTradeAsSelf;
+                errorCode = ErrorCode.CannotTradeAsSelf;
             }
             else if (num2 == 73)
             {
-                tmp_error_code = ErrorCode.OtherPartyRequested;
+                errorCode = ErrorCode.OtherPartyRequested;
             }
             else if (num2 == 81)
             {
-                tmp_error_code = ErrorCode.ROLEITEM_NOT_EXIST;
+                errorCode = ErrorCode.ROLEITEM_NOT_EXIST;
             }
             else if (num2 == 82)
             {
-                tmp_error_code = ErrorCode.AlreadyFriend;
+                errorCode = ErrorCode.AlreadyFriend;
             }
             else if (num2 == 83)
             {
-                tmp_error_code = ErrorCode.AlreadyHaveEnemy;
+                errorCode = ErrorCode.AlreadyHaveEnemy;
             }
             else if (num2 == 84)
             {
-                tmp_error_code = ErrorCode.AlreadyHaveMyPartner;
+                errorCode = ErrorCode.AlreadyHaveMyPartner;
             }
             else if (num2 == 85)
             {
-                tmp_error_code = ErrorCode.ExceedTheMaximumNumber;
+                errorCode = ErrorCode.ExceedTheMaximumNumber;
             }
             else if (num2 == 86)
             {
-                tmp_error_code = ErrorCode.AlreadyFriendRequested;
+                errorCode = ErrorCode.AlreadyFriendRequested;
             }
             else if (num2 == 87)
             {
-                tmp_error_code = ErrorCode.AlreadyPartnerRequested;
+                errorCode = ErrorCode.AlreadyPartnerRequested;
             }
             else if (num2 == 93)
             {
-                tmp_error_code = ErrorCode.NotYourFriendRequest;
+                errorCode = ErrorCode.NotYourFriendRequest;
             }
             else if (num2 == 101)
             {
-                tmp_error_code = ErrorCode.ROADEVENT_NOT_EXIST;
+                errorCode = ErrorCode.ROADEVENT_NOT_EXIST;
             }
             else if (num2 == 102)
             {
-                tmp_error_code = ErrorCode.TrialLimitExceeded;
+                errorCode = ErrorCode.TrialLimitExceeded;
             }
             else if (num2 == 104)
             {
-                tmp_error_code = ErrorCode.NoSuchChannel;
+                errorCode = ErrorCode.NoSuchChannel;
             }
             else if (num2 == 105)
             {
-                tmp_error_code = ErrorCode.AlreadyJoinedChannel;
+                errorCode = ErrorCode.AlreadyJoinedChannel;
             }
             else if (num2 == 106)
             {
-                tmp_error_code = ErrorCode.ExceedChannelLimit;
+                errorCode = ErrorCode.ExceedChannelLimit;
             }
             else if (num2 == 112)
             {
-                tmp_error_code = ErrorCode.NothingHasBeenDroppedToThis;
+                errorCode = ErrorCode.NothingHasBeenDroppedToThis;
             }
             else if (num2 == 113)
             {
-                tmp_error_code = ErrorCode.ItemCanNotBePickedUp;
+                errorCode = ErrorCode.ItemCanNotBePickedUp;
             }
             else if (num2 == 114)
             {
-                tmp_error_code = ErrorCode.ItemGetFailedBecauseOfUnknownProblem;
+                errorCode = ErrorCode.ItemGetFailedBecauseOfUnknownProblem;
             }
             else if (num2 == 115)
             {
-                tmp_error_code = ErrorCode.OpponentIsBusyPickingUpTheItem;
+                errorCode = ErrorCode.OpponentIsBusyPickingUpTheItem;
             }
             else if (num2 == 121)
             {
-                tmp_error_code = ErrorCode.ItemBuyFailedBecauseOfUnknownProblem;
+                errorCode = ErrorCode.ItemBuyFailedBecauseOfUnknownProblem;
             }
             else if (num2 == 122)
             {
-                tmp_error_code = ErrorCode.CanNotFindAnyShop;
+                errorCode = ErrorCode.CanNotFindAnyShop;
             }
             else if (num2 == 123)
             {
-                tmp_error_code = ErrorCode.CanNotBuyToolshopItemBecauseMyLevelIsLowerThanRequiredLevel;
+                errorCode = ErrorCode.CanNotBuyToolshopItemBecauseMyLevelIsLowerThanRequiredLevel;
             }
             else if (num2 == 131)
             {
-                tmp_error_code = ErrorCode.ItemSellFailedBecauseOfUnknownProblem;
+                errorCode = ErrorCode.ItemSellFailedBecauseOfUnknownProblem;
             }
             else if (num2 == 132)
             {
-                tmp_error_code = ErrorCode.ItemSellFailedBecauseIsInTrading;
+                errorCode = ErrorCode.ItemSellFailedBecauseIsInTrading;
             }
             else if (num2 == 133)
             {
-                tmp_error_code = ErrorCode.ItemEquippedCannotBeSold;
+                errorCode = ErrorCode.ItemEquippedCannotBeSold;
             }
             else if (num2 == 134)
             {
-                tmp_error_code = ErrorCode.UnknownPartType;
+                errorCode = ErrorCode.UnknownPartType;
             }
             else if (num2 == 141)
             {
-                tmp_error_code = ErrorCode.NoSlotForUnequipping;
+                errorCode = ErrorCode.NoSlotForUnequipping;
             }
             else if (num2 == 151)
             {
-                tmp_error_code = ErrorCode.NoHpLost;
+                errorCode = ErrorCode.NoHpLost;
             }
             else if (num2 == 152)
             {
-                tmp_error_code = ErrorCode.NoRecoverableItemIsInYourInventory;
+                errorCode = ErrorCode.NoRecoverableItemIsInYourInventory;
             }
             else if (num2 == 153)
             {
-                tmp_error_code = ErrorCode.NotEnoughHpToConsumeAnyRecoverableItem;
+                errorCode = ErrorCode.NotEnoughHpToConsumeAnyRecoverableItem;
             }
             else if (num2 == 171)
             {
-                tmp_error_code = ErrorCode.WeResponseYouFailedResponseByWhatever;
+                errorCode = ErrorCode.WeResponseYouFailedResponseByWhatever;
             }
             else if (num2 == 172)
             {
-                tmp_error_code = ErrorCode.CouldNotRespawnBecauseYourHpIsNotZeroYet;
+                errorCode = ErrorCode.CouldNotRespawnBecauseYourHpIsNotZeroYet;
             }
             else if (num2 == 173)
             {
-                tmp_error_code = ErrorCode.SYSTEM_CREATED;
+                errorCode = ErrorCode.SYSTEM_CREATED;
             }
             else if (num2 == 174)
             {
-                tmp_error_code = ErrorCode.JsonParseFailedProbablyTheCookieVersionIsDifferentToTheService;
+                errorCode = ErrorCode.JsonParseFailedProbablyTheCookieVersionIsDifferentToTheService;
             }
             else if (num2 == 181)
             {
-                tmp_error_code = ErrorCode.ItemNotFoundInOpponentInventory;
+                errorCode = ErrorCode.ItemNotFoundInOpponentInventory;
             }
             else if (num2 == 191)
             {
-                tmp_error_code = ErrorCode.MobInfoNotFoundError;
+                errorCode = ErrorCode.MobInfoNotFoundError;
             }
             else if (num2 == 192)
             {
-                tmp_error_code = ErrorCode.OwnerAlreadyChanged;
+                errorCode = ErrorCode.OwnerAlreadyChanged;
             }
             else if (num2 == 193)
             {
-                tmp_error_code = ErrorCode.AlreadyDead;
+                errorCode = ErrorCode.AlreadyDead;
             }
             else if (num2 == 194)
             {
-                tmp_error_code = ErrorCode.CanOnlyKnockdownNormalMob;
+                errorCode = ErrorCode.CanOnlyKnockdownNormalMob;
             }
             else if (num2 == 195)
             {
-                tmp_error_code = ErrorCode.NpcIsAttacked;
+                errorCode = ErrorCode.NpcIsAttacked;
             }
             else if (num2 == 196)
             {
-                tmp_error_code = ErrorCode.AttackTargetError;
+                errorCode = ErrorCode.AttackTargetError;
             }
             else if (num2 == 197)
             {
-                tmp_error_code = ErrorCode.TargetAlreadyMe;
+                errorCode = ErrorCode.TargetAlreadyMe;
             }
             else if (num2 == 201)
             {
-                tmp_error_code = ErrorCode.GateIsAlreadyActive;
+                errorCode = ErrorCode.GateIsAlreadyActive;
             }
             else if (num2 == 202)
             {
-                tmp_error_code = ErrorCode.NotEnoughMp;
+                errorCode = ErrorCode.NotEnoughMp;
             }
             else if (num2 == 203)
             {
-                tmp_error_code = ErrorCode.ShopItemPriceMismatched;
+                errorCode = ErrorCode.ShopItemPriceMismatched;
             }
             else if (num2 == 204)
             {
-                tmp_error_code = ErrorCode.ItemBase62ParseFailed;
+                errorCode = ErrorCode.ItemBase62ParseFailed;
             }
             else if (num2 == 205)
             {
-                tmp_error_code = ErrorCode.ItemNotEquipped;
+                errorCode = ErrorCode.ItemNotEquipped;
             }
             else if (num2 == 211)
             {
-                tmp_error_code = ErrorCode.MonthCardNotActivated;
+                errorCode = ErrorCode.MonthCardNotActivated;
             }
             else if (num2 == 212)
             {
-                tmp_error_code = ErrorCode.MonthCardNotPurchased;
+                errorCode = ErrorCode.MonthCardNotPurchased;
             }
             else if (num2 == 214)
             {
-                tmp_error_code = ErrorCode.MonthCardRewardNotAccepted;
+                errorCode = ErrorCode.MonthCardRewardNotAccepted;
             }
             else if (num2 == 215)
             {
-                tmp_error_code = ErrorCode.MonthCardRewardAlreadyAccepted;
+                errorCode = ErrorCode.MonthCardRewardAlreadyAccepted;
             }
             else if (num2 == 216)
             {
-                tmp_error_code = ErrorCode.MonthCardRewardDayDiscordance;
+                errorCode = ErrorCode.MonthCardRewardDayDiscordance;
             }
             else if (num2 == 221)
             {
-                tmp_error_code = ErrorCode.NotExistGatePoint;
+                errorCode = ErrorCode.NotExistGatePoint;
             }
             else if (num2 == 222)
             {
-                tmp_error_code = ErrorCode.NotExistTeleportStone;
+                errorCode = ErrorCode.NotExistTeleportStone;
             }
             else if (num2 == 223)
             {
-                tmp_error_code = ErrorCode.PlayerAlreadyTeleport;
+                errorCode = ErrorCode.PlayerAlreadyTeleport;
             }
             else if (num2 == 231)
             {
-                tmp_error_code = ErrorCode.NotBoardingStaticObject;
+                errorCode = ErrorCode.NotBoardingStaticObject;
             }
             else if (num2 == 232)
             {
-                tmp_error_code = ErrorCode.AlreadyBoarded;
+                errorCode = ErrorCode.AlreadyBoarded;
             }
             else if (num2 == 233)
             {
-                tmp_error_code = ErrorCode.AlreadyDismounted;
+                errorCode = ErrorCode.AlreadyDismounted;
             }
             else if (num2 == 234)
             {
-                tmp_error_code = ErrorCode.CannotBoardOwning;
+                errorCode = ErrorCode.CannotBoardOwning;
             }
             else if (num2 == 235)
             {
-                tmp_error_code = ErrorCode.CannotTransferByOtherMove;
+                errorCode = ErrorCode.CannotTransferByOtherMove;
             }
             else if (num2 == 241)
             {
-                tmp_error_code = ErrorCode.AlreadyArrived;
+                errorCode = ErrorCode.AlreadyArrived;
             }
             else if (num2 == 251)
             {
-                tmp_error_code = ErrorCode.NotSpawnedYet;
+                errorCode = ErrorCode.NotSpawnedYet;
             }
             else if (num2 == 261)
             {
-                tmp_error_code = ErrorCode.AccountAlreadyMapCached;
+                errorCode = ErrorCode.AccountAlreadyMapCached;
             }
             else if (num2 == 271)
             {
-                tmp_error_code = ErrorCode.InCombatLog;
+                errorCode = ErrorCode.InCombatLog;
             }
             else if (num2 == 281)
             {
-                tmp_error_code = ErrorCode.BuffIdNotFound;
+                errorCode = ErrorCode.BuffIdNotFound;
             }
             else if (num2 == 291)
             {
-                tmp_error_code = ErrorCode.PartitionNotMatched;
+                errorCode = ErrorCode.PartitionNotMatched;
             }
             else if (num2 == 301)
             {
-                tmp_error_code = ErrorCode.AlreadyRegistedServerForInteroperating;
+                errorCode = ErrorCode.AlreadyRegistedServerForInteroperating;
             }
             else if (num2 == 311)
             {
-                tmp_error_code = ErrorCode.SelectedCharacterIsNotMine;
+                errorCode = ErrorCode.SelectedCharacterIsNotMine;
             }
             else if (num2 == 321)
             {
-                tmp_error_code = ErrorCode.CashPurchaseFailed;
+                errorCode = ErrorCode.CashPurchaseFailed;
             }
             else if (num2 == 322)
             {
-                tmp_error_code = ErrorCode.CREATE_SPIRIT_FAILED;
+                errorCode = ErrorCode.CREATE_SPIRIT_FAILED;
             }
             else if (num2 == 323)
             {
-                tmp_error_code = ErrorCode.CashPurchaseDB_SaveFailed;
+                errorCode = ErrorCode.CashPurchaseDB_SaveFailed;
             }
             else if (num2 == 324)
             {
-                tmp_error_code = ErrorCode.InvalidStoreReceipt;
+                errorCode = ErrorCode.InvalidStoreReceipt;
             }
             else if (num2 == 325)
             {
-                tmp_error_code = ErrorCode.NeedGoogleIdLogin;
+                errorCode = ErrorCode.NeedGoogleIdLogin;
             }
             else if (num2 == 331)
             {
-                tmp_error_code = ErrorCode.SkillCastFailWithTargetInfo;
+                errorCode = ErrorCode.SkillCastFailWithTargetInfo;
             }
             else if (num2 == 333)
             {
-                tmp_error_code = ErrorCode.SkillCastFail_ByMpLevel;
+                errorCode = ErrorCode.SkillCastFail_ByMpLevel;
             }
             else if (num2 == 334)
             {
-                tmp_error_code = ErrorCode.SkillCastFail_ByCooldown;
+                errorCode = ErrorCode.SkillCastFail_ByCooldown;
             }
             else if (num2 == 341)
             {
-                tmp_error_code = ErrorCode.AlreadyReadyForNextRound;
+                errorCode = ErrorCode.AlreadyReadyForNextRound;
             }
             else if (num2 == 342)
             {
-                tmp_error_code = ErrorCode.ForbiddenDistanceFromTarget;
+                errorCode = ErrorCode.ForbiddenDistanceFromTarget;
             }
             else if (num2 == 351)
             {
-                tmp_error_code = ErrorCode.GmObjectTypeNotExist;
+                errorCode = ErrorCode.GmObjectTypeNotExist;
             }
             else if (num2 == 352)
             {
-                tmp_error_code = ErrorCode.GmChangeAbilityValueNotPermitted;
+                errorCode = ErrorCode.GmChangeAbilityValueNotPermitted;
             }
             else if (num2 == 353)
             {
-                tmp_error_code = ErrorCode.GmChangeLevelStatsIsNotEnough;
+                errorCode = ErrorCode.GmChangeLevelStatsIsNotEnough;
             }
             else if (num2 == 361)
             {
-                tmp_error_code = ErrorCode.EffectableNotExist;
+                errorCode = ErrorCode.EffectableNotExist;
             }
             else if (num2 == 362)
             {
-                tmp_error_code = ErrorCode.NoEffectByTableData;
+                errorCode = ErrorCode.NoEffectByTableData;
             }
             else if (num2 == 363)
             {
-                tmp_error_code = ErrorCode.GmCheatForbidden;
+                errorCode = ErrorCode.GmCheatForbidden;
             }
             else if (num2 == 364)
             {
-                tmp_error_code = ErrorCode.GmCheatMsgError;
+                errorCode = ErrorCode.GmCheatMsgError;
             }
             else if (num2 == 371)
             {
-                tmp_error_code = ErrorCode.EconomyDBFailed;
+                errorCode = ErrorCode.EconomyDBFailed;
             }
             else if (num2 == 372)
             {
-                tmp_error_code = ErrorCode.EconomySystemNotEnvolved;
+                errorCode = ErrorCode.EconomySystemNotEnvolved;
             }
             else if (num2 == 373)
             {
-                tmp_error_code = ErrorCode.EconomyNotEnoughItem;
+                errorCode = ErrorCode.EconomyNotEnoughItem;
             }
             else if (num2 == 374)
             {
-                tmp_error_code = ErrorCode.ExchangeItemNotExist;
+                errorCode = ErrorCode.ExchangeItemNotExist;
             }
             else if (num2 == 375)
             {
-                tmp_error_code = ErrorCode.GmProductOverflow;
+                errorCode = ErrorCode.GmProductOverflow;
             }
             else if (num2 == 381)
             {
-                tmp_error_code = ErrorCode.SkinSlotIsAlreadyOpened;
+                errorCode = ErrorCode.SkinSlotIsAlreadyOpened;
             }
             else if (num2 == 382)
             {
-                tmp_error_code = ErrorCode.SkinIsAlreadyInstalled;
+                errorCode = ErrorCode.SkinIsAlreadyInstalled;
             }
             else if (num2 == 391)
             {
-                tmp_error_code = ErrorCode.LocationDoesNotExist;
+                errorCode = ErrorCode.LocationDoesNotExist;
             }
             else if (num2 == 392)
             {
-                tmp_error_code = ErrorCode.AlreadyItemInBag;
+                errorCode = ErrorCode.AlreadyItemInBag;
             }
             else if (num2 == 393)
             {
-                tmp_error_code = ErrorCode.RelatedNPCDoesNotExist;
+                errorCode = ErrorCode.RelatedNPCDoesNotExist;
             }
             else if (num2 == 401)
             {
-                tmp_error_code = ErrorCode.YoullGoforfteenHour;
+                errorCode = ErrorCode.YoullGoforfteenHour;
             }
             else if (num2 == 402)
             {
-                tmp_error_code = ErrorCode.YoullGoforfiveHour;
+                errorCode = ErrorCode.YoullGoforfiveHour;
             }
             else if (num2 == 411)
             {
-                tmp_error_code = ErrorCode.RelatedQuestDoestExist;
+                errorCode = ErrorCode.RelatedQuestDoestExist;
             }
             else if (num2 == 412)
             {
-                tmp_error_code = ErrorCode.ProgressNotMaxed;
+                errorCode = ErrorCode.ProgressNotMaxed;
             }
             else if (num2 == 413)
             {
-                tmp_error_code = ErrorCode.AlreadyComplted;
+                errorCode = ErrorCode.AlreadyComplted;
             }
             else if (num2 == 461)
             {
-                tmp_error_code = ErrorCode.ChangeSkillSetInvalidSkillId;
+                errorCode = ErrorCode.ChangeSkillSetInvalidSkillId;
             }
             else if (num2 == 462)
             {
-                tmp_error_code = ErrorCode.SkillAlreadyDiscovered;
+                errorCode = ErrorCode.SkillAlreadyDiscovered;
             }
             else if (num2 == 471)
             {
-                tmp_error_code = ErrorCode.DiscoveredSkillNotFound;
+                errorCode = ErrorCode.DiscoveredSkillNotFound;
             }
             else if (num2 == 491)
             {
-                tmp_error_code = ErrorCode.RelatedSkillDoesNotExist;
+                errorCode = ErrorCode.RelatedSkillDoesNotExist;
             }
             else if (num2 == 492)
             {
-                tmp_error_code = ErrorCode.AlreadyNode;
+                errorCode = ErrorCode.AlreadyNode;
             }
             else if (num2 == 511)
             {
-                tmp_error_code = ErrorCode.DragonCoreRelatedSkillNotFound;
+                errorCode = ErrorCode.DragonCoreRelatedSkillNotFound;
             }
             else if (num2 == 512)
             {
-                tmp_error_code = ErrorCode.DragoncoreAlreadyDiscovered;
+                errorCode = ErrorCode.DragoncoreAlreadyDiscovered;
             }
             else if (num2 == 521)
             {
-                tmp_error_code = ErrorCode.DragoncoreNotFound;
+                errorCode = ErrorCode.DragoncoreNotFound;
             }
             else if (num2 == 531)
             {
-                tmp_error_code = ErrorCode.ProductNameNotExist;
+                errorCode = ErrorCode.ProductNameNotExist;
             }
             else if (num2 == 532)
             {
-                tmp_error_code = ErrorCode.PurchaseApproveRequestFailed;
+                errorCode = ErrorCode.PurchaseApproveRequestFailed;
             }
             else if (num2 == 533)
             {
-                tmp_error_code = ErrorCode.NotEnoughProductCompoEntry;
+                errorCode = ErrorCode.NotEnoughProductCompoEntry;
             }
             else if (num2 == 534)
             {
-                tmp_error_code = ErrorCode.PurchaseDBFailed;
+                errorCode = ErrorCode.PurchaseDBFailed;
             }
             else if (num2 == 541)
             {
-                tmp_error_code = ErrorCode.RankingListFailed;
+                errorCode = ErrorCode.RankingListFailed;
             }
             else if (num2 == 542)
             {
-                tmp_error_code = ErrorCode.OutOfArenaEntryTime;
+                errorCode = ErrorCode.OutOfArenaEntryTime;
             }
             else if (num2 == 551)
             {
-                tmp_error_code = ErrorCode.MembershipUnconditionalError;
+                errorCode = ErrorCode.MembershipUnconditionalError;
             }
             else if (num2 == 552)
             {
-                tmp_error_code = ErrorCode.MonthlyCardExpired;
+                errorCode = ErrorCode.MonthlyCardExpired;
             }
             else if (num2 == 553)
             {
-                tmp_error_code = ErrorCode.MembershipRewardNeedsClaim;
+                errorCode = ErrorCode.MembershipRewardNeedsClaim;
             }
             else if (num2 == 554)
             {
-                tmp_error_code = ErrorCode.AlreadyClaimed;
+                errorCode = ErrorCode.AlreadyClaimed;
             }
             else if (num2 == 555)
             {
-                tmp_error_code = ErrorCode.MembershipAlreadyReceived;
+                errorCode = ErrorCode.MembershipAlreadyReceived;
             }
             else if (num2 == 556)
             {
-                tmp_error_code = ErrorCode.MembershipRewardNotReceived;
+                errorCode = ErrorCode.MembershipRewardNotReceived;
             }
             else if (num2 == 561)
             {
-                tmp_error_code = ErrorCode.NearTalkFailed;
+                errorCode = ErrorCode.NearTalkFailed;
             }
             else if (num2 == 571)
             {
-                tmp_error_code = ErrorCode.SelfCastCedeError;
+                errorCode = ErrorCode.SelfCastCedeError;
             }
             else if (num2 == 581)
             {
-                tmp_error_code = ErrorCode.SummonNotAvail;
+                errorCode = ErrorCode.SummonNotAvail;
             }
             else if (num2 == 601)
             {
-                tmp_error_code = ErrorCode.ClanTransferFailed;
+                errorCode = ErrorCode.ClanTransferFailed;
             }
             else if (num2 == 602)
             {
-                tmp_error_code = ErrorCode.AlreadyMaxCalculatedDestribution;
+                errorCode = ErrorCode.AlreadyMaxCalculatedDestribution;
             }
             else if (num2 == 603)
             {
-                tmp_error_code = ErrorCode.InValidDistribution;
+                errorCode = ErrorCode.InValidDistribution;
             }
             else if (num2 == 604)
             {
-                tmp_error_code = ErrorCode.ClanDBLoadFailed;
+                errorCode = ErrorCode.ClanDBLoadFailed;
             }
             else if (num2 == 611)
             {
-                tmp_error_code = ErrorCode.ClanCreateRequirementFailed;
+                errorCode = ErrorCode.ClanCreateRequirementFailed;
             }
             else if (num2 == 612)
             {
-                tmp_error_code = ErrorCode.ClanMakeFailed;
+                errorCode = ErrorCode.ClanMakeFailed;
             }
             else if (num2 == 621)
             {
-                tmp_error_code = ErrorCode.RankingTimeExpiredError;
+                errorCode = ErrorCode.RankingTimeExpiredError;
             }
             else if (num2 == 622)
             {
-                tmp_error_code = ErrorCode.ClanPartyCreateRequirementFailed;
+                errorCode = ErrorCode.ClanPartyCreateRequirementFailed;
             }
             else if (num2 == 623)
             {
-                tmp_error_code = ErrorCode.ClanPartyInviteRequirementFailed;
+                errorCode = ErrorCode.ClanPartyInviteRequirementFailed;
             }
             else if (num2 == 631)
             {
-                tmp_error_code = ErrorCode.ClanBoardDeleteError;
+                errorCode = ErrorCode.ClanBoardDeleteError;
             }
             else if (num2 == 632)
             {
-                tmp_error_code = ErrorCode.ClanQuestRewardAlreadyAccepted;
+                errorCode = ErrorCode.ClanQuestRewardAlreadyAccepted;
             }
             else if (num2 == 641)
             {
-                tmp_error_code = ErrorCode.CrackEggDBException;
+                errorCode = ErrorCode.CrackEggDBException;
             }
             else if (num2 == 642)
             {
-                tmp_error_code = ErrorCode.CrackEggFailed;
+                errorCode = ErrorCode.CrackEggFailed;
             }
             else if (num2 == 643)
             {
-                tmp_error_code = ErrorCode.AlreadyFullPetSlot;
+                errorCode = ErrorCode.AlreadyFullPetSlot;
             }
             else if (num2 == 651)
             {
-                tmp_error_code = ErrorCode.AlreadyReceiveReward;
+                errorCode = ErrorCode.AlreadyReceiveReward;
             }
             else if (num2 == 652)
             {
-                tmp_error_code = ErrorCode.FirstCheckFailed;
+                errorCode = ErrorCode.FirstCheckFailed;
             }
             else if (num2 == 653)
             {
-                tmp_error_code = ErrorCode.NotAllClear;
+                errorCode = ErrorCode.NotAllClear;
             }
             else if (num2 == 654)
             {
-                tmp_error_code = ErrorCode.WrongDay;
+                errorCode = ErrorCode.WrongDay;
             }
             else if (num2 == 661)
             {
-                tmp_error_code = ErrorCode.CowReleaseFailed;
+                errorCode = ErrorCode.CowReleaseFailed;
             }
             else if (num2 == 671)
             {
-                tmp_error_code = ErrorCode.AlreadyUsedNoticeCenter;
+                errorCode = ErrorCode.AlreadyUsedNoticeCenter;
             }
             else if (num2 == 672)
             {
-                tmp_error_code = ErrorCode.AlreadyUsedPlayTime;
+                errorCode = ErrorCode.AlreadyUsedPlayTime;
             }
             else if (num2 == 673)
             {
-                tmp_error_code = ErrorCode.AlreadyUsedMonthlyCard;
+                errorCode = ErrorCode.AlreadyUsedMonthlyCard;
             }
             else if (num2 == 674)
             {
-                tmp_error_code = ErrorCode.AlreadyUsedReportBoard;
+                errorCode = ErrorCode.AlreadyUsedReportBoard;
             }
             else if (num2 == 675)
             {
-                tmp_error_code = ErrorCode.AlreadyUsedVisitHomepage;
+                errorCode = ErrorCode.AlreadyUsedVisitHomepage;
             }
             else if (num2 == 676)
             {
-                tmp_error_code = ErrorCode.AlreadyUsedRecommendFriend;
+                errorCode = ErrorCode.AlreadyUsedRecommendFriend;
             }
             else if (num2 == 681)
             {
-                tmp_error_code = ErrorCode.FriendConnectionFailed;
+                errorCode = ErrorCode.FriendConnectionFailed;
             }
             else if (num2 == 682)
             {
-                tmp_error_code = ErrorCode.AlreadyRewarded;
+                errorCode = ErrorCode.AlreadyRewarded;
             }
             else if (num2 == 683)
             {
-                tmp_error_code = ErrorCode.InvalidAppStoreSession;
+                errorCode = ErrorCode.InvalidAppStoreSession;
             }
             else if (num2 == 691)
             {
-                tmp_error_code = ErrorCode.GetInfoTypeProgressFailed;
+                errorCode = ErrorCode.GetInfoTypeProgressFailed;
             }
             else if (num2 == 692)
             {
-                tmp_error_code = ErrorCode.AttendDayNotOver;
+                errorCode = ErrorCode.AttendDayNotOver;
             }
             else if (num2 == 701)
             {
-                tmp_error_code = ErrorCode.PetInfoFindFail;
+                errorCode = ErrorCode.PetInfoFindFail;
             }
             else if (num2 == 702)
             {
-                tmp_error_code = ErrorCode.PetInfoOccupied;
+                errorCode = ErrorCode.PetInfoOccupied;
             }
             else if (num2 == 703)
             {
-                tmp_error_code = ErrorCode.PetDulpicate;
+                errorCode = ErrorCode.PetDulpicate;
             }
             else if (num2 == 711)
             {
-                tmp_error_code = ErrorCode.SupplementNotSupplemented;
+                errorCode = ErrorCode.SupplementNotSupplemented;
             }
             else if (num2 == 712)
             {
-                tmp_error_code = ErrorCode.SupplementAlreadyEnoughItem;
+                errorCode = ErrorCode.SupplementAlreadyEnoughItem;
             }
             else if (num2 == 713)
             {
-                tmp_error_code = ErrorCode.SupplementNotEnoughPrice;
+                errorCode = ErrorCode.SupplementNotEnoughPrice;
             }
             else if (num2 == 721)
             {
-                tmp_error_code = ErrorCode.CowsAlreadyChanged;
+                errorCode = ErrorCode.CowsAlreadyChanged;
             }
             else if (num2 == 731)
             {
-                tmp_error_code = ErrorCode.InvalidGreatSuccessValue;
+                errorCode = ErrorCode.InvalidGreatSuccessValue;
             }
             else if (num2 == 732)
             {
-                tmp_error_code = ErrorCode.InvalidUpgradeLevel;
+                errorCode = ErrorCode.InvalidUpgradeLevel;
             }
             else if (num2 == 741)
             {
-                tmp_error_code = ErrorCode.TutorialAvatarNotExist;
+                errorCode = ErrorCode.TutorialAvatarNotExist;
             }
             else if (num2 == 742)
             {
-                tmp_error_code = ErrorCode.NotTestPC;
+                errorCode = ErrorCode.NotTestPC;
             }
             else if (num2 == 751)
             {
-                tmp_error_code = ErrorCode.InvestShippedAlready;
+                errorCode = ErrorCode.InvestShippedAlready;
             }
             else if (num2 == 752)
             {
-                tmp_error_code = ErrorCode.InvestIsNotValid;
+                errorCode = ErrorCode.InvestIsNotValid;
             }
             else if (num2 == 761)
             {
-                tmp_error_code = ErrorCode.InvalidHorseSkillSlotIndex;
+                errorCode = ErrorCode.InvalidHorseSkillSlotIndex;
             }
             else if (num2 == 762)
             {
-                tmp_error_code = ErrorCode.InvalidHorseSkillStoneCount;
+                errorCode = ErrorCode.InvalidHorseSkillStoneCount;
             }
             else if (num2 == 763)
             {
-                tmp_error_code = ErrorCode.SameHorseSkillType;
+                errorCode = ErrorCode.SameHorseSkillType;
             }
             else if (num2 == 771)
             {
-                tmp_error_code = ErrorCode.NotActiveBeautyShop;
+                errorCode = ErrorCode.NotActiveBeautyShop;
             }
             else if (num2 == 772)
             {
-                tmp_error_code = ErrorCode.NotEnoughBeautyShopItem;
+                errorCode = ErrorCode.NotEnoughBeautyShopItem;
             }
             else if (num2 == 773)
             {
-                tmp_error_code = ErrorCode.NotModifiedRow;
+                errorCode = ErrorCode.NotModifiedRow;
             }
             else if (num2 == 774)
             {
-                tmp_error_code = ErrorCode.TooShortNickname;
+                errorCode = ErrorCode.TooShortNickname;
             }
             else if (num2 == 775)
             {
-                tmp_error_code = ErrorCode.ContainProhibitedChar;
+                errorCode = ErrorCode.ContainProhibitedChar;
             }
             else if (num2 == 776)
             {
-                tmp_error_code = ErrorCode.NicknameDuplicated;
+                errorCode = ErrorCode.NicknameDuplicated;
             }
             else if (num2 == 781)
             {
-                tmp_error_code = ErrorCode.CanNotUseSkillByLackSP;
+                errorCode = ErrorCode.CanNotUseSkillByLackSP;
             }
             else if (num2 == 790)
             {
-                tmp_error_code = ErrorCode.SpSlotAlreadyActive;
+                errorCode = ErrorCode.SpSlotAlreadyActive;
             }
             else if (num2 == 791)
             {
-                tmp_error_code = ErrorCode.InventorySpSlotNotEnoughCount;
+                errorCode = ErrorCode.InventorySpSlotNotEnoughCount;
             }
             else if (num2 == 792)
             {
-                tmp_error_code = ErrorCode.SpSlotCountIsZeroOverInTheory;
+                errorCode = ErrorCode.SpSlotCountIsZeroOverInTheory;
             }
             else if (num2 == 800)
             {
-                tmp_error_code = ErrorCode.CannotExecuteGambling;
+                errorCode = ErrorCode.CannotExecuteGambling;
             }
             else if (num2 == 801)
             {
-                tmp_error_code = ErrorCode.InvalidOptionType;
+                errorCode = ErrorCode.InvalidOptionType;
             }
             else if (num2 == 802)
             {
-                tmp_error_code = ErrorCode.OptionsOptionsCanNotBeSetAtTheSameTime;
+                errorCode = ErrorCode.OptionsOptionsCanNotBeSetAtTheSameTime;
             }
             else if (num2 == 803)
             {
-                tmp_error_code = ErrorCode.OptionsOptionsCanNotBeResetAtTheSameTime;
+                errorCode = ErrorCode.OptionsOptionsCanNotBeResetAtTheSameTime;
             }
             else if (num2 == 804)
             {
-                tmp_error_code = ErrorCode.CounterAlreadyExhausted;
+                errorCode = ErrorCode.CounterAlreadyExhausted;
             }
             else if (num2 == 805)
             {
-                tmp_error_code = ErrorCode.LockAlreadyBeenActivated;
+                errorCode = ErrorCode.LockAlreadyBeenActivated;
             }
             else if (num2 == 806)
             {
-                tmp_error_code = ErrorCode.LockAlreadyBeenDeactivated;
+                errorCode = ErrorCode.LockAlreadyBeenDeactivated;
             }
             else if (num2 == 807)
             {
-                tmp_error_code = ErrorCode.YouHaveNotReachedToLockOpeningCondition;
+                errorCode = ErrorCode.YouHaveNotReachedToLockOpeningCondition;
             }
             else if (num2 == 808)
             {
-                tmp_error_code = ErrorCode.LotteryFailedByNoAvailableSlput;
+                errorCode = ErrorCode.LotteryFailedByNoAvailableSlput;
             }
             else if (num2 == 809)
             {
-                tmp_error_code = ErrorCode.SelectableSlutItemAmountIsNotEnough;
+                errorCode = ErrorCode.SelectableSlutItemAmountIsNotEnough;
             }
             else if (num2 == 810)
             {
-                tmp_error_code = ErrorCode.ChoosenPickupItemSlutIsOnPicked;
+                errorCode = ErrorCode.ChoosenPickupItemSlutIsOnPicked;
             }
             else
             {
@@ -1006,7 +1006,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             }
             // If field 1 occurs more than once, each assignment overwrites the previous one, so
             // the last occurrence in the stream wins.
-            obj.error_code = tmp_error_code;
+            obj.error_code = errorCode;
         }
         // Reached when the stream had no fields at all. A new instance is still created and
         // registered here, so callers always get a non-null object whose error_code stays at its
