@@ -777,7 +777,7 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
             // Any unknown fields kept from an earlier parse are written last, after fields 1 to 3.
             // The cast needs NpcControllerRepl to implement IExtensible; otherwise it throws
             // InvalidCastException at this point.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
 
         private static blame_messages.NpcControllerRepl Read(blame_messages.NpcControllerRepl a, global::ProtoBuf.ProtoReader b){
@@ -814,7 +814,7 @@ public sealed partial class AlvoTra: global::ProtoBuf.Meta.TypeModel {
                         } while (b.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
-                        b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                        b.AppendExtensionData(a);
                         break;
                 }
             }

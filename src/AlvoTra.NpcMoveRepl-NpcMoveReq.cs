@@ -18,7 +18,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 				{
 					// The instance is created lazily and registered with the reader so that object
 					// tracking sees it before any field is stored on it.
-					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::blame_messages.NpcMoveRepl()), source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.NpcMoveRepl(), source);
 				}
 				int num2 = source.ReadInt32();
 				switch (num2)
@@ -69,18 +69,18 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 			{
 				if ((object)instance == null)
 				{
-					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::blame_messages.NpcMoveRepl()), source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.NpcMoveRepl(), source);
 				}
 				// Unknown fields are kept as extension data instead of being skipped, and Write
 				// sends them back out unchanged.
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				source.AppendExtensionData(instance);
 			}
 		}
 		// An empty message still yields a fresh object, so callers never get null back for a valid
 		// zero-length reply.
 		if ((object)instance == null)
 		{
-			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::blame_messages.NpcMoveRepl()), source);
+			global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.NpcMoveRepl(), source);
 		}
 		return instance;
 	}
@@ -104,7 +104,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 			// The token must be handed to EndSubItem after the nested Write, so that the length
 			// prefix of the embedded Vec3 gets filled in.
-			token = global::ProtoBuf.ProtoWriter.StartSubItem((object)end_pos, dest);
+			token = global::ProtoBuf.ProtoWriter.StartSubItem(end_pos, dest);
 			Write(end_pos, dest);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
@@ -112,7 +112,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		if ((object)current_pos != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-			token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current_pos, dest);
+			token = global::ProtoBuf.ProtoWriter.StartSubItem(current_pos, dest);
 			Write(current_pos, dest);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
@@ -128,11 +128,11 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		if ((object)direction != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-			token = global::ProtoBuf.ProtoWriter.StartSubItem((object)direction, dest);
+			token = global::ProtoBuf.ProtoWriter.StartSubItem(direction, dest);
 			Write(direction, dest);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		// This is written last, so any retained unknown fields follow the known ones on the wire.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 }

@@ -86,11 +86,11 @@ public sealed partial class AlvoTra : TypeModel {
                 ProtoWriter.WriteInt32((int)errorCode, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, (object)errorCode);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
         // Extension data is appended last, after field 1, so any unknown fields kept on the object
         // come after the known field in the output.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

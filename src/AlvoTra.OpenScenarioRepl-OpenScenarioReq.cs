@@ -20,18 +20,18 @@ private static blame_messages.OpenScenarioRepl Read(blame_messages.OpenScenarioR
 					blame_messages.OpenScenarioRepl created = new blame_messages.OpenScenarioRepl();
 					// The new instance is registered with the reader before any field is stored,
 					// keeping object references within this read consistent.
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				// Unknown field numbers are kept as extension data rather than dropped, so they
 				// survive a later write of the same message.
-				reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 				continue;
 			}
 			if (message == null)
 			{
 				blame_messages.OpenScenarioRepl created = new blame_messages.OpenScenarioRepl();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				message = created;
 			}
 			List<blame_messages.ScenarioInfo> scenarios = message.scenarios;
@@ -60,7 +60,7 @@ private static blame_messages.OpenScenarioRepl Read(blame_messages.OpenScenarioR
 			if (message == null)
 			{
 				blame_messages.OpenScenarioRepl created = new blame_messages.OpenScenarioRepl();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				message = created;
 			}
 			int value = reader.ReadInt32();
@@ -111,7 +111,7 @@ private static blame_messages.OpenScenarioRepl Read(blame_messages.OpenScenarioR
 	if (message == null)
 	{
 		blame_messages.OpenScenarioRepl created = new blame_messages.OpenScenarioRepl();
-		ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
 		message = created;
 	}
 	return message;
@@ -130,7 +130,7 @@ private static void Write(blame_messages.OpenScenarioReq message, ProtoBuf.Proto
 	// wire as field 1.
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt64(scenarioId, writer);
-	ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+	ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	return;
 }
 
@@ -146,16 +146,16 @@ private static blame_messages.OpenScenarioReq Read(blame_messages.OpenScenarioRe
 			if (message == null)
 			{
 				blame_messages.OpenScenarioReq created = new blame_messages.OpenScenarioReq();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				message = created;
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+			reader.AppendExtensionData(message);
 			continue;
 		}
 		if (message == null)
 		{
 			blame_messages.OpenScenarioReq created = new blame_messages.OpenScenarioReq();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		long scenarioId = reader.ReadInt64();
@@ -164,7 +164,7 @@ private static blame_messages.OpenScenarioReq Read(blame_messages.OpenScenarioRe
 	if (message == null)
 	{
 		blame_messages.OpenScenarioReq created = new blame_messages.OpenScenarioReq();
-		ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+		ProtoBuf.ProtoReader.NoteObject(created, reader);
 		message = created;
 	}
 	return message;

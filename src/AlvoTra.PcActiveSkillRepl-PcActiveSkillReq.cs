@@ -821,9 +821,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // Only the exact PcActiveSkillReq type may be written here. A derived instance is rejected
         // rather than written as its base, because this writer knows only the base fields and
         // would silently drop any fields the subtype adds.
-        if (((object)value).GetType() != typeof(blame_messages.PcActiveSkillReq))
+        if (value.GetType() != typeof(blame_messages.PcActiveSkillReq))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PcActiveSkillReq), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PcActiveSkillReq), value.GetType());
         }
 
         // object_id is written even when it is zero; no default value is skipped. Header example:

@@ -33,19 +33,19 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         blame_messages.PcActiveSkillReq pcActiveSkillReq = new blame_messages.PcActiveSkillReq();
                         // NoteObject registers the new object with the reader before any field is
                         // read into it, so references inside this message can resolve to it.
-                        ProtoBuf.ProtoReader.NoteObject((object) pcActiveSkillReq, source);
+                        ProtoBuf.ProtoReader.NoteObject(pcActiveSkillReq, source);
                         instance = pcActiveSkillReq;
                       }
                       // Unrecognised field numbers are kept as extension data instead of being
                       // dropped, so they survive a round trip.
-                      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                      source.AppendExtensionData(instance);
                     }
                     else
                     {
                       if (instance == null)
                       {
                         blame_messages.PcActiveSkillReq pcActiveSkillReq = new blame_messages.PcActiveSkillReq();
-                        ProtoBuf.ProtoReader.NoteObject((object) pcActiveSkillReq, source);
+                        ProtoBuf.ProtoReader.NoteObject(pcActiveSkillReq, source);
                         instance = pcActiveSkillReq;
                       }
                       // The existing area is passed in so a partial Vec3 merges into it rather
@@ -65,7 +65,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                       blame_messages.PcActiveSkillReq pcActiveSkillReq = new blame_messages.PcActiveSkillReq();
-                      ProtoBuf.ProtoReader.NoteObject((object) pcActiveSkillReq, source);
+                      ProtoBuf.ProtoReader.NoteObject(pcActiveSkillReq, source);
                       instance = pcActiveSkillReq;
                     }
                     long num1 = source.ReadInt64();
@@ -77,7 +77,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                   if (instance == null)
                   {
                     blame_messages.PcActiveSkillReq pcActiveSkillReq = new blame_messages.PcActiveSkillReq();
-                    ProtoBuf.ProtoReader.NoteObject((object) pcActiveSkillReq, source);
+                    ProtoBuf.ProtoReader.NoteObject(pcActiveSkillReq, source);
                     instance = pcActiveSkillReq;
                   }
                   // The boolean goes through an int only as an intermediate; any nonzero value
@@ -91,7 +91,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                   blame_messages.PcActiveSkillReq pcActiveSkillReq = new blame_messages.PcActiveSkillReq();
-                  ProtoBuf.ProtoReader.NoteObject((object) pcActiveSkillReq, source);
+                  ProtoBuf.ProtoReader.NoteObject(pcActiveSkillReq, source);
                   instance = pcActiveSkillReq;
                 }
                 // Same merge rule as area: new_pos is read into the existing value and replaced
@@ -110,7 +110,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 blame_messages.PcActiveSkillReq pcActiveSkillReq = new blame_messages.PcActiveSkillReq();
-                ProtoBuf.ProtoReader.NoteObject((object) pcActiveSkillReq, source);
+                ProtoBuf.ProtoReader.NoteObject(pcActiveSkillReq, source);
                 instance = pcActiveSkillReq;
               }
               // Same merge rule for pos.
@@ -128,7 +128,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               blame_messages.PcActiveSkillReq pcActiveSkillReq = new blame_messages.PcActiveSkillReq();
-              ProtoBuf.ProtoReader.NoteObject((object) pcActiveSkillReq, source);
+              ProtoBuf.ProtoReader.NoteObject(pcActiveSkillReq, source);
               instance = pcActiveSkillReq;
             }
             // Targets are appended to any list already on the instance, so repeated messages or
@@ -156,7 +156,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             blame_messages.PcActiveSkillReq pcActiveSkillReq = new blame_messages.PcActiveSkillReq();
-            ProtoBuf.ProtoReader.NoteObject((object) pcActiveSkillReq, source);
+            ProtoBuf.ProtoReader.NoteObject(pcActiveSkillReq, source);
             instance = pcActiveSkillReq;
           }
           long num1 = source.ReadInt64();
@@ -168,7 +168,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           blame_messages.PcActiveSkillReq pcActiveSkillReq = new blame_messages.PcActiveSkillReq();
-          ProtoBuf.ProtoReader.NoteObject((object) pcActiveSkillReq, source);
+          ProtoBuf.ProtoReader.NoteObject(pcActiveSkillReq, source);
           instance = pcActiveSkillReq;
         }
         long num1 = source.ReadInt64();
@@ -179,7 +179,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       blame_messages.PcActiveSkillReq pcActiveSkillReq = new blame_messages.PcActiveSkillReq();
-      ProtoBuf.ProtoReader.NoteObject((object) pcActiveSkillReq, source);
+      ProtoBuf.ProtoReader.NoteObject(pcActiveSkillReq, source);
       instance = pcActiveSkillReq;
     }
     return instance;

@@ -17,7 +17,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
     // Only the exact type is accepted. A subclass would carry members this method never writes, so
     // it is rejected instead of being silently cut down to error_code. This also means obj must
     // not be null; GetType on null throws before anything is written.
-    if (((object)obj).GetType() != typeof(blame_messages.PcAttackRepl)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PcAttackRepl), ((object)obj).GetType());
+    if (obj.GetType() != typeof(blame_messages.PcAttackRepl)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PcAttackRepl), obj.GetType());
     {
       // The field is read once into a local so that the switch and the exception in the default
       // branch both see the same value.

@@ -25,9 +25,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 	{
 		// Only the exact type passes; a subclass instance is rejected instead of being written
 		// with this layout.
-		if ((object)((object)message).GetType() != (object)typeof(blame_messages.PcMoveRepl))
+		if ((object)message.GetType() != (object)typeof(blame_messages.PcMoveRepl))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PcMoveRepl), ((object)message).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PcMoveRepl), message.GetType());
 		}
 		blame_messages.ErrorCode errorCode = message.error_code;
 		// The field header is written before the value is checked, so on an unknown code the
@@ -40,10 +40,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+			ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
 		}
 		// Extension data goes after field 1, so it is written only once the code has been
 		// accepted.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 }

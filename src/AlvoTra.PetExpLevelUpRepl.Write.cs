@@ -16,7 +16,7 @@ using blame_messages;
             // Exact type match is required, not assignability. A derived instance would carry
             // members this hand-written field list knows nothing about, so it is rejected rather
             // than silently written short.
-            if(((object)obj).GetType()!=typeof(blame_messages.PetExpLevelUpRepl)) {
+            if(obj.GetType()!=typeof(blame_messages.PetExpLevelUpRepl)) {
                 // Uses obj.GetType() again because the first check is a cast to object. A null obj
                 // would already have failed at the GetType call above, so this method assumes a
                 // non-null message.
@@ -760,7 +760,7 @@ using blame_messages;
                 // throws from the writer here. Nothing past this point is written, so the reply
                 // never reaches the wire with an unmapped code.
                 default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 break;
             }
             // Pet entries go out in list order as repeated field 2, one length-delimited
@@ -784,7 +784,7 @@ using blame_messages;
                     // this order. The writer relies on that pairing to fill in the length of the
                     // nested pet message. The object passed in lets the writer track the instance
                     // while it is open.
-                    ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem((object)petinfo, writer);
+                    ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(petinfo, writer);
                     // Calls the PetInfo overload of Write in this serializer, which writes the
                     // pet's own fields inside the open sub-item.
                     AlvoTra.Write(petinfo, writer);
@@ -794,7 +794,7 @@ using blame_messages;
             // Extension data is appended after all known fields. Any fields received but not
             // understood by this model are written back out, so they survive a read-then-write
             // round trip. The cast requires PetExpLevelUpRepl to implement IExtensible.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -755,7 +755,7 @@ public sealed partial class AlvoTra : TypeModel
         // Any ErrorCode value without a case ends up here, including an integer cast to the enum
         // that names no member. It throws instead of writing a guessed number, so an unknown code
         // never reaches the peer as a different, valid code.
-        ProtoWriter.ThrowEnumException(writer, (object) errorCode);
+        ProtoWriter.ThrowEnumException(writer, errorCode);
         break;
     }
     // The property is read once into a local, so the null test and the write below use the same
@@ -771,7 +771,7 @@ public sealed partial class AlvoTra : TypeModel
       // StartSubItem and EndSubItem must stay paired around the nested write. The token is what
       // lets EndSubItem fill in the length prefix of the PetInfo bytes. Writing anything else for
       // this object between the two calls would be counted inside the nested message.
-      SubItemToken token = ProtoWriter.StartSubItem((object) petinfo, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(petinfo, writer);
       // This calls the PetInfo overload of Write in the same serializer, which writes the nested
       // fields into the sub-item opened just above.
       AlvoTra.Write(petinfo, writer);
@@ -780,6 +780,6 @@ public sealed partial class AlvoTra : TypeModel
     // Extension data is appended after the known fields, so fields this type does not declare, if
     // kept on the object when it was read, are sent on again instead of being dropped. Field order
     // does not matter to the reader. Writing these last keeps fields 1 and 2 first on the wire.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 }

@@ -1027,6 +1027,6 @@ public sealed partial class AlvoTra : TypeModel {
         // Unknown fields that were kept from an earlier deserialisation are written back after the
         // known fields. This lets a message that passes through this code keep data from a newer
         // schema. The cast relies on PlayerLevelUpRepl implementing IExtensible.
-        ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

@@ -74,7 +74,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.PurchaseGoldBoxRepl(), reader);
           // Unknown fields are kept as extension data so that writing the message again carries
           // them along.
-          reader.AppendExtensionData((ProtoBuf.IExtensible) message);
+          reader.AppendExtensionData(message);
           continue;
       }
     }
@@ -86,8 +86,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is serialized here; a subclass would lose its extra members, so it is
     // rejected.
-    if (((object) message).GetType() != typeof (blame_messages.PurchaseGoldBoxReq))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (blame_messages.PurchaseGoldBoxReq), ((object) message).GetType());
+    if (message.GetType() != typeof (blame_messages.PurchaseGoldBoxReq))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (blame_messages.PurchaseGoldBoxReq), message.GetType());
     long shop_code = message.shop_code;
     // Both request fields are written unconditionally, so zero values still go on the wire.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -96,7 +96,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     // total_gold is a double and goes out as Fixed64, an 8-byte field, not a varint.
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed64, writer);
     ProtoBuf.ProtoWriter.WriteDouble(total_gold, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
   }
   private static blame_messages.PurchaseGoldBoxReq Read(blame_messages.PurchaseGoldBoxReq message, ProtoBuf.ProtoReader reader)
   {
@@ -122,7 +122,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         default:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new blame_messages.PurchaseGoldBoxReq(), reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible) message);
+          reader.AppendExtensionData(message);
           continue;
       }
     }

@@ -11,7 +11,7 @@ public sealed partial class AlvoTra : TypeModel
     /// than written with this type's field layout.
     /// </summary>
     private static void Write(blame_messages.PurchaseGoldBoxRepl a, ProtoWriter b)
-    {    if(((object) a).GetType() != typeof(blame_messages.PurchaseGoldBoxRepl)) ThrowUnexpectedSubtype(typeof(blame_messages.PurchaseGoldBoxRepl), ((object) a).GetType());
+    {    if(a.GetType() != typeof(blame_messages.PurchaseGoldBoxRepl)) ThrowUnexpectedSubtype(typeof(blame_messages.PurchaseGoldBoxRepl), a.GetType());
         blame_messages.ErrorCode errorCode = a.error_code;
         // The field 1 header is written before the value check, so an unknown code throws with a
         // header already in the writer's output.
@@ -76,10 +76,10 @@ public sealed partial class AlvoTra : TypeModel
             case 790: case 791: case 792:
             case 800: case 801: case 802: case 803: case 804: case 805:
             case 806: case 807: case 808: case 809: case 810:
-                ProtoWriter.WriteInt32((Int32)errorCode, (ProtoWriter) b); break;
+                ProtoWriter.WriteInt32((Int32)errorCode, b); break;
             // An unlisted value, including any cast from an integer, fails the whole message
             // instead of being sent as a number the reader may not know.
-            default: ProtoWriter.ThrowEnumException(b, (object)errorCode); break;
+            default: ProtoWriter.ThrowEnumException(b, errorCode); break;
         }
         // Cash is written only when flagged as specified, so a real zero balance still goes out
         // when the flag is set, and an unset value is left out entirely.
@@ -98,7 +98,7 @@ public sealed partial class AlvoTra : TypeModel
         }
         // Unknown fields kept from an earlier read go out after the known fields, so they survive
         // a read-and-write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)(object) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     #endregion

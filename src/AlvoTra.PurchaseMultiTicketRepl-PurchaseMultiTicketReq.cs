@@ -795,7 +795,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // Unknown fields are stored on the instance as extension data instead of being
                     // skipped. This lets them be written back out unchanged. The cast requires the
                     // type to implement IExtensible, and it fails at run time if it does not.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -842,12 +842,12 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 // Any MultiMode value outside 0 to 3 is rejected. This includes values produced by
                 // casting an arbitrary int to the enum. Adding a member to MultiMode requires a
                 // new case above, or requests using it will fail to serialize.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
         // Extension fields kept from an earlier read are written last. A request that was read
         // with unknown fields therefore writes them back out, after the mode field.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
 

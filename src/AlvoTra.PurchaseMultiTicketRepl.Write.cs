@@ -20,7 +20,7 @@ public sealed partial class AlvoTra : TypeModel
             // The stored error_code is cast to ErrorCode, so the switch below can compare it with
             // the known members. The cast itself never fails; range checking happens only through
             // the switch.
-            blame_messages.ErrorCode errorCode = (blame_messages.ErrorCode)obj.error_code;
+            blame_messages.ErrorCode errorCode = obj.error_code;
             // The field header goes out before the value is checked. When the default branch
             // throws, field 1's header is already in dest, so whatever dest holds at that point is
             // not a complete message and must be discarded, not sent.
@@ -798,6 +798,6 @@ public sealed partial class AlvoTra : TypeModel
         // implement IExtensible; otherwise it throws InvalidCastException at run time. Unknown
         // fields kept from an earlier read are written back out here, so they survive a round
         // trip.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

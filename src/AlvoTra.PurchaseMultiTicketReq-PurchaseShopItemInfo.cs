@@ -53,7 +53,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				}
 				// Unrecognized field numbers are kept on the message, so they can be written back
 				// later without loss.
-				source.AppendExtensionData((ProtoBuf.IExtensible)value);
+				source.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -90,7 +90,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(flag2, dest);
 		// Extension data goes last, after fields 1 to 3, so preserved unknown fields round-trip.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 
 	private static blame_messages.PurchaseShopItemInfo Read(blame_messages.PurchaseShopItemInfo value, ProtoBuf.ProtoReader source)
@@ -143,7 +143,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					blame_messages.PurchaseShopItemInfo purchaseShopItemInfo = (blame_messages.PurchaseShopItemInfo)(value = new blame_messages.PurchaseShopItemInfo());
 					ProtoBuf.ProtoReader.NoteObject(purchaseShopItemInfo, source);
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)value);
+				source.AppendExtensionData(value);
 				break;
 			}
 		}

@@ -498,8 +498,8 @@ public sealed partial class AlvoTra : TypeModel
     /// </summary>
     private static void Write(blame_messages.PurchaseSkillPointReq type, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)type).GetType() != typeof(blame_messages.PurchaseSkillPointReq))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PurchaseSkillPointReq), ((object)type).GetType());
+        if (type.GetType() != typeof(blame_messages.PurchaseSkillPointReq))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PurchaseSkillPointReq), type.GetType());
         // Field 1 is always written, even when the value is zero, so a reader always receives an
         // explicit count; for example a count of 5 goes out as header byte 0x08 followed by varint
         // 0x05.

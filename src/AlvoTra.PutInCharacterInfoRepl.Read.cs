@@ -16,7 +16,7 @@ public sealed partial class AlvoTra : TypeModel {
             // The object is created lazily and registered with NoteObject before any field is
             // stored, so the reader can track it as the current object. The same guard repeats in
             // every branch because any field may arrive first.
-            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject((object)(created = new blame_messages.PutInCharacterInfoRepl()), source); instance = created; }
+            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.PutInCharacterInfoRepl(), source); instance = created; }
             int raw_error_code = source.ReadInt32();
             // Only the listed codes are accepted. The list has gaps (22, 24 and 29 are absent, for
             // example), so a new ErrorCode member must also be added here or it will be rejected.
@@ -67,7 +67,7 @@ public sealed partial class AlvoTra : TypeModel {
             continue;
         }
         if (num == 2) {
-            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject((object)(created = new blame_messages.PutInCharacterInfoRepl()), source); instance = created; }
+            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.PutInCharacterInfoRepl(), source); instance = created; }
             long current_stage;
             current_stage = source.ReadInt64();
             
@@ -79,7 +79,7 @@ public sealed partial class AlvoTra : TypeModel {
             continue;
         }
         if (num == 3) {
-            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject((object)(created = new blame_messages.PutInCharacterInfoRepl()), source); instance = created; }
+            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.PutInCharacterInfoRepl(), source); instance = created; }
             long max_stage;
             max_stage = source.ReadInt64();
             
@@ -90,16 +90,16 @@ public sealed partial class AlvoTra : TypeModel {
             continue;
         }
         {
-            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject((object)(created = new blame_messages.PutInCharacterInfoRepl()), source); instance = created; }
+            if (instance == null) { blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.PutInCharacterInfoRepl(), source); instance = created; }
         }
         // An unrecognised field number is kept as extension data instead of being skipped, so it
         // survives a re-serialize. This requires the type to implement IExtensible, or the cast
         // fails.
-        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+        source.AppendExtensionData(instance);
     }
     if (instance == null)
     {
-            blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject((object)(created = new blame_messages.PutInCharacterInfoRepl()), source); instance = created;
+            blame_messages.PutInCharacterInfoRepl created; ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.PutInCharacterInfoRepl(), source); instance = created;
     }
     return instance;
 }

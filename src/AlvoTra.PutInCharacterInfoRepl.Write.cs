@@ -793,6 +793,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // a message that is read and then rewritten keeps the fields this type does not model. The
         // cast requires the type to implement IExtensible. Without it, this line throws
         // InvalidCastException after fields 1 to 3 have already been written.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 }

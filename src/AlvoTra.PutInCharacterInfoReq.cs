@@ -19,29 +19,29 @@ public sealed partial class AlvoTra : TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Varint encoding of a signed 64-bit value: 300 takes 2 bytes, while any negative value
 		// such as -1 takes 10 bytes, because no zigzag is applied.
-		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		longValue = obj.character_level;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		longValue = obj.character_exp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		longValue = obj.stageSelectNum;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		longValue = obj.rebirthtimes;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		longValue = obj.skillpoint_1;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		longValue = obj.skillpoint_2;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		// Doubles use Fixed64, always 8 bytes whatever the value.
 		double doubleValue = obj.gold;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed64, writer);
-		ProtoBuf.ProtoWriter.WriteDouble((double)doubleValue, writer);
+		ProtoBuf.ProtoWriter.WriteDouble(doubleValue, writer);
 		// A null list and an empty list both write nothing, so a reader cannot tell them apart.
 		if (obj.skills != null) {
 			System.Collections.Generic.List<blame_messages.SkillInfo>.Enumerator enumerator = obj.skills.GetEnumerator();
@@ -84,67 +84,67 @@ public sealed partial class AlvoTra : TypeModel {
 		if (obj.tutorial_typeSpecified) {
 			longValue = obj.tutorial_type;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		}
 		if (obj.tutorial_stepSpecified) {
 			longValue = obj.tutorial_step;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		}
 		if (obj.tutorial_is_completeSpecified) {
 			bool boolValue = obj.tutorial_is_complete;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteBoolean((bool)boolValue, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(boolValue, writer);
 		}
 		// Field 15 is written after the optional tutorial fields; field order on the wire does not
 		// matter to the reader, which dispatches on field number.
 		longValue = obj.savedversion;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		if (obj.pi_max_floorSpecified) {
 			longValue = obj.pi_max_floor;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		}
 		if (obj.pi_max_rebirthtimesSpecified) {
 			longValue = obj.pi_max_rebirthtimes;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		}
 		if (obj.pi_playtimeSpecified) {
 			doubleValue = obj.pi_playtime;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Fixed64, writer);
-			ProtoBuf.ProtoWriter.WriteDouble((double)doubleValue, writer);
+			ProtoBuf.ProtoWriter.WriteDouble(doubleValue, writer);
 		}
 		if (obj.pi_total_playtimeSpecified) {
 			doubleValue = obj.pi_total_playtime;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Fixed64, writer);
-			ProtoBuf.ProtoWriter.WriteDouble((double)doubleValue, writer);
+			ProtoBuf.ProtoWriter.WriteDouble(doubleValue, writer);
 		}
 		if (obj.pi_killmonsterSpecified) {
 			longValue = obj.pi_killmonster;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		}
 		if (obj.pi_total_killmonsterSpecified) {
 			longValue = obj.pi_total_killmonster;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		}
 		if (obj.pi_gaingoldSpecified) {
 			doubleValue = obj.pi_gaingold;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Fixed64, writer);
-			ProtoBuf.ProtoWriter.WriteDouble((double)doubleValue, writer);
+			ProtoBuf.ProtoWriter.WriteDouble(doubleValue, writer);
 		}
 		if (obj.pi_max_gaingoldSpecified) {
 			doubleValue = obj.pi_max_gaingold;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Fixed64, writer);
-			ProtoBuf.ProtoWriter.WriteDouble((double)doubleValue, writer);
+			ProtoBuf.ProtoWriter.WriteDouble(doubleValue, writer);
 		}
 		if (obj.pvp_attack_powerSpecified) {
 			longValue = obj.pvp_attack_power;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64((long)longValue, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(longValue, writer);
 		}
 		// Re-emits any unknown fields captured by the default case in Read, so data from fields
 		// this code does not know survives a read-then-write round trip.

@@ -293,6 +293,6 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // Extension data comes after field 1, so unknown fields kept from an earlier read go out
         // again. The explicit cast needs the type to implement IExtensible; otherwise it throws
         // InvalidCastException at run time, after field 1 has been written.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

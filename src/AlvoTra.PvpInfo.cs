@@ -4,41 +4,41 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted; a subtype would lose its own fields because this writer
         // knows only the six base fields, so the library's subtype error is raised instead.
-        if ((object)((object)obj).GetType() != (object)typeof(global::blame_messages.PvpInfo))
+        if ((object)obj.GetType() != (object)typeof(global::blame_messages.PvpInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.PvpInfo), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.PvpInfo), obj.GetType());
         }
         // Fields 1 to 4 are written on every call, even when zero, so a reader always sees them;
         // only 5 and 6 depend on their Specified flags.
-        long pvpstreak = (long)obj.pvpstreak;
+        long pvpstreak = obj.pvpstreak;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(pvpstreak, writer);
-        long pvp_winstack_point = (long)obj.pvp_winstack_point;
+        long pvp_winstack_point = obj.pvp_winstack_point;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(pvp_winstack_point, writer);
-        long pvp_wincount = (long)obj.pvp_wincount;
+        long pvp_wincount = obj.pvp_wincount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(pvp_wincount, writer);
-        long pvp_losecount = (long)obj.pvp_losecount;
+        long pvp_losecount = obj.pvp_losecount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(pvp_losecount, writer);
         // The Specified flag, not the value, decides presence: a rank of zero with the flag set is
         // still written, and a nonzero rank with the flag clear is dropped.
         if (obj.pvp_myrankSpecified)
         {
-            long pvp_myrank = (long)obj.pvp_myrank;
+            long pvp_myrank = obj.pvp_myrank;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(pvp_myrank, writer);
         }
         if (obj.pvp_myscoreSpecified)
         {
-            long pvp_myscore = (long)obj.pvp_myscore;
+            long pvp_myscore = obj.pvp_myscore;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(pvp_myscore, writer);
         }
         // Unknown fields kept by Read are written back after the known ones, so a round trip
         // preserves data this type does not model.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::blame_messages.PvpInfo Read(global::blame_messages.PvpInfo obj, ProtoBuf.ProtoReader reader)
     {
@@ -56,7 +56,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::blame_messages.PvpInfo pvpInfo = new global::blame_messages.PvpInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)pvpInfo, reader);
+                    ProtoBuf.ProtoReader.NoteObject(pvpInfo, reader);
                     obj = pvpInfo;
                 }
                 long pvpstreak = reader.ReadInt64();
@@ -68,7 +68,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::blame_messages.PvpInfo pvpInfo = new global::blame_messages.PvpInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)pvpInfo, reader);
+                    ProtoBuf.ProtoReader.NoteObject(pvpInfo, reader);
                     obj = pvpInfo;
                 }
                 long pvp_winstack_point = reader.ReadInt64();
@@ -80,7 +80,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::blame_messages.PvpInfo pvpInfo = new global::blame_messages.PvpInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)pvpInfo, reader);
+                    ProtoBuf.ProtoReader.NoteObject(pvpInfo, reader);
                     obj = pvpInfo;
                 }
                 long pvp_wincount = reader.ReadInt64();
@@ -92,7 +92,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::blame_messages.PvpInfo pvpInfo = new global::blame_messages.PvpInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)pvpInfo, reader);
+                    ProtoBuf.ProtoReader.NoteObject(pvpInfo, reader);
                     obj = pvpInfo;
                 }
                 long pvp_losecount = reader.ReadInt64();
@@ -104,7 +104,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::blame_messages.PvpInfo pvpInfo = new global::blame_messages.PvpInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)pvpInfo, reader);
+                    ProtoBuf.ProtoReader.NoteObject(pvpInfo, reader);
                     obj = pvpInfo;
                 }
                 long pvp_myrank = reader.ReadInt64();
@@ -119,7 +119,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::blame_messages.PvpInfo pvpInfo = new global::blame_messages.PvpInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)pvpInfo, reader);
+                    ProtoBuf.ProtoReader.NoteObject(pvpInfo, reader);
                     obj = pvpInfo;
                 }
                 long pvp_myscore = reader.ReadInt64();
@@ -132,12 +132,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::blame_messages.PvpInfo pvpInfo = new global::blame_messages.PvpInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)pvpInfo, reader);
+                    ProtoBuf.ProtoReader.NoteObject(pvpInfo, reader);
                     obj = pvpInfo;
                 }
                 // Unrecognised field numbers are stored as extension data rather than skipped, so
                 // they survive re-serialisation.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)(object)obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
             }
@@ -147,7 +147,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             global::blame_messages.PvpInfo pvpInfo = new global::blame_messages.PvpInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)pvpInfo, reader);
+            ProtoBuf.ProtoReader.NoteObject(pvpInfo, reader);
             obj = pvpInfo;
         }
         return obj;

@@ -332,7 +332,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // store instead of being skipped. This keeps them available to be written back out
             // unchanged. It requires PvpInfoRepl to implement IExtensible, and the cast throws if
             // it does not.
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
         }
       }
@@ -357,7 +357,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::blame_messages.PvpInfoReq), message.GetType());
       // Writes back every field that was captured by AppendExtensionData during Read. This lets a
       // request that was received and then forwarded pass through with its content intact.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static global::blame_messages.PvpInfoReq Read(global::blame_messages.PvpInfoReq message, global::ProtoBuf.ProtoReader reader)
@@ -370,7 +370,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // to that same instance.
         if (message == null)
           global::ProtoBuf.ProtoReader.NoteObject(message = new global::blame_messages.PvpInfoReq(), reader);
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+        reader.AppendExtensionData(message);
       }
       // A zero-length request still returns a new empty PvpInfoReq and never null. Having no
       // fields is the normal case for this message.
