@@ -38,10 +38,9 @@ private static blame_messages.NpcAttackReq Read(blame_messages.NpcAttackReq inst
 			// leaves pos unchanged.
 			Vec3 vec = AlvoTra.Read(pos, source);
 			ProtoReader.EndSubItem(token, source);
-			Vec3 vec2 = vec;
-			if (vec2 != null)
+			if (vec != null)
 			{
-				instance.pos = vec2;
+				instance.pos = vec;
 			}
 			break;
 		}
@@ -59,12 +58,11 @@ private static blame_messages.NpcAttackReq Read(blame_messages.NpcAttackReq inst
 			// next header only when its field number matches.
 			do
 			{
-				List<AffectedTargetInfo> list = targets;
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				// Each target is read as a new object, never merged into an existing entry.
 				AffectedTargetInfo item = AlvoTra.Read((AffectedTargetInfo)null, source);
 				ProtoReader.EndSubItem(token, source);
-				list.Add(item);
+				targets.Add(item);
 			}
 			while (source.TryReadFieldHeader(fieldNumber));
 			break;
@@ -99,10 +97,9 @@ private static blame_messages.NpcAttackReq Read(blame_messages.NpcAttackReq inst
 			SubItemToken token2 = ProtoReader.StartSubItem(source);
 			Vec3 vec3 = AlvoTra.Read(new_pos, source);
 			ProtoReader.EndSubItem(token2, source);
-			Vec3 vec4 = vec3;
-			if (vec4 != null)
+			if (vec3 != null)
 			{
-				instance.new_pos = vec4;
+				instance.new_pos = vec3;
 			}
 			break;
 		}

@@ -45,14 +45,13 @@ private static blame_messages.OpenScenarioRepl Read(blame_messages.OpenScenarioR
 			// scenarios appearing later in the stream are read again here.
 			do
 			{
-				List<blame_messages.ScenarioInfo> target = scenarios;
 				// StartSubItem and EndSubItem must stay paired. The token bounds the nested
 				// ScenarioInfo so its reader stops at the entry's length and cannot run into the
 				// next field.
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				blame_messages.ScenarioInfo scenario = Read((blame_messages.ScenarioInfo)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				target.Add(scenario);
+				scenarios.Add(scenario);
 			} while (reader.TryReadFieldHeader(fieldNumber));
 		}
 		else

@@ -54,10 +54,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                       ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                       blame_messages.Vec3 vec3 = AlvoTra.Read(area, source);
                       ProtoBuf.ProtoReader.EndSubItem(token, source);
-                      blame_messages.Vec3 instance1 = vec3;
                       // A null result leaves the current area untouched.
-                      if (instance1 != null)
-                        instance.area = instance1;
+                      if (vec3 != null)
+                        instance.area = vec3;
                     }
                   }
                   else
@@ -100,9 +99,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                 blame_messages.Vec3 vec3 = AlvoTra.Read(newPos, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                blame_messages.Vec3 instance1 = vec3;
-                if (instance1 != null)
-                  instance.new_pos = instance1;
+                if (vec3 != null)
+                  instance.new_pos = vec3;
               }
             }
             else
@@ -118,9 +116,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
               blame_messages.Vec3 vec3 = AlvoTra.Read(pos, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              blame_messages.Vec3 instance1 = vec3;
-              if (instance1 != null)
-                instance.pos = instance1;
+              if (vec3 != null)
+                instance.pos = vec3;
             }
           }
           else
@@ -141,12 +138,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             int fieldNumber = source.FieldNumber;
             do
             {
-              System.Collections.Generic.List<blame_messages.AffectedTargetInfo> list = affectedTargets;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each target is read into a fresh object, never merged with an earlier entry.
               blame_messages.AffectedTargetInfo affectedTargetInfo = AlvoTra.Read((blame_messages.AffectedTargetInfo) null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              list.Add(affectedTargetInfo);
+              affectedTargets.Add(affectedTargetInfo);
             }
             while (source.TryReadFieldHeader(fieldNumber));
           }

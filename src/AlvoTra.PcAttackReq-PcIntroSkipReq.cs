@@ -29,9 +29,8 @@ public sealed partial class AlvoTra : TypeModel {
 				// starting fresh.
 				blame_messages.Vec3 read = Read(current, source);
 				ProtoReader.EndSubItem(token, source);
-				blame_messages.Vec3 result = read;
-				if (result != null)
-					obj.pos = result;
+				if (read != null)
+					obj.pos = read;
 				continue;
 			} else if (num == 3) {
 				if (obj == null) {
@@ -45,13 +44,12 @@ public sealed partial class AlvoTra : TypeModel {
 				// cleared, so existing items stay.
 				int fieldNumber = source.FieldNumber;
 				do {
-					List<blame_messages.AffectedTargetInfo> list = targets;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Each target is always read as a new object, since list items are never
 					// merged.
 					blame_messages.AffectedTargetInfo item = Read((blame_messages.AffectedTargetInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list.Add(item);
+					targets.Add(item);
 				} while (source.TryReadFieldHeader(fieldNumber));
 				continue;
 			} else if (num == 4) {
@@ -77,9 +75,8 @@ public sealed partial class AlvoTra : TypeModel {
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				blame_messages.Vec3 read = Read(current, source);
 				ProtoReader.EndSubItem(token, source);
-				blame_messages.Vec3 result = read;
-				if (result != null)
-					obj.new_pos = result;
+				if (read != null)
+					obj.new_pos = read;
 				continue;
 			} else if (num == 7) {
 				if (obj == null) {

@@ -781,12 +781,11 @@ public sealed partial class AlvoTra : TypeModel
 				SubItemToken subItemToken = ProtoReader.StartSubItem(funProtoReader);
 				blame_messages.PetInfo petInfo = Read(currentValue, funProtoReader);
 				ProtoReader.EndSubItem(subItemToken, funProtoReader);
-				blame_messages.PetInfo petInfo2 = petInfo;
 				// The nested reader result replaces petinfo only when it is non-null, so an
 				// existing petinfo is never cleared by this field.
-				if (petInfo2 != null)
+				if (petInfo != null)
 				{
-					FunInstance.petinfo = petInfo2;
+					FunInstance.petinfo = petInfo;
 				}
 				break;
 			}
@@ -881,11 +880,10 @@ public sealed partial class AlvoTra : TypeModel
 		int num;
 		while ((num = funProtoReader.ReadFieldHeader()) > 0)
 		{
-			int num2 = num;
 			// Field numbers other than 1 and 2 fall through to the extension-data branch.
-			if (num2 != 1)
+			if (num != 1)
 			{
-				if (num2 == 2)
+				if (num == 2)
 				{
 					if (FunInstance == null)
 					{

@@ -763,7 +763,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 							break;
 					}
 		
-				errorCode = errorCode;
 													// This assignment is reached only after the switch
 													// has set errorCode from a listed case, because the
 													// default branch throws first.
@@ -789,11 +788,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			global::blame_messages.PetInfo newpetinfo = Read(oldpetinfo, source);
 			global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
 
-					global::blame_messages.PetInfo pv9 = (global::blame_messages.PetInfo)newpetinfo;
 													// The existing petinfo is replaced only when the
 													// nested read returns an object, so a null result
 													// leaves the previous value in place.
-													if(pv9 != null) instance.petinfo = pv9;
+													if(newpetinfo != null) instance.petinfo = newpetinfo;
 				continue;
 				}
 			}
@@ -881,8 +879,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			global::blame_messages.PetInfo newpetinfo = Read(oldpetinfo, source);
 			global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
 
-					global::blame_messages.PetInfo pv9 = (global::blame_messages.PetInfo)newpetinfo;
-													if(pv9 != null) instance.petinfo = pv9;
+													if(newpetinfo != null) instance.petinfo = newpetinfo;
 				continue;
 				}
 			}

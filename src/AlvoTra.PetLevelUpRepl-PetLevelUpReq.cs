@@ -75,10 +75,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 // object instead of replacing it.
                 blame_messages.PetInfo readPets=Read(existingPets,reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                blame_messages.PetInfo pets=readPets;
                 // The existing mypets is kept when the nested read hands back null.
-                if (((object)(pets))!=null) {
-                    message.mypets=pets;
+                if (((object)(readPets))!=null) {
+                    message.mypets=readPets;
                 }
                 break;
             }
@@ -166,9 +165,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 // As in the reply, a repeated field 1 merges into the pet that is already there.
                 blame_messages.PetInfo readPets=Read(existingPets,reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                blame_messages.PetInfo pets=readPets;
-                if (((object)(pets))!=null) {
-                    message.mypets=pets;
+                if (((object)(readPets))!=null) {
+                    message.mypets=readPets;
                 }
                 break;
             }

@@ -2,7 +2,6 @@ using System;
 using blame_messages;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
-using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.ComponentModel;

@@ -460,12 +460,11 @@ public sealed partial class AlvoTra : TypeModel
                     // reader out of step with the outer message and the next header is read from
                     // the wrong place.
                     ProtoBuf.ProtoReader.EndSubItem(walletToken, source);
-                    blame_messages.WalletInfo valuewallet = newWallet;
                     // The nested Read always returns an instance, so this guard only matters if
                     // that changes; a null result keeps the previous wallet instead of clearing
                     // it.
-                    if (valuewallet != null)
-                        instance.wallet = valuewallet;
+                    if (newWallet != null)
+                        instance.wallet = newWallet;
                     continue;
                 default:
                     if (instance == null)

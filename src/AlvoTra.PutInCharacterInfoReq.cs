@@ -217,7 +217,6 @@ public sealed partial class AlvoTra : TypeModel {
 				if (skills == null) skills = new System.Collections.Generic.List<blame_messages.SkillInfo>();
 				int num = reader.FieldNumber;
 				do {
-					System.Collections.Generic.List<blame_messages.SkillInfo> _skills = skills;
 					blame_messages.SkillInfo newItem = null;
 					// The StartSubItem/EndSubItem pair bounds the nested read to the element's
 					// length prefix. EndSubItem checks that the nested read stopped exactly at
@@ -225,7 +224,7 @@ public sealed partial class AlvoTra : TypeModel {
 					ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
 					blame_messages.SkillInfo skill = Read(newItem, reader);
 					ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-					_skills.Add(skill);
+					skills.Add(skill);
 				} while (reader.TryReadFieldHeader(num));
 				break;
 			}
@@ -235,12 +234,11 @@ public sealed partial class AlvoTra : TypeModel {
 				if (missions == null) missions = new System.Collections.Generic.List<blame_messages.MissionInfo>();
 				int num0 = reader.FieldNumber;
 				do {
-					System.Collections.Generic.List<blame_messages.MissionInfo> _missions = missions;
 					blame_messages.MissionInfo newItem1 = null;
 					ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoReader.StartSubItem(reader);
 					blame_messages.MissionInfo mission = Read(newItem1, reader);
 					ProtoBuf.ProtoReader.EndSubItem(subToken0, reader);
-					_missions.Add(mission);
+					missions.Add(mission);
 				} while (reader.TryReadFieldHeader(num0));
 				break;
 			}
@@ -250,12 +248,11 @@ public sealed partial class AlvoTra : TypeModel {
 				if (potions == null) potions = new System.Collections.Generic.List<blame_messages.PotionInfo>();
 				int num1 = reader.FieldNumber;
 				do {
-					System.Collections.Generic.List<blame_messages.PotionInfo> _potions = potions;
 					blame_messages.PotionInfo newItem3 = null;
 					ProtoBuf.SubItemToken subToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
 					blame_messages.PotionInfo potion = Read(newItem3, reader);
 					ProtoBuf.ProtoReader.EndSubItem(subToken1, reader);
-					_potions.Add(potion);
+					potions.Add(potion);
 				} while (reader.TryReadFieldHeader(num1));
 				break;
 			}

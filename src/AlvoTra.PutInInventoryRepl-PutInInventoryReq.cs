@@ -1366,7 +1366,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<blame_messages.ClintItemDBInfo> target = list;
                         // StartSubItem reads the length prefix of the embedded ClintItemDBInfo and
                         // limits the reader to those bytes. EndSubItem must pair with it so the
                         // reader resumes exactly after the item. Skipping either call
@@ -1379,7 +1378,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // Items are appended, so reading into a message that already holds entries
                         // extends the list rather than replacing it. Repeated field-2 runs
                         // separated by other fields also accumulate.
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     break;

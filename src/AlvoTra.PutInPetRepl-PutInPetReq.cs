@@ -1467,7 +1467,6 @@ break;
 }
 }
 
-errorCode = errorCode;
 // If field 1 appears more than once, each later occurrence overwrites the earlier one, so the last
 // value on the wire wins.
 a.error_code = errorCode;
@@ -1513,17 +1512,16 @@ System.Collections.Generic.List<blame_messages.PetInfo> mypets = a.mypets;
 if (mypets == null) {
 }
 else {
-System.Collections.Generic.List<blame_messages.PetInfo> pets = mypets; {
 // Each pet is its own length-prefixed field-2 entry (header byte 0x12), not a packed block.
 // StartSubItem and EndSubItem reserve and then patch the length prefix around the nested PetInfo
 // body.
-foreach (blame_messages.PetInfo pet in pets) {
+foreach (blame_messages.PetInfo pet in mypets) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pet, b);
 Write(pet, b);
 ProtoBuf.ProtoWriter.EndSubItem(token, b);
 }
-}}
+}
 // total_gold is always written, even when it is 0. It takes a 1-byte header (0x19) plus 8
 // little-endian bytes, so 9 bytes in all.
 double totalGold = a.total_gold;
@@ -1571,13 +1569,12 @@ mypets = new System.Collections.Generic.List<blame_messages.PetInfo>();
 // loop.
 int fieldNumber = b.FieldNumber;
 do {
-System.Collections.Generic.List<blame_messages.PetInfo> list = mypets;
 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
 // A null is passed so that each entry is read into a newly created PetInfo rather than a shared
 // one.
 blame_messages.PetInfo pet = Read((blame_messages.PetInfo)null, b);
 ProtoBuf.ProtoReader.EndSubItem(token, b);
-list.Add(pet);
+mypets.Add(pet);
 } while (b.TryReadFieldHeader(fieldNumber));
 continue;
 }

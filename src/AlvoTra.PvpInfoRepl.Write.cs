@@ -17,12 +17,11 @@ public sealed partial class AlvoTra : TypeModel
 		}
 		// error_code has no Specified flag, so it is always emitted, even when it is
 		// ErrorCode.none and the written value is 0.
-		blame_messages.ErrorCode errorCode = message.error_code;
+		blame_messages.ErrorCode code = message.error_code;
 		// The header is written before the value is known to be mappable, so an unmapped code
 		// fails after the header is already in the writer's output. For example, field 1 with the
 		// Variant wire type gives the tag byte (1 << 3) | 0 = 0x08.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		blame_messages.ErrorCode code = errorCode;
 		// Each ErrorCode member is mapped to an explicit wire number, and the numbers are not
 		// contiguous (22, 24, 29, 30 and others are never written). A new member needs its own
 		// branch with the number the receiving schema expects; without one, it reaches the throw
