@@ -97,9 +97,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				// Each scenario is length-delimited; the token ties the nested record to its
 				// length prefix, so StartSubItem and EndSubItem must stay paired around the nested
 				// write.
-				var tok = ProtoBuf.ProtoWriter.StartSubItem(child, dest);
+				var token = ProtoBuf.ProtoWriter.StartSubItem(child, dest);
 				Write(child, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// Unknown fields kept from an earlier read are written back last.

@@ -829,14 +829,14 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // object_id is written even when it is zero; no default value is skipped. Header example:
         // (1 << 3) | 0 = 0x08. An object_id of 5 then encodes as the two bytes 08 05. A negative
         // Int64 written as a varint always takes 10 bytes.
-        long num = value.object_id;
+        long objectId = value.object_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(objectId, dest);
         // skill_code is written unconditionally as a varint, just like object_id. Its header byte
         // is (2 << 3) | 0 = 0x10.
-        long num2 = value.skill_code;
+        long skillCode = value.skill_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(skillCode, dest);
         // The list itself is not copied. Elements are written in the list's enumeration order,
         // which becomes their order on the wire.
         System.Collections.Generic.List<blame_messages.AffectedTargetInfo> targets = value.affected_targets;
@@ -892,14 +892,14 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 
         // isdamage is always sent, even when it is false. The header is (6 << 3) | 0 = 0x30. A
         // true value then encodes as 30 01, and false as 30 00.
-        bool flag = value.isdamage;
+        bool isdamage = value.isdamage;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(isdamage, dest);
         // normal_attack_type is always written as an Int64 varint, including when it is zero. Its
         // header byte is (7 << 3) | 0 = 0x38.
-        long num3 = value.normal_attack_type;
+        long normalAttackType = value.normal_attack_type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(normalAttackType, dest);
         Vec3 area = value.area;
         // area is optional. A null area omits field 8. Header example: (8 << 3) | 2 = 66 = 0x42.
         if (area != null)

@@ -323,11 +323,11 @@ public sealed partial class AlvoTra : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PcAttackReq), obj.GetType());
         }
-        long value = obj.object_id;
+        long object_id = obj.object_id;
         // object_id is written unconditionally. A receiver therefore always sees field 1, and a
         // zero id goes on the wire explicitly.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(value, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(object_id, writer);
         // A null pos omits field 2 entirely. This differs from sending an empty Vec3, which would
         // still emit a zero-length field.
         blame_messages.Vec3 pos = obj.pos;
@@ -361,12 +361,12 @@ public sealed partial class AlvoTra : TypeModel
         }
         // normal_attack_type and special_attack_type are always written as int64 varints. Negative
         // values take the full ten-byte varint encoding.
-        long value2 = obj.normal_attack_type;
+        long normal_attack_type = obj.normal_attack_type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(value2, writer);
-        long value3 = obj.special_attack_type;
+        ProtoBuf.ProtoWriter.WriteInt64(normal_attack_type, writer);
+        long special_attack_type = obj.special_attack_type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(value3, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(special_attack_type, writer);
         // new_pos follows the same null rule as pos, so a null value means field 6 is absent.
         blame_messages.Vec3 new_pos = obj.new_pos;
         if (new_pos != null)
@@ -376,9 +376,9 @@ public sealed partial class AlvoTra : TypeModel
             Write(new_pos, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
         }
-        long value4 = obj.skill_code;
+        long skill_code = obj.skill_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(value4, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(skill_code, writer);
         // Extension data collected when this object was read is written back after the known
         // fields, preserving fields this code does not model.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
