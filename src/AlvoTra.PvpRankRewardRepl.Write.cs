@@ -12,11 +12,11 @@ public sealed partial class AlvoTra : TypeModel {
 		if (a.GetType() != typeof(blame_messages.PvpRankRewardRepl)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.PvpRankRewardRepl), a.GetType());
 		}
-		blame_messages.ErrorCode erc = a.error_code;
+		blame_messages.ErrorCode errorCode = a.error_code;
 		// The field header is written before the value is validated, so an unknown code throws
 		// after the header is already in the writer.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		int code = (int)erc;
+		int code = (int)errorCode;
 		// Only the listed numeric codes are written; the list has gaps (22, 24, 29 and more), so a
 		// value missing from it fails even if the enum defines it.
 		switch (code) {
@@ -86,7 +86,7 @@ public sealed partial class AlvoTra : TypeModel {
 		default:
 			// Any code outside the list, including values cast into the enum from plain integers,
 			// throws rather than being sent.
-			ProtoWriter.ThrowEnumException(b, erc);
+			ProtoWriter.ThrowEnumException(b, errorCode);
 			break;
 		}
 		// Appended last so unknown fields kept from an earlier read follow the known field.

@@ -147,8 +147,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message4, b);
 					a = message4;
 				}
-				long value2 = b.ReadInt64();
-				a.attack_power = value2;
+				long attack_power = b.ReadInt64();
+				a.attack_power = attack_power;
 				break;
 			case 5:
 				if (a == null)
@@ -157,8 +157,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message5, b);
 					a = message5;
 				}
-				long value3 = b.ReadInt64();
-				a.max_floor = value3;
+				long max_floor = b.ReadInt64();
+				a.max_floor = max_floor;
 				break;
 			case 6:
 				if (a == null)
@@ -316,8 +316,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message2, b);
 					a = message2;
 				}
-				long value2 = b.ReadInt64();
-				a.damage = value2;
+				long damage = b.ReadInt64();
+				a.damage = damage;
 				break;
 			case 3:
 				if (a == null)
@@ -326,8 +326,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message3, b);
 					a = message3;
 				}
-				long value3 = b.ReadInt64();
-				a.rank = value3;
+				long rank = b.ReadInt64();
+				a.rank = rank;
 				break;
 			default:
 				if (a == null)
@@ -430,8 +430,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message3, b);
 					a = message3;
 				}
-				long value2 = b.ReadInt64();
-				a.floor = value2;
+				long floor = b.ReadInt64();
+				a.floor = floor;
 				break;
 			case 4:
 				if (a == null)
@@ -440,10 +440,10 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message4, b);
 					a = message4;
 				}
-				string text2 = b.ReadString();
-				if (text2 != null)
+				string grade_name = b.ReadString();
+				if (grade_name != null)
 				{
-					a.grade_name = text2;
+					a.grade_name = grade_name;
 				}
 				break;
 			case 5:
@@ -453,8 +453,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message5, b);
 					a = message5;
 				}
-				long value3 = b.ReadInt64();
-				a.grade_number = value3;
+				long grade_number = b.ReadInt64();
+				a.grade_number = grade_number;
 				break;
 			case 6:
 				if (a == null)
@@ -463,8 +463,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message6, b);
 					a = message6;
 				}
-				long value4 = b.ReadInt64();
-				a.up_rankers_count = value4;
+				long up_rankers_count = b.ReadInt64();
+				a.up_rankers_count = up_rankers_count;
 				break;
 			case 7:
 				if (a == null)
@@ -473,8 +473,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message7, b);
 					a = message7;
 				}
-				long value5 = b.ReadInt64();
-				a.total_rankers_count = value5;
+				long total_rankers_count = b.ReadInt64();
+				a.total_rankers_count = total_rankers_count;
 				break;
 			default:
 				if (a == null)
@@ -554,8 +554,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message2, b);
 					a = message2;
 				}
-				long value2 = b.ReadInt64();
-				a.people_num = value2;
+				long people_num = b.ReadInt64();
+				a.people_num = people_num;
 				break;
 			case 3:
 				if (a == null)
@@ -564,8 +564,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message3, b);
 					a = message3;
 				}
-				double value3 = b.ReadDouble();
-				a.rank_rate = value3;
+				double rank_rate = b.ReadDouble();
+				a.rank_rate = rank_rate;
 				break;
 			case 4:
 				if (a == null)
@@ -574,8 +574,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message4, b);
 					a = message4;
 				}
-				long value4 = b.ReadInt64();
-				a.floor_area_min = value4;
+				long floor_area_min = b.ReadInt64();
+				a.floor_area_min = floor_area_min;
 				break;
 			case 5:
 				if (a == null)
@@ -584,8 +584,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message5, b);
 					a = message5;
 				}
-				long value5 = b.ReadInt64();
-				a.floor_area_max = value5;
+				long floor_area_max = b.ReadInt64();
+				a.floor_area_max = floor_area_max;
 				break;
 			default:
 				if (a == null)
@@ -672,8 +672,8 @@ public sealed partial class AlvoTra : TypeModel
 					ProtoReader.NoteObject(message3, b);
 					a = message3;
 				}
-				long value2 = b.ReadInt64();
-				a.score = value2;
+				long score = b.ReadInt64();
+				a.score = score;
 				break;
 			default:
 				if (a == null)

@@ -5,11 +5,11 @@ public sealed partial class AlvoTra : TypeModel
 {
   private static blame_messages.RankingListReq Read(blame_messages.RankingListReq instance, ProtoBuf.ProtoReader source)
   {
-    blame_messages.RankType v = default(blame_messages.RankType);
-    int key;
-    while ((key = source.ReadFieldHeader()) > 0)
+    blame_messages.RankType rtype = default(blame_messages.RankType);
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      switch (key)
+      switch (fieldNumber)
       {
         case 1:
           if (((object) instance) == null)
@@ -23,16 +23,16 @@ public sealed partial class AlvoTra : TypeModel
           switch (raw)
           {
             case 1:
-              v = blame_messages.RankType._00_USE_AS_STARTING_NO;
+              rtype = blame_messages.RankType._00_USE_AS_STARTING_NO;
               break;
             case 99:
-              v = blame_messages.RankType._XX_USE_AS_LASTONE_NO;
+              rtype = blame_messages.RankType._XX_USE_AS_LASTONE_NO;
               break;
             default:
               source.ThrowEnumException(typeof (blame_messages.RankType), raw);
               break;
           }
-          instance.rtype = v;
+          instance.rtype = rtype;
           continue;
         default:
           if (((object) instance) == null)
@@ -76,20 +76,20 @@ public sealed partial class AlvoTra : TypeModel
 
   private static blame_messages.RankType Read(blame_messages.RankType nil, ProtoBuf.ProtoReader source)
   {
-    blame_messages.RankType obj = default(blame_messages.RankType);
+    blame_messages.RankType rankType = default(blame_messages.RankType);
     int raw = source.ReadInt32();
     switch (raw)
     {
       case 1:
-        obj = blame_messages.RankType._00_USE_AS_STARTING_NO;
+        rankType = blame_messages.RankType._00_USE_AS_STARTING_NO;
         break;
       case 99:
-        obj = blame_messages.RankType._XX_USE_AS_LASTONE_NO;
+        rankType = blame_messages.RankType._XX_USE_AS_LASTONE_NO;
         break;
       default:
         source.ThrowEnumException(typeof (blame_messages.RankType), raw);
         break;
     }
-    return obj;
+    return rankType;
   }
 }

@@ -812,9 +812,9 @@ public sealed partial class AlvoTra : TypeModel {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // Null is passed so each element is a fresh PotionInfo, and no element's
                         // fields leak into the next.
-                        blame_messages.PotionInfo value2 = Read((blame_messages.PotionInfo)null, source);
+                        blame_messages.PotionInfo potion = Read((blame_messages.PotionInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(value2);
+                        list.Add(potion);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     break;

@@ -29,14 +29,14 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     }
                     // The code travels as a varint int32. The number read here is the raw wire
                     // value, not yet an enum member.
-                    int x = source.ReadInt32();
+                    int raw_error_code = source.ReadInt32();
                     // Each wire number is mapped to an enum member one by one instead of being
                     // cast. Only the listed numbers are accepted. The gaps are deliberate: 22, 24,
                     // 29, 30, 32 to 40, 50, 63 and others have no case. For example, 23 becomes
                     // ERR_AUTH_NOTALLOWED, but 22 falls to the default branch and throws. A code
                     // added on the sending side is therefore rejected here until this switch gains
                     // a matching case.
-                    switch (x) {
+                    switch (raw_error_code) {
                         case 0: OutofScope_error_code = blame_messages.ErrorCode.ERR_OK; break;
                         case 1: OutofScope_error_code = blame_messages.ErrorCode.ERR_AUTH_FAILED; break;
                         case 2: OutofScope_error_code = blame_messages.ErrorCode.ERR_AUTH_EXPIRED; break;
@@ -277,7 +277,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         // An unlisted number raises an enum exception through the reader. The
                         // reply then fails to deserialize as a whole instead of carrying an
                         // unknown code, and the assignment below is never reached for that value.
-                        default: source.ThrowEnumException(typeof(blame_messages.ErrorCode), x); break;
+                        default: source.ThrowEnumException(typeof(blame_messages.ErrorCode), raw_error_code); break;
                     }
 
                     // If field 1 appears more than once, each occurrence overwrites the previous
@@ -355,9 +355,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     // A string field read from the wire yields the decoded text. The null check
                     // keeps an existing name unchanged if no value results. If field 1 repeats,
                     // the last occurrence wins.
-                    string x0 = source.ReadString();
-                    if(x0 != null)
-                        instance.name = x0;
+                    string name = source.ReadString();
+                    if(name != null)
+                        instance.name = name;
                     break;
                 case 2:
                     if(instance==null) {
@@ -366,8 +366,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     }
                     // Read as a varint int64, matching the writer. If field 2 appears more than
                     // once, the last value wins.
-                    long x1 = source.ReadInt64();
-                    instance.object_id = x1;
+                    long object_id = source.ReadInt64();
+                    instance.object_id = object_id;
                     break;
                 // Any field number besides 1 and 2 is preserved as extension data, so that Write
                 // can append it again later.

@@ -25,11 +25,11 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // repeats this check. NoteObject registers the new object with the reader so
                     // reference tracking sees it before any nested reads.
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
-                    var xros0_value = source.ReadInt32();
+                    var value = source.ReadInt32();
                     // Each wire number is mapped to its named code one by one. Numbers without a
                     // case, such as 22, 24 or 29, fall to the default branch and are not cast
                     // through.
-                    switch (xros0_value)
+                    switch (value)
                     {
                         case 0:
                             xros0_obj = global::blame_messages.ErrorCode.ResultOk;
@@ -746,7 +746,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             // An error code this switch does not list makes the reader raise an
                             // enum exception, so the message is rejected rather than read with an
                             // unknown code.
-                            source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), xros0_value);
+                            source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), value);
                             break;
                     }
                     // If field 1 appears more than once, the last code read is the one kept.
@@ -757,7 +757,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // Ids are appended to the existing list instead of replacing it, so repeated
                     // occurrences of field 2 accumulate across the message, and across merges into
                     // an existing instance.
-                    var xros0_list = instance.mailuids ?? new global::System.Collections.Generic.List<long>();
+                    var mailuids = instance.mailuids ?? new global::System.Collections.Generic.List<long>();
                     // Both encodings of a repeated integer are accepted. The packed form is one
                     // length-delimited field, header (2 << 3) | 2 = 0x12, that holds back-to-back
                     // varints.
@@ -766,29 +766,29 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         // StartSubItem limits reading to the declared length. HasSubValue then
                         // returns false once those bytes are used up, so a packed run of three
                         // varints adds exactly three ids.
-                        var xros0_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) xros0_list.Add(source.ReadInt64());
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) mailuids.Add(source.ReadInt64());
                         // Closing the sub-item checks that the declared length was consumed
                         // exactly, and the outer message resumes after it.
-                        global::ProtoBuf.ProtoReader.EndSubItem(xros0_token, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     else
                     {
                         // In the unpacked form each id carries its own header, header (2 << 3) | 0
                         // = 0x10.
-                        var xros0_field = source.FieldNumber;
+                        var mailuidsFieldNumber = source.FieldNumber;
                         // The first value is read under the header already consumed.
                         // TryReadFieldHeader then takes further headers only while they repeat the
                         // same field number, and leaves any other header for the outer loop.
-                        do {xros0_list.Add(source.ReadInt64());} while (source.TryReadFieldHeader(xros0_field));
+                        do {mailuids.Add(source.ReadInt64());} while (source.TryReadFieldHeader(mailuidsFieldNumber));
                     }
                     break;
                 case 3:
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
                     // Field 3 is read as a plain varint into a 64-bit value. A negative amount
                     // sent as a varint takes ten bytes on the wire.
-                    var xros0_obj_2 = source.ReadInt64();
-                    instance.add_gold = xros0_obj_2;
+                    var add_gold = source.ReadInt64();
+                    instance.add_gold = add_gold;
                     // The Specified flag records that the field was present, so a received 0 can
                     // be told apart from a field the server left out. Every scalar branch below
                     // sets its own flag the same way.
@@ -798,93 +798,93 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
                     // Field 4 follows the same rule as field 3: the value is stored and its
                     // presence flag is set.
-                    var xros0_obj_3 = source.ReadInt64();
-                    instance.add_cash = xros0_obj_3;
+                    var add_cash = source.ReadInt64();
+                    instance.add_cash = add_cash;
                     instance.add_cashSpecified = true;
                     break;
                 case 5:
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
                     // Field 5 follows the same pattern, stored into add_coin with its presence
                     // flag.
-                    var xros0_obj_4 = source.ReadInt64();
-                    instance.add_coin = xros0_obj_4;
+                    var add_coin = source.ReadInt64();
+                    instance.add_coin = add_coin;
                     instance.add_coinSpecified = true;
                     break;
                 case 6:
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
                     // Field 6 carries the cash balance rather than a gain. It has its own presence
                     // flag, so it can be present while add_cash is absent.
-                    var xros0_obj_5 = source.ReadInt64();
-                    instance.remain_cash = xros0_obj_5;
+                    var remain_cash = source.ReadInt64();
+                    instance.remain_cash = remain_cash;
                     instance.remain_cashSpecified = true;
                     break;
                 case 7:
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
                     // Field 7 carries the coin balance, with its own presence flag like field 6.
-                    var xros0_obj_6 = source.ReadInt64();
-                    instance.remain_coin = xros0_obj_6;
+                    var remain_coin = source.ReadInt64();
+                    instance.remain_coin = remain_coin;
                     instance.remain_coinSpecified = true;
                     break;
                 case 8:
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
                     // The current getitem is passed in so that a second occurrence of field 8
                     // merges into the same object instead of discarding what was read earlier.
-                    var xros0_ptm_getitem = instance.getitem;
+                    var current_getitem = instance.getitem;
                     // The nested message is length-delimited. The token bounds the inner Read so
                     // it cannot consume fields that belong to this reply.
-                    var xros0_tok_1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var getitem_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The overload of Read is chosen from the static type of getitem. The nested
                     // Read returns the object it filled, which is newly created when getitem was
                     // null.
-                    var xros0_obj_7 = xros0_ptm_getitem = Read(xros0_ptm_getitem, source);
+                    var getitem = current_getitem = Read(current_getitem, source);
                     // This must run before the next header is read, because it restores the outer
                     // message's bounds and checks that the nested length was fully consumed.
-                    global::ProtoBuf.ProtoReader.EndSubItem(xros0_tok_1, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(getitem_token, source);
                     // The result is stored only when it is not null, so an existing getitem is
                     // never cleared here.
-                    if (xros0_obj_7 != null) {instance.getitem = xros0_obj_7;}
+                    if (getitem != null) {instance.getitem = getitem;}
                     break;
                 case 9:
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
                     // pet_info is merged the same way as getitem. An existing object is handed to
                     // the nested Read and filled in place.
-                    var xros0_ptm_pet_info = instance.pet_info;
-                    var xros0_tok_2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    var xros0_obj_8 = xros0_ptm_pet_info = Read(xros0_ptm_pet_info, source);
+                    var current_pet_info = instance.pet_info;
+                    var pet_info_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var pet_info = current_pet_info = Read(current_pet_info, source);
                     // The outer bounds are restored before the outer loop continues, as for field
                     // 8.
-                    global::ProtoBuf.ProtoReader.EndSubItem(xros0_tok_2, source);
-                    if (xros0_obj_8 != null) {instance.pet_info = xros0_obj_8;}
+                    global::ProtoBuf.ProtoReader.EndSubItem(pet_info_token, source);
+                    if (pet_info != null) {instance.pet_info = pet_info;}
                     break;
                 case 10:
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
                     // The stone amounts are doubles on a fixed 64-bit wire type, so field 10's
                     // header is (10 << 3) | 1 = 0x51 and the value always takes eight bytes.
-                    var xros0_obj_9 = source.ReadDouble();
-                    instance.add_rebirth_stone = xros0_obj_9;
+                    var add_rebirth_stone = source.ReadDouble();
+                    instance.add_rebirth_stone = add_rebirth_stone;
                     instance.add_rebirth_stoneSpecified = true;
                     break;
                 case 11:
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
                     // Field 11 is the rebirth stone balance, read as a double with its own
                     // presence flag, separate from the gain in field 10.
-                    var xros0_obj_10 = source.ReadDouble();
-                    instance.remain_rebirth_stone = xros0_obj_10;
+                    var remain_rebirth_stone = source.ReadDouble();
+                    instance.remain_rebirth_stone = remain_rebirth_stone;
                     instance.remain_rebirth_stoneSpecified = true;
                     break;
                 case 12:
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
                     // Field 12 is the enchant stone gain, read as a double like field 10.
-                    var xros0_obj_11 = source.ReadDouble();
-                    instance.add_enchant_stone = xros0_obj_11;
+                    var add_enchant_stone = source.ReadDouble();
+                    instance.add_enchant_stone = add_enchant_stone;
                     instance.add_enchant_stoneSpecified = true;
                     break;
                 case 13:
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
                     // Field 13 is the enchant stone balance, with its own presence flag, separate
                     // from field 12.
-                    var xros0_obj_12 = source.ReadDouble();
-                    instance.remain_enchant_stone = xros0_obj_12;
+                    var remain_enchant_stone = source.ReadDouble();
+                    instance.remain_enchant_stone = remain_enchant_stone;
                     instance.remain_enchant_stoneSpecified = true;
                     break;
                 default:

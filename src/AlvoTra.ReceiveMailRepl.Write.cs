@@ -14,7 +14,7 @@ public sealed partial class AlvoTra : TypeModel {
     if (obj.GetType() != typeof(blame_messages.ReceiveMailRepl)) ThrowUnexpectedSubtype(typeof(blame_messages.ReceiveMailRepl), obj.GetType());
     { // error_code
       // error_code has no Specified flag, so field 1 is always written, even when the value is 0.
-      blame_messages.ErrorCode val = obj.error_code;
+      blame_messages.ErrorCode error_code = obj.error_code;
       // The field header is written before the value is checked. If the default branch throws,
       // dest is left holding a header with no value, so that writer's output cannot be used.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -22,7 +22,7 @@ public sealed partial class AlvoTra : TypeModel {
       // as one of the gaps like 22, 24 or 29, falls to the default branch and throws. A new
       // ErrorCode member therefore needs its own case here, or every reply carrying it fails to
       // serialize.
-      switch(val) {
+      switch(error_code) {
         // Each case writes the enum's own numeric value as a varint. For example, 810 is encoded
         // as the two bytes 0xAA 0x06, while every value below 128 takes one byte.
         case (blame_messages.ErrorCode)0: ProtoWriter.WriteInt32(0, dest); break;
@@ -264,7 +264,7 @@ public sealed partial class AlvoTra : TypeModel {
         case (blame_messages.ErrorCode)810: ProtoWriter.WriteInt32(810, dest); break;
         // An undefined enum value is reported through the writer rather than being written as a
         // raw number. This keeps unlisted codes off the wire.
-        default: ProtoWriter.ThrowEnumException(dest, val); break;
+        default: ProtoWriter.ThrowEnumException(dest, error_code); break;
       }
     }
     { // mailuids
@@ -275,8 +275,8 @@ public sealed partial class AlvoTra : TypeModel {
       {
         // Going through the struct enumerator means a change to the list during this loop throws
         // instead of producing a partial field.
-        System.Collections.Generic.List<long>.Enumerator en = list.GetEnumerator();
-        while (en.MoveNext())
+        System.Collections.Generic.List<long>.Enumerator enumerator = list.GetEnumerator();
+        while (enumerator.MoveNext())
         {
           // The repeated field is written unpacked, with one header per element. For field 2 with
           // Varint, that header is the single byte 0x10, i.e. (2 << 3) | 0. Duplicate ids are all
@@ -284,7 +284,7 @@ public sealed partial class AlvoTra : TypeModel {
           ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           // Ids are written as plain varints, not zigzag. A negative id always takes ten bytes,
           // while small positive ids take one or two.
-          ProtoWriter.WriteInt64(en.Current, dest);
+          ProtoWriter.WriteInt64(enumerator.Current, dest);
         }
       }
     }
@@ -293,89 +293,89 @@ public sealed partial class AlvoTra : TypeModel {
     // each optional scalar below.
     if (obj.add_goldSpecified)
     {
-      long val = obj.add_gold;
+      long add_gold = obj.add_gold;
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       // Gold, cash and coin amounts are 64-bit signed varints. A negative amount costs ten bytes
       // on the wire.
-      ProtoWriter.WriteInt64(val, dest);
+      ProtoWriter.WriteInt64(add_gold, dest);
     }
     if (obj.add_cashSpecified)
     {
-      long val = obj.add_cash;
+      long add_cash = obj.add_cash;
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(val, dest);
+      ProtoWriter.WriteInt64(add_cash, dest);
     }
     if (obj.add_coinSpecified)
     {
-      long val = obj.add_coin;
+      long add_coin = obj.add_coin;
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(val, dest);
+      ProtoWriter.WriteInt64(add_coin, dest);
     }
     if (obj.remain_cashSpecified)
     {
-      long val = obj.remain_cash;
+      long remain_cash = obj.remain_cash;
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(val, dest);
+      ProtoWriter.WriteInt64(remain_cash, dest);
     }
     if (obj.remain_coinSpecified)
     {
-      long val = obj.remain_coin;
+      long remain_coin = obj.remain_coin;
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(val, dest);
+      ProtoWriter.WriteInt64(remain_coin, dest);
     }
     // A null item writes nothing. There is no way to send an empty item as distinct from no item,
     // other than a non-null ItemInfo with no fields set.
     if (obj.getitem != null)
     { // getitem
-      blame_messages.ItemInfo val = obj.getitem;
+      blame_messages.ItemInfo getitem = obj.getitem;
       // Nested messages are length-delimited. For field 8 the header byte is 0x42, i.e. (8 << 3) |
       // 2.
       ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
       // StartSubItem and EndSubItem must be paired around the nested Write. EndSubItem fills in
       // the length of what was written in between, so an exception inside Write leaves the
       // sub-item open and the output unusable.
-      SubItemToken tok = ProtoWriter.StartSubItem(val, dest);
-      Write(val, dest);
-      ProtoWriter.EndSubItem(tok, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(getitem, dest);
+      Write(getitem, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     if (obj.pet_info != null)
     { // pet_info
-      blame_messages.PetInfo val = obj.pet_info;
+      blame_messages.PetInfo pet_info = obj.pet_info;
       // The header byte for field 9 is 0x4A, i.e. (9 << 3) | 2, followed by the length-prefixed
       // PetInfo bytes.
       ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-      SubItemToken tok = ProtoWriter.StartSubItem(val, dest);
-      Write(val, dest);
-      ProtoWriter.EndSubItem(tok, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(pet_info, dest);
+      Write(pet_info, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     // Stone amounts are doubles, unlike the 64-bit integer currencies. Fractional values are
     // therefore carried as written.
     if (obj.add_rebirth_stoneSpecified)
     {
-      double val = obj.add_rebirth_stone;
+      double add_rebirth_stone = obj.add_rebirth_stone;
       // Fixed64 always takes eight bytes for the value, whatever its size. The header for field 10
       // is 0x51, i.e. (10 << 3) | 1.
       ProtoWriter.WriteFieldHeader(10, WireType.Fixed64, dest);
-      ProtoWriter.WriteDouble(val, dest);
+      ProtoWriter.WriteDouble(add_rebirth_stone, dest);
     }
     if (obj.remain_rebirth_stoneSpecified)
     {
-      double val = obj.remain_rebirth_stone;
+      double remain_rebirth_stone = obj.remain_rebirth_stone;
       // Field 11 uses the header byte 0x59, i.e. (11 << 3) | 1.
       ProtoWriter.WriteFieldHeader(11, WireType.Fixed64, dest);
-      ProtoWriter.WriteDouble(val, dest);
+      ProtoWriter.WriteDouble(remain_rebirth_stone, dest);
     }
     if (obj.add_enchant_stoneSpecified)
     {
-      double val = obj.add_enchant_stone;
+      double add_enchant_stone = obj.add_enchant_stone;
       ProtoWriter.WriteFieldHeader(12, WireType.Fixed64, dest);
-      ProtoWriter.WriteDouble(val, dest);
+      ProtoWriter.WriteDouble(add_enchant_stone, dest);
     }
     if (obj.remain_enchant_stoneSpecified)
     {
-      double val = obj.remain_enchant_stone;
+      double remain_enchant_stone = obj.remain_enchant_stone;
       ProtoWriter.WriteFieldHeader(13, WireType.Fixed64, dest);
-      ProtoWriter.WriteDouble(val, dest);
+      ProtoWriter.WriteDouble(remain_enchant_stone, dest);
     }
     // Extension data is appended last, so fields read from an incoming message that this type does
     // not declare are written back out unchanged. Without this call, they would be dropped on

@@ -10,12 +10,12 @@ public sealed partial class AlvoTra : TypeModel {
   /// </summary>
   private static ReceiveMultiDayRewardRepl Read(ReceiveMultiDayRewardRepl result, ProtoReader reader) {
     ErrorCode ec = default;
-    int fld;
+    int fieldNumber;
     // ReadFieldHeader returns zero or less at the end of the message or group, which ends the
     // loop. Fields may arrive in any order and may repeat; for a repeated field 1, the last value
     // wins.
-    while ((fld = reader.ReadFieldHeader()) > 0) {
-      switch (fld) {
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1:
           if (result == null) {
             ReceiveMultiDayRewardRepl created = new ReceiveMultiDayRewardRepl();
@@ -340,12 +340,12 @@ public sealed partial class AlvoTra : TypeModel {
   /// </summary>
   private static ReceiveMultiDayRewardReq Read(ReceiveMultiDayRewardReq result, ProtoReader reader)
   {
-    // md starts at the enum default and is copied into the object only when field 1 is actually
+    // multimode starts at the enum default and is copied into the object only when field 1 is actually
     // read. An object with no field 1 keeps its existing multimode.
-    MultiMode md = default;
-    int fld;
-    while ((fld = reader.ReadFieldHeader()) > 0) {
-      switch (fld) {
+    MultiMode multimode = default;
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1:
           if (result == null) {
             ReceiveMultiDayRewardReq created = new ReceiveMultiDayRewardReq();
@@ -354,17 +354,17 @@ public sealed partial class AlvoTra : TypeModel {
           }
           int value = reader.ReadInt32();
           switch (value) {
-            case 0: md = MultiMode.MULTI_MODE_PVP; break;
-            case 1: md = MultiMode.MULTI_MODE_MOBAI; break;
-            case 2: md = MultiMode.MULTI_MODE_ARENA; break;
-            case 3: md = MultiMode.MULTI_MODE_GROUP_BOSS; break;
+            case 0: multimode = MultiMode.MULTI_MODE_PVP; break;
+            case 1: multimode = MultiMode.MULTI_MODE_MOBAI; break;
+            case 2: multimode = MultiMode.MULTI_MODE_ARENA; break;
+            case 3: multimode = MultiMode.MULTI_MODE_GROUP_BOSS; break;
             // A wire value outside 0 to 3 throws, so multimode is never set to an unnamed member.
             // This keeps the read side in line with the write side.
             default: reader.ThrowEnumException(typeof(MultiMode), value); break;
           }
           // If field 1 is repeated, each copy overwrites multimode, so the last one in the stream
           // decides.
-          result.multimode = md;
+          result.multimode = multimode;
           break;
         default:
           if (result == null) {

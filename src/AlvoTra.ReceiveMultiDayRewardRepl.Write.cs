@@ -16,19 +16,19 @@ public sealed partial class AlvoTra : TypeModel {
 		if ((object) a.GetType() != typeof(blame_messages.ReceiveMultiDayRewardRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.ReceiveMultiDayRewardRepl), a.GetType());
 		// The enum is read into a local once, so the value that is checked is the same value that
 		// is written and reported on failure.
-		blame_messages.ErrorCode d = a.error_code;
+		blame_messages.ErrorCode errorCode = a.error_code;
 		// Field 1 uses the varint wire type, the protobuf encoding for enum values. It is written
 		// unconditionally, so the error code is present on the wire even when it is 0, the
 		// protobuf default.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		// Switching on the underlying int lets each accepted code be listed by its number, which
 		// is the value that actually goes on the wire.
-		int c = (int) d;
+		int code = (int) errorCode;
 		// This switch is an allow-list of wire values. Every case writes its own number unchanged,
 		// so the switch never remaps a value. Values not listed, such as 22, 24, 29 or 30, go to
 		// the default branch and throw. When a new ErrorCode member is added, it needs a matching
 		// case here before it can be sent in this reply.
-		switch(c)
+		switch(code)
 		{
 			// Code 0 is written explicitly like every other code; it is not skipped as a default
 			// value.
@@ -756,7 +756,7 @@ public sealed partial class AlvoTra : TypeModel {
 			// the exception carries the rejected value. The header for field 1 has already been
 			// written by this point, so the output cannot be used after this throws.
 			default:
-				ProtoWriter.ThrowEnumException(b, (object) d);
+				ProtoWriter.ThrowEnumException(b, (object) errorCode);
 				break;
 		}
 		// Extension data is appended last, after field 1. Any unknown fields the message kept are

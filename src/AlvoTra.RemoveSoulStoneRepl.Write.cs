@@ -15,7 +15,7 @@ public sealed partial class AlvoTra : TypeModel
 		// Only the exact type is accepted. A subclass would have members this writer never emits,
 		// so it is rejected rather than written incompletely.
 		if(obj.GetType() != typeof(RemoveSoulStoneRepl)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RemoveSoulStoneRepl), obj.GetType()); }
-		ErrorCode val1 = obj.error_code;
+		ErrorCode errorCode = obj.error_code;
 		// The header for field 1 is written once, before the switch, so each case writes only the
 		// value. Field 1 is always emitted, even for Success. The tag byte is (1 << 3) | 0 = 0x08,
 		// so a Success reply begins with 0x08 0x00.
@@ -23,7 +23,7 @@ public sealed partial class AlvoTra : TypeModel
 		// Each enum member is mapped to an explicit wire number rather than cast. The numbers are
 		// not contiguous (21 is followed by 23, and 28 by 31), so a new member needs its own case
 		// carrying its agreed number. A value with no case falls through to the default.
-		switch(val1)
+		switch(errorCode)
 		{
 			case ErrorCode.Success:
 				// Zero is the Success code on the wire. A protobuf reader that finds no field 1
@@ -745,30 +745,30 @@ public sealed partial class AlvoTra : TypeModel
 			// header has already been written at that point, so the destination holds a partial
 			// message.
 			default:
-				// val1 is passed so the exception can report which value was unmapped.
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1);
+				// errorCode is passed so the exception can report which value was unmapped.
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
 				break;
 		}
 		// Gold is written only when its Specified flag is set. When the flag is unset the field is
 		// left out entirely, and the reader sees it as absent rather than as zero.
 		if(obj.remain_goldSpecified)
 		{
-			var val2 = obj.remain_gold;
+			var remainGold = obj.remain_gold;
 			// Field 2 as a varint has tag (2 << 3) | 0 = 0x10. A remaining gold of 300 is written
 			// as 0x10 0xAC 0x02.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// WriteInt64 uses plain varint, not zigzag, encoding. A negative amount therefore
 			// takes the full ten bytes, and the reader must decode it as int64 as well.
-			global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(remainGold, dest);
 		}
 		// Cash follows the same rule as gold: it is emitted only when remain_cashSpecified is
 		// true, and the two flags are independent. A reply can carry gold, cash, both or neither.
 		if(obj.remain_cashSpecified)
 		{
-			var val3 = obj.remain_cash;
+			var remainCash = obj.remain_cash;
 			// Field 3 as a varint has tag (3 << 3) | 0 = 0x18.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(val3, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(remainCash, dest);
 		}
 		// Extension data held on obj is written after the known fields. This keeps fields this
 		// build does not know about when a message is passed along, and it must stay last so it

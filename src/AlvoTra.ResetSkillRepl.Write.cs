@@ -5,11 +5,11 @@ public sealed partial class AlvoTra : TypeModel {
         // Exact type match is required: a derived instance would carry members this writer does
         // not know, so any subtype is rejected before anything is written.
         if (tmp.GetType() != typeof(blame_messages.ResetSkillRepl)) ThrowUnexpectedSubtype(typeof(blame_messages.ResetSkillRepl), tmp.GetType());
-        blame_messages.ErrorCode obj0 = tmp.error_code;
+        blame_messages.ErrorCode errorCode = tmp.error_code;
         // Field 1 is written unconditionally, so the result code is always present in the output,
         // even when it is 0.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        int code = (int)obj0;
+        int code = (int)errorCode;
         // Only the listed numeric values are accepted; the gaps (for example 22, 24, 29) are
         // rejected just like out-of-range values, so adding an enum member means adding its case
         // here too.
@@ -43,14 +43,14 @@ public sealed partial class AlvoTra : TypeModel {
                 ProtoWriter.WriteInt32(code, dest); break;
             // The field header for field 1 is already written when this throws, so the writer is
             // left mid-field and the message cannot be completed.
-            default: ProtoWriter.ThrowEnumException(dest, obj0); break;
+            default: ProtoWriter.ThrowEnumException(dest, errorCode); break;
         }
         // The skill points are written only when the Specified flag is set, so a set value of 0 is
         // still sent while an unset value is omitted.
         if (tmp.remain_skillpointSpecified) {
-            long obj = tmp.remain_skillpoint;
+            long remainSkillpoint = tmp.remain_skillpoint;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(obj, dest);
+            ProtoWriter.WriteInt64(remainSkillpoint, dest);
         }
         // Unknown fields kept from an earlier read are written back last, after the known fields,
         // so they survive a round trip.

@@ -7,7 +7,7 @@ public sealed partial class AlvoTra : TypeModel
     {
         // Holds the last decoded error code; it is assigned to the instance only after the value
         // passes the whitelist switch below.
-        blame_messages.ErrorCode item = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         int field;
         // ReadFieldHeader returns zero at the end of the message or sub-message, so a reply with
         // no fields at all still ends the loop and falls through to the final null check.
@@ -278,8 +278,8 @@ public sealed partial class AlvoTra : TypeModel
                         }
                         // If field 1 repeats in one message, the last occurrence wins, as protobuf
                         // requires for scalar fields.
-                        item = tmp;
-                        instance.error_code = item;
+                        errorCode = tmp;
+                        instance.error_code = errorCode;
                     }
                     break;
                 case 2:
@@ -300,13 +300,13 @@ public sealed partial class AlvoTra : TypeModel
                         // The existing getitem is passed in so that a repeated field 3 merges into
                         // the same object, following protobuf merge rules for embedded messages,
                         // rather than discarding the first copy.
-                        var tmp = Read(instance.getitem, source);
+                        var getitem = Read(instance.getitem, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        var val = tmp;
+                        var getitem_value = getitem;
                         // The nested Read always returns an instance, so this assignment matters
                         // only the first time, when getitem was null and a fresh object was
                         // created for it.
-                        if (val != null) instance.getitem = val;
+                        if (getitem_value != null) instance.getitem = getitem_value;
                     }
                     break;
                 default:
@@ -334,14 +334,14 @@ public sealed partial class AlvoTra : TypeModel
         // count is always written, even when it is zero, because no Specified flag guards it. A
         // zero count therefore still occupies a field on the wire, unlike an omitted optional
         // field.
-        long val = instance.count;
+        long count = instance.count;
         // Field number 1 with varint wire type must match case 1 in the matching Read; changing
         // either one alone breaks decoding on the other side.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // WriteInt64 encodes negative values as a ten-byte varint rather than with zigzag
         // encoding, so negative counts are legal but large. For example, -1 takes ten bytes while
         // 1 takes one.
-        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(count, dest);
         // Extension data captured when the request was read is written back after the known
         // fields, so unknown fields survive a read-then-write round trip. Field order does not
         // matter to protobuf readers.
@@ -365,9 +365,9 @@ public sealed partial class AlvoTra : TypeModel
                         // The value is read as a plain varint, matching WriteInt64 in Write. A
                         // value that was zigzag-encoded or sent with another wire type would not
                         // decode to the same number here.
-                        long val = source.ReadInt64();
+                        long count = source.ReadInt64();
                         // A repeated field 1 simply overwrites count, so the last occurrence wins.
-                        instance.count = val;
+                        instance.count = count;
                     }
                     break;
                 default:

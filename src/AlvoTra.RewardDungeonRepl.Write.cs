@@ -15,9 +15,9 @@ public sealed partial class AlvoTra : TypeModel {
 		if (a.GetType() != typeof(blame_messages.RewardDungeonRepl)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.RewardDungeonRepl), a.GetType());
 		}
-		// The enum is read once into e so the header, the switch and any exception all see the
+		// The enum is read once into errorCode so the header, the switch and any exception all see the
 		// same value.
-		blame_messages.ErrorCode e = a.error_code;
+		blame_messages.ErrorCode errorCode = a.error_code;
 		// The header for field 1 is written before the value is checked. If the value is rejected
 		// in the default branch, b already holds a header with no value after it, and the output
 		// can't be used as a message.
@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : TypeModel {
 		// numeric value. The switch acts as a whitelist of accepted numbers; the gaps, such as 22,
 		// 24, 29 to 30 and 32 to 40, are rejected. A new ErrorCode member must get its own case
 		// here, or every reply carrying it will throw.
-		switch ((int) e) {
+		switch ((int) errorCode) {
 			case 0:
 				// Zero is written like any other code. Field 1 has no presence check, so a reply
 				// whose error_code is 0 still carries the header and a one-byte varint.
@@ -744,7 +744,7 @@ public sealed partial class AlvoTra : TypeModel {
 				// Any numeric value without a case ends up here, including a value cast into the
 				// enum that matches no case. ThrowEnumException aborts the write with the
 				// offending value boxed for the error message.
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) e);
+				ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) errorCode);
 				break;
 		}
 		// remain_cash has a separate specified flag, so presence does not depend on its value. A
@@ -752,30 +752,30 @@ public sealed partial class AlvoTra : TypeModel {
 		// remain_cash is non-zero.
 		if (!a.remain_cashSpecified) {
 		} else {
-			long f = a.remain_cash;
+			long remainCash = a.remain_cash;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			// WriteInt64 encodes the long as a plain two's-complement varint. A negative amount
 			// always takes the full ten bytes. For example, -1 becomes ten bytes, while 300
 			// becomes the two bytes 0xAC 0x02.
-			ProtoBuf.ProtoWriter.WriteInt64(f, b);
+			ProtoBuf.ProtoWriter.WriteInt64(remainCash, b);
 		}
-		blame_messages.ItemInfo g = a.getitem;
+		blame_messages.ItemInfo getitem = a.getitem;
 		// A null getitem writes nothing at all for field 3, so a reader sees the field as absent
 		// rather than as an empty item.
-		if (g == null) {
+		if (getitem == null) {
 		} else {
 			// Wire type String marks a length-delimited field, which is how a nested message is
 			// framed on the wire.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
 			// StartSubItem and EndSubItem bracket the nested write so the writer can put the
-			// item's byte length in front of its body. The token c must go to the matching
+			// item's byte length in front of its body. The token must go to the matching
 			// EndSubItem on the same writer, and every write for the item has to happen between
 			// the two calls.
-			ProtoBuf.SubItemToken c = ProtoBuf.ProtoWriter.StartSubItem(g, b);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(getitem, b);
 			// This resolves to the ItemInfo overload of Write in this partial class, not to this
 			// method, so the nested item is serialized with its own field layout.
-			Write(g, b);
-			ProtoBuf.ProtoWriter.EndSubItem(c, b);
+			Write(getitem, b);
+			ProtoBuf.ProtoWriter.EndSubItem(token, b);
 		}
 		// Unknown fields held on the message are appended after the known ones. This keeps data
 		// from a newer schema that was read in earlier but isn't understood here when the message

@@ -768,35 +768,35 @@ static void Write(blame_messages.RewardMissionRepl obj, ProtoWriter dest) {
     // nonzero value is omitted. A reader can therefore tell "absent" apart from "zero".
     if (obj.missionIndexSpecified)
     {
-        var value0 = obj.missionIndex;
+        var missionIndex = obj.missionIndex;
         // The tag for field 2 as a varint is (2 << 3) | 0 = 0x10. Fields 3 and 4 below use 0x18
         // and 0x20 in the same way.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // WriteInt64 stores the value as a plain varint with no zigzag step. For example, 5 takes
         // one byte (0x05), while 300 takes two bytes (0xAC 0x02). Any negative value takes the
         // full ten bytes, because its sign bits are carried through all 64 bits.
-        ProtoWriter.WriteInt64(value0, dest);
+        ProtoWriter.WriteInt64(missionIndex, dest);
     }
     if (obj.reward_goldSpecified)
     {
-        var value1 = obj.reward_gold;
+        var rewardGold = obj.reward_gold;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         // Gold uses the same varint encoding as the mission number, so its size grows with its
         // magnitude. A reward of 1000 takes two bytes (0xE8 0x07).
-        ProtoWriter.WriteInt64(value1, dest);
+        ProtoWriter.WriteInt64(rewardGold, dest);
     }
     if (obj.reward_cashSpecified)
     {
-        var value2 = obj.reward_cash;
+        var rewardCash = obj.reward_cash;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         // Cash follows the same rule as gold: it is written only under its flag, even when the
         // value is 0.
-        ProtoWriter.WriteInt64(value2, dest);
+        ProtoWriter.WriteInt64(rewardCash, dest);
     }
     // The potion has no Specified flag. Presence is decided by null alone, so a null potion leaves
     // field 5 out of the output entirely.
-    var value3 = obj.reward_potion;
-    if (value3 != null)
+    var rewardPotion = obj.reward_potion;
+    if (rewardPotion != null)
     {
         // Field 5 is length-delimited because it holds a nested message. Its tag is (5 << 3) | 2 =
         // 0x2A.
@@ -805,11 +805,11 @@ static void Write(blame_messages.RewardMissionRepl obj, ProtoWriter dest) {
         // matching EndSubItem. The length prefix of the nested message is settled only when
         // EndSubItem is called. If the two calls are left unpaired, or if the sub-write throws
         // between them, the nested message is not closed.
-        var token = ProtoWriter.StartSubItem(value3, dest);
-        // The potion is written by the Write overload chosen from the static type of value3. This
+        var token = ProtoWriter.StartSubItem(rewardPotion, dest);
+        // The potion is written by the Write overload chosen from the static type of rewardPotion. This
         // is a different overload from the one above, and it emits only the potion's own fields
         // inside the sub-item.
-        Write(value3, dest);
+        Write(rewardPotion, dest);
         // EndSubItem must receive the exact token returned by StartSubItem just above. It closes
         // this nesting level and no other.
         ProtoWriter.EndSubItem(token, dest);

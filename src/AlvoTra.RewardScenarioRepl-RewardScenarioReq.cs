@@ -25,13 +25,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // before its fields are read. The same create-and-note step is repeated in
                     // every branch because any field may be the first one present.
                     if (__type == null) { __type = new global::blame_messages.RewardScenarioRepl(); global::ProtoBuf.ProtoReader.NoteObject(__type, source); }
-                    var __field_error_code_raw = source.ReadInt32();
+                    var raw_error_code = source.ReadInt32();
                     // Maps the raw wire integer to ErrorCode explicitly, case by case, so only
                     // listed values are accepted. The numbering has gaps, for example 22, 24, 29
                     // and 30 are absent, and an absent value falls to the default branch and
                     // throws. Adding a new code on the server needs a new case here, or replies
                     // carrying it will fail to parse.
-                    switch (__field_error_code_raw)
+                    switch (raw_error_code)
                     {
                         case 0:
                             error_code = blame_messages.ErrorCode.SUCCESS;
@@ -749,7 +749,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         // stored with a guessed code, so error_code never holds an unmapped
                         // number.
                         default:
-                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), __field_error_code_raw);
+                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), raw_error_code);
                             break;
                     }
                     // Assigned after the switch so a throw in the default branch leaves the
@@ -766,58 +766,58 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (__type == null) { __type = new global::blame_messages.RewardScenarioRepl(); global::ProtoBuf.ProtoReader.NoteObject(__type, source); }
                     // Passing the current wallet into the nested Read lets a repeated field 3
                     // merge into the existing wallet instead of replacing it.
-                    var __field_wallet_orig =  __type.wallet;
+                    var current_wallet =  __type.wallet;
                     // StartSubItem and EndSubItem bracket the length-prefixed nested message. The
                     // token from StartSubItem must be handed back to EndSubItem after the nested
                     // Read, or the reader loses its position in the outer message.
-                    var __field_wallet_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    var __field_wallet_read =  Read(__field_wallet_orig, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(__field_wallet_token, source);
-                    var __field_wallet_value = __field_wallet_read;
+                    var wallet_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var wallet =  Read(current_wallet, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(wallet_token, source);
+                    var wallet_value = wallet;
                     // Only a non-null result replaces the stored wallet, so the existing reference
                     // is never cleared here.
-                    if (__field_wallet_value != null) __type.wallet = __field_wallet_value;
+                    if (wallet_value != null) __type.wallet = wallet_value;
                     continue;
                 case 4:
                     if (__type == null) { __type = new global::blame_messages.RewardScenarioRepl(); global::ProtoBuf.ProtoReader.NoteObject(__type, source); }
                     // A repeated field appends to whatever list is already present, so merging
                     // into an existing object adds items rather than replacing them.
-                    var __field_getitem_orig =  __type.getitem ?? new global::System.Collections.Generic.List<global::blame_messages.ItemInfo>();
-                    var __field_getitem_values =  __field_getitem_orig;
+                    var getitem =  __type.getitem ?? new global::System.Collections.Generic.List<global::blame_messages.ItemInfo>();
+                    var getitem_values =  getitem;
                     // Remembers field 4 so that TryReadFieldHeader keeps consuming consecutive
                     // entries of the same field in this inner loop. A header for any other field
                     // ends the loop and is left for the outer switch.
-                    var __field_getitem_fieldNumber =  source.FieldNumber;
+                    var getitem_field_number =  source.FieldNumber;
                     do
                     {
-                        var __field_getitem_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var item_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each entry is read into a fresh ItemInfo, passed as a typed null, so
                         // entries never share or merge state with each other.
-                        var __field_getitem_read =  Read((global::blame_messages.ItemInfo)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__field_getitem_token, source);
+                        var item =  Read((global::blame_messages.ItemInfo)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(item_token, source);
                         // Entries keep their wire order, and every entry read is added, duplicates
                         // included.
-                        __field_getitem_values.Add(__field_getitem_read);
-                    } while (source.TryReadFieldHeader(__field_getitem_fieldNumber));
+                        getitem_values.Add(item);
+                    } while (source.TryReadFieldHeader(getitem_field_number));
                     continue;
                 case 5:
                     if (__type == null) { __type = new global::blame_messages.RewardScenarioRepl(); global::ProtoBuf.ProtoReader.NoteObject(__type, source); }
                     // Same append behaviour as the item list: materials from repeated or merged
                     // field 5 accumulate in arrival order.
-                    var __field_getmaterials_orig =  __type.getmaterials ?? new global::System.Collections.Generic.List<global::blame_messages.MaterialInfo>();
-                    var __field_getmaterials_values =  __field_getmaterials_orig;
+                    var getmaterials =  __type.getmaterials ?? new global::System.Collections.Generic.List<global::blame_messages.MaterialInfo>();
+                    var getmaterials_values =  getmaterials;
                     // Field number captured so that consecutive field-5 headers are consumed
                     // inside this loop; the first different header goes back to the outer switch.
-                    var __field_getmaterials_fieldNumber =  source.FieldNumber;
+                    var getmaterials_field_number =  source.FieldNumber;
                     do
                     {
-                        var __field_getmaterials_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var material_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each material entry is decoded into its own new MaterialInfo, passed as
                         // a typed null, through the matching Read overload.
-                        var __field_getmaterials_read =  Read((global::blame_messages.MaterialInfo)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__field_getmaterials_token, source);
-                        __field_getmaterials_values.Add(__field_getmaterials_read);
-                    } while (source.TryReadFieldHeader(__field_getmaterials_fieldNumber));
+                        var material =  Read((global::blame_messages.MaterialInfo)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(material_token, source);
+                        getmaterials_values.Add(material);
+                    } while (source.TryReadFieldHeader(getmaterials_field_number));
                     continue;
                 // Unknown field numbers are not dropped. AppendExtensionData keeps their raw bytes
                 // on the object, so the fields survive a later re-serialize even though this code

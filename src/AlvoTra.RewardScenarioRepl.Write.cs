@@ -815,16 +815,16 @@ public sealed partial class AlvoTra : TypeModel
             // Every element gets its own header and its own length-prefixed sub-item. A reader
             // appends each occurrence to its list, so the order written here is the order rebuilt
             // on the other side.
-            foreach (blame_messages.ItemInfo serializable in list) {
+            foreach (blame_messages.ItemInfo item in list) {
                 // The header is repeated inside the loop for each element, not written once before
                 // it. This is the unpacked form that nested messages require.
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
                 // As with the wallet, each element's sub-item token must be closed before the next
                 // element's header is written. Nesting them out of order would corrupt the lengths
                 // of both elements.
-                SubItemToken token2 = ProtoWriter.StartSubItem(serializable, writer);
-                Write(serializable, writer);
-                ProtoWriter.EndSubItem(token2, writer);
+                SubItemToken itemToken = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(itemToken, writer);
             }
         }
         // Materials follow the same repeated-field rule under field 5. Null or empty writes
@@ -836,14 +836,14 @@ public sealed partial class AlvoTra : TypeModel
             // Same enumeration rule as the item list: the list must not change while it is being
             // written.
             List<blame_messages.MaterialInfo> list2 = getmaterials;
-            foreach (blame_messages.MaterialInfo serializable2 in list2) {
+            foreach (blame_messages.MaterialInfo material in list2) {
                 // Same per-element header pattern as the item list, using field 5.
                 ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
                 // The Start and End pair brackets exactly one material. The nested Write resolves
                 // to the MaterialInfo overload.
-                SubItemToken token3 = ProtoWriter.StartSubItem(serializable2, writer);
-                Write(serializable2, writer);
-                ProtoWriter.EndSubItem(token3, writer);
+                SubItemToken materialToken = ProtoWriter.StartSubItem(material, writer);
+                Write(material, writer);
+                ProtoWriter.EndSubItem(materialToken, writer);
             }
         }
         // Extension data kept on the message, such as fields the reader met earlier but did not

@@ -93,11 +93,11 @@ public sealed partial class AlvoTra : TypeModel
                 // cannot tell a missing cash value from one that was never set. A cash value of 0
                 // with the flag set is still written.
                 if(value.@remain_cashSpecified) {
-                    long tmp1 = value.@remain_cash;
+                    long remainCash = value.@remain_cash;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     // The 64-bit varint keeps the full long range. A negative cash value takes the
                     // maximum of ten bytes.
-                    global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt64(remainCash, dest);
                 }
             // Extra fields carried by the reply are appended after the known fields, unchanged.
             // This needs the reply to implement IExtensible, or the cast throws.

@@ -4,7 +4,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
   {
     // Declared outside the loop, so if field 1 appears more than once, the last value read is the
     // one kept.
-    global::blame_messages.RisenMode val = default(global::blame_messages.RisenMode);
+    global::blame_messages.RisenMode mode = default(global::blame_messages.RisenMode);
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
     {
@@ -13,9 +13,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // The instance is created only when a field arrives, and it is registered with NoteObject
         // before its fields are filled.
         if (object.ReferenceEquals((object)obj, null)) {
-          global::blame_messages.RisenReq val2 = new global::blame_messages.RisenReq();
-          global::ProtoBuf.ProtoReader.NoteObject((object)val2, source);
-          obj = val2;
+          global::blame_messages.RisenReq created = new global::blame_messages.RisenReq();
+          global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+          obj = created;
         }
         int num2 = source.ReadInt32();
         switch (num2)
@@ -26,35 +26,35 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             source.ThrowEnumException(typeof(global::blame_messages.RisenMode), num2);
             break;
           case 1:
-            val = (global::blame_messages.RisenMode.RISEN_SIMPLE);
+            mode = (global::blame_messages.RisenMode.RISEN_SIMPLE);
             break;
           case 2:
-            val = (global::blame_messages.RisenMode.RISEN_POTION);
+            mode = (global::blame_messages.RisenMode.RISEN_POTION);
             break;
           case 3:
-            val = (global::blame_messages.RisenMode.RISEN_GOLD);
+            mode = (global::blame_messages.RisenMode.RISEN_GOLD);
             break;
           case 4:
-            val = (global::blame_messages.RisenMode.RISEN_SMALL);
+            mode = (global::blame_messages.RisenMode.RISEN_SMALL);
             break;
           case 5:
-            val = (global::blame_messages.RisenMode.RISEN_TRANS);
+            mode = (global::blame_messages.RisenMode.RISEN_TRANS);
             break;
           case 6:
-            val = (global::blame_messages.RisenMode.RISEN_VIDEO);
+            mode = (global::blame_messages.RisenMode.RISEN_VIDEO);
             break;
           case 7:
-            val = (global::blame_messages.RisenMode.RISEN_TEST);
+            mode = (global::blame_messages.RisenMode.RISEN_TEST);
             break;
         }
-        obj.mode =val;
+        obj.mode =mode;
       }
       else
       {
         if (object.ReferenceEquals((object)obj, null)) {
-          global::blame_messages.RisenReq val3 = new global::blame_messages.RisenReq();
-          global::ProtoBuf.ProtoReader.NoteObject((object)val3, source);
-          obj = val3;
+          global::blame_messages.RisenReq created = new global::blame_messages.RisenReq();
+          global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+          obj = created;
         }
         // Fields other than 1 are kept as extension data instead of being dropped, so they survive
         // a later write.
@@ -63,9 +63,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     // Empty input still returns a fresh instance with default values, never null.
     if (object.ReferenceEquals((object)obj, null)) {
-      global::blame_messages.RisenReq val4 = new global::blame_messages.RisenReq();
-      global::ProtoBuf.ProtoReader.NoteObject((object)val4, source);
-      obj = val4;
+      global::blame_messages.RisenReq created = new global::blame_messages.RisenReq();
+      global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+      obj = created;
     }
     return obj;
   }
@@ -81,12 +81,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     long num = obj.id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
-    bool flag = obj.isclear;
+    bool isclear = obj.isclear;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
-    bool flag2 = obj.isreward;
+    global::ProtoBuf.ProtoWriter.WriteBoolean(isclear, dest);
+    bool isreward = obj.isreward;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, dest);
+    global::ProtoBuf.ProtoWriter.WriteBoolean(isreward, dest);
     // Unknown fields captured on read are written after the three known ones.
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
   }
@@ -98,9 +98,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
       if (num == 1)
       {
         if (object.ReferenceEquals((object)obj, null)) {
-          global::blame_messages.ScenarioInfo val = new global::blame_messages.ScenarioInfo();
-          global::ProtoBuf.ProtoReader.NoteObject((object)val, source);
-          obj = val;
+          global::blame_messages.ScenarioInfo created = new global::blame_messages.ScenarioInfo();
+          global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+          obj = created;
         }
         // Field 1 is read as a 64-bit varint, matching WriteInt64 in Write.
         long num2 = source.ReadInt64();
@@ -112,9 +112,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if (num == 2)
         {
           if (object.ReferenceEquals((object)obj, null)) {
-            global::blame_messages.ScenarioInfo val2 = new global::blame_messages.ScenarioInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object)val2, source);
-            obj = val2;
+            global::blame_messages.ScenarioInfo created = new global::blame_messages.ScenarioInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            obj = created;
           }
           flag = source.ReadBoolean();
           obj.isclear = (bool)flag;
@@ -124,9 +124,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
           if (num == 3)
           {
             if (object.ReferenceEquals((object)obj, null)) {
-              global::blame_messages.ScenarioInfo val3 = new global::blame_messages.ScenarioInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object)val3, source);
-              obj = val3;
+              global::blame_messages.ScenarioInfo created = new global::blame_messages.ScenarioInfo();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             flag = source.ReadBoolean();
             obj.isreward = (bool)flag;
@@ -134,9 +134,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
           else
           {
             if (object.ReferenceEquals((object)obj, null)) {
-              global::blame_messages.ScenarioInfo val4 = new global::blame_messages.ScenarioInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object)val4, source);
-              obj = val4;
+              global::blame_messages.ScenarioInfo created = new global::blame_messages.ScenarioInfo();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
           }
@@ -145,9 +145,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     // Empty input yields a new object with id 0 and both flags false.
     if (object.ReferenceEquals((object)obj, null)) {
-      global::blame_messages.ScenarioInfo val5 = new global::blame_messages.ScenarioInfo();
-      global::ProtoBuf.ProtoReader.NoteObject((object)val5, source);
-      obj = val5;
+      global::blame_messages.ScenarioInfo created = new global::blame_messages.ScenarioInfo();
+      global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+      obj = created;
     }
     return obj;
   }

@@ -30,12 +30,12 @@ public sealed partial class AlvoTra : TypeModel {
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
-                    int subField = source.ReadInt32();
+                    int rawErrorCode = source.ReadInt32();
                     // Only ErrorCode values listed here are accepted. Any other integer, including
                     // gaps such as 22, 24 or 811, throws through ThrowEnumException and aborts the
                     // whole read. A new server code must be added to this list before the client
                     // can parse a reply that carries it.
-                    switch(subField)
+                    switch(rawErrorCode)
                     {
                         case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
                         case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
@@ -102,10 +102,10 @@ public sealed partial class AlvoTra : TypeModel {
                         case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
                             // The integer is cast only after it has matched a listed case, so
                             // error_code never holds an unlisted number.
-                            value = (ErrorCode)subField;
+                            value = (ErrorCode)rawErrorCode;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(ErrorCode), subField);
+                            source.ThrowEnumException(typeof(ErrorCode), rawErrorCode);
                             break;
                     }
                     instance.error_code = value;
@@ -147,10 +147,10 @@ public sealed partial class AlvoTra : TypeModel {
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
-                    List<SkillInfo> list_6 = instance.skills;
-                    if(list_6 == null)
-                        list_6 = new List<SkillInfo>();
-                    int num_6 = source.FieldNumber;
+                    List<SkillInfo> skills = instance.skills;
+                    if(skills == null)
+                        skills = new List<SkillInfo>();
+                    int skillsFieldNumber = source.FieldNumber;
                     // A repeated message field arrives as one length-prefixed entry per element.
                     // This loop consumes consecutive entries with the same field number.
                     // Non-adjacent entries come back through this case and are appended, so
@@ -161,79 +161,79 @@ public sealed partial class AlvoTra : TypeModel {
                         // EndSubItem checks that exactly that many bytes were consumed. The three
                         // calls must stay paired in this order or the outer stream position is
                         // lost.
-                        SubItemToken token_6 = ProtoReader.StartSubItem(source);
-                        SkillInfo item_6 = Read((SkillInfo)null, source);
-                        ProtoReader.EndSubItem(token_6, source);
-                        list_6.Add(item_6);
-                    } while(source.TryReadFieldHeader(num_6));
+                        SubItemToken skillToken = ProtoReader.StartSubItem(source);
+                        SkillInfo skill = Read((SkillInfo)null, source);
+                        ProtoReader.EndSubItem(skillToken, source);
+                        skills.Add(skill);
+                    } while(source.TryReadFieldHeader(skillsFieldNumber));
                     break;
                 case 7:
                     if((object)instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
-                    List<MissionInfo> list_7 = instance.missions;
-                    if(list_7 == null)
-                        list_7 = new List<MissionInfo>();
-                    int num_7 = source.FieldNumber;
+                    List<MissionInfo> missions = instance.missions;
+                    if(missions == null)
+                        missions = new List<MissionInfo>();
+                    int missionsFieldNumber = source.FieldNumber;
                     do
                     {
-                        SubItemToken token_7 = ProtoReader.StartSubItem(source);
-                        MissionInfo item_7 = Read((MissionInfo)null, source);
-                        ProtoReader.EndSubItem(token_7, source);
-                        list_7.Add(item_7);
-                    } while(source.TryReadFieldHeader(num_7));
+                        SubItemToken missionToken = ProtoReader.StartSubItem(source);
+                        MissionInfo mission = Read((MissionInfo)null, source);
+                        ProtoReader.EndSubItem(missionToken, source);
+                        missions.Add(mission);
+                    } while(source.TryReadFieldHeader(missionsFieldNumber));
                     break;
                 case 8:
                     if((object)instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
-                    List<PotionInfo> list_8 = instance.potions;
-                    if(list_8 == null)
-                        list_8 = new List<PotionInfo>();
-                    int num_8 = source.FieldNumber;
+                    List<PotionInfo> potions = instance.potions;
+                    if(potions == null)
+                        potions = new List<PotionInfo>();
+                    int potionsFieldNumber = source.FieldNumber;
                     do
                     {
-                        SubItemToken token_8 = ProtoReader.StartSubItem(source);
-                        PotionInfo item_8 = Read((PotionInfo)null, source);
-                        ProtoReader.EndSubItem(token_8, source);
-                        list_8.Add(item_8);
-                    } while(source.TryReadFieldHeader(num_8));
+                        SubItemToken potionToken = ProtoReader.StartSubItem(source);
+                        PotionInfo potion = Read((PotionInfo)null, source);
+                        ProtoReader.EndSubItem(potionToken, source);
+                        potions.Add(potion);
+                    } while(source.TryReadFieldHeader(potionsFieldNumber));
                     break;
                 case 9:
                     if((object)instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
-                    List<MyShopInfo> list_9 = instance.myshop;
-                    if(list_9 == null)
-                        list_9 = new List<MyShopInfo>();
-                    int num_9 = source.FieldNumber;
+                    List<MyShopInfo> myshop = instance.myshop;
+                    if(myshop == null)
+                        myshop = new List<MyShopInfo>();
+                    int myshopFieldNumber = source.FieldNumber;
                     do
                     {
-                        SubItemToken token_9 = ProtoReader.StartSubItem(source);
-                        MyShopInfo item_9 = Read((MyShopInfo)null, source);
-                        ProtoReader.EndSubItem(token_9, source);
-                        list_9.Add(item_9);
-                    } while(source.TryReadFieldHeader(num_9));
+                        SubItemToken myShopToken = ProtoReader.StartSubItem(source);
+                        MyShopInfo myShopInfo = Read((MyShopInfo)null, source);
+                        ProtoReader.EndSubItem(myShopToken, source);
+                        myshop.Add(myShopInfo);
+                    } while(source.TryReadFieldHeader(myshopFieldNumber));
                     break;
                 case 10:
                     if((object)instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
-                    List<PetInfo> list_10 = instance.mypets;
-                    if(list_10 == null)
-                        list_10 = new List<PetInfo>();
-                    int num_10 = source.FieldNumber;
+                    List<PetInfo> mypets = instance.mypets;
+                    if(mypets == null)
+                        mypets = new List<PetInfo>();
+                    int mypetsFieldNumber = source.FieldNumber;
                     do
                     {
-                        SubItemToken token_10 = ProtoReader.StartSubItem(source);
-                        PetInfo item_10 = Read((PetInfo)null, source);
-                        ProtoReader.EndSubItem(token_10, source);
-                        list_10.Add(item_10);
-                    } while(source.TryReadFieldHeader(num_10));
+                        SubItemToken petToken = ProtoReader.StartSubItem(source);
+                        PetInfo pet = Read((PetInfo)null, source);
+                        ProtoReader.EndSubItem(petToken, source);
+                        mypets.Add(pet);
+                    } while(source.TryReadFieldHeader(mypetsFieldNumber));
                     break;
                 case 11:
                     if((object)instance == null)
@@ -278,17 +278,17 @@ public sealed partial class AlvoTra : TypeModel {
                     }
                     // Each element is parsed with a fresh read from null, so entries never share
                     // state with earlier ones.
-                    List<ShopPurchasedInfo> list_15 = instance.purchasedShop_TimeInfo;
-                    if(list_15 == null)
-                        list_15 = new List<ShopPurchasedInfo>();
-                    int num_15 = source.FieldNumber;
+                    List<ShopPurchasedInfo> purchasedShopTimeInfo = instance.purchasedShop_TimeInfo;
+                    if(purchasedShopTimeInfo == null)
+                        purchasedShopTimeInfo = new List<ShopPurchasedInfo>();
+                    int purchasedShopTimeInfoFieldNumber = source.FieldNumber;
                     do
                     {
-                        SubItemToken token_15 = ProtoReader.StartSubItem(source);
-                        ShopPurchasedInfo item_15 = Read((ShopPurchasedInfo)null, source);
-                        ProtoReader.EndSubItem(token_15, source);
-                        list_15.Add(item_15);
-                    } while(source.TryReadFieldHeader(num_15));
+                        SubItemToken shopPurchasedToken = ProtoReader.StartSubItem(source);
+                        ShopPurchasedInfo shopPurchasedInfo = Read((ShopPurchasedInfo)null, source);
+                        ProtoReader.EndSubItem(shopPurchasedToken, source);
+                        purchasedShopTimeInfo.Add(shopPurchasedInfo);
+                    } while(source.TryReadFieldHeader(purchasedShopTimeInfoFieldNumber));
                     break;
                 case 16:
                     if((object)instance == null)

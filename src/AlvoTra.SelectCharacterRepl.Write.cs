@@ -18,7 +18,7 @@ public sealed partial class AlvoTra : TypeModel
         ThrowUnexpectedSubtype(typeof(SelectCharacterRepl), obj.GetType());
         // The result code is read once into a local so the switch and the default branch both see
         // the same value.
-        ErrorCode x = obj.error_code;
+        ErrorCode errorCode = obj.error_code;
         // Field 1 has no Specified flag, so it is written even for ERR_0. The header is (1 << 3) |
         // 0 = 0x08, so ERR_5 goes on the wire as the two bytes 08 05.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : TypeModel
         // between listed members and any value cast into the enum, go to the default branch. A new
         // ErrorCode member must also get a case here, or replies that carry it will fail to
         // serialize.
-        switch(x) {
+        switch(errorCode) {
         case ErrorCode.ERR_0:
             ProtoWriter.WriteInt32((int)0, ctx);
             break;
@@ -741,7 +741,7 @@ public sealed partial class AlvoTra : TypeModel
         // An unlisted code throws through the writer rather than being written as a raw number.
         // The message is then left partly written and should not be sent.
         default:
-            ProtoWriter.ThrowEnumException(ctx, x);
+            ProtoWriter.ThrowEnumException(ctx, errorCode);
             break;
         }
 
@@ -795,10 +795,10 @@ public sealed partial class AlvoTra : TypeModel
             ProtoWriter.EndSubItem(token, ctx);
         }
 
-        var list0 = obj.missions;
+        var missions = obj.missions;
 
-        if (list0 != null)
-        foreach (var item in (List<MissionInfo>)list0)
+        if (missions != null)
+        foreach (var item in (List<MissionInfo>)missions)
         {
             // Missions use field 7 (header 0x3A), with the same per-element framing as skills.
             ProtoWriter.WriteFieldHeader(7, WireType.String, ctx);
@@ -807,10 +807,10 @@ public sealed partial class AlvoTra : TypeModel
             ProtoWriter.EndSubItem(token, ctx);
         }
 
-        var list1 = obj.potions;
+        var potions = obj.potions;
 
-        if (list1 != null)
-        foreach (var item in (List<PotionInfo>)list1)
+        if (potions != null)
+        foreach (var item in (List<PotionInfo>)potions)
         {
             // Potions use field 8 (header 0x42).
             ProtoWriter.WriteFieldHeader(8, WireType.String, ctx);
@@ -819,10 +819,10 @@ public sealed partial class AlvoTra : TypeModel
             ProtoWriter.EndSubItem(token, ctx);
         }
 
-        var list2 = obj.myshop;
+        var myshop = obj.myshop;
 
-        if (list2 != null)
-        foreach (var item in (List<MyShopInfo>)list2)
+        if (myshop != null)
+        foreach (var item in (List<MyShopInfo>)myshop)
         {
             // Shop entries use field 9 (header 0x4A).
             ProtoWriter.WriteFieldHeader(9, WireType.String, ctx);
@@ -831,10 +831,10 @@ public sealed partial class AlvoTra : TypeModel
             ProtoWriter.EndSubItem(token, ctx);
         }
 
-        var list3 = obj.mypets;
+        var mypets = obj.mypets;
 
-        if (list3 != null)
-        foreach (var item in (List<PetInfo>)list3)
+        if (mypets != null)
+        foreach (var item in (List<PetInfo>)mypets)
         {
             // Pets use field 10 (header 0x52).
             ProtoWriter.WriteFieldHeader(10, WireType.String, ctx);
@@ -877,10 +877,10 @@ public sealed partial class AlvoTra : TypeModel
         }
         // From field 16 upward, the field number needs two header bytes. For field 15 the header
         // still fits in one: (15 << 3) | 2 = 122 (0x7A).
-        var list4 = obj.purchasedShop_TimeInfo;
+        var purchasedShopTimeInfo = obj.purchasedShop_TimeInfo;
 
-        if (list4 != null)
-        foreach (var item in (List<ShopPurchasedInfo>)list4)
+        if (purchasedShopTimeInfo != null)
+        foreach (var item in (List<ShopPurchasedInfo>)purchasedShopTimeInfo)
         {
             // Purchase times use field 15, one length-delimited entry per element.
             ProtoWriter.WriteFieldHeader(15, WireType.String, ctx);
@@ -891,15 +891,15 @@ public sealed partial class AlvoTra : TypeModel
 
         // The selected character is a single optional message. When it is null, field 16 is left
         // out completely. The reader cannot tell this apart from a character that was never set.
-        var obj1 = obj.select_character;
+        var selectCharacter = obj.select_character;
 
-        if (obj1 != null)
+        if (selectCharacter != null)
         {
             // (16 << 3) | 2 = 130 does not fit in 7 bits, so this header is written as the two
             // varint bytes 82 01.
             ProtoWriter.WriteFieldHeader(16, WireType.String, ctx);
-            var token = ProtoWriter.StartSubItem(obj1, ctx);
-            Write(obj1, ctx);
+            var token = ProtoWriter.StartSubItem(selectCharacter, ctx);
+            Write(selectCharacter, ctx);
             ProtoWriter.EndSubItem(token, ctx);
         }
 

@@ -20,13 +20,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                         instance = new global::blame_messages.SelectSoulPageRepl();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int index = source.ReadInt32();
+                    int rawErrorCode = source.ReadInt32();
                     // A result code that is not a defined ErrorCode member throws here instead of
                     // being stored as an unnamed number.
-                    if (!Enum.IsDefined(typeof(global::blame_messages.ErrorCode), index)) {
-                        source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), index);
+                    if (!Enum.IsDefined(typeof(global::blame_messages.ErrorCode), rawErrorCode)) {
+                        source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), rawErrorCode);
                     }
-                    codeKey = (global::blame_messages.ErrorCode)index;
+                    codeKey = (global::blame_messages.ErrorCode)rawErrorCode;
                     instance.error_code = codeKey;
                     break;
                 default:
@@ -54,11 +54,11 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         if (instance.GetType() != typeof(global::blame_messages.SelectSoulPageReq)) { ThrowUnexpectedSubtype(typeof(global::blame_messages.SelectSoulPageReq), instance.GetType()); }
         
         global::blame_messages.SelectSoulPageReq typedInstance = instance;
-        System.Int64 value_soulpage = typedInstance.soulpage;
+        System.Int64 soulpage = typedInstance.soulpage;
         // soulpage is always written, even when it is zero. For example, page 3 goes out as header
         // byte 0x08 followed by varint 0x03.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(value_soulpage, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(soulpage, dest);
         // Unknown fields kept from an earlier read are written back after the known ones.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -74,8 +74,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                     }
                     global::blame_messages.SelectSoulPageReq typedInstance = instance;
                     // A negative page id read as Int64 takes ten varint bytes on the wire.
-                    Int64 value_soulpage = source.ReadInt64();
-                    typedInstance.soulpage = value_soulpage;
+                    Int64 soulpage = source.ReadInt64();
+                    typedInstance.soulpage = soulpage;
                     break;
                 default:
                     if (instance == null) {

@@ -316,8 +316,8 @@ public sealed partial class AlvoTra : TypeModel
                         if (value == null) { value = new global::blame_messages.SellItemRepl(); ProtoReader.NoteObject(value, source); }
                         // ReadDouble expects the fixed 64-bit wire type for field 3, which is
                         // always 8 bytes on the wire.
-                        double tmp_gain = source.ReadDouble();
-                        (value.gain) = tmp_gain;
+                        double gain = source.ReadDouble();
+                        (value.gain) = gain;
                         // gainSpecified separates a gain of 0 that was actually sent from a gain
                         // field that was absent. Both leave gain at 0.
                         value.gainSpecified = true;

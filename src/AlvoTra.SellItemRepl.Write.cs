@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if(value.GetType() != typeof(blame_messages.SellItemRepl)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.SellItemRepl), value.GetType());
         // The enum is copied into a local once, so the switch and the exception path in the
         // default case both see the same value.
-        global::blame_messages.ErrorCode reqValue_error_code1 = value.@error_code ;
+        global::blame_messages.ErrorCode errorCode = value.@error_code ;
         // Field 1 is written on every call with no "specified" check, so the result code is always
         // on the wire, even for NONE (0). The header goes out before the switch. If the default
         // case throws, dest already holds a field header that has no value after it.
@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // This keeps the wire values fixed even if the enum's own numeric values are changed. The
         // wire numbers are not contiguous; for example 22, 24, 29 and 30 are never written. A new
         // member needs its own case, or it falls into the default and throws.
-        switch((int)(reqValue_error_code1))
+        switch((int)(errorCode))
         {
             // NONE is written as 0 and is the only code meaning success. The nonzero codes below
             // are failure reasons.
@@ -772,19 +772,19 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // ThrowEnumException fails the write rather than emitting an unknown number. The field
             // 1 header has already been written to dest by this point.
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, reqValue_error_code1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
 
         // A null list and an empty list produce the same output: field 2 is left out entirely.
-        var reqValue_removeItem_uids1 = value.removeItem_uids;
-        if (reqValue_removeItem_uids1 != null)
+        var removeItem_uids = value.removeItem_uids;
+        if (removeItem_uids != null)
         {
             // This cast assumes the property holds a List<long>. Any other runtime type makes the
             // cast throw, even if that type is another collection of longs.
-            var valueItem = (global::System.Collections.Generic.List<long>)(reqValue_removeItem_uids1);
+            var valueItem = (global::System.Collections.Generic.List<long>)(removeItem_uids);
             // Ids are written in list order. Duplicates are kept, and each one gets its own entry.
-            foreach ( var repeatedValueItem in valueItem )
+            foreach ( var uid in valueItem )
             {
                 // Each id gets its own field 2 header followed by a varint (the unpacked repeated
                 // encoding). With three ids there are three header and value pairs, not one
@@ -792,18 +792,18 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt64 writes a varint, so a negative id takes the full 10 bytes on the
                 // wire; for example, -1 takes 10 bytes.
-                global::ProtoBuf.ProtoWriter.WriteInt64(repeatedValueItem, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(uid, dest);
             }
         }
         // Field 3 is written only when gainSpecified is set. A gain of 0 with the flag set is
         // still sent, and a nonzero gain with the flag cleared is dropped.
         if(value.gainSpecified)
         {
-            var reqValue_gain1 = value.@gain ;
+            var gain = value.@gain ;
             // Fixed64 is the wire type a protobuf double requires. Each gain entry takes a 1-byte
             // header plus exactly 8 bytes, whatever its value.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed64, dest);
-            global::ProtoBuf.ProtoWriter.WriteDouble(reqValue_gain1, dest);
+            global::ProtoBuf.ProtoWriter.WriteDouble(gain, dest);
         }
         // This comes last so that extension fields follow the known fields 1 to 3. The cast
         // requires SellItemRepl to implement IExtensible, and it throws if it does not.

@@ -26,17 +26,17 @@ public sealed partial class AlvoTra : TypeModel
 
 		// The value is read once into a local so that the switch and the exception in the default
 		// branch both see the same value.
-		blame_messages.ErrorCode fld2 = a.error_code;
+		blame_messages.ErrorCode errorCode = a.error_code;
 		// The header for field 1 is written before the value is checked. Because of this, an
 		// unknown code that reaches the default branch leaves a header with no value in dest, and
 		// the partial output must be discarded when the exception propagates. The field is written
 		// even when the code is the enum's default, so a reader always receives field 1.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// Each case writes exactly the numeric value of the enum member it matches, so the bytes
-		// are the same as writing (int)fld2. The switch acts as a whitelist: only members listed
+		// are the same as writing (int)errorCode. The switch acts as a whitelist: only members listed
 		// here can reach the wire. When a member is added to ErrorCode, it needs its own case
 		// here, or serializing a reply with that code will throw.
-		switch (fld2)
+		switch (errorCode)
 		{
 		// Varint encoding of an Int32 takes one to five bytes for a non-negative value. A negative
 		// value is sign-extended and always takes ten bytes.
@@ -280,7 +280,7 @@ public sealed partial class AlvoTra : TypeModel
 			// This is reached by any value that is not a listed member, including integers cast
 			// into the enum that have no named member. It throws through protobuf-net, which ends
 			// the write with field 1 already begun.
-			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, fld2); break;
+			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
 		}
 
 		// Unknown fields kept from an earlier deserialization are written back after field 1, so a

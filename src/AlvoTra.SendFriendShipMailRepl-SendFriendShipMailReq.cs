@@ -31,11 +31,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 						instance = newInstance;
 					}
 					
-					int i = reader.ReadInt32();
+					int rawErrorCode = reader.ReadInt32();
 					// The wire value is mapped case by case, not cast, so only the listed numbers
 					// are accepted. Gaps such as 22, 24, 29 or 50 fall to the default and throw,
 					// as does any value above 810.
-					switch(i)
+					switch(rawErrorCode)
 					{
 						case 0:
 							newc = blame_messages.ErrorCode.OK;
@@ -988,7 +988,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 						default:
 							// Throws, so an unknown result code aborts the whole read instead of
 							// storing an undefined enum value.
-							reader.ThrowEnumException(typeof(blame_messages.ErrorCode), i);
+							reader.ThrowEnumException(typeof(blame_messages.ErrorCode), rawErrorCode);
 					break;
 					}
 					// Runs only after a value was accepted, because the default branch above
@@ -1101,12 +1101,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			// written as they are. For ids 5 and 300 the bytes are 08 05 08 AC 02: header 08 is
 			// field 1 with the varint type, and 300 takes two varint bytes. A negative id takes
 			// ten bytes as an int64 varint.
-			foreach (long val in list)
+			foreach (long frienduid in list)
 			{
 				// The request carries the ids in field 1, while the reply reads them from field 2.
 				// The two numbers are not interchangeable.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(frienduid, writer);
 			}
 		}
 		// Runs last so that unknown fields kept from an earlier read follow the known field.

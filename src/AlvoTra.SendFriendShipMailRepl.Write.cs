@@ -23,14 +23,14 @@ public sealed partial class AlvoTra : TypeModel
         // so every reply carries an error_code, including BUY_ROAD_ERROR. A successful reply still costs two
         // bytes on the wire: tag 0x08, which is (1 << 3) | 0 for field 1 as a varint, followed by
         // 0x29 for 41.
-        var tmp0 = obj.error_code;
+        var errorCode = obj.error_code;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Each enum member is mapped to a fixed wire number in this table; the member's position
         // in the enum does not set it. Renaming a member or reordering the enum leaves the wire
         // format alone. Adding a member needs a new case here, otherwise writing it throws.
         // Changing a number here changes what every reader decodes, so peers built against the old
         // numbering would see a different code.
-        switch (tmp0)
+        switch (errorCode)
         {
         // The wire value 0 belongs to WORD_ERR, not BUY_ROAD_ERROR, which is written as 41 further down. A
         // reader that takes 0 to mean "no error" would misread this code.
@@ -761,7 +761,7 @@ public sealed partial class AlvoTra : TypeModel
             // outside the enum and numbers the table skips, such as 22, 24, 29, 30 and 32 to 40.
             // The header for field 1 was already written to dest before the switch, so dest now
             // holds a partial message and should not be flushed or reused.
-            ProtoWriter.ThrowEnumException(dest, tmp0);
+            ProtoWriter.ThrowEnumException(dest, errorCode);
             break;
         }
 
@@ -770,10 +770,10 @@ public sealed partial class AlvoTra : TypeModel
         // list.
         if (obj.frienduids != null)
         {
-            var tmp1 = obj.frienduids;
+            var frienduids = obj.frienduids;
             // Ids are written in list order, one by one. Duplicates are written as many times as
             // they occur; nothing here removes or sorts them.
-            foreach (var tmp2 in tmp1)
+            foreach (var frienduid in frienduids)
             {
                 // Every element gets its own tag, so field 2 is written as an unpacked repeated
                 // field. The tag byte is 0x10, which is (2 << 3) | 0. An id of 5 therefore costs
@@ -782,7 +782,7 @@ public sealed partial class AlvoTra : TypeModel
                 // Ids are written as plain int64 varints, not zigzag. A non-negative id under 128
                 // takes one byte. Any negative id is sign-extended to 64 bits and always takes ten
                 // bytes.
-                ProtoWriter.WriteInt64(tmp2, dest);
+                ProtoWriter.WriteInt64(frienduid, dest);
             }
         }
 
@@ -790,7 +790,7 @@ public sealed partial class AlvoTra : TypeModel
         // its place.
         if (obj.wallet != null)
         {
-            var tmp3 = obj.wallet;
+            var wallet = obj.wallet;
             // Field 3 is length-delimited, so its tag is 0x1A, which is (3 << 3) | 2. The nested
             // wallet bytes follow a length prefix.
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -798,12 +798,12 @@ public sealed partial class AlvoTra : TypeModel
             // returns must be passed to the matching EndSubItem so the length can be filled in.
             // Every StartSubItem needs exactly one EndSubItem on the same writer, in nested order.
             // A nested write that throws in between leaves the region open and dest unusable.
-            var tmp4 = ProtoWriter.StartSubItem(tmp3, dest);
+            var token = ProtoWriter.StartSubItem(wallet, dest);
             // This call goes to the Write overload for the wallet's own type, not back into this
-            // method, because overload resolution uses the static type of tmp3. That overload
+            // method, because overload resolution uses the static type of wallet. That overload
             // writes only the wallet's fields inside the open region.
-            Write(tmp3, dest);
-            ProtoWriter.EndSubItem(tmp4, dest);
+            Write(wallet, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
 
         // Fields kept from an earlier read that this model does not recognise are written back out

@@ -11,9 +11,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                     // caller-supplied instance is filled in place. NoteObject registers it with
                     // the reader before any field is read into it.
                     if (obj == null) {
-                        var serobj = new SendFriendShipMailReq();
-                        global::ProtoBuf.ProtoReader.NoteObject(serobj, reader);
-                        obj = serobj;
+                        var created = new SendFriendShipMailReq();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Ids are appended to whatever the list already holds, so reading into an
                     // existing object merges rather than replaces.
@@ -24,24 +24,24 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                     // Packed form is one length-delimited block of varints. For example, ids 5 and
                     // 7 arrive as a single field-1 entry holding both values.
                     if (reader.WireType == global::ProtoBuf.WireType.String) { // packed
-                        var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                             list.Add(reader.ReadInt64());
                         }
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     } else { // just one
                         // Unpacked form gives each id its own field-1 header. TryReadFieldHeader
                         // keeps consuming while the next header repeats this field number.
-                        int fnum = reader.FieldNumber;
-                        do list.Add(reader.ReadInt64()); while (reader.TryReadFieldHeader(fnum));
+                        int frienduidsFieldNumber = reader.FieldNumber;
+                        do list.Add(reader.ReadInt64()); while (reader.TryReadFieldHeader(frienduidsFieldNumber));
                     }
                     break;
                 }
                 default: {
                     if (obj == null) {
-                        var serobj = new SendFriendShipMailReq();
-                        global::ProtoBuf.ProtoReader.NoteObject(serobj, reader);
-                        obj = serobj;
+                        var created = new SendFriendShipMailReq();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Unknown fields are kept on the object so that writing it back re-emits them.
                     reader.AppendExtensionData(obj);
@@ -51,9 +51,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         }
         // A message with no fields still yields an instance, never null.
         if (obj == null) {
-            var serobj = new SendFriendShipMailReq();
-            global::ProtoBuf.ProtoReader.NoteObject(serobj, reader);
-            obj = serobj;
+            var created = new SendFriendShipMailReq();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -64,39 +64,39 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerList), obj.GetType());
         }
         {
-            var tmp = obj.servernumber;
+            var servernumber = obj.servernumber;
             // Numeric fields are written even when zero. A negative value takes the full ten-byte
             // varint.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(servernumber, writer);
         }
         {
-            var tmp2 = obj.ip;
+            var ip = obj.ip;
             // A null ip is left off the wire entirely.
-            if (tmp2 != null) {
+            if (ip != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp2, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(ip, writer);
             }
         }
         {
-            var tmp = obj.port;
+            var port = obj.port;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(port, writer);
         }
         {
-            var tmp = obj.channelnumber;
+            var channelnumber = obj.channelnumber;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(channelnumber, writer);
         }
         {
-            var tmp = obj.currentusernumber;
+            var currentusernumber = obj.currentusernumber;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(currentusernumber, writer);
         }
         {
-            var tmp = obj.maxusernumber;
+            var maxusernumber = obj.maxusernumber;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(maxusernumber, writer);
         }
         // Preserved unknown fields go after fields 1 to 6.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -105,76 +105,76 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         int fieldNumber;
         // ReadFieldHeader returns zero at the end of the message or sub-item.
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
-            long tmp;
+            long value;
             switch (fieldNumber) {
                 case 1: {
                     if (obj == null) {
-                        var serobj = new ServerList();
-                        global::ProtoBuf.ProtoReader.NoteObject(serobj, reader);
-                        obj = serobj;
+                        var created = new ServerList();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // If a field repeats on the wire, the last value read wins.
-                    tmp = reader.ReadInt64();
-                    obj.servernumber = tmp;
+                    value = reader.ReadInt64();
+                    obj.servernumber = value;
                     break;
                 }
                 case 2: {
                     if (obj == null) {
-                        var serobj = new ServerList();
-                        global::ProtoBuf.ProtoReader.NoteObject(serobj, reader);
-                        obj = serobj;
+                        var created = new ServerList();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    var haveValue = reader.ReadString();
+                    var ip = reader.ReadString();
                     // A null string leaves any existing ip untouched.
-                    if (haveValue != null)
-                        obj.ip = haveValue;
+                    if (ip != null)
+                        obj.ip = ip;
                     break;
                 }
                 case 3: {
                     if (obj == null) {
-                        var serobj = new ServerList();
-                        global::ProtoBuf.ProtoReader.NoteObject(serobj, reader);
-                        obj = serobj;
+                        var created = new ServerList();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    tmp = reader.ReadInt64();
-                    obj.port = tmp;
+                    value = reader.ReadInt64();
+                    obj.port = value;
                     break;
                 }
                 case 4: {
                     if (obj == null) {
-                        var serobj = new ServerList();
-                        global::ProtoBuf.ProtoReader.NoteObject(serobj, reader);
-                        obj = serobj;
+                        var created = new ServerList();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    tmp = reader.ReadInt64();
-                    obj.channelnumber = tmp;
+                    value = reader.ReadInt64();
+                    obj.channelnumber = value;
                     break;
                 }
                 case 5: {
                     if (obj == null) {
-                        var serobj = new ServerList();
-                        global::ProtoBuf.ProtoReader.NoteObject(serobj, reader);
-                        obj = serobj;
+                        var created = new ServerList();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    tmp = reader.ReadInt64();
-                    obj.currentusernumber = tmp;
+                    value = reader.ReadInt64();
+                    obj.currentusernumber = value;
                     break;
                 }
                 case 6: {
                     if (obj == null) {
-                        var serobj = new ServerList();
-                        global::ProtoBuf.ProtoReader.NoteObject(serobj, reader);
-                        obj = serobj;
+                        var created = new ServerList();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    tmp = reader.ReadInt64();
-                    obj.maxusernumber = tmp;
+                    value = reader.ReadInt64();
+                    obj.maxusernumber = value;
                     break;
                 }
                 default: {
                     if (obj == null) {
-                        var serobj = new ServerList();
-                        global::ProtoBuf.ProtoReader.NoteObject(serobj, reader);
-                        obj = serobj;
+                        var created = new ServerList();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -182,9 +182,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) {
-            var serobj = new ServerList();
-            global::ProtoBuf.ProtoReader.NoteObject(serobj, reader);
-            obj = serobj;
+            var created = new ServerList();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }

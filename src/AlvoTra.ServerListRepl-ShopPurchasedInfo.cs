@@ -79,10 +79,10 @@ public sealed partial class AlvoTra : TypeModel
                         }
                         // Items are appended to the list already on obj. A read into an existing
                         // object therefore adds to its server list and does not replace it.
-                        var multiParameterValue = obj.serverlist;
+                        var serverlist = obj.serverlist;
                         // This fresh list is never stored back on obj, so the items read into it
                         // stay on obj only when obj.serverlist was already non-null.
-                        if (multiParameterValue == null) multiParameterValue = new System.Collections.Generic.List<blame_messages.ServerList>();
+                        if (serverlist == null) serverlist = new System.Collections.Generic.List<blame_messages.ServerList>();
                         // Repeated field 2 entries that sit next to each other are read in one
                         // pass. TryReadFieldHeader consumes the next header only when it is this
                         // same field number.
@@ -94,7 +94,7 @@ public sealed partial class AlvoTra : TypeModel
                             SubItemToken subItem = ProtoReader.StartSubItem(source);
                             blame_messages.ServerList item = Read((blame_messages.ServerList)null, source);
                             ProtoReader.EndSubItem(subItem, source);
-                            multiParameterValue.Add(item);
+                            serverlist.Add(item);
                         } while (source.TryReadFieldHeader(token));
                         break;
                     }
