@@ -15,7 +15,7 @@ public sealed partial class AlvoTra : TypeModel {
         // This holds the decoded code between the range check and the store. Every accepted path
         // assigns it before it is used, so the initial default value is never written to the
         // message.
-        blame_messages.ErrorCode _error_code_default = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode error_code = default(blame_messages.ErrorCode);
         int num;
         // ReadFieldHeader returns 0 at the end of the current message, which ends the loop. Field
         // numbers on the wire start at 1, so 0 cannot be a real field. If the same scalar field
@@ -41,715 +41,715 @@ public sealed partial class AlvoTra : TypeModel {
                     // 22) reaches the default branch and throws.
                     switch (num2) {
                         case 0:
-                            _error_code_default = (blame_messages.ErrorCode)0;
+                            error_code = (blame_messages.ErrorCode)0;
                             break;
                         case 1:
-                            _error_code_default = (blame_messages.ErrorCode)1;
+                            error_code = (blame_messages.ErrorCode)1;
                             break;
                         case 2:
-                            _error_code_default = (blame_messages.ErrorCode)2;
+                            error_code = (blame_messages.ErrorCode)2;
                             break;
                         case 3:
-                            _error_code_default = (blame_messages.ErrorCode)3;
+                            error_code = (blame_messages.ErrorCode)3;
                             break;
                         case 4:
-                            _error_code_default = (blame_messages.ErrorCode)4;
+                            error_code = (blame_messages.ErrorCode)4;
                             break;
                         case 5:
-                            _error_code_default = (blame_messages.ErrorCode)5;
+                            error_code = (blame_messages.ErrorCode)5;
                             break;
                         case 6:
-                            _error_code_default = (blame_messages.ErrorCode)6;
+                            error_code = (blame_messages.ErrorCode)6;
                             break;
                         case 7:
-                            _error_code_default = (blame_messages.ErrorCode)7;
+                            error_code = (blame_messages.ErrorCode)7;
                             break;
                         case 8:
-                            _error_code_default = (blame_messages.ErrorCode)8;
+                            error_code = (blame_messages.ErrorCode)8;
                             break;
                         case 9:
-                            _error_code_default = (blame_messages.ErrorCode)9;
+                            error_code = (blame_messages.ErrorCode)9;
                             break;
                         case 10:
-                            _error_code_default = (blame_messages.ErrorCode)10;
+                            error_code = (blame_messages.ErrorCode)10;
                             break;
                         case 11:
-                            _error_code_default = (blame_messages.ErrorCode)11;
+                            error_code = (blame_messages.ErrorCode)11;
                             break;
                         case 12:
-                            _error_code_default = (blame_messages.ErrorCode)12;
+                            error_code = (blame_messages.ErrorCode)12;
                             break;
                         case 13:
-                            _error_code_default = (blame_messages.ErrorCode)13;
+                            error_code = (blame_messages.ErrorCode)13;
                             break;
                         case 14:
-                            _error_code_default = (blame_messages.ErrorCode)14;
+                            error_code = (blame_messages.ErrorCode)14;
                             break;
                         case 15:
-                            _error_code_default = (blame_messages.ErrorCode)15;
+                            error_code = (blame_messages.ErrorCode)15;
                             break;
                         case 16:
-                            _error_code_default = (blame_messages.ErrorCode)16;
+                            error_code = (blame_messages.ErrorCode)16;
                             break;
                         case 17:
-                            _error_code_default = (blame_messages.ErrorCode)17;
+                            error_code = (blame_messages.ErrorCode)17;
                             break;
                         case 18:
-                            _error_code_default = (blame_messages.ErrorCode)18;
+                            error_code = (blame_messages.ErrorCode)18;
                             break;
                         case 19:
-                            _error_code_default = (blame_messages.ErrorCode)19;
+                            error_code = (blame_messages.ErrorCode)19;
                             break;
                         case 20:
-                            _error_code_default = (blame_messages.ErrorCode)20;
+                            error_code = (blame_messages.ErrorCode)20;
                             break;
                         case 21:
-                            _error_code_default = (blame_messages.ErrorCode)21;
+                            error_code = (blame_messages.ErrorCode)21;
                             break;
                         case 23:
-                            _error_code_default = (blame_messages.ErrorCode)23;
+                            error_code = (blame_messages.ErrorCode)23;
                             break;
                         case 25:
-                            _error_code_default = (blame_messages.ErrorCode)25;
+                            error_code = (blame_messages.ErrorCode)25;
                             break;
                         case 26:
-                            _error_code_default = (blame_messages.ErrorCode)26;
+                            error_code = (blame_messages.ErrorCode)26;
                             break;
                         case 27:
-                            _error_code_default = (blame_messages.ErrorCode)27;
+                            error_code = (blame_messages.ErrorCode)27;
                             break;
                         case 28:
-                            _error_code_default = (blame_messages.ErrorCode)28;
+                            error_code = (blame_messages.ErrorCode)28;
                             break;
                         case 31:
-                            _error_code_default = (blame_messages.ErrorCode)31;
+                            error_code = (blame_messages.ErrorCode)31;
                             break;
                         case 41:
-                            _error_code_default = (blame_messages.ErrorCode)41;
+                            error_code = (blame_messages.ErrorCode)41;
                             break;
                         case 42:
-                            _error_code_default = (blame_messages.ErrorCode)42;
+                            error_code = (blame_messages.ErrorCode)42;
                             break;
                         case 43:
-                            _error_code_default = (blame_messages.ErrorCode)43;
+                            error_code = (blame_messages.ErrorCode)43;
                             break;
                         case 44:
-                            _error_code_default = (blame_messages.ErrorCode)44;
+                            error_code = (blame_messages.ErrorCode)44;
                             break;
                         case 45:
-                            _error_code_default = (blame_messages.ErrorCode)45;
+                            error_code = (blame_messages.ErrorCode)45;
                             break;
                         case 46:
-                            _error_code_default = (blame_messages.ErrorCode)46;
+                            error_code = (blame_messages.ErrorCode)46;
                             break;
                         case 47:
-                            _error_code_default = (blame_messages.ErrorCode)47;
+                            error_code = (blame_messages.ErrorCode)47;
                             break;
                         case 48:
-                            _error_code_default = (blame_messages.ErrorCode)48;
+                            error_code = (blame_messages.ErrorCode)48;
                             break;
                         case 49:
-                            _error_code_default = (blame_messages.ErrorCode)49;
+                            error_code = (blame_messages.ErrorCode)49;
                             break;
                         case 51:
-                            _error_code_default = (blame_messages.ErrorCode)51;
+                            error_code = (blame_messages.ErrorCode)51;
                             break;
                         case 52:
-                            _error_code_default = (blame_messages.ErrorCode)52;
+                            error_code = (blame_messages.ErrorCode)52;
                             break;
                         case 53:
-                            _error_code_default = (blame_messages.ErrorCode)53;
+                            error_code = (blame_messages.ErrorCode)53;
                             break;
                         case 54:
-                            _error_code_default = (blame_messages.ErrorCode)54;
+                            error_code = (blame_messages.ErrorCode)54;
                             break;
                         case 61:
-                            _error_code_default = (blame_messages.ErrorCode)61;
+                            error_code = (blame_messages.ErrorCode)61;
                             break;
                         case 62:
-                            _error_code_default = (blame_messages.ErrorCode)62;
+                            error_code = (blame_messages.ErrorCode)62;
                             break;
                         case 64:
-                            _error_code_default = (blame_messages.ErrorCode)64;
+                            error_code = (blame_messages.ErrorCode)64;
                             break;
                         case 65:
-                            _error_code_default = (blame_messages.ErrorCode)65;
+                            error_code = (blame_messages.ErrorCode)65;
                             break;
                         case 66:
-                            _error_code_default = (blame_messages.ErrorCode)66;
+                            error_code = (blame_messages.ErrorCode)66;
                             break;
                         case 71:
-                            _error_code_default = (blame_messages.ErrorCode)71;
+                            error_code = (blame_messages.ErrorCode)71;
                             break;
                         case 72:
-                            _error_code_default = (blame_messages.ErrorCode)72;
+                            error_code = (blame_messages.ErrorCode)72;
                             break;
                         case 73:
-                            _error_code_default = (blame_messages.ErrorCode)73;
+                            error_code = (blame_messages.ErrorCode)73;
                             break;
                         case 81:
-                            _error_code_default = (blame_messages.ErrorCode)81;
+                            error_code = (blame_messages.ErrorCode)81;
                             break;
                         case 82:
-                            _error_code_default = (blame_messages.ErrorCode)82;
+                            error_code = (blame_messages.ErrorCode)82;
                             break;
                         case 83:
-                            _error_code_default = (blame_messages.ErrorCode)83;
+                            error_code = (blame_messages.ErrorCode)83;
                             break;
                         case 84:
-                            _error_code_default = (blame_messages.ErrorCode)84;
+                            error_code = (blame_messages.ErrorCode)84;
                             break;
                         case 85:
-                            _error_code_default = (blame_messages.ErrorCode)85;
+                            error_code = (blame_messages.ErrorCode)85;
                             break;
                         case 86:
-                            _error_code_default = (blame_messages.ErrorCode)86;
+                            error_code = (blame_messages.ErrorCode)86;
                             break;
                         case 87:
-                            _error_code_default = (blame_messages.ErrorCode)87;
+                            error_code = (blame_messages.ErrorCode)87;
                             break;
                         case 93:
-                            _error_code_default = (blame_messages.ErrorCode)93;
+                            error_code = (blame_messages.ErrorCode)93;
                             break;
                         case 101:
-                            _error_code_default = (blame_messages.ErrorCode)101;
+                            error_code = (blame_messages.ErrorCode)101;
                             break;
                         case 102:
-                            _error_code_default = (blame_messages.ErrorCode)102;
+                            error_code = (blame_messages.ErrorCode)102;
                             break;
                         case 104:
-                            _error_code_default = (blame_messages.ErrorCode)104;
+                            error_code = (blame_messages.ErrorCode)104;
                             break;
                         case 105:
-                            _error_code_default = (blame_messages.ErrorCode)105;
+                            error_code = (blame_messages.ErrorCode)105;
                             break;
                         case 106:
-                            _error_code_default = (blame_messages.ErrorCode)106;
+                            error_code = (blame_messages.ErrorCode)106;
                             break;
                         case 112:
-                            _error_code_default = (blame_messages.ErrorCode)112;
+                            error_code = (blame_messages.ErrorCode)112;
                             break;
                         case 113:
-                            _error_code_default = (blame_messages.ErrorCode)113;
+                            error_code = (blame_messages.ErrorCode)113;
                             break;
                         case 114:
-                            _error_code_default = (blame_messages.ErrorCode)114;
+                            error_code = (blame_messages.ErrorCode)114;
                             break;
                         case 115:
-                            _error_code_default = (blame_messages.ErrorCode)115;
+                            error_code = (blame_messages.ErrorCode)115;
                             break;
                         case 121:
-                            _error_code_default = (blame_messages.ErrorCode)121;
+                            error_code = (blame_messages.ErrorCode)121;
                             break;
                         case 122:
-                            _error_code_default = (blame_messages.ErrorCode)122;
+                            error_code = (blame_messages.ErrorCode)122;
                             break;
                         case 123:
-                            _error_code_default = (blame_messages.ErrorCode)123;
+                            error_code = (blame_messages.ErrorCode)123;
                             break;
                         case 131:
-                            _error_code_default = (blame_messages.ErrorCode)131;
+                            error_code = (blame_messages.ErrorCode)131;
                             break;
                         case 132:
-                            _error_code_default = (blame_messages.ErrorCode)132;
+                            error_code = (blame_messages.ErrorCode)132;
                             break;
                         case 133:
-                            _error_code_default = (blame_messages.ErrorCode)133;
+                            error_code = (blame_messages.ErrorCode)133;
                             break;
                         case 134:
-                            _error_code_default = (blame_messages.ErrorCode)134;
+                            error_code = (blame_messages.ErrorCode)134;
                             break;
                         case 141:
-                            _error_code_default = (blame_messages.ErrorCode)141;
+                            error_code = (blame_messages.ErrorCode)141;
                             break;
                         case 151:
-                            _error_code_default = (blame_messages.ErrorCode)151;
+                            error_code = (blame_messages.ErrorCode)151;
                             break;
                         case 152:
-                            _error_code_default = (blame_messages.ErrorCode)152;
+                            error_code = (blame_messages.ErrorCode)152;
                             break;
                         case 153:
-                            _error_code_default = (blame_messages.ErrorCode)153;
+                            error_code = (blame_messages.ErrorCode)153;
                             break;
                         case 171:
-                            _error_code_default = (blame_messages.ErrorCode)171;
+                            error_code = (blame_messages.ErrorCode)171;
                             break;
                         case 172:
-                            _error_code_default = (blame_messages.ErrorCode)172;
+                            error_code = (blame_messages.ErrorCode)172;
                             break;
                         case 173:
-                            _error_code_default = (blame_messages.ErrorCode)173;
+                            error_code = (blame_messages.ErrorCode)173;
                             break;
                         case 174:
-                            _error_code_default = (blame_messages.ErrorCode)174;
+                            error_code = (blame_messages.ErrorCode)174;
                             break;
                         case 181:
-                            _error_code_default = (blame_messages.ErrorCode)181;
+                            error_code = (blame_messages.ErrorCode)181;
                             break;
                         case 191:
-                            _error_code_default = (blame_messages.ErrorCode)191;
+                            error_code = (blame_messages.ErrorCode)191;
                             break;
                         case 192:
-                            _error_code_default = (blame_messages.ErrorCode)192;
+                            error_code = (blame_messages.ErrorCode)192;
                             break;
                         case 193:
-                            _error_code_default = (blame_messages.ErrorCode)193;
+                            error_code = (blame_messages.ErrorCode)193;
                             break;
                         case 194:
-                            _error_code_default = (blame_messages.ErrorCode)194;
+                            error_code = (blame_messages.ErrorCode)194;
                             break;
                         case 195:
-                            _error_code_default = (blame_messages.ErrorCode)195;
+                            error_code = (blame_messages.ErrorCode)195;
                             break;
                         case 196:
-                            _error_code_default = (blame_messages.ErrorCode)196;
+                            error_code = (blame_messages.ErrorCode)196;
                             break;
                         case 197:
-                            _error_code_default = (blame_messages.ErrorCode)197;
+                            error_code = (blame_messages.ErrorCode)197;
                             break;
                         case 201:
-                            _error_code_default = (blame_messages.ErrorCode)201;
+                            error_code = (blame_messages.ErrorCode)201;
                             break;
                         case 202:
-                            _error_code_default = (blame_messages.ErrorCode)202;
+                            error_code = (blame_messages.ErrorCode)202;
                             break;
                         case 203:
-                            _error_code_default = (blame_messages.ErrorCode)203;
+                            error_code = (blame_messages.ErrorCode)203;
                             break;
                         case 204:
-                            _error_code_default = (blame_messages.ErrorCode)204;
+                            error_code = (blame_messages.ErrorCode)204;
                             break;
                         case 205:
-                            _error_code_default = (blame_messages.ErrorCode)205;
+                            error_code = (blame_messages.ErrorCode)205;
                             break;
                         case 211:
-                            _error_code_default = (blame_messages.ErrorCode)211;
+                            error_code = (blame_messages.ErrorCode)211;
                             break;
                         case 212:
-                            _error_code_default = (blame_messages.ErrorCode)212;
+                            error_code = (blame_messages.ErrorCode)212;
                             break;
                         case 214:
-                            _error_code_default = (blame_messages.ErrorCode)214;
+                            error_code = (blame_messages.ErrorCode)214;
                             break;
                         case 215:
-                            _error_code_default = (blame_messages.ErrorCode)215;
+                            error_code = (blame_messages.ErrorCode)215;
                             break;
                         case 216:
-                            _error_code_default = (blame_messages.ErrorCode)216;
+                            error_code = (blame_messages.ErrorCode)216;
                             break;
                         case 221:
-                            _error_code_default = (blame_messages.ErrorCode)221;
+                            error_code = (blame_messages.ErrorCode)221;
                             break;
                         case 222:
-                            _error_code_default = (blame_messages.ErrorCode)222;
+                            error_code = (blame_messages.ErrorCode)222;
                             break;
                         case 223:
-                            _error_code_default = (blame_messages.ErrorCode)223;
+                            error_code = (blame_messages.ErrorCode)223;
                             break;
                         case 231:
-                            _error_code_default = (blame_messages.ErrorCode)231;
+                            error_code = (blame_messages.ErrorCode)231;
                             break;
                         case 232:
-                            _error_code_default = (blame_messages.ErrorCode)232;
+                            error_code = (blame_messages.ErrorCode)232;
                             break;
                         case 233:
-                            _error_code_default = (blame_messages.ErrorCode)233;
+                            error_code = (blame_messages.ErrorCode)233;
                             break;
                         case 234:
-                            _error_code_default = (blame_messages.ErrorCode)234;
+                            error_code = (blame_messages.ErrorCode)234;
                             break;
                         case 235:
-                            _error_code_default = (blame_messages.ErrorCode)235;
+                            error_code = (blame_messages.ErrorCode)235;
                             break;
                         case 241:
-                            _error_code_default = (blame_messages.ErrorCode)241;
+                            error_code = (blame_messages.ErrorCode)241;
                             break;
                         case 251:
-                            _error_code_default = (blame_messages.ErrorCode)251;
+                            error_code = (blame_messages.ErrorCode)251;
                             break;
                         case 261:
-                            _error_code_default = (blame_messages.ErrorCode)261;
+                            error_code = (blame_messages.ErrorCode)261;
                             break;
                         case 271:
-                            _error_code_default = (blame_messages.ErrorCode)271;
+                            error_code = (blame_messages.ErrorCode)271;
                             break;
                         case 281:
-                            _error_code_default = (blame_messages.ErrorCode)281;
+                            error_code = (blame_messages.ErrorCode)281;
                             break;
                         case 291:
-                            _error_code_default = (blame_messages.ErrorCode)291;
+                            error_code = (blame_messages.ErrorCode)291;
                             break;
                         case 301:
-                            _error_code_default = (blame_messages.ErrorCode)301;
+                            error_code = (blame_messages.ErrorCode)301;
                             break;
                         case 311:
-                            _error_code_default = (blame_messages.ErrorCode)311;
+                            error_code = (blame_messages.ErrorCode)311;
                             break;
                         case 321:
-                            _error_code_default = (blame_messages.ErrorCode)321;
+                            error_code = (blame_messages.ErrorCode)321;
                             break;
                         case 322:
-                            _error_code_default = (blame_messages.ErrorCode)322;
+                            error_code = (blame_messages.ErrorCode)322;
                             break;
                         case 323:
-                            _error_code_default = (blame_messages.ErrorCode)323;
+                            error_code = (blame_messages.ErrorCode)323;
                             break;
                         case 324:
-                            _error_code_default = (blame_messages.ErrorCode)324;
+                            error_code = (blame_messages.ErrorCode)324;
                             break;
                         case 325:
-                            _error_code_default = (blame_messages.ErrorCode)325;
+                            error_code = (blame_messages.ErrorCode)325;
                             break;
                         case 331:
-                            _error_code_default = (blame_messages.ErrorCode)331;
+                            error_code = (blame_messages.ErrorCode)331;
                             break;
                         case 333:
-                            _error_code_default = (blame_messages.ErrorCode)333;
+                            error_code = (blame_messages.ErrorCode)333;
                             break;
                         case 334:
-                            _error_code_default = (blame_messages.ErrorCode)334;
+                            error_code = (blame_messages.ErrorCode)334;
                             break;
                         case 341:
-                            _error_code_default = (blame_messages.ErrorCode)341;
+                            error_code = (blame_messages.ErrorCode)341;
                             break;
                         case 342:
-                            _error_code_default = (blame_messages.ErrorCode)342;
+                            error_code = (blame_messages.ErrorCode)342;
                             break;
                         case 351:
-                            _error_code_default = (blame_messages.ErrorCode)351;
+                            error_code = (blame_messages.ErrorCode)351;
                             break;
                         case 352:
-                            _error_code_default = (blame_messages.ErrorCode)352;
+                            error_code = (blame_messages.ErrorCode)352;
                             break;
                         case 353:
-                            _error_code_default = (blame_messages.ErrorCode)353;
+                            error_code = (blame_messages.ErrorCode)353;
                             break;
                         case 361:
-                            _error_code_default = (blame_messages.ErrorCode)361;
+                            error_code = (blame_messages.ErrorCode)361;
                             break;
                         case 362:
-                            _error_code_default = (blame_messages.ErrorCode)362;
+                            error_code = (blame_messages.ErrorCode)362;
                             break;
                         case 363:
-                            _error_code_default = (blame_messages.ErrorCode)363;
+                            error_code = (blame_messages.ErrorCode)363;
                             break;
                         case 364:
-                            _error_code_default = (blame_messages.ErrorCode)364;
+                            error_code = (blame_messages.ErrorCode)364;
                             break;
                         case 371:
-                            _error_code_default = (blame_messages.ErrorCode)371;
+                            error_code = (blame_messages.ErrorCode)371;
                             break;
                         case 372:
-                            _error_code_default = (blame_messages.ErrorCode)372;
+                            error_code = (blame_messages.ErrorCode)372;
                             break;
                         case 373:
-                            _error_code_default = (blame_messages.ErrorCode)373;
+                            error_code = (blame_messages.ErrorCode)373;
                             break;
                         case 374:
-                            _error_code_default = (blame_messages.ErrorCode)374;
+                            error_code = (blame_messages.ErrorCode)374;
                             break;
                         case 375:
-                            _error_code_default = (blame_messages.ErrorCode)375;
+                            error_code = (blame_messages.ErrorCode)375;
                             break;
                         case 381:
-                            _error_code_default = (blame_messages.ErrorCode)381;
+                            error_code = (blame_messages.ErrorCode)381;
                             break;
                         case 382:
-                            _error_code_default = (blame_messages.ErrorCode)382;
+                            error_code = (blame_messages.ErrorCode)382;
                             break;
                         case 391:
-                            _error_code_default = (blame_messages.ErrorCode)391;
+                            error_code = (blame_messages.ErrorCode)391;
                             break;
                         case 392:
-                            _error_code_default = (blame_messages.ErrorCode)392;
+                            error_code = (blame_messages.ErrorCode)392;
                             break;
                         case 393:
-                            _error_code_default = (blame_messages.ErrorCode)393;
+                            error_code = (blame_messages.ErrorCode)393;
                             break;
                         case 401:
-                            _error_code_default = (blame_messages.ErrorCode)401;
+                            error_code = (blame_messages.ErrorCode)401;
                             break;
                         case 402:
-                            _error_code_default = (blame_messages.ErrorCode)402;
+                            error_code = (blame_messages.ErrorCode)402;
                             break;
                         case 411:
-                            _error_code_default = (blame_messages.ErrorCode)411;
+                            error_code = (blame_messages.ErrorCode)411;
                             break;
                         case 412:
-                            _error_code_default = (blame_messages.ErrorCode)412;
+                            error_code = (blame_messages.ErrorCode)412;
                             break;
                         case 413:
-                            _error_code_default = (blame_messages.ErrorCode)413;
+                            error_code = (blame_messages.ErrorCode)413;
                             break;
                         case 461:
-                            _error_code_default = (blame_messages.ErrorCode)461;
+                            error_code = (blame_messages.ErrorCode)461;
                             break;
                         case 462:
-                            _error_code_default = (blame_messages.ErrorCode)462;
+                            error_code = (blame_messages.ErrorCode)462;
                             break;
                         case 471:
-                            _error_code_default = (blame_messages.ErrorCode)471;
+                            error_code = (blame_messages.ErrorCode)471;
                             break;
                         case 491:
-                            _error_code_default = (blame_messages.ErrorCode)491;
+                            error_code = (blame_messages.ErrorCode)491;
                             break;
                         case 492:
-                            _error_code_default = (blame_messages.ErrorCode)492;
+                            error_code = (blame_messages.ErrorCode)492;
                             break;
                         case 511:
-                            _error_code_default = (blame_messages.ErrorCode)511;
+                            error_code = (blame_messages.ErrorCode)511;
                             break;
                         case 512:
-                            _error_code_default = (blame_messages.ErrorCode)512;
+                            error_code = (blame_messages.ErrorCode)512;
                             break;
                         case 521:
-                            _error_code_default = (blame_messages.ErrorCode)521;
+                            error_code = (blame_messages.ErrorCode)521;
                             break;
                         case 531:
-                            _error_code_default = (blame_messages.ErrorCode)531;
+                            error_code = (blame_messages.ErrorCode)531;
                             break;
                         case 532:
-                            _error_code_default = (blame_messages.ErrorCode)532;
+                            error_code = (blame_messages.ErrorCode)532;
                             break;
                         case 533:
-                            _error_code_default = (blame_messages.ErrorCode)533;
+                            error_code = (blame_messages.ErrorCode)533;
                             break;
                         case 534:
-                            _error_code_default = (blame_messages.ErrorCode)534;
+                            error_code = (blame_messages.ErrorCode)534;
                             break;
                         case 541:
-                            _error_code_default = (blame_messages.ErrorCode)541;
+                            error_code = (blame_messages.ErrorCode)541;
                             break;
                         case 542:
-                            _error_code_default = (blame_messages.ErrorCode)542;
+                            error_code = (blame_messages.ErrorCode)542;
                             break;
                         case 551:
-                            _error_code_default = (blame_messages.ErrorCode)551;
+                            error_code = (blame_messages.ErrorCode)551;
                             break;
                         case 552:
-                            _error_code_default = (blame_messages.ErrorCode)552;
+                            error_code = (blame_messages.ErrorCode)552;
                             break;
                         case 553:
-                            _error_code_default = (blame_messages.ErrorCode)553;
+                            error_code = (blame_messages.ErrorCode)553;
                             break;
                         case 554:
-                            _error_code_default = (blame_messages.ErrorCode)554;
+                            error_code = (blame_messages.ErrorCode)554;
                             break;
                         case 555:
-                            _error_code_default = (blame_messages.ErrorCode)555;
+                            error_code = (blame_messages.ErrorCode)555;
                             break;
                         case 556:
-                            _error_code_default = (blame_messages.ErrorCode)556;
+                            error_code = (blame_messages.ErrorCode)556;
                             break;
                         case 561:
-                            _error_code_default = (blame_messages.ErrorCode)561;
+                            error_code = (blame_messages.ErrorCode)561;
                             break;
                         case 571:
-                            _error_code_default = (blame_messages.ErrorCode)571;
+                            error_code = (blame_messages.ErrorCode)571;
                             break;
                         case 581:
-                            _error_code_default = (blame_messages.ErrorCode)581;
+                            error_code = (blame_messages.ErrorCode)581;
                             break;
                         case 601:
-                            _error_code_default = (blame_messages.ErrorCode)601;
+                            error_code = (blame_messages.ErrorCode)601;
                             break;
                         case 602:
-                            _error_code_default = (blame_messages.ErrorCode)602;
+                            error_code = (blame_messages.ErrorCode)602;
                             break;
                         case 603:
-                            _error_code_default = (blame_messages.ErrorCode)603;
+                            error_code = (blame_messages.ErrorCode)603;
                             break;
                         case 604:
-                            _error_code_default = (blame_messages.ErrorCode)604;
+                            error_code = (blame_messages.ErrorCode)604;
                             break;
                         case 611:
-                            _error_code_default = (blame_messages.ErrorCode)611;
+                            error_code = (blame_messages.ErrorCode)611;
                             break;
                         case 612:
-                            _error_code_default = (blame_messages.ErrorCode)612;
+                            error_code = (blame_messages.ErrorCode)612;
                             break;
                         case 621:
-                            _error_code_default = (blame_messages.ErrorCode)621;
+                            error_code = (blame_messages.ErrorCode)621;
                             break;
                         case 622:
-                            _error_code_default = (blame_messages.ErrorCode)622;
+                            error_code = (blame_messages.ErrorCode)622;
                             break;
                         case 623:
-                            _error_code_default = (blame_messages.ErrorCode)623;
+                            error_code = (blame_messages.ErrorCode)623;
                             break;
                         case 631:
-                            _error_code_default = (blame_messages.ErrorCode)631;
+                            error_code = (blame_messages.ErrorCode)631;
                             break;
                         case 632:
-                            _error_code_default = (blame_messages.ErrorCode)632;
+                            error_code = (blame_messages.ErrorCode)632;
                             break;
                         case 641:
-                            _error_code_default = (blame_messages.ErrorCode)641;
+                            error_code = (blame_messages.ErrorCode)641;
                             break;
                         case 642:
-                            _error_code_default = (blame_messages.ErrorCode)642;
+                            error_code = (blame_messages.ErrorCode)642;
                             break;
                         case 643:
-                            _error_code_default = (blame_messages.ErrorCode)643;
+                            error_code = (blame_messages.ErrorCode)643;
                             break;
                         case 651:
-                            _error_code_default = (blame_messages.ErrorCode)651;
+                            error_code = (blame_messages.ErrorCode)651;
                             break;
                         case 652:
-                            _error_code_default = (blame_messages.ErrorCode)652;
+                            error_code = (blame_messages.ErrorCode)652;
                             break;
                         case 653:
-                            _error_code_default = (blame_messages.ErrorCode)653;
+                            error_code = (blame_messages.ErrorCode)653;
                             break;
                         case 654:
-                            _error_code_default = (blame_messages.ErrorCode)654;
+                            error_code = (blame_messages.ErrorCode)654;
                             break;
                         case 661:
-                            _error_code_default = (blame_messages.ErrorCode)661;
+                            error_code = (blame_messages.ErrorCode)661;
                             break;
                         case 671:
-                            _error_code_default = (blame_messages.ErrorCode)671;
+                            error_code = (blame_messages.ErrorCode)671;
                             break;
                         case 672:
-                            _error_code_default = (blame_messages.ErrorCode)672;
+                            error_code = (blame_messages.ErrorCode)672;
                             break;
                         case 673:
-                            _error_code_default = (blame_messages.ErrorCode)673;
+                            error_code = (blame_messages.ErrorCode)673;
                             break;
                         case 674:
-                            _error_code_default = (blame_messages.ErrorCode)674;
+                            error_code = (blame_messages.ErrorCode)674;
                             break;
                         case 675:
-                            _error_code_default = (blame_messages.ErrorCode)675;
+                            error_code = (blame_messages.ErrorCode)675;
                             break;
                         case 676:
-                            _error_code_default = (blame_messages.ErrorCode)676;
+                            error_code = (blame_messages.ErrorCode)676;
                             break;
                         case 681:
-                            _error_code_default = (blame_messages.ErrorCode)681;
+                            error_code = (blame_messages.ErrorCode)681;
                             break;
                         case 682:
-                            _error_code_default = (blame_messages.ErrorCode)682;
+                            error_code = (blame_messages.ErrorCode)682;
                             break;
                         case 683:
-                            _error_code_default = (blame_messages.ErrorCode)683;
+                            error_code = (blame_messages.ErrorCode)683;
                             break;
                         case 691:
-                            _error_code_default = (blame_messages.ErrorCode)691;
+                            error_code = (blame_messages.ErrorCode)691;
                             break;
                         case 692:
-                            _error_code_default = (blame_messages.ErrorCode)692;
+                            error_code = (blame_messages.ErrorCode)692;
                             break;
                         case 701:
-                            _error_code_default = (blame_messages.ErrorCode)701;
+                            error_code = (blame_messages.ErrorCode)701;
                             break;
                         case 702:
-                            _error_code_default = (blame_messages.ErrorCode)702;
+                            error_code = (blame_messages.ErrorCode)702;
                             break;
                         case 703:
-                            _error_code_default = (blame_messages.ErrorCode)703;
+                            error_code = (blame_messages.ErrorCode)703;
                             break;
                         case 711:
-                            _error_code_default = (blame_messages.ErrorCode)711;
+                            error_code = (blame_messages.ErrorCode)711;
                             break;
                         case 712:
-                            _error_code_default = (blame_messages.ErrorCode)712;
+                            error_code = (blame_messages.ErrorCode)712;
                             break;
                         case 713:
-                            _error_code_default = (blame_messages.ErrorCode)713;
+                            error_code = (blame_messages.ErrorCode)713;
                             break;
                         case 721:
-                            _error_code_default = (blame_messages.ErrorCode)721;
+                            error_code = (blame_messages.ErrorCode)721;
                             break;
                         case 731:
-                            _error_code_default = (blame_messages.ErrorCode)731;
+                            error_code = (blame_messages.ErrorCode)731;
                             break;
                         case 732:
-                            _error_code_default = (blame_messages.ErrorCode)732;
+                            error_code = (blame_messages.ErrorCode)732;
                             break;
                         case 741:
-                            _error_code_default = (blame_messages.ErrorCode)741;
+                            error_code = (blame_messages.ErrorCode)741;
                             break;
                         case 742:
-                            _error_code_default = (blame_messages.ErrorCode)742;
+                            error_code = (blame_messages.ErrorCode)742;
                             break;
                         case 751:
-                            _error_code_default = (blame_messages.ErrorCode)751;
+                            error_code = (blame_messages.ErrorCode)751;
                             break;
                         case 752:
-                            _error_code_default = (blame_messages.ErrorCode)752;
+                            error_code = (blame_messages.ErrorCode)752;
                             break;
                         case 761:
-                            _error_code_default = (blame_messages.ErrorCode)761;
+                            error_code = (blame_messages.ErrorCode)761;
                             break;
                         case 762:
-                            _error_code_default = (blame_messages.ErrorCode)762;
+                            error_code = (blame_messages.ErrorCode)762;
                             break;
                         case 763:
-                            _error_code_default = (blame_messages.ErrorCode)763;
+                            error_code = (blame_messages.ErrorCode)763;
                             break;
                         case 771:
-                            _error_code_default = (blame_messages.ErrorCode)771;
+                            error_code = (blame_messages.ErrorCode)771;
                             break;
                         case 772:
-                            _error_code_default = (blame_messages.ErrorCode)772;
+                            error_code = (blame_messages.ErrorCode)772;
                             break;
                         case 773:
-                            _error_code_default = (blame_messages.ErrorCode)773;
+                            error_code = (blame_messages.ErrorCode)773;
                             break;
                         case 774:
-                            _error_code_default = (blame_messages.ErrorCode)774;
+                            error_code = (blame_messages.ErrorCode)774;
                             break;
                         case 775:
-                            _error_code_default = (blame_messages.ErrorCode)775;
+                            error_code = (blame_messages.ErrorCode)775;
                             break;
                         case 776:
-                            _error_code_default = (blame_messages.ErrorCode)776;
+                            error_code = (blame_messages.ErrorCode)776;
                             break;
                         case 781:
-                            _error_code_default = (blame_messages.ErrorCode)781;
+                            error_code = (blame_messages.ErrorCode)781;
                             break;
                         case 790:
-                            _error_code_default = (blame_messages.ErrorCode)790;
+                            error_code = (blame_messages.ErrorCode)790;
                             break;
                         case 791:
-                            _error_code_default = (blame_messages.ErrorCode)791;
+                            error_code = (blame_messages.ErrorCode)791;
                             break;
                         case 792:
-                            _error_code_default = (blame_messages.ErrorCode)792;
+                            error_code = (blame_messages.ErrorCode)792;
                             break;
                         case 800:
-                            _error_code_default = (blame_messages.ErrorCode)800;
+                            error_code = (blame_messages.ErrorCode)800;
                             break;
                         case 801:
-                            _error_code_default = (blame_messages.ErrorCode)801;
+                            error_code = (blame_messages.ErrorCode)801;
                             break;
                         case 802:
-                            _error_code_default = (blame_messages.ErrorCode)802;
+                            error_code = (blame_messages.ErrorCode)802;
                             break;
                         case 803:
-                            _error_code_default = (blame_messages.ErrorCode)803;
+                            error_code = (blame_messages.ErrorCode)803;
                             break;
                         case 804:
-                            _error_code_default = (blame_messages.ErrorCode)804;
+                            error_code = (blame_messages.ErrorCode)804;
                             break;
                         case 805:
-                            _error_code_default = (blame_messages.ErrorCode)805;
+                            error_code = (blame_messages.ErrorCode)805;
                             break;
                         case 806:
-                            _error_code_default = (blame_messages.ErrorCode)806;
+                            error_code = (blame_messages.ErrorCode)806;
                             break;
                         case 807:
-                            _error_code_default = (blame_messages.ErrorCode)807;
+                            error_code = (blame_messages.ErrorCode)807;
                             break;
                         case 808:
-                            _error_code_default = (blame_messages.ErrorCode)808;
+                            error_code = (blame_messages.ErrorCode)808;
                             break;
                         case 809:
-                            _error_code_default = (blame_messages.ErrorCode)809;
+                            error_code = (blame_messages.ErrorCode)809;
                             break;
                         case 810:
-                            _error_code_default = (blame_messages.ErrorCode)810;
+                            error_code = (blame_messages.ErrorCode)810;
                             break;
                         default:
                             // Only the codes listed in this switch are accepted. Any other value,
@@ -762,7 +762,7 @@ public sealed partial class AlvoTra : TypeModel {
                     }
                     // A repeated field 1 simply replaces the earlier code, because this assignment
                     // runs once for each occurrence.
-                    value.error_code = _error_code_default;
+                    value.error_code = error_code;
                     break;
                 case 2:
                     if ((object)value == null) {

@@ -10,7 +10,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     {
         // Declared outside the loop and assigned only in the field 1 branch, so it keeps the last
         // mapped code until that branch stores it.
-        global::blame_messages.ErrorCode xros0_obj = default(global::blame_messages.ErrorCode);
+        global::blame_messages.ErrorCode error_code = default(global::blame_messages.ErrorCode);
         
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
@@ -32,715 +32,715 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     switch (value)
                     {
                         case 0:
-                            xros0_obj = global::blame_messages.ErrorCode.ResultOk;
+                            error_code = global::blame_messages.ErrorCode.ResultOk;
                             break;
                         case 1:
-                            xros0_obj = global::blame_messages.ErrorCode.UnknowError;
+                            error_code = global::blame_messages.ErrorCode.UnknowError;
                             break;
                         case 2:
-                            xros0_obj = global::blame_messages.ErrorCode.NetworkError;
+                            error_code = global::blame_messages.ErrorCode.NetworkError;
                             break;
                         case 3:
-                            xros0_obj = global::blame_messages.ErrorCode.ShortNameTooSmall;
+                            error_code = global::blame_messages.ErrorCode.ShortNameTooSmall;
                             break;
                         case 4:
-                            xros0_obj = global::blame_messages.ErrorCode.ShortNameTooLong;
+                            error_code = global::blame_messages.ErrorCode.ShortNameTooLong;
                             break;
                         case 5:
-                            xros0_obj = global::blame_messages.ErrorCode.ShortNameNotAllowedCharacter;
+                            error_code = global::blame_messages.ErrorCode.ShortNameNotAllowedCharacter;
                             break;
                         case 6:
-                            xros0_obj = global::blame_messages.ErrorCode.ShortNameNotAllowedPrefix;
+                            error_code = global::blame_messages.ErrorCode.ShortNameNotAllowedPrefix;
                             break;
                         case 7:
-                            xros0_obj = global::blame_messages.ErrorCode.ShortNameNotAllowedPostfix;
+                            error_code = global::blame_messages.ErrorCode.ShortNameNotAllowedPostfix;
                             break;
                         case 8:
-                            xros0_obj = global::blame_messages.ErrorCode.ShortNameAlreadyTaken;
+                            error_code = global::blame_messages.ErrorCode.ShortNameAlreadyTaken;
                             break;
                         case 9:
-                            xros0_obj = global::blame_messages.ErrorCode.LoggedIn;
+                            error_code = global::blame_messages.ErrorCode.LoggedIn;
                             break;
                         case 10:
-                            xros0_obj = global::blame_messages.ErrorCode.MismatchServerType;
+                            error_code = global::blame_messages.ErrorCode.MismatchServerType;
                             break;
                         case 11:
-                            xros0_obj = global::blame_messages.ErrorCode.MismatchMatrixServerType;
+                            error_code = global::blame_messages.ErrorCode.MismatchMatrixServerType;
                             break;
                         case 12:
-                            xros0_obj = global::blame_messages.ErrorCode.HubBusy;
+                            error_code = global::blame_messages.ErrorCode.HubBusy;
                             break;
                         case 13:
-                            xros0_obj = global::blame_messages.ErrorCode.NotLogedIn;
+                            error_code = global::blame_messages.ErrorCode.NotLogedIn;
                             break;
                         case 14:
-                            xros0_obj = global::blame_messages.ErrorCode.InvalidBattleSeed;
+                            error_code = global::blame_messages.ErrorCode.InvalidBattleSeed;
                             break;
                         case 15:
-                            xros0_obj = global::blame_messages.ErrorCode.UserNotExists;
+                            error_code = global::blame_messages.ErrorCode.UserNotExists;
                             break;
                         case 16:
-                            xros0_obj = global::blame_messages.ErrorCode.PAY_CASH_NOT_ENOUGH;
+                            error_code = global::blame_messages.ErrorCode.PAY_CASH_NOT_ENOUGH;
                             break;
                         case 17:
-                            xros0_obj = global::blame_messages.ErrorCode.PAY_COUPON_NOT_ENOUGH;
+                            error_code = global::blame_messages.ErrorCode.PAY_COUPON_NOT_ENOUGH;
                             break;
                         case 18:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughCoin;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughCoin;
                             break;
                         case 19:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughAp;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughAp;
                             break;
                         case 20:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughBp;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughBp;
                             break;
                         case 21:
-                            xros0_obj = global::blame_messages.ErrorCode.ExperienceCapLimited;
+                            error_code = global::blame_messages.ErrorCode.ExperienceCapLimited;
                             break;
                         case 23:
-                            xros0_obj = global::blame_messages.ErrorCode.SomeMainUnitAlreadyExists;
+                            error_code = global::blame_messages.ErrorCode.SomeMainUnitAlreadyExists;
                             break;
                         case 25:
-                            xros0_obj = global::blame_messages.ErrorCode.CastleGemStored;
+                            error_code = global::blame_messages.ErrorCode.CastleGemStored;
                             break;
                         case 26:
-                            xros0_obj = global::blame_messages.ErrorCode.ReachedMaxMainUnitCharactistics;
+                            error_code = global::blame_messages.ErrorCode.ReachedMaxMainUnitCharactistics;
                             break;
                         case 27:
-                            xros0_obj = global::blame_messages.ErrorCode.UnableToMainUnitPromote;
+                            error_code = global::blame_messages.ErrorCode.UnableToMainUnitPromote;
                             break;
                         case 28:
-                            xros0_obj = global::blame_messages.ErrorCode.GuildMemberAlreadyReachedMaxCount;
+                            error_code = global::blame_messages.ErrorCode.GuildMemberAlreadyReachedMaxCount;
                             break;
                         case 31:
-                            xros0_obj = global::blame_messages.ErrorCode.ItemAlreadyExists;
+                            error_code = global::blame_messages.ErrorCode.ItemAlreadyExists;
                             break;
                         case 41:
-                            xros0_obj = global::blame_messages.ErrorCode.PvpTicketAlreadyExists;
+                            error_code = global::blame_messages.ErrorCode.PvpTicketAlreadyExists;
                             break;
                         case 42:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughPvpCount;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughPvpCount;
                             break;
                         case 43:
-                            xros0_obj = global::blame_messages.ErrorCode.PvpRewardAlreadyReceived;
+                            error_code = global::blame_messages.ErrorCode.PvpRewardAlreadyReceived;
                             break;
                         case 44:
-                            xros0_obj = global::blame_messages.ErrorCode.RankingNotUpdate;
+                            error_code = global::blame_messages.ErrorCode.RankingNotUpdate;
                             break;
                         case 45:
-                            xros0_obj = global::blame_messages.ErrorCode.BlockPeriodNotOver;
+                            error_code = global::blame_messages.ErrorCode.BlockPeriodNotOver;
                             break;
                         case 46:
-                            xros0_obj = global::blame_messages.ErrorCode.AttackCountAlreadyOver;
+                            error_code = global::blame_messages.ErrorCode.AttackCountAlreadyOver;
                             break;
                         case 47:
-                            xros0_obj = global::blame_messages.ErrorCode.UserImproveCountAlreadyOver;
+                            error_code = global::blame_messages.ErrorCode.UserImproveCountAlreadyOver;
                             break;
                         case 48:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughStamina;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughStamina;
                             break;
                         case 49:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughRelationPoint;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughRelationPoint;
                             break;
                         case 51:
-                            xros0_obj = global::blame_messages.ErrorCode.GuildAlreadyIn;
+                            error_code = global::blame_messages.ErrorCode.GuildAlreadyIn;
                             break;
                         case 52:
-                            xros0_obj = global::blame_messages.ErrorCode.GuildNoCeo;
+                            error_code = global::blame_messages.ErrorCode.GuildNoCeo;
                             break;
                         case 53:
-                            xros0_obj = global::blame_messages.ErrorCode.AlreadyRequestApply;
+                            error_code = global::blame_messages.ErrorCode.AlreadyRequestApply;
                             break;
                         case 54:
-                            xros0_obj = global::blame_messages.ErrorCode.GuildNotExists;
+                            error_code = global::blame_messages.ErrorCode.GuildNotExists;
                             break;
                         case 61:
-                            xros0_obj = global::blame_messages.ErrorCode.OldPasswordNotMatch;
+                            error_code = global::blame_messages.ErrorCode.OldPasswordNotMatch;
                             break;
                         case 62:
-                            xros0_obj = global::blame_messages.ErrorCode.PhoneNumberNotMatch;
+                            error_code = global::blame_messages.ErrorCode.PhoneNumberNotMatch;
                             break;
                         case 64:
-                            xros0_obj = global::blame_messages.ErrorCode.PetNotExists;
+                            error_code = global::blame_messages.ErrorCode.PetNotExists;
                             break;
                         case 65:
-                            xros0_obj = global::blame_messages.ErrorCode.InvalidMainUnit;
+                            error_code = global::blame_messages.ErrorCode.InvalidMainUnit;
                             break;
                         case 66:
-                            xros0_obj = global::blame_messages.ErrorCode.AlreadyReceivedDailMissionReward;
+                            error_code = global::blame_messages.ErrorCode.AlreadyReceivedDailMissionReward;
                             break;
                         case 71:
-                            xros0_obj = global::blame_messages.ErrorCode.ChatRelayPlayerNotExist;
+                            error_code = global::blame_messages.ErrorCode.ChatRelayPlayerNotExist;
                             break;
                         case 72:
-                            xros0_obj = global::blame_messages.ErrorCode.SameHiveId;
+                            error_code = global::blame_messages.ErrorCode.SameHiveId;
                             break;
                         case 73:
-                            xros0_obj = global::blame_messages.ErrorCode.PrivateBlockOn;
+                            error_code = global::blame_messages.ErrorCode.PrivateBlockOn;
                             break;
                         case 81:
-                            xros0_obj = global::blame_messages.ErrorCode.NewVersionExists;
+                            error_code = global::blame_messages.ErrorCode.NewVersionExists;
                             break;
                         case 82:
-                            xros0_obj = global::blame_messages.ErrorCode.CheckForceExitTarget;
+                            error_code = global::blame_messages.ErrorCode.CheckForceExitTarget;
                             break;
                         case 83:
-                            xros0_obj = global::blame_messages.ErrorCode.CheckEnterControllerTarget;
+                            error_code = global::blame_messages.ErrorCode.CheckEnterControllerTarget;
                             break;
                         case 84:
-                            xros0_obj = global::blame_messages.ErrorCode.CheckInvalidCountryCode;
+                            error_code = global::blame_messages.ErrorCode.CheckInvalidCountryCode;
                             break;
                         case 85:
-                            xros0_obj = global::blame_messages.ErrorCode.CheckDistrictCodeUnavailable;
+                            error_code = global::blame_messages.ErrorCode.CheckDistrictCodeUnavailable;
                             break;
                         case 86:
-                            xros0_obj = global::blame_messages.ErrorCode.IntegrityAcceptenceTestIsFailed;
+                            error_code = global::blame_messages.ErrorCode.IntegrityAcceptenceTestIsFailed;
                             break;
                         case 87:
-                            xros0_obj = global::blame_messages.ErrorCode.IntegrityCheckIsFailed;
+                            error_code = global::blame_messages.ErrorCode.IntegrityCheckIsFailed;
                             break;
                         case 93:
-                            xros0_obj = global::blame_messages.ErrorCode.NotExistConfig;
+                            error_code = global::blame_messages.ErrorCode.NotExistConfig;
                             break;
                         case 101:
-                            xros0_obj = global::blame_messages.ErrorCode.AuthJsonParsingFail;
+                            error_code = global::blame_messages.ErrorCode.AuthJsonParsingFail;
                             break;
                         case 102:
-                            xros0_obj = global::blame_messages.ErrorCode.SessionTokenIsEmpty;
+                            error_code = global::blame_messages.ErrorCode.SessionTokenIsEmpty;
                             break;
                         case 104:
-                            xros0_obj = global::blame_messages.ErrorCode.GuildUserback;
+                            error_code = global::blame_messages.ErrorCode.GuildUserback;
                             break;
                         case 105:
-                            xros0_obj = global::blame_messages.ErrorCode.BlocklistFull;
+                            error_code = global::blame_messages.ErrorCode.BlocklistFull;
                             break;
                         case 106:
-                            xros0_obj = global::blame_messages.ErrorCode.FriendRequestFull;
+                            error_code = global::blame_messages.ErrorCode.FriendRequestFull;
                             break;
                         case 112:
-                            xros0_obj = global::blame_messages.ErrorCode.PurchaseListParsingFail;
+                            error_code = global::blame_messages.ErrorCode.PurchaseListParsingFail;
                             break;
                         case 113:
-                            xros0_obj = global::blame_messages.ErrorCode.DifferentPurchaseList;
+                            error_code = global::blame_messages.ErrorCode.DifferentPurchaseList;
                             break;
                         case 114:
-                            xros0_obj = global::blame_messages.ErrorCode.NotRegisteredProduct;
+                            error_code = global::blame_messages.ErrorCode.NotRegisteredProduct;
                             break;
                         case 115:
-                            xros0_obj = global::blame_messages.ErrorCode.AlreadyProcessedPurchase;
+                            error_code = global::blame_messages.ErrorCode.AlreadyProcessedPurchase;
                             break;
                         case 121:
-                            xros0_obj = global::blame_messages.ErrorCode.SnsParsingFail;
+                            error_code = global::blame_messages.ErrorCode.SnsParsingFail;
                             break;
                         case 122:
-                            xros0_obj = global::blame_messages.ErrorCode.MissingParameter;
+                            error_code = global::blame_messages.ErrorCode.MissingParameter;
                             break;
                         case 123:
-                            xros0_obj = global::blame_messages.ErrorCode.ScsApiReturnFails;
+                            error_code = global::blame_messages.ErrorCode.ScsApiReturnFails;
                             break;
                         case 131:
-                            xros0_obj = global::blame_messages.ErrorCode.MissingKey;
+                            error_code = global::blame_messages.ErrorCode.MissingKey;
                             break;
                         case 132:
-                            xros0_obj = global::blame_messages.ErrorCode.BlockedClient;
+                            error_code = global::blame_messages.ErrorCode.BlockedClient;
                             break;
                         case 133:
-                            xros0_obj = global::blame_messages.ErrorCode.BlockedUser;
+                            error_code = global::blame_messages.ErrorCode.BlockedUser;
                             break;
                         case 134:
-                            xros0_obj = global::blame_messages.ErrorCode.BlockCountryUser;
+                            error_code = global::blame_messages.ErrorCode.BlockCountryUser;
                             break;
                         case 141:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughFunPoint;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughFunPoint;
                             break;
                         case 151:
-                            xros0_obj = global::blame_messages.ErrorCode.ItemReRollMaintainItemCountExceeded;
+                            error_code = global::blame_messages.ErrorCode.ItemReRollMaintainItemCountExceeded;
                             break;
                         case 152:
-                            xros0_obj = global::blame_messages.ErrorCode.ItemReRollFail;
+                            error_code = global::blame_messages.ErrorCode.ItemReRollFail;
                             break;
                         case 153:
-                            xros0_obj = global::blame_messages.ErrorCode.ItemReRollOptionNotExists;
+                            error_code = global::blame_messages.ErrorCode.ItemReRollOptionNotExists;
                             break;
                         case 171:
-                            xros0_obj = global::blame_messages.ErrorCode.SoulStoneSoulExpRemain;
+                            error_code = global::blame_messages.ErrorCode.SoulStoneSoulExpRemain;
                             break;
                         case 172:
-                            xros0_obj = global::blame_messages.ErrorCode.SoulItemCountNotEnough;
+                            error_code = global::blame_messages.ErrorCode.SoulItemCountNotEnough;
                             break;
                         case 173:
-                            xros0_obj = global::blame_messages.ErrorCode.BookNotExists;
+                            error_code = global::blame_messages.ErrorCode.BookNotExists;
                             break;
                         case 174:
-                            xros0_obj = global::blame_messages.ErrorCode.IsNotGachaGroup;
+                            error_code = global::blame_messages.ErrorCode.IsNotGachaGroup;
                             break;
                         case 181:
-                            xros0_obj = global::blame_messages.ErrorCode.GemAlreadyInMosaicJewel;
+                            error_code = global::blame_messages.ErrorCode.GemAlreadyInMosaicJewel;
                             break;
                         case 191:
-                            xros0_obj = global::blame_messages.ErrorCode.FriendPointToGiveNotEnough;
+                            error_code = global::blame_messages.ErrorCode.FriendPointToGiveNotEnough;
                             break;
                         case 192:
-                            xros0_obj = global::blame_messages.ErrorCode.FriendPointFromGiveNotEnough;
+                            error_code = global::blame_messages.ErrorCode.FriendPointFromGiveNotEnough;
                             break;
                         case 193:
-                            xros0_obj = global::blame_messages.ErrorCode.FriendPointToGiveCountExceed;
+                            error_code = global::blame_messages.ErrorCode.FriendPointToGiveCountExceed;
                             break;
                         case 194:
-                            xros0_obj = global::blame_messages.ErrorCode.FriendPointFromGiveCountExceed;
+                            error_code = global::blame_messages.ErrorCode.FriendPointFromGiveCountExceed;
                             break;
                         case 195:
-                            xros0_obj = global::blame_messages.ErrorCode.FriendPointFromGiveNeverTried;
+                            error_code = global::blame_messages.ErrorCode.FriendPointFromGiveNeverTried;
                             break;
                         case 196:
-                            xros0_obj = global::blame_messages.ErrorCode.FriendPointMailTargetNotFriend;
+                            error_code = global::blame_messages.ErrorCode.FriendPointMailTargetNotFriend;
                             break;
                         case 197:
-                            xros0_obj = global::blame_messages.ErrorCode.AlreadyRequestedFpGiveMail;
+                            error_code = global::blame_messages.ErrorCode.AlreadyRequestedFpGiveMail;
                             break;
                         case 201:
-                            xros0_obj = global::blame_messages.ErrorCode.AccountLinkIsFailed;
+                            error_code = global::blame_messages.ErrorCode.AccountLinkIsFailed;
                             break;
                         case 202:
-                            xros0_obj = global::blame_messages.ErrorCode.UnableToReceiveAll;
+                            error_code = global::blame_messages.ErrorCode.UnableToReceiveAll;
                             break;
                         case 203:
-                            xros0_obj = global::blame_messages.ErrorCode.IllegalUser;
+                            error_code = global::blame_messages.ErrorCode.IllegalUser;
                             break;
                         case 204:
-                            xros0_obj = global::blame_messages.ErrorCode.AddonBlockLevel;
+                            error_code = global::blame_messages.ErrorCode.AddonBlockLevel;
                             break;
                         case 205:
-                            xros0_obj = global::blame_messages.ErrorCode.OvercrowdedRanking;
+                            error_code = global::blame_messages.ErrorCode.OvercrowdedRanking;
                             break;
                         case 211:
-                            xros0_obj = global::blame_messages.ErrorCode.HasNotStampBook;
+                            error_code = global::blame_messages.ErrorCode.HasNotStampBook;
                             break;
                         case 212:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughStampPoint;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughStampPoint;
                             break;
                         case 214:
-                            xros0_obj = global::blame_messages.ErrorCode.MaintenanceReason;
+                            error_code = global::blame_messages.ErrorCode.MaintenanceReason;
                             break;
                         case 215:
-                            xros0_obj = global::blame_messages.ErrorCode.TutorialError;
+                            error_code = global::blame_messages.ErrorCode.TutorialError;
                             break;
                         case 216:
-                            xros0_obj = global::blame_messages.ErrorCode.DifferentAccessToken;
+                            error_code = global::blame_messages.ErrorCode.DifferentAccessToken;
                             break;
                         case 221:
-                            xros0_obj = global::blame_messages.ErrorCode.HiveNotBasicGuild;
+                            error_code = global::blame_messages.ErrorCode.HiveNotBasicGuild;
                             break;
                         case 222:
-                            xros0_obj = global::blame_messages.ErrorCode.HiveProhibitedChat;
+                            error_code = global::blame_messages.ErrorCode.HiveProhibitedChat;
                             break;
                         case 223:
-                            xros0_obj = global::blame_messages.ErrorCode.HiveProhibitedChatChChar;
+                            error_code = global::blame_messages.ErrorCode.HiveProhibitedChatChChar;
                             break;
                         case 231:
-                            xros0_obj = global::blame_messages.ErrorCode.FailGuildWarMatched;
+                            error_code = global::blame_messages.ErrorCode.FailGuildWarMatched;
                             break;
                         case 232:
-                            xros0_obj = global::blame_messages.ErrorCode.FailGuildWarNotExist;
+                            error_code = global::blame_messages.ErrorCode.FailGuildWarNotExist;
                             break;
                         case 233:
-                            xros0_obj = global::blame_messages.ErrorCode.FailGuildWarNotSession;
+                            error_code = global::blame_messages.ErrorCode.FailGuildWarNotSession;
                             break;
                         case 234:
-                            xros0_obj = global::blame_messages.ErrorCode.FailGuildWarStatus;
+                            error_code = global::blame_messages.ErrorCode.FailGuildWarStatus;
                             break;
                         case 235:
-                            xros0_obj = global::blame_messages.ErrorCode.FailGuildWarResetMatrix;
+                            error_code = global::blame_messages.ErrorCode.FailGuildWarResetMatrix;
                             break;
                         case 241:
-                            xros0_obj = global::blame_messages.ErrorCode.GuildDeclarationFail;
+                            error_code = global::blame_messages.ErrorCode.GuildDeclarationFail;
                             break;
                         case 251:
-                            xros0_obj = global::blame_messages.ErrorCode.KingOfWarFailStatus;
+                            error_code = global::blame_messages.ErrorCode.KingOfWarFailStatus;
                             break;
                         case 261:
-                            xros0_obj = global::blame_messages.ErrorCode.HeroHuntingFailStatus;
+                            error_code = global::blame_messages.ErrorCode.HeroHuntingFailStatus;
                             break;
                         case 271:
-                            xros0_obj = global::blame_messages.ErrorCode.StrongyFailStatus;
+                            error_code = global::blame_messages.ErrorCode.StrongyFailStatus;
                             break;
                         case 281:
-                            xros0_obj = global::blame_messages.ErrorCode.KongalyFailStatus;
+                            error_code = global::blame_messages.ErrorCode.KongalyFailStatus;
                             break;
                         case 291:
-                            xros0_obj = global::blame_messages.ErrorCode.ChaosOfWarFailStatus;
+                            error_code = global::blame_messages.ErrorCode.ChaosOfWarFailStatus;
                             break;
                         case 301:
-                            xros0_obj = global::blame_messages.ErrorCode.ChallengeFailStatus;
+                            error_code = global::blame_messages.ErrorCode.ChallengeFailStatus;
                             break;
                         case 311:
-                            xros0_obj = global::blame_messages.ErrorCode.ChallengeCountFail;
+                            error_code = global::blame_messages.ErrorCode.ChallengeCountFail;
                             break;
                         case 321:
-                            xros0_obj = global::blame_messages.ErrorCode.FailIdSkill;
+                            error_code = global::blame_messages.ErrorCode.FailIdSkill;
                             break;
                         case 322:
-                            xros0_obj = global::blame_messages.ErrorCode.FailIdMainUnit;
+                            error_code = global::blame_messages.ErrorCode.FailIdMainUnit;
                             break;
                         case 323:
-                            xros0_obj = global::blame_messages.ErrorCode.FailExCoin;
+                            error_code = global::blame_messages.ErrorCode.FailExCoin;
                             break;
                         case 324:
-                            xros0_obj = global::blame_messages.ErrorCode.NotConnectBugsnag;
+                            error_code = global::blame_messages.ErrorCode.NotConnectBugsnag;
                             break;
                         case 325:
-                            xros0_obj = global::blame_messages.ErrorCode.GuildLock;
+                            error_code = global::blame_messages.ErrorCode.GuildLock;
                             break;
                         case 331:
-                            xros0_obj = global::blame_messages.ErrorCode.MatchMakingFailStatus;
+                            error_code = global::blame_messages.ErrorCode.MatchMakingFailStatus;
                             break;
                         case 333:
-                            xros0_obj = global::blame_messages.ErrorCode.CancelMatchMakingFailStatus;
+                            error_code = global::blame_messages.ErrorCode.CancelMatchMakingFailStatus;
                             break;
                         case 334:
-                            xros0_obj = global::blame_messages.ErrorCode.NotMatching;
+                            error_code = global::blame_messages.ErrorCode.NotMatching;
                             break;
                         case 341:
-                            xros0_obj = global::blame_messages.ErrorCode.FailStatusCancelBattle;
+                            error_code = global::blame_messages.ErrorCode.FailStatusCancelBattle;
                             break;
                         case 342:
-                            xros0_obj = global::blame_messages.ErrorCode.TokenEmpty;
+                            error_code = global::blame_messages.ErrorCode.TokenEmpty;
                             break;
                         case 351:
-                            xros0_obj = global::blame_messages.ErrorCode.PVPRankingSelfUserNotExists;
+                            error_code = global::blame_messages.ErrorCode.PVPRankingSelfUserNotExists;
                             break;
                         case 352:
-                            xros0_obj = global::blame_messages.ErrorCode.PvpDefenceCountNotZero;
+                            error_code = global::blame_messages.ErrorCode.PvpDefenceCountNotZero;
                             break;
                         case 353:
-                            xros0_obj = global::blame_messages.ErrorCode.SelfPvpRecordUpdateFail;
+                            error_code = global::blame_messages.ErrorCode.SelfPvpRecordUpdateFail;
                             break;
                         case 361:
-                            xros0_obj = global::blame_messages.ErrorCode.EcoinPurchaseCountOver;
+                            error_code = global::blame_messages.ErrorCode.EcoinPurchaseCountOver;
                             break;
                         case 362:
-                            xros0_obj = global::blame_messages.ErrorCode.EcoinExchangeCountOver;
+                            error_code = global::blame_messages.ErrorCode.EcoinExchangeCountOver;
                             break;
                         case 363:
-                            xros0_obj = global::blame_messages.ErrorCode.EcoinGamePlayCountOver;
+                            error_code = global::blame_messages.ErrorCode.EcoinGamePlayCountOver;
                             break;
                         case 364:
-                            xros0_obj = global::blame_messages.ErrorCode.EcoinBuyNotYet;
+                            error_code = global::blame_messages.ErrorCode.EcoinBuyNotYet;
                             break;
                         case 371:
-                            xros0_obj = global::blame_messages.ErrorCode.FailStatusCoopRive;
+                            error_code = global::blame_messages.ErrorCode.FailStatusCoopRive;
                             break;
                         case 372:
-                            xros0_obj = global::blame_messages.ErrorCode.FailStatusCoopClear;
+                            error_code = global::blame_messages.ErrorCode.FailStatusCoopClear;
                             break;
                         case 373:
-                            xros0_obj = global::blame_messages.ErrorCode.FailStatusCoopStageCannotStart;
+                            error_code = global::blame_messages.ErrorCode.FailStatusCoopStageCannotStart;
                             break;
                         case 374:
-                            xros0_obj = global::blame_messages.ErrorCode.FailStatusCoopStageCompleted;
+                            error_code = global::blame_messages.ErrorCode.FailStatusCoopStageCompleted;
                             break;
                         case 375:
-                            xros0_obj = global::blame_messages.ErrorCode.FailStatusCoopStageIsClearedByMember;
+                            error_code = global::blame_messages.ErrorCode.FailStatusCoopStageIsClearedByMember;
                             break;
                         case 381:
-                            xros0_obj = global::blame_messages.ErrorCode.FailFindTargetUserServerMismatch;
+                            error_code = global::blame_messages.ErrorCode.FailFindTargetUserServerMismatch;
                             break;
                         case 382:
-                            xros0_obj = global::blame_messages.ErrorCode.FailMatchAccumulate;
+                            error_code = global::blame_messages.ErrorCode.FailMatchAccumulate;
                             break;
                         case 391:
-                            xros0_obj = global::blame_messages.ErrorCode.FailErouneFieldBuy;
+                            error_code = global::blame_messages.ErrorCode.FailErouneFieldBuy;
                             break;
                         case 392:
-                            xros0_obj = global::blame_messages.ErrorCode.FailErouneFieldRaffle;
+                            error_code = global::blame_messages.ErrorCode.FailErouneFieldRaffle;
                             break;
                         case 393:
-                            xros0_obj = global::blame_messages.ErrorCode.ErouneMonsterNotClear;
+                            error_code = global::blame_messages.ErrorCode.ErouneMonsterNotClear;
                             break;
                         case 401:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughKingOfWarElo;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughKingOfWarElo;
                             break;
                         case 402:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughKingOfWarCount;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughKingOfWarCount;
                             break;
                         case 411:
-                            xros0_obj = global::blame_messages.ErrorCode.NewHeroHuntingFailStatus;
+                            error_code = global::blame_messages.ErrorCode.NewHeroHuntingFailStatus;
                             break;
                         case 412:
-                            xros0_obj = global::blame_messages.ErrorCode.HeroHuntingEntryFailStatus;
+                            error_code = global::blame_messages.ErrorCode.HeroHuntingEntryFailStatus;
                             break;
                         case 413:
-                            xros0_obj = global::blame_messages.ErrorCode.FailedToIncreasePlaycountRewardMailCount;
+                            error_code = global::blame_messages.ErrorCode.FailedToIncreasePlaycountRewardMailCount;
                             break;
                         case 461:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughCheatKey;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughCheatKey;
                             break;
                         case 462:
-                            xros0_obj = global::blame_messages.ErrorCode.CountOverCheatBuyCount;
+                            error_code = global::blame_messages.ErrorCode.CountOverCheatBuyCount;
                             break;
                         case 471:
-                            xros0_obj = global::blame_messages.ErrorCode.NotPublishedProduct;
+                            error_code = global::blame_messages.ErrorCode.NotPublishedProduct;
                             break;
                         case 491:
-                            xros0_obj = global::blame_messages.ErrorCode.GachaStepUp;
+                            error_code = global::blame_messages.ErrorCode.GachaStepUp;
                             break;
                         case 492:
-                            xros0_obj = global::blame_messages.ErrorCode.GachaStepUpTicket;
+                            error_code = global::blame_messages.ErrorCode.GachaStepUpTicket;
                             break;
                         case 511:
-                            xros0_obj = global::blame_messages.ErrorCode.ConAlreadyExists;
+                            error_code = global::blame_messages.ErrorCode.ConAlreadyExists;
                             break;
                         case 512:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughConDungeonPoint;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughConDungeonPoint;
                             break;
                         case 521:
-                            xros0_obj = global::blame_messages.ErrorCode.HasNotDailyEventBook;
+                            error_code = global::blame_messages.ErrorCode.HasNotDailyEventBook;
                             break;
                         case 531:
-                            xros0_obj = global::blame_messages.ErrorCode.OutOfSeason;
+                            error_code = global::blame_messages.ErrorCode.OutOfSeason;
                             break;
                         case 532:
-                            xros0_obj = global::blame_messages.ErrorCode.NotReceiveSeasonLobbyMail;
+                            error_code = global::blame_messages.ErrorCode.NotReceiveSeasonLobbyMail;
                             break;
                         case 533:
-                            xros0_obj = global::blame_messages.ErrorCode.SeasonRewardFail;
+                            error_code = global::blame_messages.ErrorCode.SeasonRewardFail;
                             break;
                         case 534:
-                            xros0_obj = global::blame_messages.ErrorCode.SeasonShopLimited;
+                            error_code = global::blame_messages.ErrorCode.SeasonShopLimited;
                             break;
                         case 541:
-                            xros0_obj = global::blame_messages.ErrorCode.WordBlockRename;
+                            error_code = global::blame_messages.ErrorCode.WordBlockRename;
                             break;
                         case 542:
-                            xros0_obj = global::blame_messages.ErrorCode.ApiKeyNotMatch;
+                            error_code = global::blame_messages.ErrorCode.ApiKeyNotMatch;
                             break;
                         case 551:
-                            xros0_obj = global::blame_messages.ErrorCode.PartyNotExists;
+                            error_code = global::blame_messages.ErrorCode.PartyNotExists;
                             break;
                         case 552:
-                            xros0_obj = global::blame_messages.ErrorCode.PartyAlreadyReachedMaxCount;
+                            error_code = global::blame_messages.ErrorCode.PartyAlreadyReachedMaxCount;
                             break;
                         case 553:
-                            xros0_obj = global::blame_messages.ErrorCode.PartyAlreadyAddWaitList;
+                            error_code = global::blame_messages.ErrorCode.PartyAlreadyAddWaitList;
                             break;
                         case 554:
-                            xros0_obj = global::blame_messages.ErrorCode.PartyNotCeo;
+                            error_code = global::blame_messages.ErrorCode.PartyNotCeo;
                             break;
                         case 555:
-                            xros0_obj = global::blame_messages.ErrorCode.NotExistPartyUser;
+                            error_code = global::blame_messages.ErrorCode.NotExistPartyUser;
                             break;
                         case 556:
-                            xros0_obj = global::blame_messages.ErrorCode.PartyAlreadyIn;
+                            error_code = global::blame_messages.ErrorCode.PartyAlreadyIn;
                             break;
                         case 561:
-                            xros0_obj = global::blame_messages.ErrorCode.InPartyCanNotMakeGuild;
+                            error_code = global::blame_messages.ErrorCode.InPartyCanNotMakeGuild;
                             break;
                         case 571:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughPremiumGold;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughPremiumGold;
                             break;
                         case 581:
-                            xros0_obj = global::blame_messages.ErrorCode.ExistPartyMailAttachments;
+                            error_code = global::blame_messages.ErrorCode.ExistPartyMailAttachments;
                             break;
                         case 601:
-                            xros0_obj = global::blame_messages.ErrorCode.GuildWarPtsAlreadyExist;
+                            error_code = global::blame_messages.ErrorCode.GuildWarPtsAlreadyExist;
                             break;
                         case 602:
-                            xros0_obj = global::blame_messages.ErrorCode.NotOpenedGuildWarEvent;
+                            error_code = global::blame_messages.ErrorCode.NotOpenedGuildWarEvent;
                             break;
                         case 603:
-                            xros0_obj = global::blame_messages.ErrorCode.FailStatusGuildWarClose;
+                            error_code = global::blame_messages.ErrorCode.FailStatusGuildWarClose;
                             break;
                         case 604:
-                            xros0_obj = global::blame_messages.ErrorCode.NotCustomMatrix;
+                            error_code = global::blame_messages.ErrorCode.NotCustomMatrix;
                             break;
                         case 611:
-                            xros0_obj = global::blame_messages.ErrorCode.MaxJackpot;
+                            error_code = global::blame_messages.ErrorCode.MaxJackpot;
                             break;
                         case 612:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughAccumulatedValue;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughAccumulatedValue;
                             break;
                         case 621:
-                            xros0_obj = global::blame_messages.ErrorCode.ShadowGatePlayFailStatus;
+                            error_code = global::blame_messages.ErrorCode.ShadowGatePlayFailStatus;
                             break;
                         case 622:
-                            xros0_obj = global::blame_messages.ErrorCode.NotStartedShadowGate;
+                            error_code = global::blame_messages.ErrorCode.NotStartedShadowGate;
                             break;
                         case 623:
-                            xros0_obj = global::blame_messages.ErrorCode.AlreadyEndedShadowGate;
+                            error_code = global::blame_messages.ErrorCode.AlreadyEndedShadowGate;
                             break;
                         case 631:
-                            xros0_obj = global::blame_messages.ErrorCode.TermsNotAgreed;
+                            error_code = global::blame_messages.ErrorCode.TermsNotAgreed;
                             break;
                         case 632:
-                            xros0_obj = global::blame_messages.ErrorCode.CLIMB_GRID_NOT_ENOUGH;
+                            error_code = global::blame_messages.ErrorCode.CLIMB_GRID_NOT_ENOUGH;
                             break;
                         case 641:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughMeltPoint;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughMeltPoint;
                             break;
                         case 642:
-                            xros0_obj = global::blame_messages.ErrorCode.NotJoinedLegend;
+                            error_code = global::blame_messages.ErrorCode.NotJoinedLegend;
                             break;
                         case 643:
-                            xros0_obj = global::blame_messages.ErrorCode.AlreadyJoinedLegend;
+                            error_code = global::blame_messages.ErrorCode.AlreadyJoinedLegend;
                             break;
                         case 651:
-                            xros0_obj = global::blame_messages.ErrorCode.DifferentRankingType;
+                            error_code = global::blame_messages.ErrorCode.DifferentRankingType;
                             break;
                         case 652:
-                            xros0_obj = global::blame_messages.ErrorCode.NotStartedAchievementRanking;
+                            error_code = global::blame_messages.ErrorCode.NotStartedAchievementRanking;
                             break;
                         case 653:
-                            xros0_obj = global::blame_messages.ErrorCode.AlreadyEndedAchievementRanking;
+                            error_code = global::blame_messages.ErrorCode.AlreadyEndedAchievementRanking;
                             break;
                         case 654:
-                            xros0_obj = global::blame_messages.ErrorCode.AlreadyReceivedAchievementRankingReward;
+                            error_code = global::blame_messages.ErrorCode.AlreadyReceivedAchievementRankingReward;
                             break;
                         case 661:
-                            xros0_obj = global::blame_messages.ErrorCode.OverlapGuildName;
+                            error_code = global::blame_messages.ErrorCode.OverlapGuildName;
                             break;
                         case 671:
-                            xros0_obj = global::blame_messages.ErrorCode.NonActiveMailbox;
+                            error_code = global::blame_messages.ErrorCode.NonActiveMailbox;
                             break;
                         case 672:
-                            xros0_obj = global::blame_messages.ErrorCode.NicknameNotChanged;
+                            error_code = global::blame_messages.ErrorCode.NicknameNotChanged;
                             break;
                         case 673:
-                            xros0_obj = global::blame_messages.ErrorCode.NicknameChangeLimit;
+                            error_code = global::blame_messages.ErrorCode.NicknameChangeLimit;
                             break;
                         case 674:
-                            xros0_obj = global::blame_messages.ErrorCode.IllegalTransCode;
+                            error_code = global::blame_messages.ErrorCode.IllegalTransCode;
                             break;
                         case 675:
-                            xros0_obj = global::blame_messages.ErrorCode.EV_ACEL_BUY_NO_COUNT;
+                            error_code = global::blame_messages.ErrorCode.EV_ACEL_BUY_NO_COUNT;
                             break;
                         case 676:
-                            xros0_obj = global::blame_messages.ErrorCode.AccountChangeMismatch;
+                            error_code = global::blame_messages.ErrorCode.AccountChangeMismatch;
                             break;
                         case 681:
-                            xros0_obj = global::blame_messages.ErrorCode.DailyTaskLimit;
+                            error_code = global::blame_messages.ErrorCode.DailyTaskLimit;
                             break;
                         case 682:
-                            xros0_obj = global::blame_messages.ErrorCode.WeeklyTaskLimit;
+                            error_code = global::blame_messages.ErrorCode.WeeklyTaskLimit;
                             break;
                         case 683:
-                            xros0_obj = global::blame_messages.ErrorCode.RewardMax;
+                            error_code = global::blame_messages.ErrorCode.RewardMax;
                             break;
                         case 691:
-                            xros0_obj = global::blame_messages.ErrorCode.ReceivedRaidReward;
+                            error_code = global::blame_messages.ErrorCode.ReceivedRaidReward;
                             break;
                         case 692:
-                            xros0_obj = global::blame_messages.ErrorCode.NotProgressRaid;
+                            error_code = global::blame_messages.ErrorCode.NotProgressRaid;
                             break;
                         case 701:
-                            xros0_obj = global::blame_messages.ErrorCode.GachaOverTodayLimitCount;
+                            error_code = global::blame_messages.ErrorCode.GachaOverTodayLimitCount;
                             break;
                         case 702:
-                            xros0_obj = global::blame_messages.ErrorCode.RepeatLimitedWishlistGacha;
+                            error_code = global::blame_messages.ErrorCode.RepeatLimitedWishlistGacha;
                             break;
                         case 703:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEnoughGachaWishlistPiecePoint;
+                            error_code = global::blame_messages.ErrorCode.NotEnoughGachaWishlistPiecePoint;
                             break;
                         case 711:
-                            xros0_obj = global::blame_messages.ErrorCode.AlreadyReceivedTowerReward;
+                            error_code = global::blame_messages.ErrorCode.AlreadyReceivedTowerReward;
                             break;
                         case 712:
-                            xros0_obj = global::blame_messages.ErrorCode.NotCanTowerStart;
+                            error_code = global::blame_messages.ErrorCode.NotCanTowerStart;
                             break;
                         case 713:
-                            xros0_obj = global::blame_messages.ErrorCode.JackpotNotCountEnough;
+                            error_code = global::blame_messages.ErrorCode.JackpotNotCountEnough;
                             break;
                         case 721:
-                            xros0_obj = global::blame_messages.ErrorCode.UnauthorizedSessionTicket;
+                            error_code = global::blame_messages.ErrorCode.UnauthorizedSessionTicket;
                             break;
                         case 731:
-                            xros0_obj = global::blame_messages.ErrorCode.EventParticipationFailStatus;
+                            error_code = global::blame_messages.ErrorCode.EventParticipationFailStatus;
                             break;
                         case 732:
-                            xros0_obj = global::blame_messages.ErrorCode.AlreadyAllClearedPointQuest;
+                            error_code = global::blame_messages.ErrorCode.AlreadyAllClearedPointQuest;
                             break;
                         case 741:
-                            xros0_obj = global::blame_messages.ErrorCode.GuildWarReserveBefore;
+                            error_code = global::blame_messages.ErrorCode.GuildWarReserveBefore;
                             break;
                         case 742:
-                            xros0_obj = global::blame_messages.ErrorCode.GuildWarReserveAfter;
+                            error_code = global::blame_messages.ErrorCode.GuildWarReserveAfter;
                             break;
                         case 751:
-                            xros0_obj = global::blame_messages.ErrorCode.ChaosWarEventParticipationFailStatus;
+                            error_code = global::blame_messages.ErrorCode.ChaosWarEventParticipationFailStatus;
                             break;
                         case 752:
-                            xros0_obj = global::blame_messages.ErrorCode.ChaosWarRankingCantReceived;
+                            error_code = global::blame_messages.ErrorCode.ChaosWarRankingCantReceived;
                             break;
                         case 761:
-                            xros0_obj = global::blame_messages.ErrorCode.ChallengeEventParticipationFailStatus;
+                            error_code = global::blame_messages.ErrorCode.ChallengeEventParticipationFailStatus;
                             break;
                         case 762:
-                            xros0_obj = global::blame_messages.ErrorCode.ChallengeEventCantRankingGet;
+                            error_code = global::blame_messages.ErrorCode.ChallengeEventCantRankingGet;
                             break;
                         case 763:
-                            xros0_obj = global::blame_messages.ErrorCode.ChallengeEventClosed;
+                            error_code = global::blame_messages.ErrorCode.ChallengeEventClosed;
                             break;
                         case 771:
-                            xros0_obj = global::blame_messages.ErrorCode.CoopRaidEventParticiaptionFailStatus;
+                            error_code = global::blame_messages.ErrorCode.CoopRaidEventParticiaptionFailStatus;
                             break;
                         case 772:
-                            xros0_obj = global::blame_messages.ErrorCode.CoopRaidEventNotOpen;
+                            error_code = global::blame_messages.ErrorCode.CoopRaidEventNotOpen;
                             break;
                         case 773:
-                            xros0_obj = global::blame_messages.ErrorCode.CoopRaidEventMatchFail;
+                            error_code = global::blame_messages.ErrorCode.CoopRaidEventMatchFail;
                             break;
                         case 774:
-                            xros0_obj = global::blame_messages.ErrorCode.CoopRaidNotDifficultyState;
+                            error_code = global::blame_messages.ErrorCode.CoopRaidNotDifficultyState;
                             break;
                         case 775:
-                            xros0_obj = global::blame_messages.ErrorCode.CoopRaidEventClosed;
+                            error_code = global::blame_messages.ErrorCode.CoopRaidEventClosed;
                             break;
                         case 776:
-                            xros0_obj = global::blame_messages.ErrorCode.CoopRaidEventNotRankingGet;
+                            error_code = global::blame_messages.ErrorCode.CoopRaidEventNotRankingGet;
                             break;
                         case 781:
-                            xros0_obj = global::blame_messages.ErrorCode.CoupangDeviceUseCountExceeded;
+                            error_code = global::blame_messages.ErrorCode.CoupangDeviceUseCountExceeded;
                             break;
                         case 790:
-                            xros0_obj = global::blame_messages.ErrorCode.CheckGuideMissionAcceptable;
+                            error_code = global::blame_messages.ErrorCode.CheckGuideMissionAcceptable;
                             break;
                         case 791:
-                            xros0_obj = global::blame_messages.ErrorCode.CheckGuideMissionState;
+                            error_code = global::blame_messages.ErrorCode.CheckGuideMissionState;
                             break;
                         case 792:
-                            xros0_obj = global::blame_messages.ErrorCode.CheckGuideMissionReward;
+                            error_code = global::blame_messages.ErrorCode.CheckGuideMissionReward;
                             break;
                         case 800:
-                            xros0_obj = global::blame_messages.ErrorCode.NotPickupEvent;
+                            error_code = global::blame_messages.ErrorCode.NotPickupEvent;
                             break;
                         case 801:
-                            xros0_obj = global::blame_messages.ErrorCode.NotEurone;
+                            error_code = global::blame_messages.ErrorCode.NotEurone;
                             break;
                         case 802:
-                            xros0_obj = global::blame_messages.ErrorCode.NotQuest;
+                            error_code = global::blame_messages.ErrorCode.NotQuest;
                             break;
                         case 803:
-                            xros0_obj = global::blame_messages.ErrorCode.NotPointQuest;
+                            error_code = global::blame_messages.ErrorCode.NotPointQuest;
                             break;
                         case 804:
-                            xros0_obj = global::blame_messages.ErrorCode.NotWayOfWar;
+                            error_code = global::blame_messages.ErrorCode.NotWayOfWar;
                             break;
                         case 805:
-                            xros0_obj = global::blame_messages.ErrorCode.NotSeason;
+                            error_code = global::blame_messages.ErrorCode.NotSeason;
                             break;
                         case 806:
-                            xros0_obj = global::blame_messages.ErrorCode.NotGuildWar;
+                            error_code = global::blame_messages.ErrorCode.NotGuildWar;
                             break;
                         case 807:
-                            xros0_obj = global::blame_messages.ErrorCode.NotSwClash;
+                            error_code = global::blame_messages.ErrorCode.NotSwClash;
                             break;
                         case 808:
-                            xros0_obj = global::blame_messages.ErrorCode.NotArena;
+                            error_code = global::blame_messages.ErrorCode.NotArena;
                             break;
                         case 809:
-                            xros0_obj = global::blame_messages.ErrorCode.NotArenaAll;
+                            error_code = global::blame_messages.ErrorCode.NotArenaAll;
                             break;
                         case 810:
-                            xros0_obj = global::blame_messages.ErrorCode.NotCoopRaid;
+                            error_code = global::blame_messages.ErrorCode.NotCoopRaid;
                             break;
                         default:
                             // An error code this switch does not list makes the reader raise an
@@ -750,7 +750,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             break;
                     }
                     // If field 1 appears more than once, the last code read is the one kept.
-                    instance.error_code = xros0_obj;
+                    instance.error_code = error_code;
                     break;
                 case 2:
                     if(instance == null) {instance = new global::blame_messages.ReceiveMailRepl(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
