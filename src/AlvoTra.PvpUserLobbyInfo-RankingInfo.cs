@@ -14,9 +14,9 @@ public sealed partial class AlvoTra : TypeModel
 	{
 		// Only the exact type is accepted, since a subclass's extra members have no field numbers
 		// here and would be dropped without notice.
-		if (((object)a).GetType() != typeof(PvpUserLobbyInfo))
+		if (a.GetType() != typeof(PvpUserLobbyInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PvpUserLobbyInfo), ((object)a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PvpUserLobbyInfo), a.GetType());
 		}
 		string name = a.name;
 		if (name != null)
@@ -273,9 +273,9 @@ public sealed partial class AlvoTra : TypeModel
 	/// </summary>
 	private static void Write(RaiddamageInfo a, ProtoWriter b)
 	{
-		if (((object)a).GetType() != typeof(RaiddamageInfo))
+		if (a.GetType() != typeof(RaiddamageInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(RaiddamageInfo), ((object)a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(RaiddamageInfo), a.GetType());
 		}
 		long obj_id = a.obj_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -354,9 +354,9 @@ public sealed partial class AlvoTra : TypeModel
 	/// </summary>
 	private static void Write(RankerInfo a, ProtoWriter b)
 	{
-		if (((object)a).GetType() != typeof(RankerInfo))
+		if (a.GetType() != typeof(RankerInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(RankerInfo), ((object)a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(RankerInfo), a.GetType());
 		}
 		long rank = a.rank;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -502,9 +502,9 @@ public sealed partial class AlvoTra : TypeModel
 	/// </summary>
 	private static void Write(RankGradeInfo a, ProtoWriter b)
 	{
-		if (((object)a).GetType() != typeof(RankGradeInfo))
+		if (a.GetType() != typeof(RankGradeInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(RankGradeInfo), ((object)a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(RankGradeInfo), a.GetType());
 		}
 		long grade = a.grade;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -613,9 +613,9 @@ public sealed partial class AlvoTra : TypeModel
 	/// </summary>
 	private static void Write(RankingInfo a, ProtoWriter b)
 	{
-		if (((object)a).GetType() != typeof(RankingInfo))
+		if (a.GetType() != typeof(RankingInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(RankingInfo), ((object)a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(RankingInfo), a.GetType());
 		}
 		long rank = a.rank;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);

@@ -743,7 +743,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		// ThrowEnumException abort the write. This is why every new enum member needs a matching
 		// case before it can be sent.
 		default:
-			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
 			break;
 		}
 		// Each ranking entry becomes a separate length-delimited field 2 record, written in the
@@ -754,18 +754,18 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 			// StartSubItem and EndSubItem wrap the nested write so the entry's byte length can be
 			// put in front of it. Every StartSubItem must be paired with its EndSubItem, or the
 			// writer is left in an unbalanced state.
-			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 			// This calls the RankingInfo overload of Write, which fills in the body of each entry.
 			Write((global::blame_messages.RankingInfo)item, dest);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		// When pvpinfo is null, field 3 is left out entirely rather than written as an empty
 		// message.
-		if((object)obj.pvpinfo != null) {
+		if(obj.pvpinfo != null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 			// The same length-prefix pairing used for ranking entries applies to this single
 			// nested PvpInfo message.
-			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)obj.pvpinfo, dest);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.pvpinfo, dest);
 			Write((global::blame_messages.PvpInfo)obj.pvpinfo, dest);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
@@ -789,6 +789,6 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 		// Unknown fields kept from an earlier read are appended after the known fields 1 to 5.
 		// This lets data this code does not recognise pass through unchanged when a message is
 		// read and then written again.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

@@ -12,10 +12,10 @@ public sealed partial class AlvoTra : TypeModel
       switch (fieldNumber)
       {
         case 1:
-          if (((object) instance) == null)
+          if (instance == null)
           {
             instance = new blame_messages.RankingListReq();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           int raw = source.ReadInt32();
           // Only wire values 1 and 99 map to a ranking type. Any other number is rejected, never
@@ -35,10 +35,10 @@ public sealed partial class AlvoTra : TypeModel
           instance.rtype = rtype;
           continue;
         default:
-          if (((object) instance) == null)
+          if (instance == null)
           {
             instance = new blame_messages.RankingListReq();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           // Unknown field numbers are kept on the instance as extension data, so they are written
           // back out rather than dropped.
@@ -47,10 +47,10 @@ public sealed partial class AlvoTra : TypeModel
       }
     }
     // An empty message still yields a new instance, so this method never returns null.
-    if (((object) instance) == null)
+    if (instance == null)
     {
       instance = new blame_messages.RankingListReq();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -69,7 +69,7 @@ public sealed partial class AlvoTra : TypeModel
         ProtoWriter.WriteInt32(99, dest);
         break;
       default:
-        ProtoWriter.ThrowEnumException(dest, (object) obj);
+        ProtoWriter.ThrowEnumException(dest, obj);
         break;
     }
   }

@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : TypeModel {
                     // Every case creates the instance before touching it, because the first field
                     // to arrive can be any of them. This keeps a caller-supplied value from being
                     // replaced.
-                    if ((object)value == null) {
+                    if (value == null) {
                         value = new blame_messages.RebirthRewardRepl();
                         // The new instance is registered with the reader as soon as it exists and
                         // before any member is read. protobuf-net relies on this for reference
@@ -765,7 +765,7 @@ public sealed partial class AlvoTra : TypeModel {
                     value.error_code = error_code;
                     break;
                 case 2:
-                    if ((object)value == null) {
+                    if (value == null) {
                         value = new blame_messages.RebirthRewardRepl();
                         ProtoReader.NoteObject(value, source);
                     }
@@ -778,7 +778,7 @@ public sealed partial class AlvoTra : TypeModel {
                     value.total_goldSpecified = true;
                     break;
                 case 3:
-                    if ((object)value == null) {
+                    if (value == null) {
                         value = new blame_messages.RebirthRewardRepl();
                         ProtoReader.NoteObject(value, source);
                     }
@@ -789,7 +789,7 @@ public sealed partial class AlvoTra : TypeModel {
                     value.total_coinSpecified = true;
                     break;
                 case 4:
-                    if ((object)value == null) {
+                    if (value == null) {
                         value = new blame_messages.RebirthRewardRepl();
                         ProtoReader.NoteObject(value, source);
                     }
@@ -819,7 +819,7 @@ public sealed partial class AlvoTra : TypeModel {
                     while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 case 5:
-                    if ((object)value == null) {
+                    if (value == null) {
                         value = new blame_messages.RebirthRewardRepl();
                         ProtoReader.NoteObject(value, source);
                     }
@@ -856,7 +856,7 @@ public sealed partial class AlvoTra : TypeModel {
                     ProtoReader.EndSubItem(token4, source);
                     break;
                 case 6:
-                    if ((object)value == null) {
+                    if (value == null) {
                         value = new blame_messages.RebirthRewardRepl();
                         ProtoReader.NoteObject(value, source);
                     }
@@ -886,7 +886,7 @@ public sealed partial class AlvoTra : TypeModel {
                     ProtoReader.EndSubItem(token5, source);
                     break;
                 case 7:
-                    if ((object)value == null) {
+                    if (value == null) {
                         value = new blame_messages.RebirthRewardRepl();
                         ProtoReader.NoteObject(value, source);
                     }
@@ -897,7 +897,7 @@ public sealed partial class AlvoTra : TypeModel {
                     value.max_coinSpecified = true;
                     break;
                 case 8:
-                    if ((object)value == null) {
+                    if (value == null) {
                         value = new blame_messages.RebirthRewardRepl();
                         ProtoReader.NoteObject(value, source);
                     }
@@ -908,7 +908,7 @@ public sealed partial class AlvoTra : TypeModel {
                     value.rebirth_floorSpecified = true;
                     break;
                 case 9:
-                    if ((object)value == null) {
+                    if (value == null) {
                         value = new blame_messages.RebirthRewardRepl();
                         ProtoReader.NoteObject(value, source);
                     }
@@ -922,7 +922,7 @@ public sealed partial class AlvoTra : TypeModel {
                     value.remain_rebirth_stoneSpecified = true;
                     break;
                 default:
-                    if ((object)value == null) {
+                    if (value == null) {
                         value = new blame_messages.RebirthRewardRepl();
                         ProtoReader.NoteObject(value, source);
                     }
@@ -937,7 +937,7 @@ public sealed partial class AlvoTra : TypeModel {
         // An empty message, one with no fields at all, still produces an instance with every
         // member at its default. Callers therefore never receive null, even for zero bytes of
         // input.
-        if ((object)value == null) {
+        if (value == null) {
             value = new blame_messages.RebirthRewardRepl();
             ProtoReader.NoteObject(value, source);
         }

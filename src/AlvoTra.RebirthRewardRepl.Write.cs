@@ -8,9 +8,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted; a subclass would carry fields this method never writes,
 		// so it fails instead of dropping them silently.
-		if ((object)((object)message).GetType() != (object)typeof(blame_messages.RebirthRewardRepl))
+		if ((object)message.GetType() != (object)typeof(blame_messages.RebirthRewardRepl))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.RebirthRewardRepl), ((object)message).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.RebirthRewardRepl), message.GetType());
 		}
 		blame_messages.ErrorCode errorCode = message.error_code;
 		// The header for field 1 is written before the value check, so an unknown code throws
@@ -54,7 +54,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32((int)errorCode, writer);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
 				break;
 		}
 		// Optional scalars are written only when their Specified flag is set, so a zero that was
@@ -80,7 +80,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				// Each potion is written as its own length-delimited field 4 entry, one header per
 				// element, so the list is not packed.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)potion, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(potion, writer);
 				Write(potion, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
@@ -124,6 +124,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed64, writer);
 			ProtoBuf.ProtoWriter.WriteDouble(remainRebirthStone, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 }

@@ -13,7 +13,7 @@ public sealed partial class AlvoTra : TypeModel {
         
         // Unknown fields kept from an earlier read are written back, so a round trip loses
         // nothing.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj520, dest534);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj520, dest534);
     }
     private static global::blame_messages.RebirthRewardReq Read(global::blame_messages.RebirthRewardReq obj520, global::ProtoBuf.ProtoReader source534)
     {
@@ -27,7 +27,7 @@ if(obj520 == null) { obj520 = new global::blame_messages.RebirthRewardReq(); glo
                 break;
             default:
                 if(obj520 == null) { obj520 = new global::blame_messages.RebirthRewardReq(); global::ProtoBuf.ProtoReader.NoteObject(obj520, source534); }
-                source534.AppendExtensionData((global::ProtoBuf.IExtensible)obj520);
+                source534.AppendExtensionData(obj520);
                 break;
         }
         // Empty input leaves no field to trigger creation, so an empty message is made here

@@ -839,9 +839,9 @@ public sealed partial class AlvoTra : TypeModel
 	/// </summary>
 	private static void Write(ReceiveChapterRewardReq request, ProtoBuf.ProtoWriter protoWriter)
 	{
-		if (((object)request).GetType() != typeof(ReceiveChapterRewardReq))
+		if (request.GetType() != typeof(ReceiveChapterRewardReq))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ReceiveChapterRewardReq), ((object)request).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ReceiveChapterRewardReq), request.GetType());
 		}
 		// chapter_id is always written as field 1, even when it is zero, so the request always
 		// carries an explicit chapter id. It is a varint, so small non-negative ids take few

@@ -5,7 +5,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // Only the exact ReceiveChapterRewardRepl type is accepted; a derived instance throws here
         // instead of being written with just the base fields, so any subtype would need its own
         // writer.
-        if ((object)((object)message).GetType() != (object)typeof(blame_messages.ReceiveChapterRewardRepl)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.ReceiveChapterRewardRepl), ((object)message).GetType());
+        if ((object)message.GetType() != (object)typeof(blame_messages.ReceiveChapterRewardRepl)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.ReceiveChapterRewardRepl), message.GetType());
         // The error code is read once into a local, so the switch and the exception in the default
         // branch both see the same value.
         blame_messages.ErrorCode errorCode = message.error_code;
@@ -259,12 +259,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             case (blame_messages.ErrorCode)810: ProtoBuf.ProtoWriter.WriteInt32((int)810, writer); break;
             // Unknown codes raise an exception from the writer rather than being written as a raw
             // integer.
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode); break;
         }
         blame_messages.WalletInfo wallet = message.wallet;
         // A null wallet leaves out field 2 entirely, with no header and no empty sub-message. A
         // reader sees it as absent, not as an empty wallet.
-        if ((object)((object)wallet) != (object)null)
+        if (wallet != null)
         {
             // WireType.String is the length-delimited wire type, used here for a nested message.
             // The header byte is (2 << 3) | 2 = 0x12.
@@ -272,7 +272,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // StartSubItem and EndSubItem must stay paired around the nested write. The token lets
             // the writer fill in the wallet's byte length once it is known; an unmatched call
             // corrupts the framing of everything written after it.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)wallet, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(wallet, writer);
             // This calls the WalletInfo overload of Write, which applies its own rules to the
             // nested message.
             Write(wallet, writer);
@@ -292,6 +292,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         }
         // Unknown data kept on the message is copied out after all known fields, so it round-trips
         // unchanged. The cast throws if the message type does not implement IExtensible.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 }

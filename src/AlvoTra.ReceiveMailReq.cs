@@ -28,12 +28,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         while ((field = reader.ReadFieldHeader()) > 0) { switch (field)
         {
         default:
-            { if ((object)message == null)
+            { if (message == null)
             { message = new blame_messages.ReceiveMailReq(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
             reader.AppendExtensionData(message); }
             break;
         case 1:
-            { if ((object)message == null)
+            { if (message == null)
             { message = new blame_messages.ReceiveMailReq(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
             System.Collections.Generic.List<long> mailUids = message.mailuids;
             if (mailUids == null) { mailUids = new System.Collections.Generic.List<long>(); }
@@ -47,7 +47,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.EndSubItem(token, reader); }}
             break; } }
         // Input with no fields still yields a new empty message, so null is never returned.
-        if ((object)message == null)
+        if (message == null)
         { message = new blame_messages.ReceiveMailReq(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
         return message;
     }

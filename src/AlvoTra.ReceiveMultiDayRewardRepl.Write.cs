@@ -756,7 +756,7 @@ public sealed partial class AlvoTra : TypeModel {
 			// the exception carries the rejected value. The header for field 1 has already been
 			// written by this point, so the output cannot be used after this throws.
 			default:
-				ProtoWriter.ThrowEnumException(b, (object) errorCode);
+				ProtoWriter.ThrowEnumException(b, errorCode);
 				break;
 		}
 		// Extension data is appended last, after field 1. Any unknown fields the message kept are

@@ -130,8 +130,8 @@ public sealed partial class AlvoTra : TypeModel
   private static void Write(blame_messages.RemoveSoulStoneReq instance, ProtoWriter dest)
   {
     // A derived type would be written with only this type's fields, so any subtype is rejected.
-    if (((object)instance).GetType() != typeof(blame_messages.RemoveSoulStoneReq))
-      TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.RemoveSoulStoneReq), ((object)instance).GetType());
+    if (instance.GetType() != typeof(blame_messages.RemoveSoulStoneReq))
+      TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.RemoveSoulStoneReq), instance.GetType());
     long soulpage = instance.soulpage;
     // Both fields are always written, even when they are zero, because this code has no Specified
     // check for them.

@@ -76,7 +76,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         }
                         // Fields this type does not know are kept as extension data rather than
                         // dropped, so they survive a round trip.
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                     }
             }
@@ -123,13 +123,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     }
                     else
                     {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)stancetype);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, stancetype);
                         break;
                     }
                 }
         }
         // Writes back unknown fields captured on read, after the known field.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static blame_messages.ResetSkillReq Read(blame_messages.ResetSkillReq obj, ProtoBuf.ProtoReader source)
     {
@@ -181,7 +181,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                             ProtoBuf.ProtoReader.NoteObject(inst2, source);
                             obj = inst2;
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                     }
             }

@@ -744,7 +744,7 @@ public sealed partial class AlvoTra : TypeModel {
 				// Any numeric value without a case ends up here, including a value cast into the
 				// enum that matches no case. ThrowEnumException aborts the write with the
 				// offending value boxed for the error message.
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) errorCode);
+				ProtoBuf.ProtoWriter.ThrowEnumException(b, errorCode);
 				break;
 		}
 		// remain_cash has a separate specified flag, so presence does not depend on its value. A

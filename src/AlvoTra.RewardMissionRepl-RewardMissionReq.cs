@@ -851,9 +851,9 @@ private static global::blame_messages.RewardMissionRepl Read(global::blame_messa
 /// </summary>
 private static void Write(global::blame_messages.RewardMissionReq instance, global::ProtoBuf.ProtoWriter dest)
 {
-	if (((object)instance).GetType() != typeof(global::blame_messages.RewardMissionReq))
+	if (instance.GetType() != typeof(global::blame_messages.RewardMissionReq))
 	{
-		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.RewardMissionReq), ((object)instance).GetType());
+		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.RewardMissionReq), instance.GetType());
 	}
 	long missionIndex = instance.missionIndex;
 	// missionIndex is written unconditionally, including when it is 0. For example, 0 encodes as

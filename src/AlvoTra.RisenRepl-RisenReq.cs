@@ -341,13 +341,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     switch (oneofMode) {
       // Each case writes the numeric value directly as Int32. For example, mode 3 produces field
       // header 1 with wire type varint, followed by the single byte 0x03.
-      case (blame_messages.RisenMode)1: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case (blame_messages.RisenMode)2: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case (blame_messages.RisenMode)3: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-      case (blame_messages.RisenMode)4: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-      case (blame_messages.RisenMode)5: ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-      case (blame_messages.RisenMode)6: ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-      case (blame_messages.RisenMode)7: ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+      case (blame_messages.RisenMode)1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case (blame_messages.RisenMode)2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case (blame_messages.RisenMode)3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+      case (blame_messages.RisenMode)4: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+      case (blame_messages.RisenMode)5: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+      case (blame_messages.RisenMode)6: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+      case (blame_messages.RisenMode)7: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
       // An unlisted mode throws after the field header has already been written. The destination
       // stream should not be reused after this exception.
       default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, oneofMode); break;

@@ -101,6 +101,6 @@ public sealed partial class AlvoTra : TypeModel
                 }
             // Extra fields carried by the reply are appended after the known fields, unchanged.
             // This needs the reply to implement IExtensible, or the cast throws.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }

@@ -12,9 +12,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
       {
         // The instance is created only when a field arrives, and it is registered with NoteObject
         // before its fields are filled.
-        if (object.ReferenceEquals((object)obj, null)) {
+        if (object.ReferenceEquals(obj, null)) {
           global::blame_messages.RisenReq created = new global::blame_messages.RisenReq();
-          global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+          global::ProtoBuf.ProtoReader.NoteObject(created, source);
           obj = created;
         }
         int num2 = source.ReadInt32();
@@ -51,20 +51,20 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
       }
       else
       {
-        if (object.ReferenceEquals((object)obj, null)) {
+        if (object.ReferenceEquals(obj, null)) {
           global::blame_messages.RisenReq created = new global::blame_messages.RisenReq();
-          global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+          global::ProtoBuf.ProtoReader.NoteObject(created, source);
           obj = created;
         }
         // Fields other than 1 are kept as extension data instead of being dropped, so they survive
         // a later write.
-        source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
       }
     }
     // Empty input still returns a fresh instance with default values, never null.
-    if (object.ReferenceEquals((object)obj, null)) {
+    if (object.ReferenceEquals(obj, null)) {
       global::blame_messages.RisenReq created = new global::blame_messages.RisenReq();
-      global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+      global::ProtoBuf.ProtoReader.NoteObject(created, source);
       obj = created;
     }
     return obj;
@@ -73,7 +73,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
   private static void Write(global::blame_messages.ScenarioInfo obj, global::ProtoBuf.ProtoWriter dest)
   {
     // Only the exact type is accepted. A subclass throws instead of being written as its base.
-    if (!object.ReferenceEquals((object)obj.GetType(), (object)typeof(global::blame_messages.ScenarioInfo)))
+    if (!object.ReferenceEquals(obj.GetType(), typeof(global::blame_messages.ScenarioInfo)))
     {
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.ScenarioInfo), obj.GetType());
     }
@@ -88,7 +88,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteBoolean(isreward, dest);
     // Unknown fields captured on read are written after the three known ones.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static global::blame_messages.ScenarioInfo Read(global::blame_messages.ScenarioInfo obj, global::ProtoBuf.ProtoReader source)
   {
@@ -97,9 +97,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     {
       if (num == 1)
       {
-        if (object.ReferenceEquals((object)obj, null)) {
+        if (object.ReferenceEquals(obj, null)) {
           global::blame_messages.ScenarioInfo created = new global::blame_messages.ScenarioInfo();
-          global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+          global::ProtoBuf.ProtoReader.NoteObject(created, source);
           obj = created;
         }
         // Field 1 is read as a 64-bit varint, matching WriteInt64 in Write.
@@ -111,42 +111,42 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         bool flag;
         if (num == 2)
         {
-          if (object.ReferenceEquals((object)obj, null)) {
+          if (object.ReferenceEquals(obj, null)) {
             global::blame_messages.ScenarioInfo created = new global::blame_messages.ScenarioInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
           }
           flag = source.ReadBoolean();
-          obj.isclear = (bool)flag;
+          obj.isclear = flag;
         }
         else
         {
           if (num == 3)
           {
-            if (object.ReferenceEquals((object)obj, null)) {
+            if (object.ReferenceEquals(obj, null)) {
               global::blame_messages.ScenarioInfo created = new global::blame_messages.ScenarioInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             flag = source.ReadBoolean();
-            obj.isreward = (bool)flag;
+            obj.isreward = flag;
           }
           else
           {
-            if (object.ReferenceEquals((object)obj, null)) {
+            if (object.ReferenceEquals(obj, null)) {
               global::blame_messages.ScenarioInfo created = new global::blame_messages.ScenarioInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
-            source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
           }
         }
       }
     }
     // Empty input yields a new object with id 0 and both flags false.
-    if (object.ReferenceEquals((object)obj, null)) {
+    if (object.ReferenceEquals(obj, null)) {
       global::blame_messages.ScenarioInfo created = new global::blame_messages.ScenarioInfo();
-      global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+      global::ProtoBuf.ProtoReader.NoteObject(created, source);
       obj = created;
     }
     return obj;

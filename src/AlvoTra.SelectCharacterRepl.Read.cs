@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : TypeModel {
                     // read. Reference-tracked graphs need this to resolve back-references to it.
                     // Every case repeats this check because any field may be the first one on the
                     // wire.
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -111,7 +111,7 @@ public sealed partial class AlvoTra : TypeModel {
                     instance.error_code = value;
                     break;
                 case 2:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -123,7 +123,7 @@ public sealed partial class AlvoTra : TypeModel {
                     instance.bingoisstartSpecified = true;
                     break;
                 case 3:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -133,7 +133,7 @@ public sealed partial class AlvoTra : TypeModel {
                     instance.bingostarttimeSpecified = true;
                     break;
                 case 4:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -143,7 +143,7 @@ public sealed partial class AlvoTra : TypeModel {
                     instance.current_stanceSpecified = true;
                     break;
                 case 6:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -168,7 +168,7 @@ public sealed partial class AlvoTra : TypeModel {
                     } while(source.TryReadFieldHeader(skillsFieldNumber));
                     break;
                 case 7:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -185,7 +185,7 @@ public sealed partial class AlvoTra : TypeModel {
                     } while(source.TryReadFieldHeader(missionsFieldNumber));
                     break;
                 case 8:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -202,7 +202,7 @@ public sealed partial class AlvoTra : TypeModel {
                     } while(source.TryReadFieldHeader(potionsFieldNumber));
                     break;
                 case 9:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -219,7 +219,7 @@ public sealed partial class AlvoTra : TypeModel {
                     } while(source.TryReadFieldHeader(myshopFieldNumber));
                     break;
                 case 10:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -236,7 +236,7 @@ public sealed partial class AlvoTra : TypeModel {
                     } while(source.TryReadFieldHeader(mypetsFieldNumber));
                     break;
                 case 11:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -247,7 +247,7 @@ public sealed partial class AlvoTra : TypeModel {
                     instance.tutorial_typeSpecified = true;
                     break;
                 case 12:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -255,7 +255,7 @@ public sealed partial class AlvoTra : TypeModel {
                     instance.tutorial_stepSpecified = true;
                     break;
                 case 13:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -263,7 +263,7 @@ public sealed partial class AlvoTra : TypeModel {
                     instance.tutorial_is_completeSpecified = true;
                     break;
                 case 14:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -272,7 +272,7 @@ public sealed partial class AlvoTra : TypeModel {
                     instance.remain_cashSpecified = true;
                     break;
                 case 15:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -291,7 +291,7 @@ public sealed partial class AlvoTra : TypeModel {
                     } while(source.TryReadFieldHeader(purchasedShopTimeInfoFieldNumber));
                     break;
                 case 16:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -302,13 +302,13 @@ public sealed partial class AlvoTra : TypeModel {
                     // cleared here.
                     CharacterInfo character = Read(instance.select_character, source);
                     ProtoReader.EndSubItem(token, source);
-                    if((object)character != null)
+                    if(character != null)
                     {
                         instance.select_character = character;
                     }
                     break;
                 case 17:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -317,7 +317,7 @@ public sealed partial class AlvoTra : TypeModel {
                     instance.mailbox_tab_new_0Specified = true;
                     break;
                 case 18:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -325,7 +325,7 @@ public sealed partial class AlvoTra : TypeModel {
                     instance.mailbox_tab_new_1Specified = true;
                     break;
                 case 19:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -336,7 +336,7 @@ public sealed partial class AlvoTra : TypeModel {
                 // data instead of failing. This lets a newer server add fields without breaking
                 // this reader, and the data can be written back unchanged.
                 default:
-                    if((object)instance == null)
+                    if(instance == null)
                     {
                         ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
                     }
@@ -346,7 +346,7 @@ public sealed partial class AlvoTra : TypeModel {
         }
         // Covers a message with no fields at all, so callers never receive null for a valid empty
         // reply.
-        if((object)instance == null)
+        if(instance == null)
         {
             ProtoReader.NoteObject(instance = new SelectCharacterRepl(), source);
         }

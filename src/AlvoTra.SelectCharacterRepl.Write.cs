@@ -777,11 +777,9 @@ public sealed partial class AlvoTra : TypeModel
         // null list and an empty list give the same output: no bytes for that field.
         var list = obj.skills;
 
-        // The cast below assumes the property holds a List<SkillInfo>. Any other collection type
-        // would throw InvalidCastException at this point. A null element would reach StartSubItem
-        // with nothing to write.
+        // A null element would reach StartSubItem with nothing to write.
         if (list != null)
-        foreach (var item in (List<SkillInfo>)list)
+        foreach (var item in list)
         {
             // Field 6 with wire type String (length-delimited) has header (6 << 3) | 2 = 0x32. The
             // header is repeated before every element, so three skills give three 0x32 entries.
@@ -798,7 +796,7 @@ public sealed partial class AlvoTra : TypeModel
         var missions = obj.missions;
 
         if (missions != null)
-        foreach (var item in (List<MissionInfo>)missions)
+        foreach (var item in missions)
         {
             // Missions use field 7 (header 0x3A), with the same per-element framing as skills.
             ProtoWriter.WriteFieldHeader(7, WireType.String, ctx);
@@ -810,7 +808,7 @@ public sealed partial class AlvoTra : TypeModel
         var potions = obj.potions;
 
         if (potions != null)
-        foreach (var item in (List<PotionInfo>)potions)
+        foreach (var item in potions)
         {
             // Potions use field 8 (header 0x42).
             ProtoWriter.WriteFieldHeader(8, WireType.String, ctx);
@@ -822,7 +820,7 @@ public sealed partial class AlvoTra : TypeModel
         var myshop = obj.myshop;
 
         if (myshop != null)
-        foreach (var item in (List<MyShopInfo>)myshop)
+        foreach (var item in myshop)
         {
             // Shop entries use field 9 (header 0x4A).
             ProtoWriter.WriteFieldHeader(9, WireType.String, ctx);
@@ -834,7 +832,7 @@ public sealed partial class AlvoTra : TypeModel
         var mypets = obj.mypets;
 
         if (mypets != null)
-        foreach (var item in (List<PetInfo>)mypets)
+        foreach (var item in mypets)
         {
             // Pets use field 10 (header 0x52).
             ProtoWriter.WriteFieldHeader(10, WireType.String, ctx);
@@ -880,7 +878,7 @@ public sealed partial class AlvoTra : TypeModel
         var purchasedShopTimeInfo = obj.purchasedShop_TimeInfo;
 
         if (purchasedShopTimeInfo != null)
-        foreach (var item in (List<ShopPurchasedInfo>)purchasedShopTimeInfo)
+        foreach (var item in purchasedShopTimeInfo)
         {
             // Purchase times use field 15, one length-delimited entry per element.
             ProtoWriter.WriteFieldHeader(15, WireType.String, ctx);

@@ -16,7 +16,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt64(characterUid, writer);
         // Unknown fields kept when the message was read are written back after field 1, so
         // relaying a message never loses them.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -46,7 +46,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     }
                     // Unrecognised fields are stored on the message rather than skipped, so Write
                     // can emit them again.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
             }
         }

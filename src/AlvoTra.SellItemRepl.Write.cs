@@ -807,6 +807,6 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         }
         // This comes last so that extension fields follow the known fields 1 to 3. The cast
         // requires SellItemRepl to implement IExtensible, and it throws if it does not.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }

@@ -21,10 +21,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 						// The message is created lazily on the first field that needs it.
 						// NoteObject registers it with the reader straight after construction so
 						// reference tracking sees the same instance that later fields fill in.
-						if ((object)message == null)
+						if (message == null)
 						{
 							message = new blame_messages.SendFriendMailRepl();
-							ProtoBuf.ProtoReader.NoteObject((object)message, reader);
+							ProtoBuf.ProtoReader.NoteObject(message, reader);
 						}
 						int number;
 						// The wire value is a varint read as a 32-bit int and mapped case by case
@@ -527,10 +527,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			}
 			// Any field number other than 1 lands here. The message must exist before its unknown
 			// data can be stored, so it is created here if no known field came first.
-			if ((object)message == null)
+			if (message == null)
 			{
 				message = new blame_messages.SendFriendMailRepl();
-				ProtoBuf.ProtoReader.NoteObject((object)message, reader);
+				ProtoBuf.ProtoReader.NoteObject(message, reader);
 			}
 			// Unknown fields are kept as extension data rather than dropped, so a newer sender's
 			// extra fields can survive a read and a later write.
@@ -538,10 +538,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		}
 		// Reached when the stream held no fields at all, or only a terminating header; the caller
 		// still gets a non-null reply whose error code holds the enum default.
-		if ((object)message == null)
+		if (message == null)
 		{
 			message = new blame_messages.SendFriendMailRepl();
-			ProtoBuf.ProtoReader.NoteObject((object)message, reader);
+			ProtoBuf.ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -582,10 +582,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					{
-						if ((object)message == null)
+						if (message == null)
 						{
 							message = new blame_messages.SendFriendMailReq();
-							ProtoBuf.ProtoReader.NoteObject((object)message, reader);
+							ProtoBuf.ProtoReader.NoteObject(message, reader);
 						}
 						string cname = reader.ReadString();
 						// A null result leaves any existing cname in place instead of clearing it;
@@ -600,19 +600,19 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			}
 			// Same lazy creation as in the field 1 branch, needed because an unknown field can
 			// arrive before any known one.
-			if ((object)message == null)
+			if (message == null)
 			{
 				message = new blame_messages.SendFriendMailReq();
-				ProtoBuf.ProtoReader.NoteObject((object)message, reader);
+				ProtoBuf.ProtoReader.NoteObject(message, reader);
 			}
 			reader.AppendExtensionData(message);
 		}
 		// Guarantees a non-null return; when no fields were read, cname keeps whatever the type's
 		// constructor sets.
-		if ((object)message == null)
+		if (message == null)
 		{
 			message = new blame_messages.SendFriendMailReq();
-			ProtoBuf.ProtoReader.NoteObject((object)message, reader);
+			ProtoBuf.ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}

@@ -287,6 +287,6 @@ public sealed partial class AlvoTra : TypeModel
 		// received reply can be re-serialized without losing them. The cast requires
 		// SendFriendMailRepl to implement IExtensible; a reply with no stored extension data adds
 		// nothing here.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
 	}
 }

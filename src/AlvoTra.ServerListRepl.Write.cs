@@ -777,6 +777,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     // Extension data is appended after all known fields, so unknown fields that were read earlier
     // are passed through unchanged. The cast requires ServerListRepl to implement IExtensible;
     // otherwise it throws InvalidCastException at this point.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+    ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 }
