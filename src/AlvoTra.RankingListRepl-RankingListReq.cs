@@ -92,12 +92,11 @@ public sealed partial class AlvoTra : TypeModel
 						// same object instead of replacing it.
 						PvpInfo pvpinfo = Read(rankingListRepl.pvpinfo, protoReader);
 						ProtoReader.EndSubItem(token, protoReader);
-						PvpInfo pvpinfo2 = pvpinfo;
 						// The result is stored only when it is non-null, so a null result never
 						// clears a pvpinfo that is already set.
-						if (pvpinfo2 != null)
+						if (pvpinfo != null)
 						{
-							rankingListRepl.pvpinfo = pvpinfo2;
+							rankingListRepl.pvpinfo = pvpinfo;
 						}
 					}
 				}
@@ -900,15 +899,14 @@ public sealed partial class AlvoTra : TypeModel
 		// The header is written before the value is validated. An unsupported RankType therefore
 		// throws after field 1's header is already in the output.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
-		RankType rankType = rtype;
 		// RankType members are mapped to wire numbers explicitly, not cast. Name goes out as 1 and
 		// Pvp as 99, so the wire values do not depend on the enum's declared numbering.
-		if (rankType != RankType.Name)
+		if (rtype != RankType.Name)
 		{
-			if (rankType != RankType.Pvp)
+			if (rtype != RankType.Pvp)
 			{
 				// Any RankType other than Name or Pvp cannot be sent and throws here.
-				ProtoWriter.ThrowEnumException(protoWriter, rankType);
+				ProtoWriter.ThrowEnumException(protoWriter, rtype);
 			}
 			else
 			{

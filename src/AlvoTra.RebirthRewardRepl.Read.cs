@@ -805,7 +805,6 @@ public sealed partial class AlvoTra : TypeModel {
                     // other field, it comes back through this case and appends again.
                     int fieldNumber = source.FieldNumber;
                     do {
-                        List<blame_messages.PotionInfo> list = reward_potion;
                         // Each potion is a length-delimited sub-message with the header 0x22.
                         // StartSubItem limits the nested read to that length, and EndSubItem must
                         // follow, or the outer read loses its place in the stream.
@@ -814,7 +813,7 @@ public sealed partial class AlvoTra : TypeModel {
                         // fields leak into the next.
                         blame_messages.PotionInfo potion = Read((blame_messages.PotionInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(potion);
+                        reward_potion.Add(potion);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     break;

@@ -783,12 +783,11 @@ public sealed partial class AlvoTra : TypeModel
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
 				WalletInfo walletInfo2 = AlvoTra.Read(walletInfo, protoReader);
 				ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
-				WalletInfo walletInfo3 = walletInfo2;
 				// The wallet field is only assigned when the nested read yields an object, so a
 				// null result leaves any earlier wallet untouched.
-				if (walletInfo3 != null)
+				if (walletInfo2 != null)
 				{
-					reply.wallet = walletInfo3;
+					reply.wallet = walletInfo2;
 					break;
 				}
 				break;

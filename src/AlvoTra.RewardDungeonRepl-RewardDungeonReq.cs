@@ -302,11 +302,10 @@ public sealed partial class AlvoTra : TypeModel
                         // rather than discarding the first copy.
                         var getitem = Read(instance.getitem, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        var getitem_value = getitem;
                         // The nested Read always returns an instance, so this assignment matters
                         // only the first time, when getitem was null and a fresh object was
                         // created for it.
-                        if (getitem_value != null) instance.getitem = getitem_value;
+                        if (getitem != null) instance.getitem = getitem;
                     }
                     break;
                 default:

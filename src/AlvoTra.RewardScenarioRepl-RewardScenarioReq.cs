@@ -773,17 +773,15 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     var wallet_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var wallet =  Read(current_wallet, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(wallet_token, source);
-                    var wallet_value = wallet;
                     // Only a non-null result replaces the stored wallet, so the existing reference
                     // is never cleared here.
-                    if (wallet_value != null) __type.wallet = wallet_value;
+                    if (wallet != null) __type.wallet = wallet;
                     continue;
                 case 4:
                     if (__type == null) { __type = new global::blame_messages.RewardScenarioRepl(); global::ProtoBuf.ProtoReader.NoteObject(__type, source); }
                     // A repeated field appends to whatever list is already present, so merging
                     // into an existing object adds items rather than replacing them.
                     var getitem =  __type.getitem ?? new global::System.Collections.Generic.List<global::blame_messages.ItemInfo>();
-                    var getitem_values =  getitem;
                     // Remembers field 4 so that TryReadFieldHeader keeps consuming consecutive
                     // entries of the same field in this inner loop. A header for any other field
                     // ends the loop and is left for the outer switch.
@@ -797,7 +795,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(item_token, source);
                         // Entries keep their wire order, and every entry read is added, duplicates
                         // included.
-                        getitem_values.Add(item);
+                        getitem.Add(item);
                     } while (source.TryReadFieldHeader(getitem_field_number));
                     continue;
                 case 5:
@@ -805,7 +803,6 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // Same append behaviour as the item list: materials from repeated or merged
                     // field 5 accumulate in arrival order.
                     var getmaterials =  __type.getmaterials ?? new global::System.Collections.Generic.List<global::blame_messages.MaterialInfo>();
-                    var getmaterials_values =  getmaterials;
                     // Field number captured so that consecutive field-5 headers are consumed
                     // inside this loop; the first different header goes back to the outer switch.
                     var getmaterials_field_number =  source.FieldNumber;
@@ -816,7 +813,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         // a typed null, through the matching Read overload.
                         var material =  Read((global::blame_messages.MaterialInfo)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(material_token, source);
-                        getmaterials_values.Add(material);
+                        getmaterials.Add(material);
                     } while (source.TryReadFieldHeader(getmaterials_field_number));
                     continue;
                 // Unknown field numbers are not dropped. AppendExtensionData keeps their raw bytes

@@ -811,11 +811,10 @@ public sealed partial class AlvoTra : TypeModel
         if (getitem != null) {
             // The list is enumerated directly. Changing it while this loop runs would make the
             // enumerator throw partway through, after some entries have already been written.
-            List<blame_messages.ItemInfo> list = getitem;
             // Every element gets its own header and its own length-prefixed sub-item. A reader
             // appends each occurrence to its list, so the order written here is the order rebuilt
             // on the other side.
-            foreach (blame_messages.ItemInfo item in list) {
+            foreach (blame_messages.ItemInfo item in getitem) {
                 // The header is repeated inside the loop for each element, not written once before
                 // it. This is the unpacked form that nested messages require.
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
@@ -835,8 +834,7 @@ public sealed partial class AlvoTra : TypeModel
         if (getmaterials != null) {
             // Same enumeration rule as the item list: the list must not change while it is being
             // written.
-            List<blame_messages.MaterialInfo> list2 = getmaterials;
-            foreach (blame_messages.MaterialInfo material in list2) {
+            foreach (blame_messages.MaterialInfo material in getmaterials) {
                 // Same per-element header pattern as the item list, using field 5.
                 ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
                 // The Start and End pair brackets exactly one material. The nested Write resolves

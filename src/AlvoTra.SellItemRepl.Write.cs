@@ -780,11 +780,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         var removeItem_uids = value.removeItem_uids;
         if (removeItem_uids != null)
         {
-            // This cast assumes the property holds a List<long>. Any other runtime type makes the
-            // cast throw, even if that type is another collection of longs.
-            var valueItem = (global::System.Collections.Generic.List<long>)(removeItem_uids);
             // Ids are written in list order. Duplicates are kept, and each one gets its own entry.
-            foreach ( var uid in valueItem )
+            foreach ( var uid in removeItem_uids )
             {
                 // Each id gets its own field 2 header followed by a varint (the unpacked repeated
                 // encoding). With three ids there are three header and value pairs, not one

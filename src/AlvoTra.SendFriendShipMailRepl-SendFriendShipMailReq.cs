@@ -1050,11 +1050,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
 					blame_messages.WalletInfo newwallet = AlvoTra.Read(oldwallet, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-					blame_messages.WalletInfo walletinstance = newwallet;
 					// The wallet is assigned only when the nested read produced an object. An
 					// existing wallet is never overwritten with null.
-					if (walletinstance != null)
-						instance.wallet = walletinstance;
+					if (newwallet != null)
+						instance.wallet = newwallet;
 			continue;
 				default:
 					if(instance == null)

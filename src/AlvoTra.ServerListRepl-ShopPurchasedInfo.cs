@@ -86,7 +86,6 @@ public sealed partial class AlvoTra : TypeModel
                         // Repeated field 2 entries that sit next to each other are read in one
                         // pass. TryReadFieldHeader consumes the next header only when it is this
                         // same field number.
-                        var token = field;
                         do {
                             // Each server entry is a length-delimited sub-message. StartSubItem
                             // and EndSubItem must stay paired, or the reader's position for the
@@ -95,7 +94,7 @@ public sealed partial class AlvoTra : TypeModel
                             blame_messages.ServerList item = Read((blame_messages.ServerList)null, source);
                             ProtoReader.EndSubItem(subItem, source);
                             serverlist.Add(item);
-                        } while (source.TryReadFieldHeader(token));
+                        } while (source.TryReadFieldHeader(field));
                         break;
                     }
                 default:
