@@ -15,22 +15,22 @@ public sealed partial class AlvoTra : TypeModel
 		// Only assigned in the field 1 branch. A reply without field 1 never writes error_code, so
 		// the object keeps whatever value it already had.
 		ErrorCode errorCode = default(ErrorCode);
-		int tagDecoded;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
 		// Fields may arrive in any order and may repeat; for single-valued fields the last one
 		// read wins.
-		while ((tagDecoded = protoReader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = protoReader.ReadFieldHeader()) > 0)
 		{
 			int num;
-			if (tagDecoded != 1)
+			if (fieldNumber != 1)
 			{
-				if (tagDecoded != 2)
+				if (fieldNumber != 2)
 				{
-					if (tagDecoded != 3)
+					if (fieldNumber != 3)
 					{
-						if (tagDecoded != 4)
+						if (fieldNumber != 4)
 						{
-							if (tagDecoded != 5)
+							if (fieldNumber != 5)
 							{
 								// Every branch creates the target lazily and registers it with
 								// NoteObject before filling it. Registration has to happen before

@@ -131,11 +131,11 @@ public sealed partial class AlvoTra : TypeModel
              ProtoBuf.ProtoReader.NoteObject(created = new blame_messages.ReNameSoulPageReq(), source);
              value = created;
            }
-           string str = source.ReadString();
+           string rename = source.ReadString();
            // A null string never overwrites rename, so the existing value stays.
-           if (str != null)
+           if (rename != null)
            {
-             value.rename = str;
+             value.rename = rename;
            }
            continue;
          default:
