@@ -10,7 +10,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         int fieldNumber;
         // A header of zero marks the end of this message and stops the loop.
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            long _;
+            long num;
             switch (fieldNumber) {
                 case 1:
                     if (value == null) {
@@ -18,8 +18,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(newObj, source);
                         value = newObj;
                     }
-                    _ = source.ReadInt64();
-                    value.shop_code = _;
+                    num = source.ReadInt64();
+                    value.shop_code = num;
                     continue;
                 case 2:
                     if (value == null) {
@@ -27,8 +27,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(newObj1, source);
                         value = newObj1;
                     }
-                    _ = source.ReadInt64();
-                    value.purchased_time = _;
+                    num = source.ReadInt64();
+                    value.purchased_time = num;
                     continue;
                 case 3:
                     if (value == null) {
@@ -36,8 +36,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(newObj2, source);
                         value = newObj2;
                     }
-                    _ = source.ReadInt64();
-                    value.count = _;
+                    num = source.ReadInt64();
+                    value.count = num;
                     continue;
                 default:
                     if (value == null) {

@@ -14,9 +14,9 @@ using ProtoBuf.Meta;
         /// </summary>
         static blame_messages.ShowFriendInfoRepl Read(blame_messages.ShowFriendInfoRepl object___1, ProtoReader source___1)
     {
-        // local_error_code holds only the last code read. If field 1 appears twice, the later
+        // errorCode holds only the last code read. If field 1 appears twice, the later
         // value wins.
-        blame_messages.ErrorCode local_error_code = default(blame_messages.ErrorCode), value;
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode), value;
         
         int num;
         // ReadFieldHeader returns 0 at the end of this message or sub-item, which ends the loop.
@@ -282,8 +282,8 @@ using ProtoBuf.Meta;
                     // Reached only after the value passed the enum check above, because
                     // ThrowEnumException does not return normally. The cast is a no-op since value
                     // already has type ErrorCode.
-                    local_error_code = (blame_messages.ErrorCode)value;
-                    object___1.error_code = local_error_code;
+                    errorCode = (blame_messages.ErrorCode)value;
+                    object___1.error_code = errorCode;
                     // continue goes back to the while loop for the next field header. The inner
                     // switch's break only leaves that switch, so without this the code would fall
                     // to the end of the outer case.
@@ -296,21 +296,21 @@ using ProtoBuf.Meta;
                         // The existing friendInfo is passed in so a repeated field 2 merges into
                         // the same CharacterInfo rather than replacing it, following protobuf
                         // merge rules for nested messages.
-                        blame_messages.CharacterInfo prevValue___2 = (blame_messages.CharacterInfo)(object___1.friendInfo);
+                        blame_messages.CharacterInfo friendInfo = (blame_messages.CharacterInfo)(object___1.friendInfo);
                         // StartSubItem limits the reader to the length-prefixed bytes of the
                         // nested message, and EndSubItem must follow the nested Read with the same
                         // token so reading resumes at the next outer field. Dropping either one
                         // leaves the reader out of step with the stream.
-                        SubItemToken token___2 = ProtoReader.StartSubItem(source___1);
+                        SubItemToken token = ProtoReader.StartSubItem(source___1);
                         // This calls the CharacterInfo overload of Read in the same serializer,
                         // picked by the argument type, not this method.
-                        blame_messages.CharacterInfo newObject___2 = (blame_messages.CharacterInfo)Read((blame_messages.CharacterInfo)prevValue___2, source___1);
-                        ProtoReader.EndSubItem(token___2, source___1);
-                        blame_messages.CharacterInfo value___2 = (blame_messages.CharacterInfo)(newObject___2);
+                        blame_messages.CharacterInfo readFriendInfo = (blame_messages.CharacterInfo)Read((blame_messages.CharacterInfo)friendInfo, source___1);
+                        ProtoReader.EndSubItem(token, source___1);
+                        blame_messages.CharacterInfo newFriendInfo = (blame_messages.CharacterInfo)(readFriendInfo);
                         // A null result leaves any earlier friendInfo in place instead of clearing
                         // it.
-                        if (value___2 != null) {
-                            object___1.friendInfo = value___2;
+                        if (newFriendInfo != null) {
+                            object___1.friendInfo = newFriendInfo;
                         }
                         continue;
                     }
@@ -348,11 +348,11 @@ using ProtoBuf.Meta;
         TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.ShowFriendInfoReq), instance___.GetType());
         
 
-        string field___1 = instance___.cname;
-        if (field___1 != null)
+        string cname = instance___.cname;
+        if (cname != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest___);
-            ProtoWriter.WriteString((string)(field___1), dest___);
+            ProtoWriter.WriteString((string)(cname), dest___);
         }
         // Writes back unknown fields kept when the object was read, so passing a message through
         // keeps fields this serializer does not know about.
@@ -375,11 +375,11 @@ using ProtoBuf.Meta;
                     if (object___3 == null) {
                         ProtoReader.NoteObject(object___3 = new blame_messages.ShowFriendInfoReq(), source___3);
                     }
-                    string value___3 = (string)(source___3.ReadString());
+                    string cname = (string)(source___3.ReadString());
                     // A null string leaves any existing cname unchanged, so reading into an
                     // existing object cannot clear it this way.
-                    if (value___3 != null) {
-                        object___3.cname = value___3;
+                    if (cname != null) {
+                        object___3.cname = cname;
                     }
                     continue;
                 default:

@@ -45,12 +45,12 @@ using ProtoBuf.Meta;
               // The number is read as a 32 bit signed integer. A negative or oversized value read
               // from the wire still reaches the switch and falls to its default branch unless it
               // matches a case.
-              int x = source.ReadInt32();
+              int wireValue = source.ReadInt32();
               // The switch maps each wire number to its named ErrorCode member. The numbers are
               // sparse: for example 22, 24, 29, 30 and 32 to 40 have no case, so a reply carrying
               // 22 is rejected even though 21 and 23 are accepted. Adding a new error code on the
               // server needs a matching case here, or replies with it will fail to read.
-              switch(x) {
+              switch(wireValue) {
                 // 0 maps to None, which is also the enum default, so an explicit 0 on the wire and
                 // a missing field 1 give the same error_code on a newly created instance.
                 case 0: value = blame_messages.ErrorCode.None; break;
@@ -294,7 +294,7 @@ using ProtoBuf.Meta;
                 // raises an exception naming the ErrorCode type and the number, so the whole
                 // message is lost rather than kept with an unknown code; error_code on the
                 // instance is not updated for that field.
-                default: source.ThrowEnumException(typeof(blame_messages.ErrorCode), x); break;
+                default: source.ThrowEnumException(typeof(blame_messages.ErrorCode), wireValue); break;
               }
             }
             // The assignment sits after the switch, so only a successfully mapped code is stored.

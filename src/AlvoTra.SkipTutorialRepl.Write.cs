@@ -22,7 +22,7 @@ public sealed partial class AlvoTra : TypeModel
 			if (obj.GetType() != typeof(global::blame_messages.SkipTutorialRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.SkipTutorialRepl), obj.GetType());
 			// The value is read once into a local so the switch and the exception in the default
 			// case see the same value.
-			global::blame_messages.ErrorCode __value = obj.error_code;
+			global::blame_messages.ErrorCode errorCode = obj.error_code;
 			// Field 1 is always written, even for SUCCESS, because there is no presence check. A
 			// reader therefore always sees an error code, and writing SUCCESS still costs a header
 			// and a one-byte value.
@@ -31,7 +31,7 @@ public sealed partial class AlvoTra : TypeModel
 			// Renaming or reordering C# members does not change the output as long as each case
 			// keeps its number. Changing a number here changes what readers decode, and readers
 			// built with the old table will then misread the code.
-			switch(__value) { 
+			switch(errorCode) { 
 						case global::blame_messages.ErrorCode.SUCCESS:
 							// SUCCESS maps to 0, the varint default. On the wire it is a single
 							// byte after the header, for example the bytes 08 00 for field 1 with
@@ -772,7 +772,7 @@ public sealed partial class AlvoTra : TypeModel
 							// enum without a case here. Because field 1's header is already
 							// written, the throw leaves a partial message in dest, so the caller
 							// must discard it rather than send it.
-							ProtoWriter.ThrowEnumException(dest, __value);
+							ProtoWriter.ThrowEnumException(dest, errorCode);
 							break;
 						}
 			// The flag is written only when marked as specified. A false value that is specified
@@ -781,13 +781,13 @@ public sealed partial class AlvoTra : TypeModel
 			if(obj.result_skipSpecified) {
 				// The value is read only inside the specified branch, so an unset flag never
 				// reaches dest.
-				bool __value_result_skip = obj.result_skip;
+				bool resultSkip = obj.result_skip;
 				// Field 2 uses the varint wire type, matching how booleans are encoded: true as 1
 				// and false as 0.
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				// A specified true flag yields the bytes 10 01. The header byte is (2 << 3) | 0,
 				// which is 16, or 0x10.
-				ProtoWriter.WriteBoolean(__value_result_skip, dest);
+				ProtoWriter.WriteBoolean(resultSkip, dest);
 			}
 			// Any extension or unknown-field data held by obj is copied after the known fields.
 			// This keeps fields that this side does not understand during a read and re-write

@@ -11,24 +11,24 @@ public sealed partial class AlvoTra : TypeModel
     /// </summary>
     private static blame_messages.StageRankingListRepl Read(blame_messages.StageRankingListRepl instance, ProtoBuf.ProtoReader source)
     {
-        blame_messages.ErrorCode latebound = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode error_code = default(blame_messages.ErrorCode);
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int error_codeCheck;
+            int number;
             if (fieldNumber == 1)
             {
                 if ((object)instance == null)
                 {
-                    blame_messages.StageRankingListRepl tmp = new global::blame_messages.StageRankingListRepl();
+                    blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
                     // NoteObject registers the new object with the reader before any of its fields
                     // are read, so a reference met later in the stream resolves to this same
                     // object.
-                    ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                    instance = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                error_codeCheck = source.ReadInt32();
-                switch (error_codeCheck)
+                number = source.ReadInt32();
+                switch (number)
                 {
                     // These values are the accepted ErrorCode members; gaps such as 22, 24 or 32
                     // to 40 are rejected by the default branch.
@@ -63,16 +63,16 @@ public sealed partial class AlvoTra : TypeModel
                     case 771: case 772: case 773: case 774: case 775: case 776: case 781:
                     case 790: case 791: case 792:
                     case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
-                        latebound = (blame_messages.ErrorCode)error_codeCheck;
+                        error_code = (blame_messages.ErrorCode)number;
                         break;
                     default:
                         // Any number outside the listed set throws instead of being stored, so a
                         // new error code sent by the server fails the whole read until it is added
                         // both to the enum and to this list.
-                        source.ThrowEnumException(typeof(blame_messages.ErrorCode), error_codeCheck);
+                        source.ThrowEnumException(typeof(blame_messages.ErrorCode), number);
                         break;
                 }
-                instance.error_code = latebound;
+                instance.error_code = error_code;
                 continue;
             }
             System.Collections.Generic.List<blame_messages.RankGradeInfo> grade_ranks;
@@ -81,9 +81,9 @@ public sealed partial class AlvoTra : TypeModel
             {
                 if ((object)instance == null)
                 {
-                    blame_messages.StageRankingListRepl tmp = new global::blame_messages.StageRankingListRepl();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                    instance = tmp;
+                    blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 grade_ranks = instance.grade_ranks;
                 // A new list is built when the property is null, but it is only filled here and
@@ -94,28 +94,28 @@ public sealed partial class AlvoTra : TypeModel
                 }
                 // The field number is kept so the loop below reads repeated entries of field 2
                 // back to back without going through the outer header loop.
-                error_codeCheck = source.FieldNumber;
+                number = source.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<blame_messages.RankGradeInfo> LOCAL = grade_ranks;
+                    System.Collections.Generic.List<blame_messages.RankGradeInfo> list = grade_ranks;
                     // StartSubItem and EndSubItem bound each length-prefixed RankGradeInfo, so its
                     // Read stops at the entry's end and not at the end of the whole reply.
                     token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Passing null makes the nested Read create a fresh RankGradeInfo for every
                     // entry.
-                    blame_messages.RankGradeInfo tmp = Read((blame_messages.RankGradeInfo)null, source);
+                    blame_messages.RankGradeInfo rank_grade_info = Read((blame_messages.RankGradeInfo)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    LOCAL.Add(tmp);
-                } while (source.TryReadFieldHeader(error_codeCheck));
+                    list.Add(rank_grade_info);
+                } while (source.TryReadFieldHeader(number));
                 continue;
             }
             if (fieldNumber == 3)
             {
                 if ((object)instance == null)
                 {
-                    blame_messages.StageRankingListRepl tmp = new global::blame_messages.StageRankingListRepl();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                    instance = tmp;
+                    blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 System.Collections.Generic.List<blame_messages.RankerInfo> cur_group_rankers = instance.cur_group_rankers;
                 // As with grade_ranks, a list created here is filled but not assigned back to
@@ -124,27 +124,27 @@ public sealed partial class AlvoTra : TypeModel
                 {
                     cur_group_rankers = new System.Collections.Generic.List<blame_messages.RankerInfo>();
                 }
-                error_codeCheck = source.FieldNumber;
+                number = source.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<blame_messages.RankerInfo> LOCAL = cur_group_rankers;
+                    System.Collections.Generic.List<blame_messages.RankerInfo> list = cur_group_rankers;
                     token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    blame_messages.RankerInfo tmp = Read((blame_messages.RankerInfo)null, source);
+                    blame_messages.RankerInfo ranker_info = Read((blame_messages.RankerInfo)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    LOCAL.Add(tmp);
-                } while (source.TryReadFieldHeader(error_codeCheck));
+                    list.Add(ranker_info);
+                } while (source.TryReadFieldHeader(number));
                 continue;
             }
             if (fieldNumber == 4)
             {
                 if ((object)instance == null)
                 {
-                    blame_messages.StageRankingListRepl tmp = new global::blame_messages.StageRankingListRepl();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                    instance = tmp;
+                    blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                System.Int64 key_id_num = source.ReadInt64();
-                instance.my_group_grade = key_id_num;
+                System.Int64 my_group_grade = source.ReadInt64();
+                instance.my_group_grade = my_group_grade;
                 // Setting the Specified flag records that field 4 was present, so a real zero can
                 // be told apart from an absent value.
                 instance.my_group_gradeSpecified = true;
@@ -152,9 +152,9 @@ public sealed partial class AlvoTra : TypeModel
             }
             if ((object)instance == null)
             {
-                blame_messages.StageRankingListRepl tmp = new global::blame_messages.StageRankingListRepl();
-                ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                instance = tmp;
+                blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             // Unknown fields are kept as extension data so that writing the object back out does
             // not drop them.
@@ -162,9 +162,9 @@ public sealed partial class AlvoTra : TypeModel
         }
         if ((object)instance == null)
         {
-            blame_messages.StageRankingListRepl tmp = new global::blame_messages.StageRankingListRepl();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source);
-            instance = tmp;
+            blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -176,10 +176,10 @@ public sealed partial class AlvoTra : TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.StageRankingListReq), instance.GetType());
         }
-        System.Int64 key_id_num = instance.character_uid;
+        System.Int64 character_uid = instance.character_uid;
         // character_uid is always written as field 1 with varint wire type, even when it is zero.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(key_id_num, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(character_uid, dest);
         // Writes back any unknown fields kept from an earlier read, after the known field.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -19,17 +19,17 @@ if((((object)obj).GetType())!=((object)(typeof(blame_messages.StageRankingListRe
 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.StageRankingListRepl), ((object)obj).GetType());
 {
 // The error code is read once into a local, and only that copy is checked and written.
-blame_messages.ErrorCode tmp = obj.error_code;
+blame_messages.ErrorCode error_code = obj.error_code;
 // The header for field 1 is written before the value is checked. If the switch below reaches its
 // default and throws, dest already holds a field header with no value after it. A caller that
 // catches the exception must throw away the whole output and not send it.
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-blame_messages.ErrorCode   value4= tmp;
+blame_messages.ErrorCode   error_code_value= error_code;
 // This switch acts as a whitelist of the ErrorCode values this writer accepts. Values that are
 // skipped, such as 22, 24, 29, 30, 32 to 40 or anything above 810, go to the default branch and
 // throw, even though C# lets any int be cast to the enum. A new ErrorCode member needs its own
 // case here, or every reply that carries it will fail to serialize.
-switch(value4){
+switch(error_code_value){
 case (blame_messages.ErrorCode)0:
 // Each case writes the enum's own numeric value as a plain int32 varint, so the number on the wire
 // always equals the enum value. For example, code 810 with field 1 comes out as the bytes 08 AA
@@ -748,7 +748,7 @@ break;
 default:
 // Values not listed above end here. The exception leaves dest partly written, as described at the
 // field 1 header.
-ProtoBuf.ProtoWriter.ThrowEnumException(dest, value4);
+ProtoBuf.ProtoWriter.ThrowEnumException(dest, error_code_value);
 break;
 }
 }
@@ -804,12 +804,12 @@ if(obj.my_group_gradeSpecified)
 {
 // The value is read after the flag check, so the flag and the value come from the same point in
 // time only if nothing changes obj while it is being written.
-long tmp = obj.my_group_grade;
+long my_group_grade = obj.my_group_grade;
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 // The value is written as a signed int64 varint. Grade 3 becomes 20 03, where 20 is field 4 with
 // wire type Variant. A negative grade always takes the full ten varint bytes, because it is not
 // zigzag-encoded.
-ProtoBuf.ProtoWriter.WriteInt64((long)tmp, dest);
+ProtoBuf.ProtoWriter.WriteInt64((long)my_group_grade, dest);
 }
 // Extension data goes last, so any fields kept from an earlier parse are written again after the
 // known fields. The cast needs the message type to implement IExtensible; otherwise it throws

@@ -9,7 +9,7 @@ public sealed partial class AlvoTra : pb::Meta.TypeModel {
 /// </summary>
 private static blame_messages.StartBingoMissionRepl Read(blame_messages.StartBingoMissionRepl obj, pb::ProtoReader reader)
 {
-blame_messages.ErrorCode val = default(blame_messages.ErrorCode);
+blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
 int num;
 while ((num = reader.ReadFieldHeader()) > 0) { switch(num) {
 default:
@@ -84,12 +84,12 @@ case 771: case 772: case 773: case 774: case 775: case 776:
 case 781:
 case 790: case 791: case 792:
 case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
-val = (blame_messages.ErrorCode)enumNum;
+errorCode = (blame_messages.ErrorCode)enumNum;
 break;
 default: reader.ThrowEnumException(typeof(blame_messages.ErrorCode), enumNum); break;
 }
 // A repeated field 1 overwrites the earlier code, so the last one read wins.
-obj.error_code = val;
+obj.error_code = errorCode;
 break;
 case 2:
 if(obj == null) pb::ProtoReader.NoteObject(obj = new blame_messages.StartBingoMissionRepl(), reader);
@@ -99,26 +99,26 @@ List<blame_messages.BingoMissionInfo> list = obj.bingomissions;
 // The new list is never assigned back to obj.bingomissions here, so when that property starts as
 // null the parsed items are only kept in this local list.
 if (list == null)    list = new List<blame_messages.BingoMissionInfo>();
-pb::SubItemToken token_list;
-int field_list = reader.FieldNumber;
+pb::SubItemToken token;
+int fieldNumber = reader.FieldNumber;
 do {
-token_list = pb::ProtoReader.StartSubItem(reader);
-blame_messages.BingoMissionInfo item_list = Read(default(blame_messages.BingoMissionInfo), reader);
-pb::ProtoReader.EndSubItem(token_list, reader);
-list.Add(item_list);
+token = pb::ProtoReader.StartSubItem(reader);
+blame_messages.BingoMissionInfo item = Read(default(blame_messages.BingoMissionInfo), reader);
+pb::ProtoReader.EndSubItem(token, reader);
+list.Add(item);
 }
-while (reader.TryReadFieldHeader(field_list));
+while (reader.TryReadFieldHeader(fieldNumber));
 break;
 case 3:
 if(obj == null) pb::ProtoReader.NoteObject(obj = new blame_messages.StartBingoMissionRepl(), reader);
-blame_messages.WalletInfo value_wallet = obj.wallet, newVal_wallet;
-var token_wallet = pb::ProtoReader.StartSubItem(reader);
+blame_messages.WalletInfo wallet = obj.wallet, newWallet;
+var walletToken = pb::ProtoReader.StartSubItem(reader);
 // The existing wallet is passed in so that a repeated field 3 merges into it instead of replacing
 // it.
-newVal_wallet= Read(value_wallet, reader);
-pb::ProtoReader.EndSubItem(token_wallet, reader);
+newWallet= Read(wallet, reader);
+pb::ProtoReader.EndSubItem(walletToken, reader);
 // Assigning only a non-null result keeps an existing wallet from being cleared.
-if ((object)newVal_wallet != null)                obj.wallet = newVal_wallet;
+if ((object)newWallet != null)                obj.wallet = newWallet;
 break;
 }
 }
@@ -129,10 +129,10 @@ private static void Write(blame_messages.StartBingoMissionReq obj, pb::ProtoWrit
 {
 // Subtypes are rejected because only the fields of this exact type are written.
 if ((object)obj.GetType() != typeof(blame_messages.StartBingoMissionReq)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.StartBingoMissionReq), obj.GetType());
-bool val = obj.is_cash;
+bool isCash = obj.is_cash;
 // is_cash is written even when it is false, so field 1 is always present.
 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
-pb::ProtoWriter.WriteBoolean(val, writer);
+pb::ProtoWriter.WriteBoolean(isCash, writer);
 // Unknown fields captured on read are written back after the known ones, so they survive a round
 // trip.
 pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -147,8 +147,8 @@ reader.AppendExtensionData(obj);
 break;
 case 1:
 if(obj == null) pb::ProtoReader.NoteObject(obj = new blame_messages.StartBingoMissionReq(), reader);
-bool val = reader.ReadBoolean();
-obj.is_cash = val;
+bool isCash = reader.ReadBoolean();
+obj.is_cash = isCash;
 break;
 }
 }

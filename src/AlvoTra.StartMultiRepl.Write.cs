@@ -16,7 +16,7 @@ private static void Write(StartMultiRepl obj, ProtoWriter writer) {
     if (obj.GetType() != typeof(blame_messages.StartMultiRepl)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.StartMultiRepl), obj.GetType());
     // The code is read once into a local, so the value that is switched on is also the value
     // passed to the enum exception.
-    blame_messages.ErrorCode val = obj.error_code;
+    blame_messages.ErrorCode errorCode = obj.error_code;
     // Field 1 is always written, including for Success (0). Readers therefore always see an
     // explicit result code on the wire and never fall back to a default. The header is the varint
     // key (1 << 3) | 0 = 0x08, so Success goes out as the two bytes 0x08 0x00. The header goes out
@@ -28,7 +28,7 @@ private static void Write(StartMultiRepl obj, ProtoWriter writer) {
     // Numbers with no case, such as 22, 24, 29, 30, 55 or any negative value, reach the default
     // branch. A code added to ErrorCode is not accepted until it also gets a case here. Removing a
     // case makes that code fail to serialize instead of changing its number.
-    switch (val) {
+    switch (errorCode) {
         // Success is 0. In proto3-style readers, 0 is also the value an absent field takes.
         // Writing it explicitly keeps a present Success separate from a missing field for readers
         // that track presence.
@@ -283,12 +283,12 @@ private static void Write(StartMultiRepl obj, ProtoWriter writer) {
         // The exception here stops the message from being written with a code the receiving side's
         // table does not list. Nothing after this point runs, so the wallet and extension data are
         // not written either.
-        default: ProtoWriter.ThrowEnumException(writer, val); break;
+        default: ProtoWriter.ThrowEnumException(writer, errorCode); break;
     }
     // The wallet is optional. When it is null, field 2 is left out entirely, and a reader sees the
     // field as absent rather than as an empty wallet.
-    WalletInfo newVal = obj.wallet;
-    if (newVal != null) {
+    WalletInfo wallet = obj.wallet;
+    if (wallet != null) {
         // Field 2 uses wire type String, so its key is (2 << 3) | 2 = 0x12, followed by a length
         // and the encoded WalletInfo. The nested message cannot go on the wire without the length
         // prefix that StartSubItem and EndSubItem produce.
@@ -297,10 +297,10 @@ private static void Write(StartMultiRepl obj, ProtoWriter writer) {
         // same writer after the nested fields are written, and start and end calls must pair up in
         // order. The nested Write runs between them, so any field it writes is counted inside the
         // wallet's length.
-        SubItemToken token = ProtoWriter.StartSubItem(newVal, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(wallet, writer);
         // This is the WalletInfo overload of Write. It writes only the wallet's own fields and no
         // header of its own, because the header and length come from the surrounding calls.
-        Write(newVal, writer);
+        Write(wallet, writer);
         // Closing the sub-item fixes the length of field 2. Leaving this call out, or running it
         // before the nested Write finishes, would give a length that does not match the bytes that
         // follow. Readers would then misplace every later field.

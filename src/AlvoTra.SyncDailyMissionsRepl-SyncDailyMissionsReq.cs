@@ -32,12 +32,12 @@ public sealed partial class AlvoTra : TypeModel
                     // is, creates the object.
                     if ((object)instance == null)
                     {
-                        blame_messages.SyncDailyMissionsRepl obj = new blame_messages.SyncDailyMissionsRepl();
+                        blame_messages.SyncDailyMissionsRepl created = new blame_messages.SyncDailyMissionsRepl();
                         // NoteObject registers the new object with the reader before any of its
                         // fields are read. This lets reference tracking resolve back-references to
                         // it while it is still being filled. It must come before any nested read.
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, source);
-                        instance = obj;
+                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        instance = created;
                     }
                     // A wire value outside the int32 range is handled by the reader, not here.
                     // This switch only sees values already narrowed to int.
@@ -1257,9 +1257,9 @@ public sealed partial class AlvoTra : TypeModel
                     // message made only of unknown fields still yields an object.
                     if ((object)instance == null)
                     {
-                        blame_messages.SyncDailyMissionsRepl obj = new blame_messages.SyncDailyMissionsRepl();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, source);
-                        instance = obj;
+                        blame_messages.SyncDailyMissionsRepl created = new blame_messages.SyncDailyMissionsRepl();
+                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -1270,9 +1270,9 @@ public sealed partial class AlvoTra : TypeModel
         // error_code keeps the enum's default value.
         if ((object)instance == null)
         {
-            blame_messages.SyncDailyMissionsRepl obj = new blame_messages.SyncDailyMissionsRepl();
-            ProtoBuf.ProtoReader.NoteObject((object)obj, source);
-            instance = obj;
+            blame_messages.SyncDailyMissionsRepl created = new blame_messages.SyncDailyMissionsRepl();
+            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            instance = created;
         }
 
         return (blame_messages.SyncDailyMissionsRepl)instance;
@@ -1348,9 +1348,9 @@ public sealed partial class AlvoTra : TypeModel
                 case 1:
                     if ((object)instance == null)
                     {
-                        blame_messages.SyncDailyMissionsReq obj = new blame_messages.SyncDailyMissionsReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, source);
-                        instance = obj;
+                        blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        instance = created;
                     }
                     {
                         // ReadInt64 matches the Varint wire type the writer uses. If field 1
@@ -1362,9 +1362,9 @@ public sealed partial class AlvoTra : TypeModel
                 case 2:
                     if ((object)instance == null)
                     {
-                        blame_messages.SyncDailyMissionsReq obj = new blame_messages.SyncDailyMissionsReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, source);
-                        instance = obj;
+                        blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        instance = created;
                     }
                     {
                         global::System.Collections.Generic.List<blame_messages.MissionInfo> missions;
@@ -1402,9 +1402,9 @@ public sealed partial class AlvoTra : TypeModel
                 default:
                     if ((object)instance == null)
                     {
-                        blame_messages.SyncDailyMissionsReq obj = new blame_messages.SyncDailyMissionsReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, source);
-                        instance = obj;
+                        blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -1415,9 +1415,9 @@ public sealed partial class AlvoTra : TypeModel
         // sets.
         if ((object)instance == null)
         {
-            blame_messages.SyncDailyMissionsReq obj = new blame_messages.SyncDailyMissionsReq();
-            ProtoBuf.ProtoReader.NoteObject((object)obj, source);
-            instance = obj;
+            blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
+            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            instance = created;
         }
 
         return (blame_messages.SyncDailyMissionsReq)instance;

@@ -23,7 +23,7 @@ public sealed partial class AlvoTra: TypeModel
         }
         // Read once into a local so the header and the value written below come from the same read
         // of the property.
-        global::blame_messages.ErrorCode _error_code = obj.error_code;
+        global::blame_messages.ErrorCode errorCode = obj.error_code;
         // The header goes out before the switch, so if the enum value is unmapped the stream
         // already holds a header for field 1 with no value after it when the exception is raised.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -31,7 +31,7 @@ public sealed partial class AlvoTra: TypeModel
         // wire numbers are sparse and need not match the members' underlying values. For example,
         // BAG_POTION_EMPTY goes out as 0 and BAG_POTION_EMPTY_2 as 93. Changing any number here
         // changes what a reader decodes.
-        switch(_error_code)
+        switch(errorCode)
         {
             // Wire value 0 is the first case, so a reply whose code has never been set still
             // writes a real field 1 with value 0 and does not fall through to the exception.
@@ -762,48 +762,48 @@ public sealed partial class AlvoTra: TypeModel
             // throws instead of writing a guessed number. A new ErrorCode member must therefore
             // get a case before it can be sent in this reply.
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _error_code);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
         // The Specified flag, not the value, decides presence. A type of 0 with the flag set is
         // still written, and a non-zero type with the flag clear is omitted.
         if(obj.typeSpecified)
         {
-            global::System.Int64 _type = obj.type;
+            global::System.Int64 type = obj.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // This is a plain signed varint, not zigzag, so a negative value takes the full ten
             // bytes on the wire. For example, -1 is written as ten bytes while 1 is written as
             // one.
-            global::ProtoBuf.ProtoWriter.WriteInt64(_type, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(type, dest);
         }
         // Gold added is written as field 3 only when flagged. A reader that sees no field 3 cannot
         // tell an unset amount from one left out on purpose.
         if(obj.add_goldSpecified)
         {
-            global::System.Int64 _add_gold = obj.add_gold;
+            global::System.Int64 addGold = obj.add_gold;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(_add_gold, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(addGold, dest);
         }
         // Remaining coins go out as field 4 under the same rule. Presence follows
         // remain_coinSpecified alone.
         if(obj.remain_coinSpecified)
         {
-            global::System.Int64 _remain_coin = obj.remain_coin;
+            global::System.Int64 remainCoin = obj.remain_coin;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(_remain_coin, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(remainCoin, dest);
         }
         // Remaining cash is field 5, and presence again follows only its flag.
         if(obj.remain_cashSpecified)
         {
-            global::System.Int64 _remain_cash = obj.remain_cash;
+            global::System.Int64 remainCash = obj.remain_cash;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(_remain_cash, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(remainCash, dest);
         }
         {
             // The potion has no Specified flag; a null reference alone means absent and skips
             // field 6 entirely.
-            global::blame_messages.PotionInfo val = obj.p_potion;
-            if((object)val != null)
+            global::blame_messages.PotionInfo potion = obj.p_potion;
+            if((object)potion != null)
             {
                 // The potion is length-delimited, which is why the wire type is String and not a
                 // group.
@@ -811,10 +811,10 @@ public sealed partial class AlvoTra: TypeModel
                 // StartSubItem reserves the length prefix and EndSubItem fills it in. Every nested
                 // write must sit between them, and the token must be passed back to the same
                 // writer, or the lengths written for the message will be wrong.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(potion, dest);
                 // Dispatches to the PotionInfo overload of Write, which serialises the nested
                 // message's own fields inside the reserved span.
-                AlvoTra.Write((global::blame_messages.PotionInfo)val, dest);
+                AlvoTra.Write((global::blame_messages.PotionInfo)potion, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -823,9 +823,9 @@ public sealed partial class AlvoTra: TypeModel
         // bit pattern like any other double.
         if(obj.valueSpecified)
         {
-            global::System.Double _value = obj.value;
+            global::System.Double value = obj.value;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed64, dest);
-            global::ProtoBuf.ProtoWriter.WriteDouble(_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteDouble(value, dest);
         }
         // Unknown fields captured when this object was read are appended last. This lets a reply
         // read from a newer peer and passed on keep fields this code does not know, although they

@@ -41,9 +41,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // Only the exact type is written; a subclass throws rather than losing its extra fields.
         if ((object)instance.GetType() != typeof(UnEquipPetReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnEquipPetReq), instance.GetType());
         // Widened to long and written as a varint, so a negative index takes ten bytes.
-        long val = instance.pet_index;
+        long petIndex = instance.pet_index;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(petIndex, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
     }
     private static blame_messages.UnEquipPetReq Read(blame_messages.UnEquipPetReq instance, ProtoBuf.ProtoReader source)
@@ -54,8 +54,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new blame_messages.UnEquipPetReq(), source);
-                    long val = source.ReadInt64();
-                    instance.pet_index = val;
+                    long petIndex = source.ReadInt64();
+                    instance.pet_index = petIndex;
                     break;
                 default:
                     if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new blame_messages.UnEquipPetReq(), source);

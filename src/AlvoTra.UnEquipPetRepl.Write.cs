@@ -14,7 +14,7 @@ public sealed partial class AlvoTra : TypeModel {
         }
         // The enum is read once, so the header, the switch and the exception all see the same
         // value.
-        blame_messages.ErrorCode c = a.error_code;
+        blame_messages.ErrorCode errorCode = a.error_code;
         // Field 1 uses the varint wire type. The header byte is (1 << 3) | 0 = 0x08. It is written
         // for every value, including 0, so a zero error code still appears on the wire.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -23,7 +23,7 @@ public sealed partial class AlvoTra : TypeModel {
         // any negative value, go to the default branch. A new ErrorCode member is rejected until a
         // case is added here. As an example of the encoding, 810 is written as 0xAA 0x06, since
         // 810 = 6 * 128 + 42. Values 0 to 127 take one byte.
-        switch ((int)c) {
+        switch ((int)errorCode) {
             // Zero has its own case and is written like any other code. It is not skipped as a
             // default value.
             case 0: {
@@ -981,8 +981,8 @@ public sealed partial class AlvoTra : TypeModel {
             // writer, and the output should not be used after the exception.
             default: {
                     // ThrowEnumException throws, so the break after it is never reached. The
-                    // unknown value c is passed so the exception can report it.
-                    ProtoWriter.ThrowEnumException(b, c);
+                    // unknown value errorCode is passed so the exception can report it.
+                    ProtoWriter.ThrowEnumException(b, errorCode);
                     break;
                 }
         }

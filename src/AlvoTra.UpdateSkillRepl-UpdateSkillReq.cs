@@ -10,7 +10,7 @@ public sealed partial class AlvoTra : TypeModel
 
     private static blame_messages.UpdateSkillRepl Read(blame_messages.UpdateSkillRepl obj, ProtoBuf.ProtoReader reader)
     {
-        blame_messages.ErrorCode val_t = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
             switch (num)
@@ -29,13 +29,13 @@ public sealed partial class AlvoTra : TypeModel
                     // so error_code only ever holds a known ErrorCode value.
                     if (global::System.Enum.IsDefined(typeof(blame_messages.ErrorCode), value))
                     {
-                        val_t = (blame_messages.ErrorCode)value;
+                        errorCode = (blame_messages.ErrorCode)value;
                     }
                     else
                     {
                         reader.ThrowEnumException(typeof(blame_messages.ErrorCode), value);
                     }
-                    obj.error_code = val_t;
+                    obj.error_code = errorCode;
                 }
                 continue;
                 default:

@@ -16,7 +16,7 @@ public sealed partial class AlvoTra : TypeModel
         if(a.GetType() != typeof(blame_messages.UpdateSkillRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.UpdateSkillRepl), a.GetType());
         // The value is read once into a local so the switch and the exception report the same
         // value, even if the property were to compute it.
-        blame_messages.ErrorCode varerror_code = a.error_code;
+        blame_messages.ErrorCode errorCode = a.error_code;
         // The header is written before the value is known to be valid. If the default branch
         // throws, the writer already holds a field-1 tag with no value after it, so that output
         // must be discarded. The field is written unconditionally, even for OK: OK costs two bytes
@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : TypeModel
         // The wire number comes from this table, not from the enum's underlying value. Changing a
         // member's numeric value in ErrorCode alone does not change what is sent. To change the
         // wire number, change the matching WriteInt32 argument.
-        switch(varerror_code)
+        switch(errorCode)
         {
             // The named cases run in ascending wire-number order. Keeping that order makes a
             // missing or duplicated number easy to spot. The compiler rejects two case labels with
@@ -773,7 +773,7 @@ public sealed partial class AlvoTra : TypeModel
             // ThrowEnumException reports the rejected value. Nothing for this field is completed
             // after the header, and the extension data below is never appended.
             default:
-                ProtoWriter.ThrowEnumException(b, varerror_code);
+                ProtoWriter.ThrowEnumException(b, errorCode);
                 break;
         }
         // Extension data goes after the known field. It carries fields that were read into this

@@ -34,24 +34,24 @@ public sealed partial class AlvoTra : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			// The token must be handed back to EndSubItem so the nested message's length prefix
 			// gets filled in.
-			SubItemToken token_blame_messages_ItemInfo = ProtoWriter.StartSubItem(item, dest);
+			SubItemToken itemToken = ProtoWriter.StartSubItem(item, dest);
 			Write(item, dest);
-			ProtoWriter.EndSubItem(token_blame_messages_ItemInfo, dest);
+			ProtoWriter.EndSubItem(itemToken, dest);
 		}
 		WalletInfo wallet = obj.wallet;
 		if (wallet != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			SubItemToken token_blame_messages_WalletInfo = ProtoWriter.StartSubItem(wallet, dest);
+			SubItemToken walletToken = ProtoWriter.StartSubItem(wallet, dest);
 			Write(wallet, dest);
-			ProtoWriter.EndSubItem(token_blame_messages_WalletInfo, dest);
+			ProtoWriter.EndSubItem(walletToken, dest);
 		}
 		// The flag is written only when set, so an unset flag and false stay distinct on the wire.
 		if (obj.is_add_upgrade_chanceSpecified)
 		{
-			bool val = obj.is_add_upgrade_chance;
+			bool isAddUpgradeChance = obj.is_add_upgrade_chance;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(val, dest);
+			ProtoWriter.WriteBoolean(isAddUpgradeChance, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}

@@ -19,9 +19,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(createdObj0, source);
                         obj = createdObj0;
                     }
-                    long val0 = source.ReadInt64();
+                    long itemUid = source.ReadInt64();
                     // A repeated field 1 overwrites, so the last value wins.
-                    obj.item_uid = val0;
+                    obj.item_uid = itemUid;
                     break;
                 case 2:
                     if(obj==null)
@@ -37,21 +37,21 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     // TryReadFieldHeader swallows directly following headers with the same number.
                     // Otherwise one length-prefixed block holds packed varints.
                     if (source.WireType != ProtoBuf.WireType.String)
-                    {   int num8 = source.FieldNumber;
+                    {   int fieldNumber = source.FieldNumber;
                         do
-                        {   long val8 = source.ReadInt64();
-                            list.Add(val8);
-                        } while (source.TryReadFieldHeader(num8));
+                        {   long offeritemUid = source.ReadInt64();
+                            list.Add(offeritemUid);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
-                    {   ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    {   ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Reads varints until the block's declared length is used up.
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
-                        {   long val9 = source.ReadInt64();
-                            list.Add(val9);
+                        {   long offeritemUid = source.ReadInt64();
+                            list.Add(offeritemUid);
                         }
                         // Must pair with StartSubItem so the reader resumes the outer message.
-                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 3:
@@ -60,8 +60,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(createdObj2, source);
                         obj = createdObj2;
                     }
-                    long val1 = source.ReadInt64();
-                    obj.wallet = val1;
+                    long wallet = source.ReadInt64();
+                    obj.wallet = wallet;
                     break;
             }
         }

@@ -24,11 +24,11 @@ public sealed partial class AlvoTra : TypeModel
                     // in every branch for that reason.
                     if (obj == null)
                     {
-                        global::blame_messages.UpgradeSkillRepl obj1 = new global::blame_messages.UpgradeSkillRepl();
+                        global::blame_messages.UpgradeSkillRepl created = new global::blame_messages.UpgradeSkillRepl();
                         // Registers the new instance with the reader before any field is set, so
                         // the reader's object tracking sees it from the start.
-                        ProtoReader.NoteObject(obj1, reader);
-                        obj = obj1;
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // The enum travels as a plain varint, so it is read as Int32 and then checked
                     // against the known members.
@@ -779,9 +779,9 @@ public sealed partial class AlvoTra : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        global::blame_messages.UpgradeSkillRepl obj0 = new global::blame_messages.UpgradeSkillRepl();
-                        ProtoReader.NoteObject(obj0, reader);
-                        obj = obj0;
+                        global::blame_messages.UpgradeSkillRepl created = new global::blame_messages.UpgradeSkillRepl();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Remaining skill points are read as a 64-bit varint to match the Int64 wire
                     // form.
@@ -796,9 +796,9 @@ public sealed partial class AlvoTra : TypeModel
                 default:
                     if (obj == null)
                     {
-                        global::blame_messages.UpgradeSkillRepl obj3 = new global::blame_messages.UpgradeSkillRepl();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = obj3;
+                        global::blame_messages.UpgradeSkillRepl created = new global::blame_messages.UpgradeSkillRepl();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // The unread field is stored on the object so it can be written back out
                     // unchanged.
@@ -809,9 +809,9 @@ public sealed partial class AlvoTra : TypeModel
         // returns a registered default instance instead of null.
         if (obj == null)
         {
-            global::blame_messages.UpgradeSkillRepl obj2 = new global::blame_messages.UpgradeSkillRepl();
-            ProtoReader.NoteObject(obj2, reader);
-            obj = obj2;
+            global::blame_messages.UpgradeSkillRepl created = new global::blame_messages.UpgradeSkillRepl();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -852,9 +852,9 @@ public sealed partial class AlvoTra : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        global::blame_messages.UpgradeSkillReq obj0 = new global::blame_messages.UpgradeSkillReq();
-                        ProtoReader.NoteObject(obj0, reader);
-                        obj = obj0;
+                        global::blame_messages.UpgradeSkillReq created = new global::blame_messages.UpgradeSkillReq();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Read as Int64 to mirror the writer's varint encoding of skill_code.
                     var skillCode = reader.ReadInt64();
@@ -863,9 +863,9 @@ public sealed partial class AlvoTra : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        global::blame_messages.UpgradeSkillReq obj1 = new global::blame_messages.UpgradeSkillReq();
-                        ProtoReader.NoteObject(obj1, reader);
-                        obj = obj1;
+                        global::blame_messages.UpgradeSkillReq created = new global::blame_messages.UpgradeSkillReq();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Read as Int64 to mirror the writer's varint encoding of slot.
                     var slot = reader.ReadInt64();
@@ -874,9 +874,9 @@ public sealed partial class AlvoTra : TypeModel
                 default:
                     if (obj == null)
                     {
-                        global::blame_messages.UpgradeSkillReq obj3 = new global::blame_messages.UpgradeSkillReq();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = obj3;
+                        global::blame_messages.UpgradeSkillReq created = new global::blame_messages.UpgradeSkillReq();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Unknown fields are kept so that a later Write appends them again.
                     reader.AppendExtensionData(obj);
@@ -885,9 +885,9 @@ public sealed partial class AlvoTra : TypeModel
         // An empty message with no supplied obj still yields a registered default instance.
         if (obj == null)
         {
-            global::blame_messages.UpgradeSkillReq obj2 = new global::blame_messages.UpgradeSkillReq();
-            ProtoReader.NoteObject(obj2, reader);
-            obj = obj2;
+            global::blame_messages.UpgradeSkillReq created = new global::blame_messages.UpgradeSkillReq();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }

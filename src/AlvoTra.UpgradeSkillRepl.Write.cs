@@ -15,10 +15,10 @@
             // throws with the header already in the stream; the writer's output should then be
             // discarded.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::blame_messages.ErrorCode selectedValue_0 = obj.error_code;
+            global::blame_messages.ErrorCode errorCode = obj.error_code;
             // Only defined ErrorCode values are written; gaps such as 22, 24 and 29 fall to the
             // default branch and throw.
-            switch ((int)selectedValue_0)
+            switch ((int)errorCode)
             {
                 case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
                 case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
@@ -86,20 +86,20 @@
                 case 806: case 807: case 808: case 809: case 810:
                     // Written as an int32 varint, so the wire number equals the enum's numeric
                     // value.
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)selectedValue_0, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)errorCode, writer);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, selectedValue_0);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                     break;
             }
             // Field 2 is written only when flagged as set, so a zero count still goes out when
             // specified and nothing goes out when not.
             if(obj.remain_spSpecified)
             {
-                long val = obj.remain_sp;
+                long remainSp = obj.remain_sp;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // A negative count becomes a ten-byte varint under int64 encoding.
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64((long)remainSp, writer);
             }
             // Re-emits fields read earlier but not mapped here, so they survive a read and write.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

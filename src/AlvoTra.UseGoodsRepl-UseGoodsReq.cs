@@ -32,13 +32,13 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // repeats this check because any field can come first on the wire.
                         if (instance == null)
                         {
-                            blame_messages.UseGoodsRepl obj = new blame_messages.UseGoodsRepl();
+                            blame_messages.UseGoodsRepl created = new blame_messages.UseGoodsRepl();
                             // Registers the new object with the reader before any of its values
                             // are read, so reference tracking in the reader can resolve
                             // back-references to it. Each creation point keeps this order: create,
                             // note, then assign.
-                            ProtoBuf.ProtoReader.NoteObject(obj, source);
-                            instance = obj;
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // Enums travel as varints and are read here as a signed 32-bit value, then
                         // matched against the explicit table below.
@@ -778,9 +778,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     case 2:
                         if (instance == null)
                         {
-                            blame_messages.UseGoodsRepl obj2 = new blame_messages.UseGoodsRepl();
-                            ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                            instance = obj2;
+                            blame_messages.UseGoodsRepl created = new blame_messages.UseGoodsRepl();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         enumValue = source.ReadInt32();
                         // CostType uses the dense wire values 0 to 5. Any other number, negative
@@ -821,9 +821,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     case 3:
                         if (instance == null)
                         {
-                            blame_messages.UseGoodsRepl obj3 = new blame_messages.UseGoodsRepl();
-                            ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                            instance = obj3;
+                            blame_messages.UseGoodsRepl created = new blame_messages.UseGoodsRepl();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The field is read as a 64-bit IEEE double, which the writer sends with
                         // the Fixed64 wire type. The bits come through unchanged, so NaN and
@@ -836,9 +836,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     case 4:
                         if (instance == null)
                         {
-                            blame_messages.UseGoodsRepl obj4 = new blame_messages.UseGoodsRepl();
-                            ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                            instance = obj4;
+                            blame_messages.UseGoodsRepl created = new blame_messages.UseGoodsRepl();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The same double encoding as field 3. The value is stored without range
                         // checks, so negative or NaN totals are accepted.
@@ -852,9 +852,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     default:
                         if (instance == null)
                         {
-                            blame_messages.UseGoodsRepl obj5 = new blame_messages.UseGoodsRepl();
-                            ProtoBuf.ProtoReader.NoteObject(obj5, source);
-                            instance = obj5;
+                            blame_messages.UseGoodsRepl created = new blame_messages.UseGoodsRepl();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The instance must exist before this point, which is why the creation
                         // check comes first in this case too.
@@ -866,9 +866,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // object. All Specified flags are then false.
             if (instance == null)
             {
-                blame_messages.UseGoodsRepl obj6 = new blame_messages.UseGoodsRepl();
-                ProtoBuf.ProtoReader.NoteObject(obj6, source);
-                instance = obj6;
+                blame_messages.UseGoodsRepl created = new blame_messages.UseGoodsRepl();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }

@@ -791,20 +791,20 @@ public sealed partial class AlvoTra : TypeModel
 		// its default of 0.
 		if (a.remain_totalSpecified)
 		{
-			double val = a.remain_total;
+			double remainTotal = a.remain_total;
 			// Fixed64 matches the FixedSize data format on the property, so every double takes 8
 			// bytes plus a 1-byte header. For example, remain_total = 1500.0 adds 9 bytes to the
 			// message.
 			ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, b);
-			ProtoWriter.WriteDouble(val, b);
+			ProtoWriter.WriteDouble(remainTotal, b);
 		}
 		// This follows the same rule as remain_total: a max_gain_total of 0.0 is omitted. NaN
 		// compares unequal to 0, so NaN is written.
 		if (a.max_gain_totalSpecified)
 		{
-			double val2 = a.max_gain_total;
+			double maxGainTotal = a.max_gain_total;
 			ProtoWriter.WriteFieldHeader(4, WireType.Fixed64, b);
-			ProtoWriter.WriteDouble(val2, b);
+			ProtoWriter.WriteDouble(maxGainTotal, b);
 		}
 		// Extension data must come last so that unknown fields from a received message are passed
 		// through after the known ones. If the extension object was never created, nothing is

@@ -38,8 +38,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     instance = new blame_messages.UseGoodsReq();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                var __typed_value = source.ReadDouble();
-                instance.value = __typed_value;
+                var newValue = source.ReadDouble();
+                instance.value = newValue;
                 break;
             default:
                 if (instance == null)

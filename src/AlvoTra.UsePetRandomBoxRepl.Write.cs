@@ -761,17 +761,17 @@ public sealed partial class AlvoTra : TypeModel
             List<PetInfo>.Enumerator enumerator = pets.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                PetInfo serializable = enumerator.Current;
+                PetInfo pet = enumerator.Current;
                 // Each pet gets its own field 2 entry, a repeated field with no packed wrapper.
                 // The length-delimited tag byte is (2 << 3) | 2 = 0x12.
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 // StartSubItem reserves room for the length prefix, and EndSubItem fills it in
                 // once the pet's bytes are known. The two calls must stay paired around the nested
                 // Write, or the length and every later field will be corrupt.
-                SubItemToken token = ProtoWriter.StartSubItem(serializable, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(pet, writer);
                 // This calls the PetInfo overload of Write, which writes the fields inside the pet
                 // entry.
-                AlvoTra.Write(serializable, writer);
+                AlvoTra.Write(pet, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }

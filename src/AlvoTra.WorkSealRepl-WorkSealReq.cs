@@ -14,7 +14,7 @@ public sealed partial class AlvoTra : TypeModel
         // Declared outside the loop, so if field 1 repeats, the last value read is the one that
         // ends up in error_code. It starts as the enum default, which is the value numbered 0
         // (kErrorSuccess in the switch below).
-        global::blame_messages.ErrorCode val2 = default(global::blame_messages.ErrorCode);
+        global::blame_messages.ErrorCode errorCode = default(global::blame_messages.ErrorCode);
         int num;
         // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, and that
         // ends the loop. Field numbers may arrive in any order and may repeat, and each branch
@@ -46,720 +46,720 @@ public sealed partial class AlvoTra : TypeModel
                         _reader.ThrowEnumException(typeof(global::blame_messages.ErrorCode), num2);
                         break;
                     case 0:
-                        val2 = global::blame_messages.ErrorCode.kErrorSuccess;
+                        errorCode = global::blame_messages.ErrorCode.kErrorSuccess;
                         break;
                     case 1:
-                        val2 = global::blame_messages.ErrorCode.kErrorInternalServer;
+                        errorCode = global::blame_messages.ErrorCode.kErrorInternalServer;
                         break;
                     case 2:
-                        val2 = global::blame_messages.ErrorCode.kErrorBaseParamInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBaseParamInvalid;
                         break;
                     case 3:
-                        val2 = global::blame_messages.ErrorCode.kErrorUidError;
+                        errorCode = global::blame_messages.ErrorCode.kErrorUidError;
                         break;
                     case 4:
-                        val2 = global::blame_messages.ErrorCode.kErrorNetFrequent;
+                        errorCode = global::blame_messages.ErrorCode.kErrorNetFrequent;
                         break;
                     case 5:
-                        val2 = global::blame_messages.ErrorCode.kErrorNotLogin;
+                        errorCode = global::blame_messages.ErrorCode.kErrorNotLogin;
                         break;
                     case 6:
-                        val2 = global::blame_messages.ErrorCode.kErrorInvalidSession;
+                        errorCode = global::blame_messages.ErrorCode.kErrorInvalidSession;
                         break;
                     case 7:
-                        val2 = global::blame_messages.ErrorCode.kErrorBanAccount;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBanAccount;
                         break;
                     case 8:
-                        val2 = global::blame_messages.ErrorCode.kErrorTokenInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorTokenInvalid;
                         break;
                     case 9:
-                        val2 = global::blame_messages.ErrorCode.kErrorJsonDecodeFailed;
+                        errorCode = global::blame_messages.ErrorCode.kErrorJsonDecodeFailed;
                         break;
                     case 10:
-                        val2 = global::blame_messages.ErrorCode.kErrorItemNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorItemNotEnough;
                         break;
                     case 11:
-                        val2 = global::blame_messages.ErrorCode.kErrorItemExchangePriceInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorItemExchangePriceInvalid;
                         break;
                     case 12:
-                        val2 = global::blame_messages.ErrorCode.kErrorJpcnNickNameExist;
+                        errorCode = global::blame_messages.ErrorCode.kErrorJpcnNickNameExist;
                         break;
                     case 13:
-                        val2 = global::blame_messages.ErrorCode.kErrorSdkVerifyFailed;
+                        errorCode = global::blame_messages.ErrorCode.kErrorSdkVerifyFailed;
                         break;
                     case 14:
-                        val2 = global::blame_messages.ErrorCode.kErrorItemLocked;
+                        errorCode = global::blame_messages.ErrorCode.kErrorItemLocked;
                         break;
                     case 15:
-                        val2 = global::blame_messages.ErrorCode.kErrorDBSaveFailed;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDBSaveFailed;
                         break;
                     case 16:
-                        val2 = global::blame_messages.ErrorCode.kErrorQuestIDParamInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorQuestIDParamInvalid;
                         break;
                     case 17:
-                        val2 = global::blame_messages.ErrorCode.kErrorNetPackageTimeOut;
+                        errorCode = global::blame_messages.ErrorCode.kErrorNetPackageTimeOut;
                         break;
                     case 18:
-                        val2 = global::blame_messages.ErrorCode.kErrorIAPTimeOut;
+                        errorCode = global::blame_messages.ErrorCode.kErrorIAPTimeOut;
                         break;
                     case 19:
-                        val2 = global::blame_messages.ErrorCode.kErrorServerMaintain;
+                        errorCode = global::blame_messages.ErrorCode.kErrorServerMaintain;
                         break;
                     case 20:
-                        val2 = global::blame_messages.ErrorCode.kErrorVipFunctionDisable;
+                        errorCode = global::blame_messages.ErrorCode.kErrorVipFunctionDisable;
                         break;
                     case 21:
-                        val2 = global::blame_messages.ErrorCode.kErrorSDKFunctionDisable;
+                        errorCode = global::blame_messages.ErrorCode.kErrorSDKFunctionDisable;
                         break;
                     case 23:
-                        val2 = global::blame_messages.ErrorCode.kErrorFBFriendNotExist;
+                        errorCode = global::blame_messages.ErrorCode.kErrorFBFriendNotExist;
                         break;
                     case 25:
-                        val2 = global::blame_messages.ErrorCode.kErrorSendEmailRateLimit;
+                        errorCode = global::blame_messages.ErrorCode.kErrorSendEmailRateLimit;
                         break;
                     case 26:
-                        val2 = global::blame_messages.ErrorCode.kErrorPostMessageRateLimit;
+                        errorCode = global::blame_messages.ErrorCode.kErrorPostMessageRateLimit;
                         break;
                     case 27:
-                        val2 = global::blame_messages.ErrorCode.kErrorDBConnectFailed;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDBConnectFailed;
                         break;
                     case 28:
-                        val2 = global::blame_messages.ErrorCode.kErrorGatewayPayPlatformInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGatewayPayPlatformInvalid;
                         break;
                     case 31:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccountMergeMaxLimit;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccountMergeMaxLimit;
                         break;
                     case 41:
-                        val2 = global::blame_messages.ErrorCode.kErrorGetArenaRankRewardIdInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGetArenaRankRewardIdInvalid;
                         break;
                     case 42:
-                        val2 = global::blame_messages.ErrorCode.kErrorGetArenaTopNTimeout;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGetArenaTopNTimeout;
                         break;
                     case 43:
-                        val2 = global::blame_messages.ErrorCode.kErrorGetArenaRankTimeout;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGetArenaRankTimeout;
                         break;
                     case 44:
-                        val2 = global::blame_messages.ErrorCode.kErrorBeginArenaDataEmpty;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBeginArenaDataEmpty;
                         break;
                     case 45:
-                        val2 = global::blame_messages.ErrorCode.kErrorArenaChangeRankDataOutdate;
+                        errorCode = global::blame_messages.ErrorCode.kErrorArenaChangeRankDataOutdate;
                         break;
                     case 46:
-                        val2 = global::blame_messages.ErrorCode.kErrorOutofArenaChangeRankDataCache;
+                        errorCode = global::blame_messages.ErrorCode.kErrorOutofArenaChangeRankDataCache;
                         break;
                     case 47:
-                        val2 = global::blame_messages.ErrorCode.kErrorGetArenaTopNRedisFail;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGetArenaTopNRedisFail;
                         break;
                     case 48:
-                        val2 = global::blame_messages.ErrorCode.kErrorChangeArenaRankXFail;
+                        errorCode = global::blame_messages.ErrorCode.kErrorChangeArenaRankXFail;
                         break;
                     case 49:
-                        val2 = global::blame_messages.ErrorCode.kErrorMyChallengeRankOutDate;
+                        errorCode = global::blame_messages.ErrorCode.kErrorMyChallengeRankOutDate;
                         break;
                     case 51:
-                        val2 = global::blame_messages.ErrorCode.kErrorNotInActivityTime;
+                        errorCode = global::blame_messages.ErrorCode.kErrorNotInActivityTime;
                         break;
                     case 52:
-                        val2 = global::blame_messages.ErrorCode.kErrorNotInquestSenceFarm;
+                        errorCode = global::blame_messages.ErrorCode.kErrorNotInquestSenceFarm;
                         break;
                     case 53:
-                        val2 = global::blame_messages.ErrorCode.kErrorAlreadyInquestSenceFarm;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAlreadyInquestSenceFarm;
                         break;
                     case 54:
-                        val2 = global::blame_messages.ErrorCode.kErrorNotInquestSenceGate;
+                        errorCode = global::blame_messages.ErrorCode.kErrorNotInquestSenceGate;
                         break;
                     case 61:
-                        val2 = global::blame_messages.ErrorCode.kErrorFarmHasNoEnergy;
+                        errorCode = global::blame_messages.ErrorCode.kErrorFarmHasNoEnergy;
                         break;
                     case 62:
-                        val2 = global::blame_messages.ErrorCode.kErrorFarmStartTimeError;
+                        errorCode = global::blame_messages.ErrorCode.kErrorFarmStartTimeError;
                         break;
                     case 64:
-                        val2 = global::blame_messages.ErrorCode.kErrorValueCountError;
+                        errorCode = global::blame_messages.ErrorCode.kErrorValueCountError;
                         break;
                     case 65:
-                        val2 = global::blame_messages.ErrorCode.kErrorInvalidInquestType;
+                        errorCode = global::blame_messages.ErrorCode.kErrorInvalidInquestType;
                         break;
                     case 66:
-                        val2 = global::blame_messages.ErrorCode.kErrorFarmStartTimeOut;
+                        errorCode = global::blame_messages.ErrorCode.kErrorFarmStartTimeOut;
                         break;
                     case 71:
-                        val2 = global::blame_messages.ErrorCode.kErrorGrowLiveCenterAvatarMaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGrowLiveCenterAvatarMaterialLose;
                         break;
                     case 72:
-                        val2 = global::blame_messages.ErrorCode.kErrorGrowLiveCenterObjectMaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGrowLiveCenterObjectMaterialLose;
                         break;
                     case 73:
-                        val2 = global::blame_messages.ErrorCode.kErrorInvalidGetCrystal;
+                        errorCode = global::blame_messages.ErrorCode.kErrorInvalidGetCrystal;
                         break;
                     case 81:
-                        val2 = global::blame_messages.ErrorCode.kErrorBattleSkillCDInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBattleSkillCDInvalid;
                         break;
                     case 82:
-                        val2 = global::blame_messages.ErrorCode.kErrorBatttleOpInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBatttleOpInvalid;
                         break;
                     case 83:
-                        val2 = global::blame_messages.ErrorCode.kErrorBattleInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBattleInvalid;
                         break;
                     case 84:
-                        val2 = global::blame_messages.ErrorCode.kErrorBattleNoMore;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBattleNoMore;
                         break;
                     case 85:
-                        val2 = global::blame_messages.ErrorCode.kErrorBattleTimeout;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBattleTimeout;
                         break;
                     case 86:
-                        val2 = global::blame_messages.ErrorCode.kErrorBattleEnergyNoEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBattleEnergyNoEnough;
                         break;
                     case 87:
-                        val2 = global::blame_messages.ErrorCode.kErrorBattleChangeOp;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBattleChangeOp;
                         break;
                     case 93:
-                        val2 = global::blame_messages.ErrorCode.kErrorRepeatBattleFinish;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRepeatBattleFinish;
                         break;
                     case 101:
-                        val2 = global::blame_messages.ErrorCode.kRogueLikeBattleSkillCDInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kRogueLikeBattleSkillCDInvalid;
                         break;
                     case 102:
-                        val2 = global::blame_messages.ErrorCode.kRogueLikeBattleOpInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kRogueLikeBattleOpInvalid;
                         break;
                     case 104:
-                        val2 = global::blame_messages.ErrorCode.kRogueLikeBattleAlreadyFinish;
+                        errorCode = global::blame_messages.ErrorCode.kRogueLikeBattleAlreadyFinish;
                         break;
                     case 105:
-                        val2 = global::blame_messages.ErrorCode.kRogueLikeBattleTimeout;
+                        errorCode = global::blame_messages.ErrorCode.kRogueLikeBattleTimeout;
                         break;
                     case 106:
-                        val2 = global::blame_messages.ErrorCode.kRogueLikeBattleEnergyNoEnough;
+                        errorCode = global::blame_messages.ErrorCode.kRogueLikeBattleEnergyNoEnough;
                         break;
                     case 112:
-                        val2 = global::blame_messages.ErrorCode.kErrorEquipOutOfCacheMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEquipOutOfCacheMax;
                         break;
                     case 113:
-                        val2 = global::blame_messages.ErrorCode.kErrorEquipOutOfInitMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEquipOutOfInitMax;
                         break;
                     case 114:
-                        val2 = global::blame_messages.ErrorCode.kErrorMaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorMaterialLose;
                         break;
                     case 115:
-                        val2 = global::blame_messages.ErrorCode.kErrorMaterialLoseless;
+                        errorCode = global::blame_messages.ErrorCode.kErrorMaterialLoseless;
                         break;
                     case 121:
-                        val2 = global::blame_messages.ErrorCode.kErrorRewardUnregistered;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRewardUnregistered;
                         break;
                     case 122:
-                        val2 = global::blame_messages.ErrorCode.kErrorMaxPointLimited;
+                        errorCode = global::blame_messages.ErrorCode.kErrorMaxPointLimited;
                         break;
                     case 123:
-                        val2 = global::blame_messages.ErrorCode.kErrorRewardListEmptyInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRewardListEmptyInvalid;
                         break;
                     case 131:
-                        val2 = global::blame_messages.ErrorCode.kErrorTanabataVoteRepetition;
+                        errorCode = global::blame_messages.ErrorCode.kErrorTanabataVoteRepetition;
                         break;
                     case 132:
-                        val2 = global::blame_messages.ErrorCode.kErrorTanabataVoteInvalidNumber;
+                        errorCode = global::blame_messages.ErrorCode.kErrorTanabataVoteInvalidNumber;
                         break;
                     case 133:
-                        val2 = global::blame_messages.ErrorCode.kErrorTanabataHasVote;
+                        errorCode = global::blame_messages.ErrorCode.kErrorTanabataHasVote;
                         break;
                     case 134:
-                        val2 = global::blame_messages.ErrorCode.kErrorTanabataVoteTeamNoneExist;
+                        errorCode = global::blame_messages.ErrorCode.kErrorTanabataVoteTeamNoneExist;
                         break;
                     case 141:
-                        val2 = global::blame_messages.ErrorCode.kErrorHalloweenParkRankFetched;
+                        errorCode = global::blame_messages.ErrorCode.kErrorHalloweenParkRankFetched;
                         break;
                     case 151:
-                        val2 = global::blame_messages.ErrorCode.kErrorBonusStageSoulMaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBonusStageSoulMaterialLose;
                         break;
                     case 152:
-                        val2 = global::blame_messages.ErrorCode.kErrorBonusStageMagicMaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBonusStageMagicMaterialLose;
                         break;
                     case 153:
-                        val2 = global::blame_messages.ErrorCode.kErrorBonusStageMaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBonusStageMaterialLose;
                         break;
                     case 171:
-                        val2 = global::blame_messages.ErrorCode.kErrorBlameRepeatBattleSkillCDInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBlameRepeatBattleSkillCDInvalid;
                         break;
                     case 172:
-                        val2 = global::blame_messages.ErrorCode.kErrorBlameRepeatBattleOpInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBlameRepeatBattleOpInvalid;
                         break;
                     case 173:
-                        val2 = global::blame_messages.ErrorCode.kErrorBlameRepeatBattleNoMore;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBlameRepeatBattleNoMore;
                         break;
                     case 174:
-                        val2 = global::blame_messages.ErrorCode.kErrorBlameRepeatBattleTimeout;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBlameRepeatBattleTimeout;
                         break;
                     case 181:
-                        val2 = global::blame_messages.ErrorCode.kErrorBlameRepeatBattleResultInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBlameRepeatBattleResultInvalid;
                         break;
                     case 191:
-                        val2 = global::blame_messages.ErrorCode.kErrorEvoMaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEvoMaterialLose;
                         break;
                     case 192:
-                        val2 = global::blame_messages.ErrorCode.kErrorEvoArouseMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEvoArouseMax;
                         break;
                     case 193:
-                        val2 = global::blame_messages.ErrorCode.kErrorEvoStarMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEvoStarMax;
                         break;
                     case 194:
-                        val2 = global::blame_messages.ErrorCode.kErrorEvoFruitActicityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEvoFruitActicityTimeEnd;
                         break;
                     case 195:
-                        val2 = global::blame_messages.ErrorCode.kErrorEvoFruitCardNotExist;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEvoFruitCardNotExist;
                         break;
                     case 196:
-                        val2 = global::blame_messages.ErrorCode.kErrorEvoFruitActicityEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEvoFruitActicityEnd;
                         break;
                     case 197:
-                        val2 = global::blame_messages.ErrorCode.kErrorEvoTicketNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEvoTicketNotEnough;
                         break;
                     case 201:
-                        val2 = global::blame_messages.ErrorCode.kErrorWorkMaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorWorkMaterialLose;
                         break;
                     case 202:
-                        val2 = global::blame_messages.ErrorCode.kErrorWorkStrengthMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorWorkStrengthMax;
                         break;
                     case 203:
-                        val2 = global::blame_messages.ErrorCode.kErrorWorkCritMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorWorkCritMax;
                         break;
                     case 204:
-                        val2 = global::blame_messages.ErrorCode.kErrorWorkSpeedMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorWorkSpeedMax;
                         break;
                     case 205:
-                        val2 = global::blame_messages.ErrorCode.kErrorWorkTicketNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorWorkTicketNotEnough;
                         break;
                     case 211:
-                        val2 = global::blame_messages.ErrorCode.kErrorTLTicketNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorTLTicketNotEnough;
                         break;
                     case 212:
-                        val2 = global::blame_messages.ErrorCode.kErrorTLTotalRankInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorTLTotalRankInvalid;
                         break;
                     case 214:
-                        val2 = global::blame_messages.ErrorCode.kErrorTLPassivePowerInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorTLPassivePowerInvalid;
                         break;
                     case 215:
-                        val2 = global::blame_messages.ErrorCode.kErrorTLRankActivePowerInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorTLRankActivePowerInvalid;
                         break;
                     case 216:
-                        val2 = global::blame_messages.ErrorCode.kErrorCauldronActivityEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorCauldronActivityEnd;
                         break;
                     case 221:
-                        val2 = global::blame_messages.ErrorCode.kErrorGodMaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGodMaterialLose;
                         break;
                     case 222:
-                        val2 = global::blame_messages.ErrorCode.kErrorGodAptitudeMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGodAptitudeMax;
                         break;
                     case 223:
-                        val2 = global::blame_messages.ErrorCode.kErrorGodSkillMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGodSkillMax;
                         break;
                     case 231:
-                        val2 = global::blame_messages.ErrorCode.kErrorPuzzleMaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorPuzzleMaterialLose;
                         break;
                     case 232:
-                        val2 = global::blame_messages.ErrorCode.kErrorPuzzleLimited;
+                        errorCode = global::blame_messages.ErrorCode.kErrorPuzzleLimited;
                         break;
                     case 233:
-                        val2 = global::blame_messages.ErrorCode.kErrorPuzzleErrorMaterial;
+                        errorCode = global::blame_messages.ErrorCode.kErrorPuzzleErrorMaterial;
                         break;
                     case 234:
-                        val2 = global::blame_messages.ErrorCode.kErrorPuzzleEquipmentExist;
+                        errorCode = global::blame_messages.ErrorCode.kErrorPuzzleEquipmentExist;
                         break;
                     case 235:
-                        val2 = global::blame_messages.ErrorCode.kErrorPuzzleEquipmentNotExist;
+                        errorCode = global::blame_messages.ErrorCode.kErrorPuzzleEquipmentNotExist;
                         break;
                     case 241:
-                        val2 = global::blame_messages.ErrorCode.kErrorBrewActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBrewActivityTimeEnd;
                         break;
                     case 251:
-                        val2 = global::blame_messages.ErrorCode.kErrorT3MaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorT3MaterialLose;
                         break;
                     case 261:
-                        val2 = global::blame_messages.ErrorCode.kErrorT3ActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorT3ActivityTimeEnd;
                         break;
                     case 271:
-                        val2 = global::blame_messages.ErrorCode.kErrorEvoUpActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEvoUpActivityTimeEnd;
                         break;
                     case 281:
-                        val2 = global::blame_messages.ErrorCode.kErrorEquipForgeActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEquipForgeActivityTimeEnd;
                         break;
                     case 291:
-                        val2 = global::blame_messages.ErrorCode.kErrorStrengthenActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorStrengthenActivityTimeEnd;
                         break;
                     case 301:
-                        val2 = global::blame_messages.ErrorCode.kErrorStealActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorStealActivityTimeEnd;
                         break;
                     case 311:
-                        val2 = global::blame_messages.ErrorCode.kErrorRunningFestivalEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRunningFestivalEnd;
                         break;
                     case 321:
-                        val2 = global::blame_messages.ErrorCode.kErrorBrewMaterialLose;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBrewMaterialLose;
                         break;
                     case 322:
-                        val2 = global::blame_messages.ErrorCode.kErrorBrewStrengthMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBrewStrengthMax;
                         break;
                     case 323:
-                        val2 = global::blame_messages.ErrorCode.kErrorBrewCritMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBrewCritMax;
                         break;
                     case 324:
-                        val2 = global::blame_messages.ErrorCode.kErrorBrewSpeedMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBrewSpeedMax;
                         break;
                     case 325:
-                        val2 = global::blame_messages.ErrorCode.kErrorBrewTicketNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBrewTicketNotEnough;
                         break;
                     case 331:
-                        val2 = global::blame_messages.ErrorCode.kErrorRechargeTypeNotSupported;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRechargeTypeNotSupported;
                         break;
                     case 333:
-                        val2 = global::blame_messages.ErrorCode.kErrorRechargeRepeat;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRechargeRepeat;
                         break;
                     case 334:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccountVerifyFailed;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccountVerifyFailed;
                         break;
                     case 341:
-                        val2 = global::blame_messages.ErrorCode.kErrorGatewayPayTransportFailed;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGatewayPayTransportFailed;
                         break;
                     case 342:
-                        val2 = global::blame_messages.ErrorCode.kErrorGatewayPayItemNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGatewayPayItemNotEnough;
                         break;
                     case 351:
-                        val2 = global::blame_messages.ErrorCode.kErrorSuitRewardHasFetched;
+                        errorCode = global::blame_messages.ErrorCode.kErrorSuitRewardHasFetched;
                         break;
                     case 352:
-                        val2 = global::blame_messages.ErrorCode.kErrorSuitRewardNotFetched;
+                        errorCode = global::blame_messages.ErrorCode.kErrorSuitRewardNotFetched;
                         break;
                     case 353:
-                        val2 = global::blame_messages.ErrorCode.kErrorFruitSuitNumAndRewardNotMatch;
+                        errorCode = global::blame_messages.ErrorCode.kErrorFruitSuitNumAndRewardNotMatch;
                         break;
                     case 361:
-                        val2 = global::blame_messages.ErrorCode.kErrorLevelSealStar;
+                        errorCode = global::blame_messages.ErrorCode.kErrorLevelSealStar;
                         break;
                     case 362:
-                        val2 = global::blame_messages.ErrorCode.kErrorLevelSealLevel;
+                        errorCode = global::blame_messages.ErrorCode.kErrorLevelSealLevel;
                         break;
                     case 363:
-                        val2 = global::blame_messages.ErrorCode.kErrorLevelSealActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorLevelSealActivityTimeEnd;
                         break;
                     case 364:
-                        val2 = global::blame_messages.ErrorCode.kErrorWorkSealSlotError;
+                        errorCode = global::blame_messages.ErrorCode.kErrorWorkSealSlotError;
                         break;
                     case 371:
-                        val2 = global::blame_messages.ErrorCode.kErrorEnhanceActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorEnhanceActivityTimeEnd;
                         break;
                     case 372:
-                        val2 = global::blame_messages.ErrorCode.kErrorCardInWorkState;
+                        errorCode = global::blame_messages.ErrorCode.kErrorCardInWorkState;
                         break;
                     case 373:
-                        val2 = global::blame_messages.ErrorCode.kErrorCardNotWhiteMagic;
+                        errorCode = global::blame_messages.ErrorCode.kErrorCardNotWhiteMagic;
                         break;
                     case 374:
-                        val2 = global::blame_messages.ErrorCode.kErrorCardInGiftCenter;
+                        errorCode = global::blame_messages.ErrorCode.kErrorCardInGiftCenter;
                         break;
                     case 375:
-                        val2 = global::blame_messages.ErrorCode.kErrorOperateDatabaseError;
+                        errorCode = global::blame_messages.ErrorCode.kErrorOperateDatabaseError;
                         break;
                     case 381:
-                        val2 = global::blame_messages.ErrorCode.kErrorAppoint;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAppoint;
                         break;
                     case 382:
-                        val2 = global::blame_messages.ErrorCode.kErrorAppointNoMetarial;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAppointNoMetarial;
                         break;
                     case 391:
-                        val2 = global::blame_messages.ErrorCode.kErrorHasNoAppointCards;
+                        errorCode = global::blame_messages.ErrorCode.kErrorHasNoAppointCards;
                         break;
                     case 392:
-                        val2 = global::blame_messages.ErrorCode.kErrorAppointReward;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAppointReward;
                         break;
                     case 393:
-                        val2 = global::blame_messages.ErrorCode.kErrorAppointReroll;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAppointReroll;
                         break;
                     case 401:
-                        val2 = global::blame_messages.ErrorCode.kErrorLootActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorLootActivityTimeEnd;
                         break;
                     case 402:
-                        val2 = global::blame_messages.ErrorCode.kErrorLootRankNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorLootRankNotEnough;
                         break;
                     case 411:
-                        val2 = global::blame_messages.ErrorCode.kErrorStoryActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorStoryActivityTimeEnd;
                         break;
                     case 412:
-                        val2 = global::blame_messages.ErrorCode.kErrorStoryBattleBonus;
+                        errorCode = global::blame_messages.ErrorCode.kErrorStoryBattleBonus;
                         break;
                     case 413:
-                        val2 = global::blame_messages.ErrorCode.kErrorStoryScoreNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorStoryScoreNotEnough;
                         break;
                     case 461:
-                        val2 = global::blame_messages.ErrorCode.kErrorArenaEnergyLimit;
+                        errorCode = global::blame_messages.ErrorCode.kErrorArenaEnergyLimit;
                         break;
                     case 462:
-                        val2 = global::blame_messages.ErrorCode.kErrorArenaPointNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorArenaPointNotEnough;
                         break;
                     case 471:
-                        val2 = global::blame_messages.ErrorCode.kErrorNoArenaBattleReward;
+                        errorCode = global::blame_messages.ErrorCode.kErrorNoArenaBattleReward;
                         break;
                     case 491:
-                        val2 = global::blame_messages.ErrorCode.kErrorChallengeEnergyLimit;
+                        errorCode = global::blame_messages.ErrorCode.kErrorChallengeEnergyLimit;
                         break;
                     case 492:
-                        val2 = global::blame_messages.ErrorCode.kErrorChallengeTicketNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorChallengeTicketNotEnough;
                         break;
                     case 511:
-                        val2 = global::blame_messages.ErrorCode.kErrorBlameRepeatActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBlameRepeatActivityTimeEnd;
                         break;
                     case 512:
-                        val2 = global::blame_messages.ErrorCode.kErrorBlameRepeatTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorBlameRepeatTimeEnd;
                         break;
                     case 521:
-                        val2 = global::blame_messages.ErrorCode.kErrorDraftRateTimeInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDraftRateTimeInvalid;
                         break;
                     case 531:
-                        val2 = global::blame_messages.ErrorCode.kErrorMineInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorMineInvalid;
                         break;
                     case 532:
-                        val2 = global::blame_messages.ErrorCode.kErrorMineEquipmentInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorMineEquipmentInvalid;
                         break;
                     case 533:
-                        val2 = global::blame_messages.ErrorCode.kErrorMineNoLimitTime;
+                        errorCode = global::blame_messages.ErrorCode.kErrorMineNoLimitTime;
                         break;
                     case 534:
-                        val2 = global::blame_messages.ErrorCode.kErrorMineLimitTimeReward;
+                        errorCode = global::blame_messages.ErrorCode.kErrorMineLimitTimeReward;
                         break;
                     case 541:
-                        val2 = global::blame_messages.ErrorCode.kErrorPicksEnergyLimit;
+                        errorCode = global::blame_messages.ErrorCode.kErrorPicksEnergyLimit;
                         break;
                     case 542:
-                        val2 = global::blame_messages.ErrorCode.kErrorPicksTicketNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorPicksTicketNotEnough;
                         break;
                     case 551:
-                        val2 = global::blame_messages.ErrorCode.kErrorMultiLoginNotOnSameServer;
+                        errorCode = global::blame_messages.ErrorCode.kErrorMultiLoginNotOnSameServer;
                         break;
                     case 552:
-                        val2 = global::blame_messages.ErrorCode.kErrorLockExpedition;
+                        errorCode = global::blame_messages.ErrorCode.kErrorLockExpedition;
                         break;
                     case 553:
-                        val2 = global::blame_messages.ErrorCode.kErrorExchangeNoValidItem;
+                        errorCode = global::blame_messages.ErrorCode.kErrorExchangeNoValidItem;
                         break;
                     case 554:
-                        val2 = global::blame_messages.ErrorCode.kErrorExchangeFriendshipNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorExchangeFriendshipNotEnough;
                         break;
                     case 555:
-                        val2 = global::blame_messages.ErrorCode.kErrorLockedCannotBeExchanged;
+                        errorCode = global::blame_messages.ErrorCode.kErrorLockedCannotBeExchanged;
                         break;
                     case 556:
-                        val2 = global::blame_messages.ErrorCode.kErrorFriendAlreadyHasWelfare;
+                        errorCode = global::blame_messages.ErrorCode.kErrorFriendAlreadyHasWelfare;
                         break;
                     case 561:
-                        val2 = global::blame_messages.ErrorCode.kErrorLimitedTimeBoss;
+                        errorCode = global::blame_messages.ErrorCode.kErrorLimitedTimeBoss;
                         break;
                     case 571:
-                        val2 = global::blame_messages.ErrorCode.kErrorWeekEntranceNoPower;
+                        errorCode = global::blame_messages.ErrorCode.kErrorWeekEntranceNoPower;
                         break;
                     case 581:
-                        val2 = global::blame_messages.ErrorCode.kErrorPeakNotStart;
+                        errorCode = global::blame_messages.ErrorCode.kErrorPeakNotStart;
                         break;
                     case 601:
-                        val2 = global::blame_messages.ErrorCode.kErrorRankNameSensitive;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRankNameSensitive;
                         break;
                     case 602:
-                        val2 = global::blame_messages.ErrorCode.kErrorRankNameDuplicated;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRankNameDuplicated;
                         break;
                     case 603:
-                        val2 = global::blame_messages.ErrorCode.kErrorGuildRenameCardNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGuildRenameCardNotEnough;
                         break;
                     case 604:
-                        val2 = global::blame_messages.ErrorCode.kErrorRenameGuildMemberNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRenameGuildMemberNotEnough;
                         break;
                     case 611:
-                        val2 = global::blame_messages.ErrorCode.kErrorGuildActivityTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGuildActivityTimeEnd;
                         break;
                     case 612:
-                        val2 = global::blame_messages.ErrorCode.kErrorGuildRankNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGuildRankNotEnough;
                         break;
                     case 621:
-                        val2 = global::blame_messages.ErrorCode.kErrorOutventureStepNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorOutventureStepNotEnough;
                         break;
                     case 622:
-                        val2 = global::blame_messages.ErrorCode.kErrorOutventureRankNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorOutventureRankNotEnough;
                         break;
                     case 623:
-                        val2 = global::blame_messages.ErrorCode.kErrorOutventureRewardFetched;
+                        errorCode = global::blame_messages.ErrorCode.kErrorOutventureRewardFetched;
                         break;
                     case 631:
-                        val2 = global::blame_messages.ErrorCode.kErrorPurchaseItemTimesUseUp;
+                        errorCode = global::blame_messages.ErrorCode.kErrorPurchaseItemTimesUseUp;
                         break;
                     case 632:
-                        val2 = global::blame_messages.ErrorCode.kErrorLevelNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorLevelNotEnough;
                         break;
                     case 641:
-                        val2 = global::blame_messages.ErrorCode.kErrorSevenLoginReward;
+                        errorCode = global::blame_messages.ErrorCode.kErrorSevenLoginReward;
                         break;
                     case 642:
-                        val2 = global::blame_messages.ErrorCode.kErrorSevenLoginDayNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorSevenLoginDayNotEnough;
                         break;
                     case 643:
-                        val2 = global::blame_messages.ErrorCode.kErrorSevenLoginCookieNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorSevenLoginCookieNotEnough;
                         break;
                     case 651:
-                        val2 = global::blame_messages.ErrorCode.kErrorGuildMazeGoodsSoldOut;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGuildMazeGoodsSoldOut;
                         break;
                     case 652:
-                        val2 = global::blame_messages.ErrorCode.kErrorGuildMazeCurrencyNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGuildMazeCurrencyNotEnough;
                         break;
                     case 653:
-                        val2 = global::blame_messages.ErrorCode.kErrorGuildMazeNotEnoughEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGuildMazeNotEnoughEnd;
                         break;
                     case 654:
-                        val2 = global::blame_messages.ErrorCode.kErrorGuildMazeGoodNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGuildMazeGoodNotEnough;
                         break;
                     case 661:
-                        val2 = global::blame_messages.ErrorCode.kErrorGuildMazeActivityEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGuildMazeActivityEnd;
                         break;
                     case 671:
-                        val2 = global::blame_messages.ErrorCode.kErrorRepeatBattleNotSupportDungeon;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRepeatBattleNotSupportDungeon;
                         break;
                     case 672:
-                        val2 = global::blame_messages.ErrorCode.kErrorUpgradeHighNeedTree;
+                        errorCode = global::blame_messages.ErrorCode.kErrorUpgradeHighNeedTree;
                         break;
                     case 673:
-                        val2 = global::blame_messages.ErrorCode.kErrorUpgradeLowNeedTree;
+                        errorCode = global::blame_messages.ErrorCode.kErrorUpgradeLowNeedTree;
                         break;
                     case 674:
-                        val2 = global::blame_messages.ErrorCode.kErrorSkillSuitNotOpen;
+                        errorCode = global::blame_messages.ErrorCode.kErrorSkillSuitNotOpen;
                         break;
                     case 675:
-                        val2 = global::blame_messages.ErrorCode.kErrorSkillTreeNotOpen;
+                        errorCode = global::blame_messages.ErrorCode.kErrorSkillTreeNotOpen;
                         break;
                     case 676:
-                        val2 = global::blame_messages.ErrorCode.kErrorRuneUnlocked;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRuneUnlocked;
                         break;
                     case 681:
-                        val2 = global::blame_messages.ErrorCode.kErrorDungeonGateCountNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDungeonGateCountNotEnough;
                         break;
                     case 682:
-                        val2 = global::blame_messages.ErrorCode.kErrorDungeonGateHangUpNotCompleted;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDungeonGateHangUpNotCompleted;
                         break;
                     case 683:
-                        val2 = global::blame_messages.ErrorCode.kErrorDungeonGateHangUpNotEnergyEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDungeonGateHangUpNotEnergyEnough;
                         break;
                     case 691:
-                        val2 = global::blame_messages.ErrorCode.kErrorDungeonHangUpMapGroupNotOpen;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDungeonHangUpMapGroupNotOpen;
                         break;
                     case 692:
-                        val2 = global::blame_messages.ErrorCode.kErrorDungeonHangUpMapGroupEnergyNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDungeonHangUpMapGroupEnergyNotEnough;
                         break;
                     case 701:
-                        val2 = global::blame_messages.ErrorCode.kErrorDungeonLevelNotSupportAccelerateTime;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDungeonLevelNotSupportAccelerateTime;
                         break;
                     case 702:
-                        val2 = global::blame_messages.ErrorCode.kErrorDungeonHangUpAccelerateTimeNotOpen;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDungeonHangUpAccelerateTimeNotOpen;
                         break;
                     case 703:
-                        val2 = global::blame_messages.ErrorCode.kErrorDungeonHangUpMaterialMonsterFull;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDungeonHangUpMaterialMonsterFull;
                         break;
                     case 711:
-                        val2 = global::blame_messages.ErrorCode.kErrorExchangeRedeemTimeEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorExchangeRedeemTimeEnd;
                         break;
                     case 712:
-                        val2 = global::blame_messages.ErrorCode.kErrorExchangeRedeemCountLimit;
+                        errorCode = global::blame_messages.ErrorCode.kErrorExchangeRedeemCountLimit;
                         break;
                     case 713:
-                        val2 = global::blame_messages.ErrorCode.kErrorExchangeRedeemPlayerLevelTooLow;
+                        errorCode = global::blame_messages.ErrorCode.kErrorExchangeRedeemPlayerLevelTooLow;
                         break;
                     case 721:
-                        val2 = global::blame_messages.ErrorCode.kErrorWatchAdAlreadyMaxTimes;
+                        errorCode = global::blame_messages.ErrorCode.kErrorWatchAdAlreadyMaxTimes;
                         break;
                     case 731:
-                        val2 = global::blame_messages.ErrorCode.kErrorRepeatBattleNotZero;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRepeatBattleNotZero;
                         break;
                     case 732:
-                        val2 = global::blame_messages.ErrorCode.kErrorRepeatBattleItemNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorRepeatBattleItemNotEnough;
                         break;
                     case 741:
-                        val2 = global::blame_messages.ErrorCode.kErrorDeviceAreadyBindPlayer;
+                        errorCode = global::blame_messages.ErrorCode.kErrorDeviceAreadyBindPlayer;
                         break;
                     case 742:
-                        val2 = global::blame_messages.ErrorCode.kErrorCreatePlayerExceedMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorCreatePlayerExceedMax;
                         break;
                     case 751:
-                        val2 = global::blame_messages.ErrorCode.kErrorVoiceUnlocked;
+                        errorCode = global::blame_messages.ErrorCode.kErrorVoiceUnlocked;
                         break;
                     case 752:
-                        val2 = global::blame_messages.ErrorCode.kErrorCardSkinUnlocked;
+                        errorCode = global::blame_messages.ErrorCode.kErrorCardSkinUnlocked;
                         break;
                     case 761:
-                        val2 = global::blame_messages.ErrorCode.kErrorActivityCrossDateEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorActivityCrossDateEnd;
                         break;
                     case 762:
-                        val2 = global::blame_messages.ErrorCode.kErrorActivityNotOpen;
+                        errorCode = global::blame_messages.ErrorCode.kErrorActivityNotOpen;
                         break;
                     case 763:
-                        val2 = global::blame_messages.ErrorCode.kErrorActivityEnd;
+                        errorCode = global::blame_messages.ErrorCode.kErrorActivityEnd;
                         break;
                     case 771:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryIsLocked;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryIsLocked;
                         break;
                     case 772:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryIsEquiped;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryIsEquiped;
                         break;
                     case 773:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryPiecesNotEnough;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryPiecesNotEnough;
                         break;
                     case 774:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryRefreshIndexInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryRefreshIndexInvalid;
                         break;
                     case 775:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryRevertNotRefresh;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryRevertNotRefresh;
                         break;
                     case 776:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryGenesRefreshIndexInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryGenesRefreshIndexInvalid;
                         break;
                     case 781:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryUnlockConditionNotMeet;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryUnlockConditionNotMeet;
                         break;
                     case 790:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryIdInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryIdInvalid;
                         break;
                     case 791:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryLocked;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryLocked;
                         break;
                     case 792:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryNotUnlocked;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryNotUnlocked;
                         break;
                     case 800:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryEquipmented;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryEquipmented;
                         break;
                     case 801:
-                        val2 = global::blame_messages.ErrorCode.kErrorNeedMoreAccessoryPieces;
+                        errorCode = global::blame_messages.ErrorCode.kErrorNeedMoreAccessoryPieces;
                         break;
                     case 802:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryIdInvalid2;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryIdInvalid2;
                         break;
                     case 803:
-                        val2 = global::blame_messages.ErrorCode.kErrorGenesIndexInvalid;
+                        errorCode = global::blame_messages.ErrorCode.kErrorGenesIndexInvalid;
                         break;
                     case 804:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryUnderRefresh;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryUnderRefresh;
                         break;
                     case 805:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryHasRefreshed;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryHasRefreshed;
                         break;
                     case 806:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryRefreshing;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryRefreshing;
                         break;
                     case 807:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryNoPower;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryNoPower;
                         break;
                     case 808:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryModuleMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryModuleMax;
                         break;
                     case 809:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryGenesMax;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryGenesMax;
                         break;
                     case 810:
-                        val2 = global::blame_messages.ErrorCode.kErrorAccessoryGenesCannotRefresh;
+                        errorCode = global::blame_messages.ErrorCode.kErrorAccessoryGenesCannotRefresh;
                         break;
                 }
                 // Assigned only after the switch has completed, so an unknown number that throws
                 // leaves error_code on this object unchanged.
-                _this.error_code = val2;
+                _this.error_code = errorCode;
             }
             else if(num == 2)
             {

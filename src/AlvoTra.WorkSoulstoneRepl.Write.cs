@@ -18,7 +18,7 @@ public sealed partial class AlvoTra : TypeModel
 			if (obj.GetType() != typeof(blame_messages.WorkSoulstoneRepl)) TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.WorkSoulstoneRepl), obj.GetType());
 			// The error code is read once and that same value is used for both the switch and the
 			// exception in the default case.
-			blame_messages.ErrorCode val = obj.@error_code;
+			blame_messages.ErrorCode errorCode = obj.@error_code;
 			// The header is written before the value is checked, so it goes out even when the
 			// switch then throws. It is field 1 with varint wire type, so its single tag byte is
 			// (1 << 3) | 0 = 8. The error code is always written, even for OK, because this writer
@@ -28,7 +28,7 @@ public sealed partial class AlvoTra : TypeModel
 			// enum straight to int. Only the listed values can be sent. Named cases must keep the
 			// numbers shown here: OK is 0 and ERROR_PARAM is 1. Changing a number changes what the
 			// client reads, even though the enum name stays the same.
-			switch (val)
+			switch (errorCode)
 			{
 				case blame_messages.ErrorCode.@OK:
 				{
@@ -1234,16 +1234,16 @@ public sealed partial class AlvoTra : TypeModel
 				// field header for field 1 was already written before the switch, the exception
 				// leaves the writer holding a header with no value behind it. The whole message
 				// must be treated as failed, not retried on the same writer.
-				ProtoWriter.ThrowEnumException(writer, val);
+				ProtoWriter.ThrowEnumException(writer, errorCode);
 				break;
 			}
 			// The soul-stone details are read once into a local, so the null check and the write
 			// both use the same reference.
-			blame_messages.SoulStoneInfo val2 = obj.@soulstoneinfo;
+			blame_messages.SoulStoneInfo soulStoneInfo = obj.@soulstoneinfo;
 			// A null soul-stone record writes no field 2 at all, rather than an empty one. A
 			// reader therefore sees it as absent, which is different from present but empty. Error
 			// replies can leave it null.
-			if ((object)val2 != null)
+			if ((object)soulStoneInfo != null)
 			{
 				// Field 2 is length-delimited because it holds a nested message. Its tag byte is
 				// (2 << 3) | 2 = 18.
@@ -1252,11 +1252,11 @@ public sealed partial class AlvoTra : TypeModel
 				// EndSubItem must receive this same token after the nested fields are written, or
 				// the prefix never gets its length. Nothing may be written to this writer between
 				// the two calls except the nested message itself.
-				SubItemToken token = ProtoWriter.StartSubItem((object)val2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem((object)soulStoneInfo, writer);
 				// The call resolves by the static type SoulStoneInfo to the overload for that
 				// message. It must write only the nested fields, with no outer header, because the
 				// header and length prefix are already handled around it.
-				Write(val2, writer);
+				Write(soulStoneInfo, writer);
 				// This closes the sub-item opened above and writes the real length of the nested
 				// message. It has to run even when the nested message is empty, or the prefix
 				// stays unfinished.
