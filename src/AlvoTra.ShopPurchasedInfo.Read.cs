@@ -45,9 +45,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(newReadNetObject, source);
                         value = newReadNetObject;
                     }
-                    // Unknown field numbers are kept, not skipped; the cast throws unless
-                    // ShopPurchasedInfo implements IExtensible.
-                    source.AppendExtensionData((IExtensible) value);
+                    // Unknown field numbers are kept, not skipped.
+                    source.AppendExtensionData(value);
                     continue;
             }
         }

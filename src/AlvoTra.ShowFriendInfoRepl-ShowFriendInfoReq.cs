@@ -280,9 +280,8 @@ using ProtoBuf.Meta;
                             break;
                     }
                     // Reached only after the value passed the enum check above, because
-                    // ThrowEnumException does not return normally. The cast is a no-op since value
-                    // already has type ErrorCode.
-                    errorCode = (blame_messages.ErrorCode)value;
+                    // ThrowEnumException does not return normally.
+                    errorCode = value;
                     object___1.error_code = errorCode;
                     // continue goes back to the while loop for the next field header. The inner
                     // switch's break only leaves that switch, so without this the code would fall
@@ -296,7 +295,7 @@ using ProtoBuf.Meta;
                         // The existing friendInfo is passed in so a repeated field 2 merges into
                         // the same CharacterInfo rather than replacing it, following protobuf
                         // merge rules for nested messages.
-                        blame_messages.CharacterInfo friendInfo = (blame_messages.CharacterInfo)(object___1.friendInfo);
+                        blame_messages.CharacterInfo friendInfo = object___1.friendInfo;
                         // StartSubItem limits the reader to the length-prefixed bytes of the
                         // nested message, and EndSubItem must follow the nested Read with the same
                         // token so reading resumes at the next outer field. Dropping either one
@@ -304,9 +303,9 @@ using ProtoBuf.Meta;
                         SubItemToken token = ProtoReader.StartSubItem(source___1);
                         // This calls the CharacterInfo overload of Read in the same serializer,
                         // picked by the argument type, not this method.
-                        blame_messages.CharacterInfo readFriendInfo = (blame_messages.CharacterInfo)Read((blame_messages.CharacterInfo)friendInfo, source___1);
+                        blame_messages.CharacterInfo readFriendInfo = Read(friendInfo, source___1);
                         ProtoReader.EndSubItem(token, source___1);
-                        blame_messages.CharacterInfo newFriendInfo = (blame_messages.CharacterInfo)(readFriendInfo);
+                        blame_messages.CharacterInfo newFriendInfo = readFriendInfo;
                         // A null result leaves any earlier friendInfo in place instead of clearing
                         // it.
                         if (newFriendInfo != null) {
@@ -352,11 +351,11 @@ using ProtoBuf.Meta;
         if (cname != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest___);
-            ProtoWriter.WriteString((string)(cname), dest___);
+            ProtoWriter.WriteString(cname, dest___);
         }
         // Writes back unknown fields kept when the object was read, so passing a message through
         // keeps fields this serializer does not know about.
-        ProtoWriter.AppendExtensionData((IExtensible)(instance___), dest___);
+        ProtoWriter.AppendExtensionData(instance___, dest___);
     }
 
         /// <summary>
@@ -375,7 +374,7 @@ using ProtoBuf.Meta;
                     if (object___3 == null) {
                         ProtoReader.NoteObject(object___3 = new blame_messages.ShowFriendInfoReq(), source___3);
                     }
-                    string cname = (string)(source___3.ReadString());
+                    string cname = source___3.ReadString();
                     // A null string leaves any existing cname unchanged, so reading into an
                     // existing object cannot clear it this way.
                     if (cname != null) {

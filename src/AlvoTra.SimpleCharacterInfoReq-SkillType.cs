@@ -91,7 +91,7 @@ public sealed partial class AlvoTra : TypeModel
     }
     // Unknown fields kept from an earlier read are written back last, so data from a newer schema
     // survives a round trip through this code.
-    ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   /// <summary>
@@ -114,7 +114,7 @@ public sealed partial class AlvoTra : TypeModel
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
           // NoteObject registers the new instance with the reader before any field is assigned, so
           // reference tracking sees the same object that is returned.
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         message.character_uid = reader.ReadInt64();
@@ -123,7 +123,7 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         message.character_level = reader.ReadInt64();
@@ -132,7 +132,7 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         message.character_exp = reader.ReadInt64();
@@ -141,7 +141,7 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         message.skillpoint_1 = reader.ReadInt64();
@@ -150,7 +150,7 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         message.pi_playtime = reader.ReadDouble();
@@ -162,7 +162,7 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         message.pi_total_playtime = reader.ReadDouble();
@@ -172,7 +172,7 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         message.pi_killmonster = reader.ReadInt64();
@@ -182,7 +182,7 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         message.pi_total_killmonster = reader.ReadInt64();
@@ -192,7 +192,7 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         message.pi_gaingold = reader.ReadDouble();
@@ -202,7 +202,7 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         message.pi_max_gaingold = reader.ReadDouble();
@@ -212,7 +212,7 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         message.total_gold = reader.ReadDouble();
@@ -222,7 +222,7 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         // Incoming pets are appended to any list already on the message, so merging twice doubles
@@ -251,12 +251,12 @@ public sealed partial class AlvoTra : TypeModel
         if(message == null)
         {
           global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-          ProtoReader.NoteObject((object) infoReq, reader);
+          ProtoReader.NoteObject(infoReq, reader);
           message = infoReq;
         }
         // Unrecognised field numbers are stored as extension data rather than skipped, so Write
         // can reproduce them.
-        reader.AppendExtensionData((IExtensible) message);
+        reader.AppendExtensionData(message);
         continue;
       }
     }
@@ -264,7 +264,7 @@ public sealed partial class AlvoTra : TypeModel
     if(message == null)
     {
       global::blame_messages.SimpleCharacterInfoReq infoReq = new global::blame_messages.SimpleCharacterInfoReq();
-      ProtoReader.NoteObject((object) infoReq, reader);
+      ProtoReader.NoteObject(infoReq, reader);
       message = infoReq;
     }
     return message;
@@ -309,7 +309,7 @@ public sealed partial class AlvoTra : TypeModel
     else if(value == global::blame_messages.SkillDamageType.Hit_Effect)
       ProtoWriter.WriteInt32(14, writer);
     else
-      ProtoWriter.ThrowEnumException(writer, (object) value);
+      ProtoWriter.ThrowEnumException(writer, value);
   }
 
   /// <summary>
@@ -410,7 +410,7 @@ public sealed partial class AlvoTra : TypeModel
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isOpen, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   /// <summary>
@@ -428,7 +428,7 @@ public sealed partial class AlvoTra : TypeModel
           if(message == null)
           {
             global::blame_messages.SkillInfo skillInfo = new global::blame_messages.SkillInfo();
-            ProtoReader.NoteObject((object) skillInfo, reader);
+            ProtoReader.NoteObject(skillInfo, reader);
             message = skillInfo;
           }
           message.id = reader.ReadInt64();
@@ -437,7 +437,7 @@ public sealed partial class AlvoTra : TypeModel
           if(message == null)
           {
             global::blame_messages.SkillInfo skillInfo = new global::blame_messages.SkillInfo();
-            ProtoReader.NoteObject((object) skillInfo, reader);
+            ProtoReader.NoteObject(skillInfo, reader);
             message = skillInfo;
           }
           message.stance = reader.ReadInt64();
@@ -446,7 +446,7 @@ public sealed partial class AlvoTra : TypeModel
           if(message == null)
           {
             global::blame_messages.SkillInfo skillInfo = new global::blame_messages.SkillInfo();
-            ProtoReader.NoteObject((object) skillInfo, reader);
+            ProtoReader.NoteObject(skillInfo, reader);
             message = skillInfo;
           }
           message.slot_no = reader.ReadInt64();
@@ -455,7 +455,7 @@ public sealed partial class AlvoTra : TypeModel
           if(message == null)
           {
             global::blame_messages.SkillInfo skillInfo = new global::blame_messages.SkillInfo();
-            ProtoReader.NoteObject((object) skillInfo, reader);
+            ProtoReader.NoteObject(skillInfo, reader);
             message = skillInfo;
           }
           message.first = reader.ReadInt64();
@@ -464,7 +464,7 @@ public sealed partial class AlvoTra : TypeModel
           if(message == null)
           {
             global::blame_messages.SkillInfo skillInfo = new global::blame_messages.SkillInfo();
-            ProtoReader.NoteObject((object) skillInfo, reader);
+            ProtoReader.NoteObject(skillInfo, reader);
             message = skillInfo;
           }
           message.second = reader.ReadInt64();
@@ -473,7 +473,7 @@ public sealed partial class AlvoTra : TypeModel
           if(message == null)
           {
             global::blame_messages.SkillInfo skillInfo = new global::blame_messages.SkillInfo();
-            ProtoReader.NoteObject((object) skillInfo, reader);
+            ProtoReader.NoteObject(skillInfo, reader);
             message = skillInfo;
           }
           message.third = reader.ReadInt64();
@@ -482,7 +482,7 @@ public sealed partial class AlvoTra : TypeModel
           if(message == null)
           {
             global::blame_messages.SkillInfo skillInfo = new global::blame_messages.SkillInfo();
-            ProtoReader.NoteObject((object) skillInfo, reader);
+            ProtoReader.NoteObject(skillInfo, reader);
             message = skillInfo;
           }
           message.fourth = reader.ReadInt64();
@@ -491,7 +491,7 @@ public sealed partial class AlvoTra : TypeModel
           if(message == null)
           {
             global::blame_messages.SkillInfo skillInfo = new global::blame_messages.SkillInfo();
-            ProtoReader.NoteObject((object) skillInfo, reader);
+            ProtoReader.NoteObject(skillInfo, reader);
             message = skillInfo;
           }
           message.isopen = reader.ReadBoolean();
@@ -503,10 +503,10 @@ public sealed partial class AlvoTra : TypeModel
           if(message == null)
           {
             global::blame_messages.SkillInfo skillInfo = new global::blame_messages.SkillInfo();
-            ProtoReader.NoteObject((object) skillInfo, reader);
+            ProtoReader.NoteObject(skillInfo, reader);
             message = skillInfo;
           }
-          reader.AppendExtensionData((IExtensible) message);
+          reader.AppendExtensionData(message);
           break;
       }
     }
@@ -514,7 +514,7 @@ public sealed partial class AlvoTra : TypeModel
     if(message == null)
     {
       global::blame_messages.SkillInfo skillInfo = new global::blame_messages.SkillInfo();
-      ProtoReader.NoteObject((object) skillInfo, reader);
+      ProtoReader.NoteObject(skillInfo, reader);
       message = skillInfo;
     }
     return message;
@@ -534,7 +534,7 @@ public sealed partial class AlvoTra : TypeModel
     else if(value == global::blame_messages.SkillType.Passive)
       ProtoWriter.WriteInt32(3, writer);
     else
-      ProtoWriter.ThrowEnumException(writer, (object) value);
+      ProtoWriter.ThrowEnumException(writer, value);
   }
 
   /// <summary>

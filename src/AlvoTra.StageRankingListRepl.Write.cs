@@ -15,8 +15,8 @@ private static void Write(blame_messages.StageRankingListRepl obj, ProtoBuf.Prot
 // The check compares exact runtime types, so a subclass of StageRankingListRepl is rejected rather
 // than written with only the base fields. A null obj fails here with a NullReferenceException from
 // GetType, before anything reaches dest.
-if((((object)obj).GetType())!=((object)(typeof(blame_messages.StageRankingListRepl))))
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.StageRankingListRepl), ((object)obj).GetType());
+if((obj.GetType())!=((object)(typeof(blame_messages.StageRankingListRepl))))
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.StageRankingListRepl), obj.GetType());
 {
 // The error code is read once into a local, and only that copy is checked and written.
 blame_messages.ErrorCode error_code = obj.error_code;
@@ -809,11 +809,10 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 // The value is written as a signed int64 varint. Grade 3 becomes 20 03, where 20 is field 4 with
 // wire type Variant. A negative grade always takes the full ten varint bytes, because it is not
 // zigzag-encoded.
-ProtoBuf.ProtoWriter.WriteInt64((long)my_group_grade, dest);
+ProtoBuf.ProtoWriter.WriteInt64(my_group_grade, dest);
 }
 // Extension data goes last, so any fields kept from an earlier parse are written again after the
-// known fields. The cast needs the message type to implement IExtensible; otherwise it throws
-// InvalidCastException after all other fields have already been written.
-ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+// known fields.
+ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 }

@@ -754,7 +754,7 @@ break;
 // no named member. Nothing is written for it: the writer throws, and the reply is not sent with a
 // guessed code.
 default:
-ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
 break;
 }
 // A null list and an empty list produce the same bytes (no field 2 at all). A reader therefore
@@ -773,7 +773,7 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 // StartSubItem reserves room for the length prefix of this nested message. The returned token must
 // be passed to EndSubItem after the nested fields are written, so the writer can fill in the real
 // length. Tokens must be closed in the reverse order they were opened.
-ProtoBuf.SubItemToken missionToken = ProtoBuf.ProtoWriter.StartSubItem((object)mission, writer);
+ProtoBuf.SubItemToken missionToken = ProtoBuf.ProtoWriter.StartSubItem(mission, writer);
 // This calls the Write overload for BingoMissionInfo, picked by the argument type, not this method
 // recursively. It must write only the mission's own fields, because the header and length are
 // handled around it.
@@ -793,14 +793,12 @@ if ((object)wallet != null)
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 // This follows the same start and end token pairing as the missions: the length prefix for the
 // wallet is filled in only when EndSubItem runs.
-ProtoBuf.SubItemToken walletToken = ProtoBuf.ProtoWriter.StartSubItem((object)wallet, writer);
+ProtoBuf.SubItemToken walletToken = ProtoBuf.ProtoWriter.StartSubItem(wallet, writer);
 Write(wallet, writer);
 ProtoBuf.ProtoWriter.EndSubItem(walletToken, writer);
 }
 // Extension data is written last. Fields the message kept from an earlier parse, with numbers this
-// writer does not know, are passed through instead of dropped. The cast means
-// StartBingoMissionRepl must implement IExtensible, or this line throws InvalidCastException at
-// runtime.
-ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+// writer does not know, are passed through instead of dropped.
+ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 }
 }

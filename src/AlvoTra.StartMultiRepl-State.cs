@@ -816,9 +816,9 @@ private static void Write(global::blame_messages.StartMultiReq value, ProtoWrite
 {
     // Only the exact type is accepted. A derived type would carry members this serializer does not
     // know how to write, so it throws instead of silently dropping them.
-    if(((object)value).GetType() != typeof(global::blame_messages.StartMultiReq))
+    if(value.GetType() != typeof(global::blame_messages.StartMultiReq))
     {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.StartMultiReq), ((object)value).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.StartMultiReq), value.GetType());
     }
     ProtoWriter.AppendExtensionData(value, source);
 }

@@ -36,7 +36,7 @@ public sealed partial class AlvoTra : TypeModel
                         // NoteObject registers the new object with the reader before any of its
                         // fields are read. This lets reference tracking resolve back-references to
                         // it while it is still being filled. It must come before any nested read.
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     // A wire value outside the int32 range is handled by the reader, not here.
@@ -1258,7 +1258,7 @@ public sealed partial class AlvoTra : TypeModel
                     if ((object)instance == null)
                     {
                         blame_messages.SyncDailyMissionsRepl created = new blame_messages.SyncDailyMissionsRepl();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     source.AppendExtensionData(instance);
@@ -1271,11 +1271,11 @@ public sealed partial class AlvoTra : TypeModel
         if ((object)instance == null)
         {
             blame_messages.SyncDailyMissionsRepl created = new blame_messages.SyncDailyMissionsRepl();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
 
-        return (blame_messages.SyncDailyMissionsRepl)instance;
+        return instance;
     }
 
     /// <summary>
@@ -1349,7 +1349,7 @@ public sealed partial class AlvoTra : TypeModel
                     if ((object)instance == null)
                     {
                         blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     {
@@ -1363,7 +1363,7 @@ public sealed partial class AlvoTra : TypeModel
                     if ((object)instance == null)
                     {
                         blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     {
@@ -1403,7 +1403,7 @@ public sealed partial class AlvoTra : TypeModel
                     if ((object)instance == null)
                     {
                         blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     source.AppendExtensionData(instance);
@@ -1416,10 +1416,10 @@ public sealed partial class AlvoTra : TypeModel
         if ((object)instance == null)
         {
             blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
 
-        return (blame_messages.SyncDailyMissionsReq)instance;
+        return instance;
     }
 }

@@ -814,7 +814,7 @@ public sealed partial class AlvoTra: TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(potion, dest);
                 // Dispatches to the PotionInfo overload of Write, which serialises the nested
                 // message's own fields inside the reserved span.
-                AlvoTra.Write((global::blame_messages.PotionInfo)potion, dest);
+                AlvoTra.Write(potion, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }

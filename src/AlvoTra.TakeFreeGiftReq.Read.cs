@@ -22,7 +22,7 @@
         {
           case 1:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject((global::blame_messages.TakeFreeGiftReq) (instance = new global::blame_messages.TakeFreeGiftReq()), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.TakeFreeGiftReq(), source);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // Passes the existing gift_info so repeated field 1 occurrences merge into one object.
             global::blame_messages.FreeGiftInfo freeGiftInfo = Read(instance.gift_info, source);
@@ -34,13 +34,13 @@
             continue;
           default:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject((global::blame_messages.TakeFreeGiftReq) (instance = new global::blame_messages.TakeFreeGiftReq()), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.TakeFreeGiftReq(), source);
             // Unknown fields are kept, not skipped, so they survive re-serialization.
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       if (instance == null)
-        global::ProtoBuf.ProtoReader.NoteObject((global::blame_messages.TakeFreeGiftReq) (instance = new global::blame_messages.TakeFreeGiftReq()), source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::blame_messages.TakeFreeGiftReq(), source);
       return instance;
     }
     

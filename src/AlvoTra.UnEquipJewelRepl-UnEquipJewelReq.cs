@@ -32,7 +32,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					// fill.
 					ProtoBuf.ProtoReader.NoteObject(instance = new UnEquipJewelRepl(), reader);
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+				reader.AppendExtensionData(instance);
 				break;
 			case 1:
 				if (instance == null)
@@ -837,7 +837,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteInt64(instance.slot, writer);
 		// Unknown fields captured during an earlier read are written back after the known fields,
 		// so round-tripping keeps them.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -856,7 +856,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(instance = new UnEquipJewelReq(), reader);
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+				reader.AppendExtensionData(instance);
 				break;
 			case 1:
 				if (instance == null)

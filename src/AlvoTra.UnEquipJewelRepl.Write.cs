@@ -24,8 +24,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 
     private static void Write(blame_messages.UnEquipJewelRepl value, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is written; a subclass throws rather than losing its extra fields.
-        if (((object)((object)value)).GetType() != (typeof(blame_messages.UnEquipJewelRepl))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.UnEquipJewelRepl), ((object)((object)value)).GetType());
+        if (value.GetType() != (typeof(blame_messages.UnEquipJewelRepl))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(blame_messages.UnEquipJewelRepl), value.GetType());
         }
         blame_messages.ErrorCode errorCode = value.error_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

@@ -29,7 +29,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     // Unknown fields are kept as extension data, so they survive a read and later
                     // write.
                     if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new blame_messages.UnEquipPetRepl(), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         // An empty message still yields a new instance with default fields, never null.
@@ -44,7 +44,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         long petIndex = instance.pet_index;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(petIndex, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static blame_messages.UnEquipPetReq Read(blame_messages.UnEquipPetReq instance, ProtoBuf.ProtoReader source)
     {
@@ -59,7 +59,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new blame_messages.UnEquipPetReq(), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new blame_messages.UnEquipPetReq(), source);

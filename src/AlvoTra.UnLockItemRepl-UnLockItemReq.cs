@@ -29,7 +29,7 @@ public sealed partial class AlvoTra : TypeModel
             // The new object is registered with the reader before any of its fields are filled.
             // The reader's object tracking must see it at this point, so keep NoteObject ahead of
             // the field assignments.
-            ProtoReader.NoteObject((object) unLockItemRepl, source);
+            ProtoReader.NoteObject(unLockItemRepl, source);
             instance = unLockItemRepl;
           }
           // The number read here is the raw wire value. It becomes an ErrorCode only by matching
@@ -1242,7 +1242,7 @@ public sealed partial class AlvoTra : TypeModel
           if (instance == null)
           {
             global::blame_messages.UnLockItemRepl unLockItemRepl = new global::blame_messages.UnLockItemRepl();
-            ProtoReader.NoteObject((object) unLockItemRepl, source);
+            ProtoReader.NoteObject(unLockItemRepl, source);
             instance = unLockItemRepl;
           }
           // Read as a plain signed 64-bit varint, not zigzag, to match DataFormat.TwosComplement
@@ -1258,12 +1258,12 @@ public sealed partial class AlvoTra : TypeModel
           if (instance == null)
           {
             global::blame_messages.UnLockItemRepl unLockItemRepl = new global::blame_messages.UnLockItemRepl();
-            ProtoReader.NoteObject((object) unLockItemRepl, source);
+            ProtoReader.NoteObject(unLockItemRepl, source);
             instance = unLockItemRepl;
           }
           // Copies the raw bytes of the current field into the instance's extension store. This
           // relies on IExtensible.GetExtensionObject being able to create that store on demand.
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           break;
       }
     }
@@ -1272,7 +1272,7 @@ public sealed partial class AlvoTra : TypeModel
     if (instance == null)
     {
       global::blame_messages.UnLockItemRepl unLockItemRepl = new global::blame_messages.UnLockItemRepl();
-      ProtoReader.NoteObject((object) unLockItemRepl, source);
+      ProtoReader.NoteObject(unLockItemRepl, source);
       instance = unLockItemRepl;
     }
     return instance;
@@ -1286,8 +1286,8 @@ public sealed partial class AlvoTra : TypeModel
   {
     // Only the exact type is accepted. A subclass is rejected because this writer knows only the
     // fields declared on UnLockItemReq and would silently drop any others.
-    if ((object) ((object) instance).GetType() != (object) typeof (global::blame_messages.UnLockItemReq))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::blame_messages.UnLockItemReq), ((object) instance).GetType());
+    if ((object) instance.GetType() != (object) typeof (global::blame_messages.UnLockItemReq))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::blame_messages.UnLockItemReq), instance.GetType());
     // No default-value check here. An id of 0 is still sent as header 1 with a zero varint, two
     // bytes in total.
     long num = instance.item_uid;
@@ -1299,7 +1299,7 @@ public sealed partial class AlvoTra : TypeModel
     ProtoWriter.WriteInt64(num, dest);
     // Unknown fields captured during an earlier Read are replayed after the known field, so
     // passing a request through this code keeps them.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -1322,7 +1322,7 @@ public sealed partial class AlvoTra : TypeModel
             global::blame_messages.UnLockItemReq unLockItemReq = new global::blame_messages.UnLockItemReq();
             // Registered before any field is assigned, the same ordering the reply reader depends
             // on.
-            ProtoReader.NoteObject((object) unLockItemReq, source);
+            ProtoReader.NoteObject(unLockItemReq, source);
             instance = unLockItemReq;
           }
           // A repeated field 1 overwrites the earlier value, so the last one on the wire wins.
@@ -1333,10 +1333,10 @@ public sealed partial class AlvoTra : TypeModel
           if (instance == null)
           {
             global::blame_messages.UnLockItemReq unLockItemReq = new global::blame_messages.UnLockItemReq();
-            ProtoReader.NoteObject((object) unLockItemReq, source);
+            ProtoReader.NoteObject(unLockItemReq, source);
             instance = unLockItemReq;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           break;
       }
     }
@@ -1344,7 +1344,7 @@ public sealed partial class AlvoTra : TypeModel
     if (instance == null)
     {
       global::blame_messages.UnLockItemReq unLockItemReq = new global::blame_messages.UnLockItemReq();
-      ProtoReader.NoteObject((object) unLockItemReq, source);
+      ProtoReader.NoteObject(unLockItemReq, source);
       instance = unLockItemReq;
     }
     return instance;

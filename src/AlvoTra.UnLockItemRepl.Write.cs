@@ -269,7 +269,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         {
             // The id is widened to Int64 and written as a plain varint, not zigzag. A negative id
             // therefore always takes ten bytes on the wire.
-            System.Int64 itemUid = (System.Int64)obj.item_uid;
+            System.Int64 itemUid = obj.item_uid;
             // Field 2 is written after field 1, so the output keeps ascending field order.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(itemUid, dest);

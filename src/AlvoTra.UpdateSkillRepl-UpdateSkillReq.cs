@@ -49,7 +49,7 @@ public sealed partial class AlvoTra : TypeModel
                     
                     // Unknown field numbers are kept as extension data rather than dropped, so
                     // Write can emit them again.
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                 }
                 continue;
             }
@@ -98,7 +98,7 @@ public sealed partial class AlvoTra : TypeModel
         ProtoBuf.ProtoWriter.WriteInt64(skillpoint, writer);
         // Extension data goes after the known fields, so fields kept from an earlier read are sent
         // back.
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::blame_messages.UpdateSkillReq Read(global::blame_messages.UpdateSkillReq obj, global::ProtoBuf.ProtoReader reader)
@@ -161,7 +161,7 @@ public sealed partial class AlvoTra : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                 }
                 continue;
             }

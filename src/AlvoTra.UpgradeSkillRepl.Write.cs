@@ -10,7 +10,7 @@
         {
             // Only the exact type is accepted; a subclass would carry members this writer does not
             // know, so it throws instead of writing a partial message.
-            if(global::System.Object.ReferenceEquals(((object)obj).GetType(), typeof(global::blame_messages.UpgradeSkillRepl))) {} else global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.UpgradeSkillRepl), ((object)obj).GetType());
+            if(global::System.Object.ReferenceEquals(obj.GetType(), typeof(global::blame_messages.UpgradeSkillRepl))) {} else global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::blame_messages.UpgradeSkillRepl), obj.GetType());
             // The header for field 1 goes out before the value is checked, so a rejected code
             // throws with the header already in the stream; the writer's output should then be
             // discarded.
@@ -99,7 +99,7 @@
                 long remainSp = obj.remain_sp;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // A negative count becomes a ten-byte varint under int64 encoding.
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)remainSp, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(remainSp, writer);
             }
             // Re-emits fields read earlier but not mapped here, so they survive a read and write.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -1252,7 +1252,7 @@ public sealed partial class AlvoTra : TypeModel
 				// EndSubItem must receive this same token after the nested fields are written, or
 				// the prefix never gets its length. Nothing may be written to this writer between
 				// the two calls except the nested message itself.
-				SubItemToken token = ProtoWriter.StartSubItem((object)soulStoneInfo, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(soulStoneInfo, writer);
 				// The call resolves by the static type SoulStoneInfo to the overload for that
 				// message. It must write only the nested fields, with no outer header, because the
 				// header and length prefix are already handled around it.
@@ -1263,9 +1263,7 @@ public sealed partial class AlvoTra : TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 			// Extension data is appended last, after all known fields. Fields this type does not
-			// declare, kept from an earlier read, are sent back behind fields 1 and 2. The cast
-			// assumes WorkSoulstoneRepl implements IExtensible; if it does not, this line throws
-			// an InvalidCastException.
-			ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			// declare, kept from an earlier read, are sent back behind fields 1 and 2.
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
