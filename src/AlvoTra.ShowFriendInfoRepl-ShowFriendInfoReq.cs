@@ -305,11 +305,10 @@ using ProtoBuf.Meta;
                         // picked by the argument type, not this method.
                         blame_messages.CharacterInfo readFriendInfo = Read(friendInfo, source___1);
                         ProtoReader.EndSubItem(token, source___1);
-                        blame_messages.CharacterInfo newFriendInfo = readFriendInfo;
                         // A null result leaves any earlier friendInfo in place instead of clearing
                         // it.
-                        if (newFriendInfo != null) {
-                            object___1.friendInfo = newFriendInfo;
+                        if (readFriendInfo != null) {
+                            object___1.friendInfo = readFriendInfo;
                         }
                         continue;
                     }

@@ -78,8 +78,7 @@ public sealed partial class AlvoTra : TypeModel
     List<global::blame_messages.PetInfo> petinfo = message.petinfo;
     if(petinfo != null)
     {
-      List<global::blame_messages.PetInfo> petInfoList = petinfo;
-      foreach(global::blame_messages.PetInfo petInfo in petInfoList)
+      foreach(global::blame_messages.PetInfo petInfo in petinfo)
       {
         ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
         // StartSubItem and EndSubItem must bracket the nested write so the length prefix of the
@@ -237,13 +236,12 @@ public sealed partial class AlvoTra : TypeModel
         int fieldNumber = reader.FieldNumber;
         do
         {
-          List<global::blame_messages.PetInfo> petinfo = petInfoList;
           SubItemToken token = ProtoReader.StartSubItem(reader);
           // Passing null makes the nested Read create a fresh PetInfo for every entry instead of
           // merging into a previous one.
           global::blame_messages.PetInfo petInfo = AlvoTra.Read((global::blame_messages.PetInfo) null, reader);
           ProtoReader.EndSubItem(token, reader);
-          petinfo.Add(petInfo);
+          petInfoList.Add(petInfo);
         }
         while(reader.TryReadFieldHeader(fieldNumber));
         continue;

@@ -128,13 +128,12 @@ public sealed partial class AlvoTra : TypeModel {
                         // captured so the loop below can read the whole run in one pass.
                         int fieldNumber = source.FieldNumber;
                         do {
-                            List<SoulStoneInfo> list2 = list;
                             SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes each entry come back as a new SoulStoneInfo, so
                             // no stone reuses another's instance.
                             SoulStoneInfo item = Read((SoulStoneInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            list2.Add(item);
+                            list.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         break;

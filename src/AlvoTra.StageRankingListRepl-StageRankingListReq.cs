@@ -97,7 +97,6 @@ public sealed partial class AlvoTra : TypeModel
                 number = source.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<blame_messages.RankGradeInfo> list = grade_ranks;
                     // StartSubItem and EndSubItem bound each length-prefixed RankGradeInfo, so its
                     // Read stops at the entry's end and not at the end of the whole reply.
                     token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -105,7 +104,7 @@ public sealed partial class AlvoTra : TypeModel
                     // entry.
                     blame_messages.RankGradeInfo rank_grade_info = Read((blame_messages.RankGradeInfo)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    list.Add(rank_grade_info);
+                    grade_ranks.Add(rank_grade_info);
                 } while (source.TryReadFieldHeader(number));
                 continue;
             }
@@ -127,11 +126,10 @@ public sealed partial class AlvoTra : TypeModel
                 number = source.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<blame_messages.RankerInfo> list = cur_group_rankers;
                     token = ProtoBuf.ProtoReader.StartSubItem(source);
                     blame_messages.RankerInfo ranker_info = Read((blame_messages.RankerInfo)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    list.Add(ranker_info);
+                    cur_group_rankers.Add(ranker_info);
                 } while (source.TryReadFieldHeader(number));
                 continue;
             }

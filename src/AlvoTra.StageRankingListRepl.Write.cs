@@ -24,12 +24,11 @@ blame_messages.ErrorCode error_code = obj.error_code;
 // default and throws, dest already holds a field header with no value after it. A caller that
 // catches the exception must throw away the whole output and not send it.
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-blame_messages.ErrorCode   error_code_value= error_code;
 // This switch acts as a whitelist of the ErrorCode values this writer accepts. Values that are
 // skipped, such as 22, 24, 29, 30, 32 to 40 or anything above 810, go to the default branch and
 // throw, even though C# lets any int be cast to the enum. A new ErrorCode member needs its own
 // case here, or every reply that carries it will fail to serialize.
-switch(error_code_value){
+switch(error_code){
 case (blame_messages.ErrorCode)0:
 // Each case writes the enum's own numeric value as a plain int32 varint, so the number on the wire
 // always equals the enum value. For example, code 810 with field 1 comes out as the bytes 08 AA
@@ -748,7 +747,7 @@ break;
 default:
 // Values not listed above end here. The exception leaves dest partly written, as described at the
 // field 1 header.
-ProtoBuf.ProtoWriter.ThrowEnumException(dest, error_code_value);
+ProtoBuf.ProtoWriter.ThrowEnumException(dest, error_code);
 break;
 }
 }

@@ -756,8 +756,6 @@ private static global::blame_messages.StartMultiRepl Read(global::blame_messages
                         source.ThrowEnumException(typeof(global::blame_messages.ErrorCode), wireValue);
                         break;
                 }
-                // Self-assignment with no effect; the decoded value is already in errorCode.
-                errorCode = errorCode;
                 // When field 1 appears more than once, each occurrence overwrites the previous
                 // one, so the last error code on the wire wins.
                 value.error_code = errorCode;
@@ -778,11 +776,10 @@ private static global::blame_messages.StartMultiRepl Read(global::blame_messages
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 global::blame_messages.WalletInfo readWallet = Read(wallet, source);
                 ProtoReader.EndSubItem(token, source);
-                global::blame_messages.WalletInfo newWallet = readWallet;
                 // A null result leaves any earlier wallet in place rather than clearing it.
-                if(newWallet != null)
+                if(readWallet != null)
                 {
-                    value.wallet = newWallet;
+                    value.wallet = readWallet;
                 }
                 break;
             default:

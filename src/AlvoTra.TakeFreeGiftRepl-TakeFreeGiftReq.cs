@@ -94,13 +94,12 @@ public sealed partial class AlvoTra : TypeModel {
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                                     blame_messages.PotionInfo readPotion = AlvoTra.Read(currentPotion, source);
                                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                    blame_messages.PotionInfo potionInfo = readPotion;
                                     // The field is only overwritten with a non-null result, so a
                                     // null return leaves any potion already on the instance in
                                     // place.
-                                    if (potionInfo != null)
+                                    if (readPotion != null)
                                     {
-                                        instance.p_potion = potionInfo;
+                                        instance.p_potion = readPotion;
                                     }
                                 }
                             }

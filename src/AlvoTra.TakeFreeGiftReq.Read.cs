@@ -28,9 +28,8 @@
             global::blame_messages.FreeGiftInfo freeGiftInfo = Read(instance.gift_info, source);
             // Must follow the nested read so the reader resumes after the sub-message.
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-            global::blame_messages.FreeGiftInfo freeGiftInfo1 = freeGiftInfo;
-            if (freeGiftInfo1 != null)
-              instance.gift_info = freeGiftInfo1;
+            if (freeGiftInfo != null)
+              instance.gift_info = freeGiftInfo;
             continue;
           default:
             if (instance == null)

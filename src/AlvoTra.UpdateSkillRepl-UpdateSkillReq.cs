@@ -128,10 +128,9 @@ public sealed partial class AlvoTra : TypeModel
                     // on only when the next header is field 1 again.
                     do
                     {
-                        global::System.Collections.Generic.List<blame_messages.SkillInfo> list = skills;
                         // Passing null makes the nested Read create a new SkillInfo for each
                         // element.
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);  global::blame_messages.SkillInfo skill = Read((blame_messages.SkillInfo) null, reader);  ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(skill);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);  global::blame_messages.SkillInfo skill = Read((blame_messages.SkillInfo) null, reader);  ProtoBuf.ProtoReader.EndSubItem(token, reader); skills.Add(skill);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
 

@@ -792,7 +792,6 @@ public sealed partial class AlvoTra : TypeModel
                     fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<blame_messages.PetInfo> target = list2;
                         // Each pet is a length-delimited sub-message. StartSubItem and EndSubItem
                         // bound the nested Read, so it stops at the pet's own end and the outer
                         // reader resumes right after it.
@@ -801,7 +800,7 @@ public sealed partial class AlvoTra : TypeModel
                         // creates a new object for every entry.
                         blame_messages.PetInfo item = Read(default(blame_messages.PetInfo), source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        target.Add(item);
+                        list2.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     break;

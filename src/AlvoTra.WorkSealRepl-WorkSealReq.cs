@@ -782,14 +782,13 @@ public sealed partial class AlvoTra : TypeModel
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(_reader);
                 blame_messages.SkillInfo skillInfo2 = Read(skillInfo, _reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, _reader);
-                blame_messages.SkillInfo skillInfo3 = skillInfo2;
                 // The nested Read creates an object even when the sub-message is empty, so the
                 // result is expected to be non-null. The check only guards against overwriting the
                 // field with null.
-                bool flag2 = skillInfo3 != null;
+                bool flag2 = skillInfo2 != null;
                 if(flag2)
                 {
-                    _this.base_skill_info = skillInfo3;
+                    _this.base_skill_info = skillInfo2;
                 }
             }
             else
