@@ -41,9 +41,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if (value == null) {
-                        ShopPurchasedInfo newReadNetObject = new ShopPurchasedInfo();
-                        ProtoReader.NoteObject(newReadNetObject, source);
-                        value = newReadNetObject;
+                        ShopPurchasedInfo created = new ShopPurchasedInfo();
+                        ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     // Unknown field numbers are kept, not skipped.
                     source.AppendExtensionData(value);
@@ -52,9 +52,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         }
         // A message with no fields still yields an empty record, so null is never returned.
         if (value == null) {
-            ShopPurchasedInfo newReadNetObject1 = new ShopPurchasedInfo();
-            ProtoReader.NoteObject(newReadNetObject1, source);
-            value = newReadNetObject1;
+            ShopPurchasedInfo created = new ShopPurchasedInfo();
+            ProtoReader.NoteObject(created, source);
+            value = created;
         }
         return value;
     }

@@ -15,7 +15,7 @@ public sealed partial class AlvoTra : TypeModel
     {
         // This holds the decoded enum between the range check and the assignment to error_code. It
         // is reset only here, but every path that reaches the assignment has set it first.
-        blame_messages.ErrorCode encoded = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         int num;
         // ReadFieldHeader returns zero at the end of this message, or at the end of the current
         // sub-item when nested, which ends the loop. Fields may arrive in any order and may
@@ -50,1187 +50,1187 @@ public sealed partial class AlvoTra : TypeModel
                     {
                         case 0:
                         {
-                            encoded = (blame_messages.ErrorCode)0;
+                            errorCode = (blame_messages.ErrorCode)0;
 	                        break;
 	                    }
                         case 1:
                         {
-                            encoded = (blame_messages.ErrorCode)1;
+                            errorCode = (blame_messages.ErrorCode)1;
 	                        break;
 	                    }
                         case 2:
                         {
-                            encoded = (blame_messages.ErrorCode)2;
+                            errorCode = (blame_messages.ErrorCode)2;
 	                        break;
 	                    }
                         case 3:
                         {
-                            encoded = (blame_messages.ErrorCode)3;
+                            errorCode = (blame_messages.ErrorCode)3;
 	                        break;
 	                    }
                         case 4:
                         {
-                            encoded = (blame_messages.ErrorCode)4;
+                            errorCode = (blame_messages.ErrorCode)4;
 	                        break;
 	                    }
                         case 5:
                         {
-                            encoded = (blame_messages.ErrorCode)5;
+                            errorCode = (blame_messages.ErrorCode)5;
 	                        break;
 	                    }
                         case 6:
                         {
-                            encoded = (blame_messages.ErrorCode)6;
+                            errorCode = (blame_messages.ErrorCode)6;
 	                        break;
 	                    }
                         case 7:
                         {
-                            encoded = (blame_messages.ErrorCode)7;
+                            errorCode = (blame_messages.ErrorCode)7;
 	                        break;
 	                    }
                         case 8:
                         {
-                            encoded = (blame_messages.ErrorCode)8;
+                            errorCode = (blame_messages.ErrorCode)8;
 	                        break;
 	                    }
                         case 9:
                         {
-                            encoded = (blame_messages.ErrorCode)9;
+                            errorCode = (blame_messages.ErrorCode)9;
 	                        break;
 	                    }
                         case 10:
                         {
-                            encoded = (blame_messages.ErrorCode)10;
+                            errorCode = (blame_messages.ErrorCode)10;
 	                        break;
 	                    }
                         case 11:
                         {
-                            encoded = (blame_messages.ErrorCode)11;
+                            errorCode = (blame_messages.ErrorCode)11;
 	                        break;
 	                    }
                         case 12:
                         {
-                            encoded = (blame_messages.ErrorCode)12;
+                            errorCode = (blame_messages.ErrorCode)12;
 	                        break;
 	                    }
                         case 13:
                         {
-                            encoded = (blame_messages.ErrorCode)13;
+                            errorCode = (blame_messages.ErrorCode)13;
 	                        break;
 	                    }
                         case 14:
                         {
-                            encoded = (blame_messages.ErrorCode)14;
+                            errorCode = (blame_messages.ErrorCode)14;
 	                        break;
 	                    }
                         case 15:
                         {
-                            encoded = (blame_messages.ErrorCode)15;
+                            errorCode = (blame_messages.ErrorCode)15;
 	                        break;
 	                    }
                         case 16:
                         {
-                            encoded = (blame_messages.ErrorCode)16;
+                            errorCode = (blame_messages.ErrorCode)16;
 	                        break;
 	                    }
                         case 17:
                         {
-                            encoded = (blame_messages.ErrorCode)17;
+                            errorCode = (blame_messages.ErrorCode)17;
 	                        break;
 	                    }
                         case 18:
                         {
-                            encoded = (blame_messages.ErrorCode)18;
+                            errorCode = (blame_messages.ErrorCode)18;
 	                        break;
 	                    }
                         case 19:
                         {
-                            encoded = (blame_messages.ErrorCode)19;
+                            errorCode = (blame_messages.ErrorCode)19;
 	                        break;
 	                    }
                         case 20:
                         {
-                            encoded = (blame_messages.ErrorCode)20;
+                            errorCode = (blame_messages.ErrorCode)20;
 	                        break;
 	                    }
                         case 21:
                         {
-                            encoded = (blame_messages.ErrorCode)21;
+                            errorCode = (blame_messages.ErrorCode)21;
 	                        break;
 	                    }
                         case 23:
                         {
-                            encoded = (blame_messages.ErrorCode)23;
+                            errorCode = (blame_messages.ErrorCode)23;
 	                        break;
 	                    }
                         case 25:
                         {
-                            encoded = (blame_messages.ErrorCode)25;
+                            errorCode = (blame_messages.ErrorCode)25;
 	                        break;
 	                    }
                         case 26:
                         {
-                            encoded = (blame_messages.ErrorCode)26;
+                            errorCode = (blame_messages.ErrorCode)26;
 	                        break;
 	                    }
                         case 27:
                         {
-                            encoded = (blame_messages.ErrorCode)27;
+                            errorCode = (blame_messages.ErrorCode)27;
 	                        break;
 	                    }
                         case 28:
                         {
-                            encoded = (blame_messages.ErrorCode)28;
+                            errorCode = (blame_messages.ErrorCode)28;
 	                        break;
 	                    }
                         case 31:
                         {
-                            encoded = (blame_messages.ErrorCode)31;
+                            errorCode = (blame_messages.ErrorCode)31;
 	                        break;
 	                    }
                         case 41:
                         {
-                            encoded = (blame_messages.ErrorCode)41;
+                            errorCode = (blame_messages.ErrorCode)41;
 	                        break;
 	                    }
                         case 42:
                         {
-                            encoded = (blame_messages.ErrorCode)42;
+                            errorCode = (blame_messages.ErrorCode)42;
 	                        break;
 	                    }
                         case 43:
                         {
-                            encoded = (blame_messages.ErrorCode)43;
+                            errorCode = (blame_messages.ErrorCode)43;
 	                        break;
 	                    }
                         case 44:
                         {
-                            encoded = (blame_messages.ErrorCode)44;
+                            errorCode = (blame_messages.ErrorCode)44;
 	                        break;
 	                    }
                         case 45:
                         {
-                            encoded = (blame_messages.ErrorCode)45;
+                            errorCode = (blame_messages.ErrorCode)45;
 	                        break;
 	                    }
                         case 46:
                         {
-                            encoded = (blame_messages.ErrorCode)46;
+                            errorCode = (blame_messages.ErrorCode)46;
 	                        break;
 	                    }
                         case 47:
                         {
-                            encoded = (blame_messages.ErrorCode)47;
+                            errorCode = (blame_messages.ErrorCode)47;
 	                        break;
 	                    }
                         case 48:
                         {
-                            encoded = (blame_messages.ErrorCode)48;
+                            errorCode = (blame_messages.ErrorCode)48;
 	                        break;
 	                    }
                         case 49:
                         {
-                            encoded = (blame_messages.ErrorCode)49;
+                            errorCode = (blame_messages.ErrorCode)49;
 	                        break;
 	                    }
                         case 51:
                         {
-                            encoded = (blame_messages.ErrorCode)51;
+                            errorCode = (blame_messages.ErrorCode)51;
 	                        break;
 	                    }
                         case 52:
                         {
-                            encoded = (blame_messages.ErrorCode)52;
+                            errorCode = (blame_messages.ErrorCode)52;
 	                        break;
 	                    }
                         case 53:
                         {
-                            encoded = (blame_messages.ErrorCode)53;
+                            errorCode = (blame_messages.ErrorCode)53;
 	                        break;
 	                    }
                         case 54:
                         {
-                            encoded = (blame_messages.ErrorCode)54;
+                            errorCode = (blame_messages.ErrorCode)54;
 	                        break;
 	                    }
                         case 61:
                         {
-                            encoded = (blame_messages.ErrorCode)61;
+                            errorCode = (blame_messages.ErrorCode)61;
 	                        break;
 	                    }
                         case 62:
                         {
-                            encoded = (blame_messages.ErrorCode)62;
+                            errorCode = (blame_messages.ErrorCode)62;
 	                        break;
 	                    }
                         case 64:
                         {
-                            encoded = (blame_messages.ErrorCode)64;
+                            errorCode = (blame_messages.ErrorCode)64;
 	                        break;
 	                    }
                         case 65:
                         {
-                            encoded = (blame_messages.ErrorCode)65;
+                            errorCode = (blame_messages.ErrorCode)65;
 	                        break;
 	                    }
                         case 66:
                         {
-                            encoded = (blame_messages.ErrorCode)66;
+                            errorCode = (blame_messages.ErrorCode)66;
 	                        break;
 	                    }
                         case 71:
                         {
-                            encoded = (blame_messages.ErrorCode)71;
+                            errorCode = (blame_messages.ErrorCode)71;
 	                        break;
 	                    }
                         case 72:
                         {
-                            encoded = (blame_messages.ErrorCode)72;
+                            errorCode = (blame_messages.ErrorCode)72;
 	                        break;
 	                    }
                         case 73:
                         {
-                            encoded = (blame_messages.ErrorCode)73;
+                            errorCode = (blame_messages.ErrorCode)73;
 	                        break;
 	                    }
                         case 81:
                         {
-                            encoded = (blame_messages.ErrorCode)81;
+                            errorCode = (blame_messages.ErrorCode)81;
 	                        break;
 	                    }
                         case 82:
                         {
-                            encoded = (blame_messages.ErrorCode)82;
+                            errorCode = (blame_messages.ErrorCode)82;
 	                        break;
 	                    }
                         case 83:
                         {
-                            encoded = (blame_messages.ErrorCode)83;
+                            errorCode = (blame_messages.ErrorCode)83;
 	                        break;
 	                    }
                         case 84:
                         {
-                            encoded = (blame_messages.ErrorCode)84;
+                            errorCode = (blame_messages.ErrorCode)84;
 	                        break;
 	                    }
                         case 85:
                         {
-                            encoded = (blame_messages.ErrorCode)85;
+                            errorCode = (blame_messages.ErrorCode)85;
 	                        break;
 	                    }
                         case 86:
                         {
-                            encoded = (blame_messages.ErrorCode)86;
+                            errorCode = (blame_messages.ErrorCode)86;
 	                        break;
 	                    }
                         case 87:
                         {
-                            encoded = (blame_messages.ErrorCode)87;
+                            errorCode = (blame_messages.ErrorCode)87;
 	                        break;
 	                    }
                         case 93:
                         {
-                            encoded = (blame_messages.ErrorCode)93;
+                            errorCode = (blame_messages.ErrorCode)93;
 	                        break;
 	                    }
                         case 101:
                         {
-                            encoded = (blame_messages.ErrorCode)101;
+                            errorCode = (blame_messages.ErrorCode)101;
 	                        break;
 	                    }
                         case 102:
                         {
-                            encoded = (blame_messages.ErrorCode)102;
+                            errorCode = (blame_messages.ErrorCode)102;
 	                        break;
 	                    }
                         case 104:
                         {
-                            encoded = (blame_messages.ErrorCode)104;
+                            errorCode = (blame_messages.ErrorCode)104;
 	                        break;
 	                    }
                         case 105:
                         {
-                            encoded = (blame_messages.ErrorCode)105;
+                            errorCode = (blame_messages.ErrorCode)105;
 	                        break;
 	                    }
                         case 106:
                         {
-                            encoded = (blame_messages.ErrorCode)106;
+                            errorCode = (blame_messages.ErrorCode)106;
 	                        break;
 	                    }
                         case 112:
                         {
-                            encoded = (blame_messages.ErrorCode)112;
+                            errorCode = (blame_messages.ErrorCode)112;
 	                        break;
 	                    }
                         case 113:
                         {
-                            encoded = (blame_messages.ErrorCode)113;
+                            errorCode = (blame_messages.ErrorCode)113;
 	                        break;
 	                    }
                         case 114:
                         {
-                            encoded = (blame_messages.ErrorCode)114;
+                            errorCode = (blame_messages.ErrorCode)114;
 	                        break;
 	                    }
                         case 115:
                         {
-                            encoded = (blame_messages.ErrorCode)115;
+                            errorCode = (blame_messages.ErrorCode)115;
 	                        break;
 	                    }
                         case 121:
                         {
-                            encoded = (blame_messages.ErrorCode)121;
+                            errorCode = (blame_messages.ErrorCode)121;
 	                        break;
 	                    }
                         case 122:
                         {
-                            encoded = (blame_messages.ErrorCode)122;
+                            errorCode = (blame_messages.ErrorCode)122;
 	                        break;
 	                    }
                         case 123:
                         {
-                            encoded = (blame_messages.ErrorCode)123;
+                            errorCode = (blame_messages.ErrorCode)123;
 	                        break;
 	                    }
                         case 131:
                         {
-                            encoded = (blame_messages.ErrorCode)131;
+                            errorCode = (blame_messages.ErrorCode)131;
 	                        break;
 	                    }
                         case 132:
                         {
-                            encoded = (blame_messages.ErrorCode)132;
+                            errorCode = (blame_messages.ErrorCode)132;
 	                        break;
 	                    }
                         case 133:
                         {
-                            encoded = (blame_messages.ErrorCode)133;
+                            errorCode = (blame_messages.ErrorCode)133;
 	                        break;
 	                    }
                         case 134:
                         {
-                            encoded = (blame_messages.ErrorCode)134;
+                            errorCode = (blame_messages.ErrorCode)134;
 	                        break;
 	                    }
                         case 141:
                         {
-                            encoded = (blame_messages.ErrorCode)141;
+                            errorCode = (blame_messages.ErrorCode)141;
 	                        break;
 	                    }
                         case 151:
                         {
-                            encoded = (blame_messages.ErrorCode)151;
+                            errorCode = (blame_messages.ErrorCode)151;
 	                        break;
 	                    }
                         case 152:
                         {
-                            encoded = (blame_messages.ErrorCode)152;
+                            errorCode = (blame_messages.ErrorCode)152;
 	                        break;
 	                    }
                         case 153:
                         {
-                            encoded = (blame_messages.ErrorCode)153;
+                            errorCode = (blame_messages.ErrorCode)153;
 	                        break;
 	                    }
                         case 171:
                         {
-                            encoded = (blame_messages.ErrorCode)171;
+                            errorCode = (blame_messages.ErrorCode)171;
 	                        break;
 	                    }
                         case 172:
                         {
-                            encoded = (blame_messages.ErrorCode)172;
+                            errorCode = (blame_messages.ErrorCode)172;
 	                        break;
 	                    }
                         case 173:
                         {
-                            encoded = (blame_messages.ErrorCode)173;
+                            errorCode = (blame_messages.ErrorCode)173;
 	                        break;
 	                    }
                         case 174:
                         {
-                            encoded = (blame_messages.ErrorCode)174;
+                            errorCode = (blame_messages.ErrorCode)174;
 	                        break;
 	                    }
                         case 181:
                         {
-                            encoded = (blame_messages.ErrorCode)181;
+                            errorCode = (blame_messages.ErrorCode)181;
 	                        break;
 	                    }
                         case 191:
                         {
-                            encoded = (blame_messages.ErrorCode)191;
+                            errorCode = (blame_messages.ErrorCode)191;
 	                        break;
 	                    }
                         case 192:
                         {
-                            encoded = (blame_messages.ErrorCode)192;
+                            errorCode = (blame_messages.ErrorCode)192;
 	                        break;
 	                    }
                         case 193:
                         {
-                            encoded = (blame_messages.ErrorCode)193;
+                            errorCode = (blame_messages.ErrorCode)193;
 	                        break;
 	                    }
                         case 194:
                         {
-                            encoded = (blame_messages.ErrorCode)194;
+                            errorCode = (blame_messages.ErrorCode)194;
 	                        break;
 	                    }
                         case 195:
                         {
-                            encoded = (blame_messages.ErrorCode)195;
+                            errorCode = (blame_messages.ErrorCode)195;
 	                        break;
 	                    }
                         case 196:
                         {
-                            encoded = (blame_messages.ErrorCode)196;
+                            errorCode = (blame_messages.ErrorCode)196;
 	                        break;
 	                    }
                         case 197:
                         {
-                            encoded = (blame_messages.ErrorCode)197;
+                            errorCode = (blame_messages.ErrorCode)197;
 	                        break;
 	                    }
                         case 201:
                         {
-                            encoded = (blame_messages.ErrorCode)201;
+                            errorCode = (blame_messages.ErrorCode)201;
 	                        break;
 	                    }
                         case 202:
                         {
-                            encoded = (blame_messages.ErrorCode)202;
+                            errorCode = (blame_messages.ErrorCode)202;
 	                        break;
 	                    }
                         case 203:
                         {
-                            encoded = (blame_messages.ErrorCode)203;
+                            errorCode = (blame_messages.ErrorCode)203;
 	                        break;
 	                    }
                         case 204:
                         {
-                            encoded = (blame_messages.ErrorCode)204;
+                            errorCode = (blame_messages.ErrorCode)204;
 	                        break;
 	                    }
                         case 205:
                         {
-                            encoded = (blame_messages.ErrorCode)205;
+                            errorCode = (blame_messages.ErrorCode)205;
 	                        break;
 	                    }
                         case 211:
                         {
-                            encoded = (blame_messages.ErrorCode)211;
+                            errorCode = (blame_messages.ErrorCode)211;
 	                        break;
 	                    }
                         case 212:
                         {
-                            encoded = (blame_messages.ErrorCode)212;
+                            errorCode = (blame_messages.ErrorCode)212;
 	                        break;
 	                    }
                         case 214:
                         {
-                            encoded = (blame_messages.ErrorCode)214;
+                            errorCode = (blame_messages.ErrorCode)214;
 	                        break;
 	                    }
                         case 215:
                         {
-                            encoded = (blame_messages.ErrorCode)215;
+                            errorCode = (blame_messages.ErrorCode)215;
 	                        break;
 	                    }
                         case 216:
                         {
-                            encoded = (blame_messages.ErrorCode)216;
+                            errorCode = (blame_messages.ErrorCode)216;
 	                        break;
 	                    }
                         case 221:
                         {
-                            encoded = (blame_messages.ErrorCode)221;
+                            errorCode = (blame_messages.ErrorCode)221;
 	                        break;
 	                    }
                         case 222:
                         {
-                            encoded = (blame_messages.ErrorCode)222;
+                            errorCode = (blame_messages.ErrorCode)222;
 	                        break;
 	                    }
                         case 223:
                         {
-                            encoded = (blame_messages.ErrorCode)223;
+                            errorCode = (blame_messages.ErrorCode)223;
 	                        break;
 	                    }
                         case 231:
                         {
-                            encoded = (blame_messages.ErrorCode)231;
+                            errorCode = (blame_messages.ErrorCode)231;
 	                        break;
 	                    }
                         case 232:
                         {
-                            encoded = (blame_messages.ErrorCode)232;
+                            errorCode = (blame_messages.ErrorCode)232;
 	                        break;
 	                    }
                         case 233:
                         {
-                            encoded = (blame_messages.ErrorCode)233;
+                            errorCode = (blame_messages.ErrorCode)233;
 	                        break;
 	                    }
                         case 234:
                         {
-                            encoded = (blame_messages.ErrorCode)234;
+                            errorCode = (blame_messages.ErrorCode)234;
 	                        break;
 	                    }
                         case 235:
                         {
-                            encoded = (blame_messages.ErrorCode)235;
+                            errorCode = (blame_messages.ErrorCode)235;
 	                        break;
 	                    }
                         case 241:
                         {
-                            encoded = (blame_messages.ErrorCode)241;
+                            errorCode = (blame_messages.ErrorCode)241;
 	                        break;
 	                    }
                         case 251:
                         {
-                            encoded = (blame_messages.ErrorCode)251;
+                            errorCode = (blame_messages.ErrorCode)251;
 	                        break;
 	                    }
                         case 261:
                         {
-                            encoded = (blame_messages.ErrorCode)261;
+                            errorCode = (blame_messages.ErrorCode)261;
 	                        break;
 	                    }
                         case 271:
                         {
-                            encoded = (blame_messages.ErrorCode)271;
+                            errorCode = (blame_messages.ErrorCode)271;
 	                        break;
 	                    }
                         case 281:
                         {
-                            encoded = (blame_messages.ErrorCode)281;
+                            errorCode = (blame_messages.ErrorCode)281;
 	                        break;
 	                    }
                         case 291:
                         {
-                            encoded = (blame_messages.ErrorCode)291;
+                            errorCode = (blame_messages.ErrorCode)291;
 	                        break;
 	                    }
                         case 301:
                         {
-                            encoded = (blame_messages.ErrorCode)301;
+                            errorCode = (blame_messages.ErrorCode)301;
 	                        break;
 	                    }
                         case 311:
                         {
-                            encoded = (blame_messages.ErrorCode)311;
+                            errorCode = (blame_messages.ErrorCode)311;
 	                        break;
 	                    }
                         case 321:
                         {
-                            encoded = (blame_messages.ErrorCode)321;
+                            errorCode = (blame_messages.ErrorCode)321;
 	                        break;
 	                    }
                         case 322:
                         {
-                            encoded = (blame_messages.ErrorCode)322;
+                            errorCode = (blame_messages.ErrorCode)322;
 	                        break;
 	                    }
                         case 323:
                         {
-                            encoded = (blame_messages.ErrorCode)323;
+                            errorCode = (blame_messages.ErrorCode)323;
 	                        break;
 	                    }
                         case 324:
                         {
-                            encoded = (blame_messages.ErrorCode)324;
+                            errorCode = (blame_messages.ErrorCode)324;
 	                        break;
 	                    }
                         case 325:
                         {
-                            encoded = (blame_messages.ErrorCode)325;
+                            errorCode = (blame_messages.ErrorCode)325;
 	                        break;
 	                    }
                         case 331:
                         {
-                            encoded = (blame_messages.ErrorCode)331;
+                            errorCode = (blame_messages.ErrorCode)331;
 	                        break;
 	                    }
                         case 333:
                         {
-                            encoded = (blame_messages.ErrorCode)333;
+                            errorCode = (blame_messages.ErrorCode)333;
 	                        break;
 	                    }
                         case 334:
                         {
-                            encoded = (blame_messages.ErrorCode)334;
+                            errorCode = (blame_messages.ErrorCode)334;
 	                        break;
 	                    }
                         case 341:
                         {
-                            encoded = (blame_messages.ErrorCode)341;
+                            errorCode = (blame_messages.ErrorCode)341;
 	                        break;
 	                    }
                         case 342:
                         {
-                            encoded = (blame_messages.ErrorCode)342;
+                            errorCode = (blame_messages.ErrorCode)342;
 	                        break;
 	                    }
                         case 351:
                         {
-                            encoded = (blame_messages.ErrorCode)351;
+                            errorCode = (blame_messages.ErrorCode)351;
 	                        break;
 	                    }
                         case 352:
                         {
-                            encoded = (blame_messages.ErrorCode)352;
+                            errorCode = (blame_messages.ErrorCode)352;
 	                        break;
 	                    }
                         case 353:
                         {
-                            encoded = (blame_messages.ErrorCode)353;
+                            errorCode = (blame_messages.ErrorCode)353;
 	                        break;
 	                    }
                         case 361:
                         {
-                            encoded = (blame_messages.ErrorCode)361;
+                            errorCode = (blame_messages.ErrorCode)361;
 	                        break;
 	                    }
                         case 362:
                         {
-                            encoded = (blame_messages.ErrorCode)362;
+                            errorCode = (blame_messages.ErrorCode)362;
 	                        break;
 	                    }
                         case 363:
                         {
-                            encoded = (blame_messages.ErrorCode)363;
+                            errorCode = (blame_messages.ErrorCode)363;
 	                        break;
 	                    }
                         case 364:
                         {
-                            encoded = (blame_messages.ErrorCode)364;
+                            errorCode = (blame_messages.ErrorCode)364;
 	                        break;
 	                    }
                         case 371:
                         {
-                            encoded = (blame_messages.ErrorCode)371;
+                            errorCode = (blame_messages.ErrorCode)371;
 	                        break;
 	                    }
                         case 372:
                         {
-                            encoded = (blame_messages.ErrorCode)372;
+                            errorCode = (blame_messages.ErrorCode)372;
 	                        break;
 	                    }
                         case 373:
                         {
-                            encoded = (blame_messages.ErrorCode)373;
+                            errorCode = (blame_messages.ErrorCode)373;
 	                        break;
 	                    }
                         case 374:
                         {
-                            encoded = (blame_messages.ErrorCode)374;
+                            errorCode = (blame_messages.ErrorCode)374;
 	                        break;
 	                    }
                         case 375:
                         {
-                            encoded = (blame_messages.ErrorCode)375;
+                            errorCode = (blame_messages.ErrorCode)375;
 	                        break;
 	                    }
                         case 381:
                         {
-                            encoded = (blame_messages.ErrorCode)381;
+                            errorCode = (blame_messages.ErrorCode)381;
 	                        break;
 	                    }
                         case 382:
                         {
-                            encoded = (blame_messages.ErrorCode)382;
+                            errorCode = (blame_messages.ErrorCode)382;
 	                        break;
 	                    }
                         case 391:
                         {
-                            encoded = (blame_messages.ErrorCode)391;
+                            errorCode = (blame_messages.ErrorCode)391;
 	                        break;
 	                    }
                         case 392:
                         {
-                            encoded = (blame_messages.ErrorCode)392;
+                            errorCode = (blame_messages.ErrorCode)392;
 	                        break;
 	                    }
                         case 393:
                         {
-                            encoded = (blame_messages.ErrorCode)393;
+                            errorCode = (blame_messages.ErrorCode)393;
 	                        break;
 	                    }
                         case 401:
                         {
-                            encoded = (blame_messages.ErrorCode)401;
+                            errorCode = (blame_messages.ErrorCode)401;
 	                        break;
 	                    }
                         case 402:
                         {
-                            encoded = (blame_messages.ErrorCode)402;
+                            errorCode = (blame_messages.ErrorCode)402;
 	                        break;
 	                    }
                         case 411:
                         {
-                            encoded = (blame_messages.ErrorCode)411;
+                            errorCode = (blame_messages.ErrorCode)411;
 	                        break;
 	                    }
                         case 412:
                         {
-                            encoded = (blame_messages.ErrorCode)412;
+                            errorCode = (blame_messages.ErrorCode)412;
 	                        break;
 	                    }
                         case 413:
                         {
-                            encoded = (blame_messages.ErrorCode)413;
+                            errorCode = (blame_messages.ErrorCode)413;
 	                        break;
 	                    }
                         case 461:
                         {
-                            encoded = (blame_messages.ErrorCode)461;
+                            errorCode = (blame_messages.ErrorCode)461;
 	                        break;
 	                    }
                         case 462:
                         {
-                            encoded = (blame_messages.ErrorCode)462;
+                            errorCode = (blame_messages.ErrorCode)462;
 	                        break;
 	                    }
                         case 471:
                         {
-                            encoded = (blame_messages.ErrorCode)471;
+                            errorCode = (blame_messages.ErrorCode)471;
 	                        break;
 	                    }
                         case 491:
                         {
-                            encoded = (blame_messages.ErrorCode)491;
+                            errorCode = (blame_messages.ErrorCode)491;
 	                        break;
 	                    }
                         case 492:
                         {
-                            encoded = (blame_messages.ErrorCode)492;
+                            errorCode = (blame_messages.ErrorCode)492;
 	                        break;
 	                    }
                         case 511:
                         {
-                            encoded = (blame_messages.ErrorCode)511;
+                            errorCode = (blame_messages.ErrorCode)511;
 	                        break;
 	                    }
                         case 512:
                         {
-                            encoded = (blame_messages.ErrorCode)512;
+                            errorCode = (blame_messages.ErrorCode)512;
 	                        break;
 	                    }
                         case 521:
                         {
-                            encoded = (blame_messages.ErrorCode)521;
+                            errorCode = (blame_messages.ErrorCode)521;
 	                        break;
 	                    }
                         case 531:
                         {
-                            encoded = (blame_messages.ErrorCode)531;
+                            errorCode = (blame_messages.ErrorCode)531;
 	                        break;
 	                    }
                         case 532:
                         {
-                            encoded = (blame_messages.ErrorCode)532;
+                            errorCode = (blame_messages.ErrorCode)532;
 	                        break;
 	                    }
                         case 533:
                         {
-                            encoded = (blame_messages.ErrorCode)533;
+                            errorCode = (blame_messages.ErrorCode)533;
 	                        break;
 	                    }
                         case 534:
                         {
-                            encoded = (blame_messages.ErrorCode)534;
+                            errorCode = (blame_messages.ErrorCode)534;
 	                        break;
 	                    }
                         case 541:
                         {
-                            encoded = (blame_messages.ErrorCode)541;
+                            errorCode = (blame_messages.ErrorCode)541;
 	                        break;
 	                    }
                         case 542:
                         {
-                            encoded = (blame_messages.ErrorCode)542;
+                            errorCode = (blame_messages.ErrorCode)542;
 	                        break;
 	                    }
                         case 551:
                         {
-                            encoded = (blame_messages.ErrorCode)551;
+                            errorCode = (blame_messages.ErrorCode)551;
 	                        break;
 	                    }
                         case 552:
                         {
-                            encoded = (blame_messages.ErrorCode)552;
+                            errorCode = (blame_messages.ErrorCode)552;
 	                        break;
 	                    }
                         case 553:
                         {
-                            encoded = (blame_messages.ErrorCode)553;
+                            errorCode = (blame_messages.ErrorCode)553;
 	                        break;
 	                    }
                         case 554:
                         {
-                            encoded = (blame_messages.ErrorCode)554;
+                            errorCode = (blame_messages.ErrorCode)554;
 	                        break;
 	                    }
                         case 555:
                         {
-                            encoded = (blame_messages.ErrorCode)555;
+                            errorCode = (blame_messages.ErrorCode)555;
 	                        break;
 	                    }
                         case 556:
                         {
-                            encoded = (blame_messages.ErrorCode)556;
+                            errorCode = (blame_messages.ErrorCode)556;
 	                        break;
 	                    }
                         case 561:
                         {
-                            encoded = (blame_messages.ErrorCode)561;
+                            errorCode = (blame_messages.ErrorCode)561;
 	                        break;
 	                    }
                         case 571:
                         {
-                            encoded = (blame_messages.ErrorCode)571;
+                            errorCode = (blame_messages.ErrorCode)571;
 	                        break;
 	                    }
                         case 581:
                         {
-                            encoded = (blame_messages.ErrorCode)581;
+                            errorCode = (blame_messages.ErrorCode)581;
 	                        break;
 	                    }
                         case 601:
                         {
-                            encoded = (blame_messages.ErrorCode)601;
+                            errorCode = (blame_messages.ErrorCode)601;
 	                        break;
 	                    }
                         case 602:
                         {
-                            encoded = (blame_messages.ErrorCode)602;
+                            errorCode = (blame_messages.ErrorCode)602;
 	                        break;
 	                    }
                         case 603:
                         {
-                            encoded = (blame_messages.ErrorCode)603;
+                            errorCode = (blame_messages.ErrorCode)603;
 	                        break;
 	                    }
                         case 604:
                         {
-                            encoded = (blame_messages.ErrorCode)604;
+                            errorCode = (blame_messages.ErrorCode)604;
 	                        break;
 	                    }
                         case 611:
                         {
-                            encoded = (blame_messages.ErrorCode)611;
+                            errorCode = (blame_messages.ErrorCode)611;
 	                        break;
 	                    }
                         case 612:
                         {
-                            encoded = (blame_messages.ErrorCode)612;
+                            errorCode = (blame_messages.ErrorCode)612;
 	                        break;
 	                    }
                         case 621:
                         {
-                            encoded = (blame_messages.ErrorCode)621;
+                            errorCode = (blame_messages.ErrorCode)621;
 	                        break;
 	                    }
                         case 622:
                         {
-                            encoded = (blame_messages.ErrorCode)622;
+                            errorCode = (blame_messages.ErrorCode)622;
 	                        break;
 	                    }
                         case 623:
                         {
-                            encoded = (blame_messages.ErrorCode)623;
+                            errorCode = (blame_messages.ErrorCode)623;
 	                        break;
 	                    }
                         case 631:
                         {
-                            encoded = (blame_messages.ErrorCode)631;
+                            errorCode = (blame_messages.ErrorCode)631;
 	                        break;
 	                    }
                         case 632:
                         {
-                            encoded = (blame_messages.ErrorCode)632;
+                            errorCode = (blame_messages.ErrorCode)632;
 	                        break;
 	                    }
                         case 641:
                         {
-                            encoded = (blame_messages.ErrorCode)641;
+                            errorCode = (blame_messages.ErrorCode)641;
 	                        break;
 	                    }
                         case 642:
                         {
-                            encoded = (blame_messages.ErrorCode)642;
+                            errorCode = (blame_messages.ErrorCode)642;
 	                        break;
 	                    }
                         case 643:
                         {
-                            encoded = (blame_messages.ErrorCode)643;
+                            errorCode = (blame_messages.ErrorCode)643;
 	                        break;
 	                    }
                         case 651:
                         {
-                            encoded = (blame_messages.ErrorCode)651;
+                            errorCode = (blame_messages.ErrorCode)651;
 	                        break;
 	                    }
                         case 652:
                         {
-                            encoded = (blame_messages.ErrorCode)652;
+                            errorCode = (blame_messages.ErrorCode)652;
 	                        break;
 	                    }
                         case 653:
                         {
-                            encoded = (blame_messages.ErrorCode)653;
+                            errorCode = (blame_messages.ErrorCode)653;
 	                        break;
 	                    }
                         case 654:
                         {
-                            encoded = (blame_messages.ErrorCode)654;
+                            errorCode = (blame_messages.ErrorCode)654;
 	                        break;
 	                    }
                         case 661:
                         {
-                            encoded = (blame_messages.ErrorCode)661;
+                            errorCode = (blame_messages.ErrorCode)661;
 	                        break;
 	                    }
                         case 671:
                         {
-                            encoded = (blame_messages.ErrorCode)671;
+                            errorCode = (blame_messages.ErrorCode)671;
 	                        break;
 	                    }
                         case 672:
                         {
-                            encoded = (blame_messages.ErrorCode)672;
+                            errorCode = (blame_messages.ErrorCode)672;
 	                        break;
 	                    }
                         case 673:
                         {
-                            encoded = (blame_messages.ErrorCode)673;
+                            errorCode = (blame_messages.ErrorCode)673;
 	                        break;
 	                    }
                         case 674:
                         {
-                            encoded = (blame_messages.ErrorCode)674;
+                            errorCode = (blame_messages.ErrorCode)674;
 	                        break;
 	                    }
                         case 675:
                         {
-                            encoded = (blame_messages.ErrorCode)675;
+                            errorCode = (blame_messages.ErrorCode)675;
 	                        break;
 	                    }
                         case 676:
                         {
-                            encoded = (blame_messages.ErrorCode)676;
+                            errorCode = (blame_messages.ErrorCode)676;
 	                        break;
 	                    }
                         case 681:
                         {
-                            encoded = (blame_messages.ErrorCode)681;
+                            errorCode = (blame_messages.ErrorCode)681;
 	                        break;
 	                    }
                         case 682:
                         {
-                            encoded = (blame_messages.ErrorCode)682;
+                            errorCode = (blame_messages.ErrorCode)682;
 	                        break;
 	                    }
                         case 683:
                         {
-                            encoded = (blame_messages.ErrorCode)683;
+                            errorCode = (blame_messages.ErrorCode)683;
 	                        break;
 	                    }
                         case 691:
                         {
-                            encoded = (blame_messages.ErrorCode)691;
+                            errorCode = (blame_messages.ErrorCode)691;
 	                        break;
 	                    }
                         case 692:
                         {
-                            encoded = (blame_messages.ErrorCode)692;
+                            errorCode = (blame_messages.ErrorCode)692;
 	                        break;
 	                    }
                         case 701:
                         {
-                            encoded = (blame_messages.ErrorCode)701;
+                            errorCode = (blame_messages.ErrorCode)701;
 	                        break;
 	                    }
                         case 702:
                         {
-                            encoded = (blame_messages.ErrorCode)702;
+                            errorCode = (blame_messages.ErrorCode)702;
 	                        break;
 	                    }
                         case 703:
                         {
-                            encoded = (blame_messages.ErrorCode)703;
+                            errorCode = (blame_messages.ErrorCode)703;
 	                        break;
 	                    }
                         case 711:
                         {
-                            encoded = (blame_messages.ErrorCode)711;
+                            errorCode = (blame_messages.ErrorCode)711;
 	                        break;
 	                    }
                         case 712:
                         {
-                            encoded = (blame_messages.ErrorCode)712;
+                            errorCode = (blame_messages.ErrorCode)712;
 	                        break;
 	                    }
                         case 713:
                         {
-                            encoded = (blame_messages.ErrorCode)713;
+                            errorCode = (blame_messages.ErrorCode)713;
 	                        break;
 	                    }
                         case 721:
                         {
-                            encoded = (blame_messages.ErrorCode)721;
+                            errorCode = (blame_messages.ErrorCode)721;
 	                        break;
 	                    }
                         case 731:
                         {
-                            encoded = (blame_messages.ErrorCode)731;
+                            errorCode = (blame_messages.ErrorCode)731;
 	                        break;
 	                    }
                         case 732:
                         {
-                            encoded = (blame_messages.ErrorCode)732;
+                            errorCode = (blame_messages.ErrorCode)732;
 	                        break;
 	                    }
                         case 741:
                         {
-                            encoded = (blame_messages.ErrorCode)741;
+                            errorCode = (blame_messages.ErrorCode)741;
 	                        break;
 	                    }
                         case 742:
                         {
-                            encoded = (blame_messages.ErrorCode)742;
+                            errorCode = (blame_messages.ErrorCode)742;
 	                        break;
 	                    }
                         case 751:
                         {
-                            encoded = (blame_messages.ErrorCode)751;
+                            errorCode = (blame_messages.ErrorCode)751;
 	                        break;
 	                    }
                         case 752:
                         {
-                            encoded = (blame_messages.ErrorCode)752;
+                            errorCode = (blame_messages.ErrorCode)752;
 	                        break;
 	                    }
                         case 761:
                         {
-                            encoded = (blame_messages.ErrorCode)761;
+                            errorCode = (blame_messages.ErrorCode)761;
 	                        break;
 	                    }
                         case 762:
                         {
-                            encoded = (blame_messages.ErrorCode)762;
+                            errorCode = (blame_messages.ErrorCode)762;
 	                        break;
 	                    }
                         case 763:
                         {
-                            encoded = (blame_messages.ErrorCode)763;
+                            errorCode = (blame_messages.ErrorCode)763;
 	                        break;
 	                    }
                         case 771:
                         {
-                            encoded = (blame_messages.ErrorCode)771;
+                            errorCode = (blame_messages.ErrorCode)771;
 	                        break;
 	                    }
                         case 772:
                         {
-                            encoded = (blame_messages.ErrorCode)772;
+                            errorCode = (blame_messages.ErrorCode)772;
 	                        break;
 	                    }
                         case 773:
                         {
-                            encoded = (blame_messages.ErrorCode)773;
+                            errorCode = (blame_messages.ErrorCode)773;
 	                        break;
 	                    }
                         case 774:
                         {
-                            encoded = (blame_messages.ErrorCode)774;
+                            errorCode = (blame_messages.ErrorCode)774;
 	                        break;
 	                    }
                         case 775:
                         {
-                            encoded = (blame_messages.ErrorCode)775;
+                            errorCode = (blame_messages.ErrorCode)775;
 	                        break;
 	                    }
                         case 776:
                         {
-                            encoded = (blame_messages.ErrorCode)776;
+                            errorCode = (blame_messages.ErrorCode)776;
 	                        break;
 	                    }
                         case 781:
                         {
-                            encoded = (blame_messages.ErrorCode)781;
+                            errorCode = (blame_messages.ErrorCode)781;
 	                        break;
 	                    }
                         case 790:
                         {
-                            encoded = (blame_messages.ErrorCode)790;
+                            errorCode = (blame_messages.ErrorCode)790;
 	                        break;
 	                    }
                         case 791:
                         {
-                            encoded = (blame_messages.ErrorCode)791;
+                            errorCode = (blame_messages.ErrorCode)791;
 	                        break;
 	                    }
                         case 792:
                         {
-                            encoded = (blame_messages.ErrorCode)792;
+                            errorCode = (blame_messages.ErrorCode)792;
 	                        break;
 	                    }
                         case 800:
                         {
-                            encoded = (blame_messages.ErrorCode)800;
+                            errorCode = (blame_messages.ErrorCode)800;
 	                        break;
 	                    }
                         case 801:
                         {
-                            encoded = (blame_messages.ErrorCode)801;
+                            errorCode = (blame_messages.ErrorCode)801;
 	                        break;
 	                    }
                         case 802:
                         {
-                            encoded = (blame_messages.ErrorCode)802;
+                            errorCode = (blame_messages.ErrorCode)802;
 	                        break;
 	                    }
                         case 803:
                         {
-                            encoded = (blame_messages.ErrorCode)803;
+                            errorCode = (blame_messages.ErrorCode)803;
 	                        break;
 	                    }
                         case 804:
                         {
-                            encoded = (blame_messages.ErrorCode)804;
+                            errorCode = (blame_messages.ErrorCode)804;
 	                        break;
 	                    }
                         case 805:
                         {
-                            encoded = (blame_messages.ErrorCode)805;
+                            errorCode = (blame_messages.ErrorCode)805;
 	                        break;
 	                    }
                         case 806:
                         {
-                            encoded = (blame_messages.ErrorCode)806;
+                            errorCode = (blame_messages.ErrorCode)806;
 	                        break;
 	                    }
                         case 807:
                         {
-                            encoded = (blame_messages.ErrorCode)807;
+                            errorCode = (blame_messages.ErrorCode)807;
 	                        break;
 	                    }
                         case 808:
                         {
-                            encoded = (blame_messages.ErrorCode)808;
+                            errorCode = (blame_messages.ErrorCode)808;
 	                        break;
 	                    }
                         case 809:
                         {
-                            encoded = (blame_messages.ErrorCode)809;
+                            errorCode = (blame_messages.ErrorCode)809;
 	                        break;
 	                    }
                         case 810:
                         {
-                            encoded = (blame_messages.ErrorCode)810;
+                            errorCode = (blame_messages.ErrorCode)810;
 	                        break;
 	                    }
                         // Any number not listed above, including gaps such as 22, 24, 29 or 30 and
@@ -1246,7 +1246,7 @@ public sealed partial class AlvoTra : TypeModel
                     // The assignment sits after the switch, so it runs only when the number
                     // matched a case. If field 1 appears more than once in a message, each
                     // occurrence overwrites the last, and the final one wins.
-                    instance.error_code = encoded;
+                    instance.error_code = errorCode;
                     break;
                 // Field numbers this type does not know are kept rather than skipped.
                 // AppendExtensionData stores the raw field on the instance so it can be written
