@@ -18,7 +18,7 @@ public sealed partial class AlvoTra : TypeModel
             int number;
             if (fieldNumber == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
                     // NoteObject registers the new object with the reader before any of its fields
@@ -79,7 +79,7 @@ public sealed partial class AlvoTra : TypeModel
             ProtoBuf.SubItemToken token;
             if (fieldNumber == 2)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
                     ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -110,7 +110,7 @@ public sealed partial class AlvoTra : TypeModel
             }
             if (fieldNumber == 3)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
                     ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -135,7 +135,7 @@ public sealed partial class AlvoTra : TypeModel
             }
             if (fieldNumber == 4)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
                     ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -148,7 +148,7 @@ public sealed partial class AlvoTra : TypeModel
                 instance.my_group_gradeSpecified = true;
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -158,7 +158,7 @@ public sealed partial class AlvoTra : TypeModel
             // not drop them.
             source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             blame_messages.StageRankingListRepl created = new global::blame_messages.StageRankingListRepl();
             ProtoBuf.ProtoReader.NoteObject(created, source);

@@ -118,7 +118,7 @@ var walletToken = pb::ProtoReader.StartSubItem(reader);
 newWallet= Read(wallet, reader);
 pb::ProtoReader.EndSubItem(walletToken, reader);
 // Assigning only a non-null result keeps an existing wallet from being cleared.
-if ((object)newWallet != null)                obj.wallet = newWallet;
+if (newWallet != null)                obj.wallet = newWallet;
 break;
 }
 }

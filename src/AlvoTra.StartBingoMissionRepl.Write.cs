@@ -786,7 +786,7 @@ ProtoBuf.ProtoWriter.EndSubItem(missionToken, writer);
 // The wallet is optional. When it is null, field 3 is left out entirely, so the reader keeps
 // whatever default it uses for a missing wallet rather than seeing an empty one.
 blame_messages.WalletInfo wallet = message.wallet;
-if ((object)wallet != null)
+if (wallet != null)
 {
 // This is the tag byte 0x1A: field 3 shifted left by 3, OR'd with the length-delimited type 2.
 // Field 3 comes after all field 2 entries here, but protobuf readers accept fields in any order.

@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : TypeModel
                     // caller-supplied instance is filled in place rather than replaced. The same
                     // null check appears before every field so that the first field, whichever it
                     // is, creates the object.
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         blame_messages.SyncDailyMissionsRepl created = new blame_messages.SyncDailyMissionsRepl();
                         // NoteObject registers the new object with the reader before any of its
@@ -1255,7 +1255,7 @@ public sealed partial class AlvoTra : TypeModel
                 default:
                     // The instance must exist before extension data can be attached to it, so a
                     // message made only of unknown fields still yields an object.
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         blame_messages.SyncDailyMissionsRepl created = new blame_messages.SyncDailyMissionsRepl();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -1268,7 +1268,7 @@ public sealed partial class AlvoTra : TypeModel
         // An empty message, or one with no fields at all, reaches here with instance still null. A
         // fresh object is created and registered so the caller never gets null back. Its
         // error_code keeps the enum's default value.
-        if ((object)instance == null)
+        if (instance == null)
         {
             blame_messages.SyncDailyMissionsRepl created = new blame_messages.SyncDailyMissionsRepl();
             ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -1346,7 +1346,7 @@ public sealed partial class AlvoTra : TypeModel
             switch (tag)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -1360,7 +1360,7 @@ public sealed partial class AlvoTra : TypeModel
                     break;
                 // Field 2 is length-delimited. Each occurrence holds exactly one MissionInfo.
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -1400,7 +1400,7 @@ public sealed partial class AlvoTra : TypeModel
                 // Unknown field numbers, including any a newer sender adds, are stored as
                 // extension data so the Write method above can emit them again.
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -1413,7 +1413,7 @@ public sealed partial class AlvoTra : TypeModel
         // An empty message reaches here with no instance. One is still created and registered, so
         // the result is never null: character_uid is zero and missions is whatever the constructor
         // sets.
-        if ((object)instance == null)
+        if (instance == null)
         {
             blame_messages.SyncDailyMissionsReq created = new blame_messages.SyncDailyMissionsReq();
             ProtoBuf.ProtoReader.NoteObject(created, source);

@@ -803,7 +803,7 @@ public sealed partial class AlvoTra: TypeModel
             // The potion has no Specified flag; a null reference alone means absent and skips
             // field 6 entirely.
             global::blame_messages.PotionInfo potion = obj.p_potion;
-            if((object)potion != null)
+            if(potion != null)
             {
                 // The potion is length-delimited, which is why the wire type is String and not a
                 // group.

@@ -1243,7 +1243,7 @@ public sealed partial class AlvoTra : TypeModel
 			// A null soul-stone record writes no field 2 at all, rather than an empty one. A
 			// reader therefore sees it as absent, which is different from present but empty. Error
 			// replies can leave it null.
-			if ((object)soulStoneInfo != null)
+			if (soulStoneInfo != null)
 			{
 				// Field 2 is length-delimited because it holds a nested message. Its tag byte is
 				// (2 << 3) | 2 = 18.
