@@ -754,13 +754,13 @@ break;
 {
 // A null list and an empty list both write nothing, so a reader cannot tell the two apart. After a
 // round trip, both may come back as the same value.
-System.Collections.Generic.List<blame_messages.RankGradeInfo> grade_rankList = obj.grade_ranks;
-if(grade_rankList!=null)
+System.Collections.Generic.List<blame_messages.RankGradeInfo> grade_ranks = obj.grade_ranks;
+if(grade_ranks!=null)
 {
 // The List enumerator is a struct and is not disposed here. If grade_ranks is changed while this
 // loop runs, MoveNext throws InvalidOperationException, and the message is left half written.
-System.Collections.Generic.List<blame_messages.RankGradeInfo>.Enumerator en = grade_rankList.GetEnumerator();
-while(en.MoveNext())
+System.Collections.Generic.List<blame_messages.RankGradeInfo>.Enumerator enumerator = grade_ranks.GetEnumerator();
+while(enumerator.MoveNext())
 {
 // Each entry gets its own field 2 header with the String (length-delimited) wire type. This makes
 // the field a non-packed repeated message, and the entries stay in list order.
@@ -769,10 +769,10 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 // before the next field starts. This pairing is what produces the length prefix for the nested
 // message. If an exception is thrown between the two calls, the token is never ended and dest
 // cannot be used.
-ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(en.Current, dest);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(enumerator.Current, dest);
 // The call resolves by static type to the Write overload for RankGradeInfo in this class. It does
 // not come back to this method.
-Write(en.Current, dest);
+Write(enumerator.Current, dest);
 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
 }
@@ -780,18 +780,18 @@ ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 {
 // This list follows the same rules as grade_ranks: null and empty both write nothing, and elements
 // keep their list order.
-System.Collections.Generic.List<blame_messages.RankerInfo> cur_group_rankerList = obj.cur_group_rankers;
-if(cur_group_rankerList!=null)
+System.Collections.Generic.List<blame_messages.RankerInfo> cur_group_rankers = obj.cur_group_rankers;
+if(cur_group_rankers!=null)
 {
-System.Collections.Generic.List<blame_messages.RankerInfo>.Enumerator en = cur_group_rankerList.GetEnumerator();
-while(en.MoveNext())
+System.Collections.Generic.List<blame_messages.RankerInfo>.Enumerator enumerator = cur_group_rankers.GetEnumerator();
+while(enumerator.MoveNext())
 {
 // Field 3 is repeated and length-delimited, with one header per RankerInfo. It is written only
 // after every field 2 entry, so the field order on the wire stays ascending.
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(en.Current, dest);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(enumerator.Current, dest);
 // The call resolves by static type to the RankerInfo overload of Write.
-Write(en.Current, dest);
+Write(enumerator.Current, dest);
 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
 }
