@@ -54,9 +54,9 @@ public sealed partial class AlvoTra : TypeModel
 				// The value is checked against the listed ErrorCode members before the cast; any
 				// other number, including gaps such as 22 or 24, makes ThrowEnumException abort
 				// the read instead of storing an undefined enum value.
-				int num2 = reader.ReadInt32();
+				int wireValue = reader.ReadInt32();
 				ErrorCode errorCode = default(ErrorCode);
-				switch (num2)
+				switch (wireValue)
 				{
 					case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
 					case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
@@ -89,10 +89,10 @@ public sealed partial class AlvoTra : TypeModel
 					case 771: case 772: case 773: case 774: case 775: case 776: case 781:
 					case 790: case 791: case 792:
 					case 800: case 801: case 802: case 803: case 804: case 805: case 806: case 807: case 808: case 809: case 810:
-						errorCode = (global::blame_messages.ErrorCode)num2;
+						errorCode = (global::blame_messages.ErrorCode)wireValue;
 						break;
 					default:
-						reader.ThrowEnumException(typeof(global::blame_messages.ErrorCode), num2);
+						reader.ThrowEnumException(typeof(global::blame_messages.ErrorCode), wireValue);
 						break;
 				}
 				message.error_code = errorCode;

@@ -21,8 +21,8 @@ public sealed partial class AlvoTra : TypeModel
         // earlier value.
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2;
-            List<blame_messages.PetInfo> list2;
+            int wireValue;
+            List<blame_messages.PetInfo> pets;
             int fieldNumber;
             global::ProtoBuf.SubItemToken token;
             switch (num)
@@ -40,11 +40,11 @@ public sealed partial class AlvoTra : TypeModel
                     // The result code goes over the wire as a plain int32 varint. The switch below
                     // maps each known number to its ErrorCode member by explicit value, so unknown
                     // or gap numbers such as 22, 24 or 29 are never cast blindly.
-                    num2 = source.ReadInt32();
+                    wireValue = source.ReadInt32();
                     // Only the numbers listed here are accepted. Adding a member to ErrorCode
                     // without a matching case here makes any message carrying that new value fail
                     // to deserialize.
-                    switch (num2)
+                    switch (wireValue)
                     {
                         case 0:
                             error_code = blame_messages.ErrorCode.SUCCESS;
@@ -761,7 +761,7 @@ public sealed partial class AlvoTra : TypeModel
                             // An unlisted number throws through the reader instead of storing an
                             // undefined enum value. This means one unexpected code from the server
                             // rejects the whole reply rather than being kept as extension data.
-                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), num2);
+                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), wireValue);
                             break;
                     }
                     // This is stored on every occurrence of field 1, so the last one in the stream
@@ -777,13 +777,13 @@ public sealed partial class AlvoTra : TypeModel
                     }
                     // An existing pets list is appended to, never replaced, so merging into a
                     // populated instance adds to the pets already held.
-                    list2 = instance.pets;
+                    pets = instance.pets;
                     // When pets is null, a fresh list is filled here but is never assigned back to
                     // instance.pets in this method. The received pets only end up on the message
                     // if the pets property returns a non-null list to begin with.
-                    if (list2 == null)
+                    if (pets == null)
                     {
-                        list2 = new List<blame_messages.PetInfo>();
+                        pets = new List<blame_messages.PetInfo>();
                     }
                     // The current field number is remembered so that TryReadFieldHeader consumes
                     // only further headers for this same field. That lets consecutive non-packed
@@ -800,7 +800,7 @@ public sealed partial class AlvoTra : TypeModel
                         // creates a new object for every entry.
                         blame_messages.PetInfo item = Read(default(blame_messages.PetInfo), source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        list2.Add(item);
+                        pets.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -902,8 +902,8 @@ public sealed partial class AlvoTra : TypeModel
                 }
                 // Field 1 is read as int64. If it appears more than once, the last value
                 // overwrites the earlier ones.
-                long num2 = source.ReadInt64();
-                instance.shop_index = (num2);
+                long shopIndex = source.ReadInt64();
+                instance.shop_index = (shopIndex);
             }
         }
         if (instance == null)

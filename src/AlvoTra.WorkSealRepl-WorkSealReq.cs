@@ -31,19 +31,19 @@ public sealed partial class AlvoTra : TypeModel
                     _this = new blame_messages.WorkSealRepl();
                     ProtoBuf.ProtoReader.NoteObject(_this, _reader);
                 }
-                int num2;
+                int wireValue;
                 // The wire value is read as an Int32 and then mapped case by case onto the known
                 // ErrorCode members. The numbering has gaps (22, 24, 29, 30, 32-40 and others). A
                 // number that has no case, including any of those gaps or a negative value, goes
                 // to the default branch.
-                switch(num2 = _reader.ReadInt32())
+                switch(wireValue = _reader.ReadInt32())
                 {
                     // An unknown error number raises an enum exception through the reader instead
                     // of being stored as an undefined enum value. Any code the server adds must
                     // get a case here before older clients can read it. Otherwise the whole reply
                     // fails to deserialize.
                     default:
-                        _reader.ThrowEnumException(typeof(global::blame_messages.ErrorCode), num2);
+                        _reader.ThrowEnumException(typeof(global::blame_messages.ErrorCode), wireValue);
                         break;
                     case 0:
                         errorCode = global::blame_messages.ErrorCode.kErrorSuccess;
@@ -830,17 +830,17 @@ public sealed partial class AlvoTra : TypeModel
         }
         // All three fields are written even when zero, so the message always carries them. For
         // example, a slot of 0 is sent explicitly as field 2 with value 0, not left out.
-        long num = _this.base_skill_index;
+        long baseSkillIndex = _this.base_skill_index;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, _writer);
         // WriteInt64 encodes a negative value as a ten-byte varint. A value of -1 therefore costs
         // ten bytes instead of one.
-        ProtoBuf.ProtoWriter.WriteInt64(num, _writer);
-        long num2 = _this.seal_slot;
+        ProtoBuf.ProtoWriter.WriteInt64(baseSkillIndex, _writer);
+        long sealSlot = _this.seal_slot;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, _writer);
-        ProtoBuf.ProtoWriter.WriteInt64(num2, _writer);
-        long num3 = _this.item_uid;
+        ProtoBuf.ProtoWriter.WriteInt64(sealSlot, _writer);
+        long itemUid = _this.item_uid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, _writer);
-        ProtoBuf.ProtoWriter.WriteInt64(num3, _writer);
+        ProtoBuf.ProtoWriter.WriteInt64(itemUid, _writer);
         // Extension fields picked up by an earlier Read go after the known fields, so unknown data
         // survives a read-modify-write cycle.
         ProtoBuf.ProtoWriter.AppendExtensionData(_this, _writer);
@@ -858,7 +858,7 @@ public sealed partial class AlvoTra : TypeModel
         {
             // Declared once and reused by all three branches, because every known field here is an
             // int64 varint.
-            long num2;
+            long value;
             if(num == 1)
             {
                 if(_this == null)
@@ -869,8 +869,8 @@ public sealed partial class AlvoTra : TypeModel
                 // ReadInt64 accepts a varint up to 64 bits. A value written as int32 by a peer
                 // still reads correctly, because negative int32 values are sign-extended to ten
                 // bytes on the wire.
-                num2 = _reader.ReadInt64();
-                _this.base_skill_index = num2;
+                value = _reader.ReadInt64();
+                _this.base_skill_index = value;
             }
             else if(num == 2)
             {
@@ -879,8 +879,8 @@ public sealed partial class AlvoTra : TypeModel
                     _this = new blame_messages.WorkSealReq();
                     ProtoBuf.ProtoReader.NoteObject(_this, _reader);
                 }
-                num2 = _reader.ReadInt64();
-                _this.seal_slot = num2;
+                value = _reader.ReadInt64();
+                _this.seal_slot = value;
             }
             else if(num == 3)
             {
@@ -889,8 +889,8 @@ public sealed partial class AlvoTra : TypeModel
                     _this = new blame_messages.WorkSealReq();
                     ProtoBuf.ProtoReader.NoteObject(_this, _reader);
                 }
-                num2 = _reader.ReadInt64();
-                _this.item_uid = num2;
+                value = _reader.ReadInt64();
+                _this.item_uid = value;
             }
             else
             {
