@@ -15,8 +15,7 @@ public sealed partial class AlvoTra : TypeModel
 	{
 		// A subclass could carry members this hand-written writer knows nothing about, so any
 		// runtime type other than UseGoodsRepl itself is rejected before a single byte is written.
-		bool flag = a.GetType() != typeof(UseGoodsRepl);
-		if (flag)
+		if (a.GetType() != typeof(UseGoodsRepl))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(UseGoodsRepl), a.GetType());
 		}

@@ -785,8 +785,7 @@ public sealed partial class AlvoTra : TypeModel
                 // The nested Read creates an object even when the sub-message is empty, so the
                 // result is expected to be non-null. The check only guards against overwriting the
                 // field with null.
-                bool flag2 = skillInfo2 != null;
-                if(flag2)
+                if(skillInfo2 != null)
                 {
                     _this.base_skill_info = skillInfo2;
                 }
@@ -806,8 +805,7 @@ public sealed partial class AlvoTra : TypeModel
         // An empty message (zero bytes, no fields) never enters the loop body. Without this step
         // the method would return null for a valid empty reply. Afterwards the caller always gets
         // an instance, with every field at its default.
-        bool flag3 = _this == null;
-        if(flag3)
+        if(_this == null)
         {
             _this = new blame_messages.WorkSealRepl();
             ProtoBuf.ProtoReader.NoteObject(_this, _reader);
@@ -906,8 +904,7 @@ public sealed partial class AlvoTra : TypeModel
         }
         // A zero-length message still yields a WorkSealReq, with all three fields at 0, rather
         // than null.
-        bool flag2 = _this == null;
-        if(flag2)
+        if(_this == null)
         {
             _this = new blame_messages.WorkSealReq();
             ProtoBuf.ProtoReader.NoteObject(_this, _reader);
