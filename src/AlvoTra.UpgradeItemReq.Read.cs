@@ -15,9 +15,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     break;
                 case 1:
                     if(obj==null)
-                    {   blame_messages.UpgradeItemReq createdObj0 = new blame_messages.UpgradeItemReq();
-                        ProtoBuf.ProtoReader.NoteObject(createdObj0, source);
-                        obj = createdObj0;
+                    {   blame_messages.UpgradeItemReq createdObj = new blame_messages.UpgradeItemReq();
+                        ProtoBuf.ProtoReader.NoteObject(createdObj, source);
+                        obj = createdObj;
                     }
                     long itemUid = source.ReadInt64();
                     // A repeated field 1 overwrites, so the last value wins.
@@ -25,9 +25,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if(obj==null)
-                    {   blame_messages.UpgradeItemReq createdObj1 = new blame_messages.UpgradeItemReq();
-                        ProtoBuf.ProtoReader.NoteObject(createdObj1, source);
-                        obj = createdObj1;
+                    {   blame_messages.UpgradeItemReq createdObj = new blame_messages.UpgradeItemReq();
+                        ProtoBuf.ProtoReader.NoteObject(createdObj, source);
+                        obj = createdObj;
                     }
                     System.Collections.Generic.List<long> list = obj.offeritem_uids;
                     if(list==null)
@@ -56,9 +56,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     break;
                 case 3:
                     if(obj==null)
-                    {   blame_messages.UpgradeItemReq createdObj2 = new blame_messages.UpgradeItemReq();
-                        ProtoBuf.ProtoReader.NoteObject(createdObj2, source);
-                        obj = createdObj2;
+                    {   blame_messages.UpgradeItemReq createdObj = new blame_messages.UpgradeItemReq();
+                        ProtoBuf.ProtoReader.NoteObject(createdObj, source);
+                        obj = createdObj;
                     }
                     long wallet = source.ReadInt64();
                     obj.wallet = wallet;
@@ -67,9 +67,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         }
         // Input with no fields still yields an object, never null.
         if(obj==null)
-        {   blame_messages.UpgradeItemReq createdObj3 = new blame_messages.UpgradeItemReq();
-            ProtoBuf.ProtoReader.NoteObject(createdObj3, source);
-            obj = createdObj3;
+        {   blame_messages.UpgradeItemReq createdObj = new blame_messages.UpgradeItemReq();
+            ProtoBuf.ProtoReader.NoteObject(createdObj, source);
+            obj = createdObj;
         }
         return obj;
     }
