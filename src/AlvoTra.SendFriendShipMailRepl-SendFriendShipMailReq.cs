@@ -12,7 +12,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// Declared outside the loop so the last field 1 read wins when it appears more than once.
 		// If field 1 never arrives, error_code keeps whatever the instance already held, since the
 		// assignment happens only inside case 1.
-		blame_messages.ErrorCode newc = blame_messages.ErrorCode.OK;
+		blame_messages.ErrorCode errorCode = blame_messages.ErrorCode.OK;
 		// Runs until ReadFieldHeader returns 0, which marks the end of this message or
 		// sub-message. Fields may come in any order and may repeat.
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -38,951 +38,951 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					switch(rawErrorCode)
 					{
 						case 0:
-							newc = blame_messages.ErrorCode.OK;
+							errorCode = blame_messages.ErrorCode.OK;
 					break;
 
 						case 1:
-							newc = blame_messages.ErrorCode.RET_CONDITION_NOT_MATCH;
+							errorCode = blame_messages.ErrorCode.RET_CONDITION_NOT_MATCH;
 					break;
 
 						case 2:
-							newc = blame_messages.ErrorCode.RET_SERVER_ERROR;
+							errorCode = blame_messages.ErrorCode.RET_SERVER_ERROR;
 					break;
 
 						case 3:
-							newc = blame_messages.ErrorCode.RET_NEED_ACCOUNT;
+							errorCode = blame_messages.ErrorCode.RET_NEED_ACCOUNT;
 					break;
 
 						case 4:
-							newc = blame_messages.ErrorCode.RET_NEED_ROLE;
+							errorCode = blame_messages.ErrorCode.RET_NEED_ROLE;
 					break;
 
 						case 5:
-							newc = blame_messages.ErrorCode.RET_DAY_TASK_NOT_FIN;
+							errorCode = blame_messages.ErrorCode.RET_DAY_TASK_NOT_FIN;
 					break;
 
 						case 6:
-							newc = blame_messages.ErrorCode.RET_MODE_NOT_CORRECT;
+							errorCode = blame_messages.ErrorCode.RET_MODE_NOT_CORRECT;
 					break;
 
 						case 7:
-							newc = blame_messages.ErrorCode.RET_POS_NOT_CORRECT;
+							errorCode = blame_messages.ErrorCode.RET_POS_NOT_CORRECT;
 					break;
 
 						case 8:
-							newc = blame_messages.ErrorCode.RET_INIT_RES_FAILED;
+							errorCode = blame_messages.ErrorCode.RET_INIT_RES_FAILED;
 					break;
 
 						case 9:
-							newc = blame_messages.ErrorCode.RET_ERROR_UO;
+							errorCode = blame_messages.ErrorCode.RET_ERROR_UO;
 					break;
 
 						case 10:
-							newc = blame_messages.ErrorCode.RET_ITEM_NOT_FIND;
+							errorCode = blame_messages.ErrorCode.RET_ITEM_NOT_FIND;
 					break;
 
 						case 11:
-							newc = blame_messages.ErrorCode.RET_ITEM_NOT_SHARE;
+							errorCode = blame_messages.ErrorCode.RET_ITEM_NOT_SHARE;
 					break;
 
 						case 12:
-							newc = blame_messages.ErrorCode.RET_ROOM_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.RET_ROOM_NOT_EXIST;
 					break;
 
 						case 13:
-							newc = blame_messages.ErrorCode.RET_HAVE_JOIN_ROOM;
+							errorCode = blame_messages.ErrorCode.RET_HAVE_JOIN_ROOM;
 					break;
 
 						case 14:
-							newc = blame_messages.ErrorCode.RET_ERROR_PASS;
+							errorCode = blame_messages.ErrorCode.RET_ERROR_PASS;
 					break;
 
 						case 15:
-							newc = blame_messages.ErrorCode.RET_NOT_JOIN_ROOM;
+							errorCode = blame_messages.ErrorCode.RET_NOT_JOIN_ROOM;
 					break;
 
 						case 16:
-							newc = blame_messages.ErrorCode.RET_HAS_READY_ROOM;
+							errorCode = blame_messages.ErrorCode.RET_HAS_READY_ROOM;
 					break;
 
 						case 17:
-							newc = blame_messages.ErrorCode.RET_NOT_IN_ROOM;
+							errorCode = blame_messages.ErrorCode.RET_NOT_IN_ROOM;
 					break;
 
 						case 18:
-							newc = blame_messages.ErrorCode.RET_ERROR_ROOM_MAX_USER;
+							errorCode = blame_messages.ErrorCode.RET_ERROR_ROOM_MAX_USER;
 					break;
 
 						case 19:
-							newc = blame_messages.ErrorCode.RET_ERROR_ROOM_NEED_LEVEL;
+							errorCode = blame_messages.ErrorCode.RET_ERROR_ROOM_NEED_LEVEL;
 					break;
 
 						case 20:
-							newc = blame_messages.ErrorCode.RET_ERROR_ROOM_GIVE;
+							errorCode = blame_messages.ErrorCode.RET_ERROR_ROOM_GIVE;
 					break;
 
 						case 21:
-							newc = blame_messages.ErrorCode.RET_GIVE_SAME_LVL_CHAR;
+							errorCode = blame_messages.ErrorCode.RET_GIVE_SAME_LVL_CHAR;
 					break;
 
 						case 23:
-							newc = blame_messages.ErrorCode.RET_NOT_AUTH_SET_START_ROOM;
+							errorCode = blame_messages.ErrorCode.RET_NOT_AUTH_SET_START_ROOM;
 					break;
 
 						case 25:
-							newc = blame_messages.ErrorCode.RET_CANCEL_NOT_OPTIONAL_SKILL;
+							errorCode = blame_messages.ErrorCode.RET_CANCEL_NOT_OPTIONAL_SKILL;
 					break;
 
 						case 26:
-							newc = blame_messages.ErrorCode.RET_CANCEL_NOT_STATUS_LOST_SKILL;
+							errorCode = blame_messages.ErrorCode.RET_CANCEL_NOT_STATUS_LOST_SKILL;
 					break;
 
 						case 27:
-							newc = blame_messages.ErrorCode.RET_NOT_IN_CHARACTER;
+							errorCode = blame_messages.ErrorCode.RET_NOT_IN_CHARACTER;
 					break;
 
 						case 28:
-							newc = blame_messages.ErrorCode.RET_NOT_OPTIONAL;
+							errorCode = blame_messages.ErrorCode.RET_NOT_OPTIONAL;
 					break;
 
 						case 31:
-							newc = blame_messages.ErrorCode.RET_USE_WRONG_ITEM;
+							errorCode = blame_messages.ErrorCode.RET_USE_WRONG_ITEM;
 					break;
 
 						case 41:
-							newc = blame_messages.ErrorCode.RET_ERROR_NOT_CHARACTER;
+							errorCode = blame_messages.ErrorCode.RET_ERROR_NOT_CHARACTER;
 					break;
 
 						case 42:
-							newc = blame_messages.ErrorCode.RET_NOT_STATUS_TOLOST;
+							errorCode = blame_messages.ErrorCode.RET_NOT_STATUS_TOLOST;
 					break;
 
 						case 43:
-							newc = blame_messages.ErrorCode.RET_NOT_BASE_SKILL;
+							errorCode = blame_messages.ErrorCode.RET_NOT_BASE_SKILL;
 					break;
 
 						case 44:
-							newc = blame_messages.ErrorCode.RET_SKILL_COST_ZERO;
+							errorCode = blame_messages.ErrorCode.RET_SKILL_COST_ZERO;
 					break;
 
 						case 45:
-							newc = blame_messages.ErrorCode.RET_OVER_CHARACTER_MAX_LVL;
+							errorCode = blame_messages.ErrorCode.RET_OVER_CHARACTER_MAX_LVL;
 					break;
 
 						case 46:
-							newc = blame_messages.ErrorCode.RET_ERROR_NOT_EXP_ITEM;
+							errorCode = blame_messages.ErrorCode.RET_ERROR_NOT_EXP_ITEM;
 					break;
 
 						case 47:
-							newc = blame_messages.ErrorCode.RET_ERROR_FOOD_POSITION;
+							errorCode = blame_messages.ErrorCode.RET_ERROR_FOOD_POSITION;
 					break;
 
 						case 48:
-							newc = blame_messages.ErrorCode.RET_NOT_ROOM_OWNER;
+							errorCode = blame_messages.ErrorCode.RET_NOT_ROOM_OWNER;
 					break;
 
 						case 49:
-							newc = blame_messages.ErrorCode.RET_NOT_ENUGH_CASH;
+							errorCode = blame_messages.ErrorCode.RET_NOT_ENUGH_CASH;
 					break;
 
 						case 51:
-							newc = blame_messages.ErrorCode.RET_NOT_ENUGH_POINT;
+							errorCode = blame_messages.ErrorCode.RET_NOT_ENUGH_POINT;
 					break;
 
 						case 52:
-							newc = blame_messages.ErrorCode.RET_SKILL_NEED_ACTIVE;
+							errorCode = blame_messages.ErrorCode.RET_SKILL_NEED_ACTIVE;
 					break;
 
 						case 53:
-							newc = blame_messages.ErrorCode.RET_SKILL_NEED_STATUSLOST;
+							errorCode = blame_messages.ErrorCode.RET_SKILL_NEED_STATUSLOST;
 					break;
 
 						case 54:
-							newc = blame_messages.ErrorCode.RET_SKILL_NEED_OPTIONAL;
+							errorCode = blame_messages.ErrorCode.RET_SKILL_NEED_OPTIONAL;
 					break;
 
 						case 61:
-							newc = blame_messages.ErrorCode.RET_ACC_UID_NOT_FOUND;
+							errorCode = blame_messages.ErrorCode.RET_ACC_UID_NOT_FOUND;
 					break;
 
 						case 62:
-							newc = blame_messages.ErrorCode.RET_ACC_BUSSY;
+							errorCode = blame_messages.ErrorCode.RET_ACC_BUSSY;
 					break;
 
 						case 64:
-							newc = blame_messages.ErrorCode.RET_JOIN_NEED_PASS;
+							errorCode = blame_messages.ErrorCode.RET_JOIN_NEED_PASS;
 					break;
 
 						case 65:
-							newc = blame_messages.ErrorCode.RET_SECURE_LOGIN_FAILED;
+							errorCode = blame_messages.ErrorCode.RET_SECURE_LOGIN_FAILED;
 					break;
 
 						case 66:
-							newc = blame_messages.ErrorCode.RET_ACC_NEED_IDFA;
+							errorCode = blame_messages.ErrorCode.RET_ACC_NEED_IDFA;
 					break;
 
 						case 71:
-							newc = blame_messages.ErrorCode.RET_SAME_ITEM;
+							errorCode = blame_messages.ErrorCode.RET_SAME_ITEM;
 					break;
 
 						case 72:
-							newc = blame_messages.ErrorCode.RET_READ_ITEM_WRONG;
+							errorCode = blame_messages.ErrorCode.RET_READ_ITEM_WRONG;
 					break;
 
 						case 73:
-							newc = blame_messages.ErrorCode.RET_ROOM_FULL;
+							errorCode = blame_messages.ErrorCode.RET_ROOM_FULL;
 					break;
 
 						case 81:
-							newc = blame_messages.ErrorCode.RET_ACC_NO_ROLE;
+							errorCode = blame_messages.ErrorCode.RET_ACC_NO_ROLE;
 					break;
 
 						case 82:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_NOT_EXSIT;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_NOT_EXSIT;
 					break;
 
 						case 83:
-							newc = blame_messages.ErrorCode.RET_MAX_ROLE_NUM;
+							errorCode = blame_messages.ErrorCode.RET_MAX_ROLE_NUM;
 					break;
 
 						case 84:
-							newc = blame_messages.ErrorCode.RET_MATERIAL_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.RET_MATERIAL_NOT_EXIST;
 					break;
 
 						case 85:
-							newc = blame_messages.ErrorCode.RET_MATERIAL_MAX_STAR;
+							errorCode = blame_messages.ErrorCode.RET_MATERIAL_MAX_STAR;
 					break;
 
 						case 86:
-							newc = blame_messages.ErrorCode.RET_MATERIAL_READ;
+							errorCode = blame_messages.ErrorCode.RET_MATERIAL_READ;
 					break;
 
 						case 87:
-							newc = blame_messages.ErrorCode.RET_MATERIAL_BUSY;
+							errorCode = blame_messages.ErrorCode.RET_MATERIAL_BUSY;
 					break;
 
 						case 93:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_WAS_NOT_MATERIAL;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_WAS_NOT_MATERIAL;
 					break;
 
 						case 101:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_NO_RESEARCH;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_NO_RESEARCH;
 					break;
 
 						case 102:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_NO_ORIGIN;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_NO_ORIGIN;
 					break;
 
 						case 104:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_NOT_MATCH;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_NOT_MATCH;
 					break;
 
 						case 105:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_NO_DEPEND;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_NO_DEPEND;
 					break;
 
 						case 106:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_NO_RUNENGINE;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_NO_RUNENGINE;
 					break;
 
 						case 112:
-							newc = blame_messages.ErrorCode.RET_CHAPTER_NOT_OPEN;
+							errorCode = blame_messages.ErrorCode.RET_CHAPTER_NOT_OPEN;
 					break;
 
 						case 113:
-							newc = blame_messages.ErrorCode.RET_CHAPTER_HAS_NO_REWARD;
+							errorCode = blame_messages.ErrorCode.RET_CHAPTER_HAS_NO_REWARD;
 					break;
 
 						case 114:
-							newc = blame_messages.ErrorCode.RET_CHAPTER_NEED_OTHER;
+							errorCode = blame_messages.ErrorCode.RET_CHAPTER_NEED_OTHER;
 					break;
 
 						case 115:
-							newc = blame_messages.ErrorCode.RET_CHAPTER_MIN_PASS;
+							errorCode = blame_messages.ErrorCode.RET_CHAPTER_MIN_PASS;
 					break;
 
 						case 121:
-							newc = blame_messages.ErrorCode.RET_MATING_EMPTY_DES;
+							errorCode = blame_messages.ErrorCode.RET_MATING_EMPTY_DES;
 					break;
 
 						case 122:
-							newc = blame_messages.ErrorCode.RET_MATING_NO_EQUIP;
+							errorCode = blame_messages.ErrorCode.RET_MATING_NO_EQUIP;
 					break;
 
 						case 123:
-							newc = blame_messages.ErrorCode.RET_MATING_NO_MATERIAL;
+							errorCode = blame_messages.ErrorCode.RET_MATING_NO_MATERIAL;
 					break;
 
 						case 131:
-							newc = blame_messages.ErrorCode.RET_ERROR_POS_TO_SUB;
+							errorCode = blame_messages.ErrorCode.RET_ERROR_POS_TO_SUB;
 					break;
 
 						case 132:
-							newc = blame_messages.ErrorCode.RET_NOT_SUBITEM;
+							errorCode = blame_messages.ErrorCode.RET_NOT_SUBITEM;
 					break;
 
 						case 133:
-							newc = blame_messages.ErrorCode.RET_ERROR_POS_TO_ADD;
+							errorCode = blame_messages.ErrorCode.RET_ERROR_POS_TO_ADD;
 					break;
 
 						case 134:
-							newc = blame_messages.ErrorCode.RET_NOT_SAME_POS;
+							errorCode = blame_messages.ErrorCode.RET_NOT_SAME_POS;
 					break;
 
 						case 141:
-							newc = blame_messages.ErrorCode.RET_ITEM_NOT_EXSIT;
+							errorCode = blame_messages.ErrorCode.RET_ITEM_NOT_EXSIT;
 					break;
 
 						case 151:
-							newc = blame_messages.ErrorCode.RET_CONVERT_NO_EQUIP;
+							errorCode = blame_messages.ErrorCode.RET_CONVERT_NO_EQUIP;
 					break;
 
 						case 152:
-							newc = blame_messages.ErrorCode.RET_CONVERT_NO_AVATAR;
+							errorCode = blame_messages.ErrorCode.RET_CONVERT_NO_AVATAR;
 					break;
 
 						case 153:
-							newc = blame_messages.ErrorCode.RET_CONVERT_NO_SRC;
+							errorCode = blame_messages.ErrorCode.RET_CONVERT_NO_SRC;
 					break;
 
 						case 171:
-							newc = blame_messages.ErrorCode.RET_AVATAR_ADD_FAIL;
+							errorCode = blame_messages.ErrorCode.RET_AVATAR_ADD_FAIL;
 					break;
 
 						case 172:
-							newc = blame_messages.ErrorCode.RET_AVATAR_RACE_FAIL;
+							errorCode = blame_messages.ErrorCode.RET_AVATAR_RACE_FAIL;
 					break;
 
 						case 173:
-							newc = blame_messages.ErrorCode.RET_AVATAR_CAREER_FAIL;
+							errorCode = blame_messages.ErrorCode.RET_AVATAR_CAREER_FAIL;
 					break;
 
 						case 174:
-							newc = blame_messages.ErrorCode.RET_AVATAR_SUB_FAIL;
+							errorCode = blame_messages.ErrorCode.RET_AVATAR_SUB_FAIL;
 					break;
 
 						case 181:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_NAME_EMPTY;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_NAME_EMPTY;
 					break;
 
 						case 191:
-							newc = blame_messages.ErrorCode.RET_SESSION_OVERTIME;
+							errorCode = blame_messages.ErrorCode.RET_SESSION_OVERTIME;
 					break;
 
 						case 192:
-							newc = blame_messages.ErrorCode.RET_MATCHING_ACK_EMPTY;
+							errorCode = blame_messages.ErrorCode.RET_MATCHING_ACK_EMPTY;
 					break;
 
 						case 193:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_LVL_OVER;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_LVL_OVER;
 					break;
 
 						case 194:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_NOT_STAR;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_NOT_STAR;
 					break;
 
 						case 195:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_LST_EMPTY;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_LST_EMPTY;
 					break;
 
 						case 196:
-							newc = blame_messages.ErrorCode.RET_NO_SUITABLE_CHARACTER;
+							errorCode = blame_messages.ErrorCode.RET_NO_SUITABLE_CHARACTER;
 					break;
 
 						case 197:
-							newc = blame_messages.ErrorCode.RET_OFFER_ERROR_PRICE;
+							errorCode = blame_messages.ErrorCode.RET_OFFER_ERROR_PRICE;
 					break;
 
 						case 201:
-							newc = blame_messages.ErrorCode.RET_SKILL_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.RET_SKILL_NOT_EXIST;
 					break;
 
 						case 202:
-							newc = blame_messages.ErrorCode.RET_ADD_EXIST_SKILL;
+							errorCode = blame_messages.ErrorCode.RET_ADD_EXIST_SKILL;
 					break;
 
 						case 203:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_NOT_SKILLBARPOS;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_NOT_SKILLBARPOS;
 					break;
 
 						case 204:
-							newc = blame_messages.ErrorCode.RET_PLACE_EXIST_SKILL;
+							errorCode = blame_messages.ErrorCode.RET_PLACE_EXIST_SKILL;
 					break;
 
 						case 205:
-							newc = blame_messages.ErrorCode.RET_SKILL_NOT_CHANGE;
+							errorCode = blame_messages.ErrorCode.RET_SKILL_NOT_CHANGE;
 					break;
 
 						case 211:
-							newc = blame_messages.ErrorCode.RET_FRIEND_SELF;
+							errorCode = blame_messages.ErrorCode.RET_FRIEND_SELF;
 					break;
 
 						case 212:
-							newc = blame_messages.ErrorCode.RET_FRIEND_REQ_EXIST;
+							errorCode = blame_messages.ErrorCode.RET_FRIEND_REQ_EXIST;
 					break;
 
 						case 214:
-							newc = blame_messages.ErrorCode.RET_FRIEND_ALREADY;
+							errorCode = blame_messages.ErrorCode.RET_FRIEND_ALREADY;
 					break;
 
 						case 215:
-							newc = blame_messages.ErrorCode.RET_FRIEND_NO_REQ;
+							errorCode = blame_messages.ErrorCode.RET_FRIEND_NO_REQ;
 					break;
 
 						case 216:
-							newc = blame_messages.ErrorCode.RET_FRIEND_FULL;
+							errorCode = blame_messages.ErrorCode.RET_FRIEND_FULL;
 					break;
 
 						case 221:
-							newc = blame_messages.ErrorCode.RET_FRIENDPOS_NOT_EXSIT;
+							errorCode = blame_messages.ErrorCode.RET_FRIENDPOS_NOT_EXSIT;
 					break;
 
 						case 222:
-							newc = blame_messages.ErrorCode.RET_MAX_ADD_FRIENDPOS_NUM;
+							errorCode = blame_messages.ErrorCode.RET_MAX_ADD_FRIENDPOS_NUM;
 					break;
 
 						case 223:
-							newc = blame_messages.ErrorCode.RET_NOT_NEED_ADD_FRIENDPOS;
+							errorCode = blame_messages.ErrorCode.RET_NOT_NEED_ADD_FRIENDPOS;
 					break;
 
 						case 231:
-							newc = blame_messages.ErrorCode.RET_CAREER_ID_UNKNOWN;
+							errorCode = blame_messages.ErrorCode.RET_CAREER_ID_UNKNOWN;
 					break;
 
 						case 232:
-							newc = blame_messages.ErrorCode.RET_CAREER_ID_DEFAULT;
+							errorCode = blame_messages.ErrorCode.RET_CAREER_ID_DEFAULT;
 					break;
 
 						case 233:
-							newc = blame_messages.ErrorCode.RET_CAREER_ID_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.RET_CAREER_ID_NOT_EXIST;
 					break;
 
 						case 234:
-							newc = blame_messages.ErrorCode.RET_CAREER_CHANGE_NOT_EQUIPPED;
+							errorCode = blame_messages.ErrorCode.RET_CAREER_CHANGE_NOT_EQUIPPED;
 					break;
 
 						case 235:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_ROLE_IN_USE;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_ROLE_IN_USE;
 					break;
 
 						case 241:
-							newc = blame_messages.ErrorCode.RET_CHARACTER_RECYCLE_NOT_PORTED;
+							errorCode = blame_messages.ErrorCode.RET_CHARACTER_RECYCLE_NOT_PORTED;
 					break;
 
 						case 251:
-							newc = blame_messages.ErrorCode.RET_BAG_TYPE_UNKNOWN;
+							errorCode = blame_messages.ErrorCode.RET_BAG_TYPE_UNKNOWN;
 					break;
 
 						case 261:
-							newc = blame_messages.ErrorCode.RET_DEAL_ITEM_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.RET_DEAL_ITEM_NOT_EXIST;
 					break;
 
 						case 271:
-							newc = blame_messages.ErrorCode.RET_OVER_MAX_FNS;
+							errorCode = blame_messages.ErrorCode.RET_OVER_MAX_FNS;
 					break;
 
 						case 281:
-							newc = blame_messages.ErrorCode.RET_OVER_MAX_REL;
+							errorCode = blame_messages.ErrorCode.RET_OVER_MAX_REL;
 					break;
 
 						case 291:
-							newc = blame_messages.ErrorCode.RET_TEMP_PACKET_IS_FULL;
+							errorCode = blame_messages.ErrorCode.RET_TEMP_PACKET_IS_FULL;
 					break;
 
 						case 301:
-							newc = blame_messages.ErrorCode.EQUIP_PROP_ENOUGH;
+							errorCode = blame_messages.ErrorCode.EQUIP_PROP_ENOUGH;
 					break;
 
 						case 311:
-							newc = blame_messages.ErrorCode.VALUE_CANNOT_BE_ZERO;
+							errorCode = blame_messages.ErrorCode.VALUE_CANNOT_BE_ZERO;
 					break;
 
 						case 321:
-							newc = blame_messages.ErrorCode.SHOP_NOT_EXISTS;
+							errorCode = blame_messages.ErrorCode.SHOP_NOT_EXISTS;
 					break;
 
 						case 322:
-							newc = blame_messages.ErrorCode.NOT_ENOUGH_BALANCE;
+							errorCode = blame_messages.ErrorCode.NOT_ENOUGH_BALANCE;
 					break;
 
 						case 323:
-							newc = blame_messages.ErrorCode.GIVEN_BALANCE_ZERO_OR_NEGATIVE;
+							errorCode = blame_messages.ErrorCode.GIVEN_BALANCE_ZERO_OR_NEGATIVE;
 					break;
 
 						case 324:
-							newc = blame_messages.ErrorCode.SHOP_ITEM_NOT_EXISTS;
+							errorCode = blame_messages.ErrorCode.SHOP_ITEM_NOT_EXISTS;
 					break;
 
 						case 325:
-							newc = blame_messages.ErrorCode.WALLET_VERIFY_FAILED;
+							errorCode = blame_messages.ErrorCode.WALLET_VERIFY_FAILED;
 					break;
 
 						case 331:
-							newc = blame_messages.ErrorCode.NOT_ENOUGH_INVENTORY_SPACE;
+							errorCode = blame_messages.ErrorCode.NOT_ENOUGH_INVENTORY_SPACE;
 					break;
 
 						case 333:
-							newc = blame_messages.ErrorCode.ITEM_ID_ZERO_OR_NEGATIVE;
+							errorCode = blame_messages.ErrorCode.ITEM_ID_ZERO_OR_NEGATIVE;
 					break;
 
 						case 334:
-							newc = blame_messages.ErrorCode.ITEM_COUNT_ZERO_OR_NEGATIVE;
+							errorCode = blame_messages.ErrorCode.ITEM_COUNT_ZERO_OR_NEGATIVE;
 					break;
 
 						case 341:
-							newc = blame_messages.ErrorCode.ITEM_IS_NOT_IN_INVENTORY;
+							errorCode = blame_messages.ErrorCode.ITEM_IS_NOT_IN_INVENTORY;
 					break;
 
 						case 342:
-							newc = blame_messages.ErrorCode.INSUFFICIENT_ITEM_COUNT;
+							errorCode = blame_messages.ErrorCode.INSUFFICIENT_ITEM_COUNT;
 					break;
 
 						case 351:
-							newc = blame_messages.ErrorCode.BATTLE_NOT_OPENED;
+							errorCode = blame_messages.ErrorCode.BATTLE_NOT_OPENED;
 					break;
 
 						case 352:
-							newc = blame_messages.ErrorCode.BATTLE_ALREADY_FINISHED;
+							errorCode = blame_messages.ErrorCode.BATTLE_ALREADY_FINISHED;
 					break;
 
 						case 353:
-							newc = blame_messages.ErrorCode.BATTLE_NOT_FINISHED;
+							errorCode = blame_messages.ErrorCode.BATTLE_NOT_FINISHED;
 					break;
 
 						case 361:
-							newc = blame_messages.ErrorCode.ACHIEVEMENT_COMPLETE_EXPIRED;
+							errorCode = blame_messages.ErrorCode.ACHIEVEMENT_COMPLETE_EXPIRED;
 					break;
 
 						case 362:
-							newc = blame_messages.ErrorCode.ACHIEVEMENT_ALREADY_COMPLETE;
+							errorCode = blame_messages.ErrorCode.ACHIEVEMENT_ALREADY_COMPLETE;
 					break;
 
 						case 363:
-							newc = blame_messages.ErrorCode.ACHIEVEMENT_LOCKED;
+							errorCode = blame_messages.ErrorCode.ACHIEVEMENT_LOCKED;
 					break;
 
 						case 364:
-							newc = blame_messages.ErrorCode.ACHIEVEMENT_NOT_FOUND;
+							errorCode = blame_messages.ErrorCode.ACHIEVEMENT_NOT_FOUND;
 					break;
 
 						case 371:
-							newc = blame_messages.ErrorCode.ITEM_NAME_NOT_DEFINED;
+							errorCode = blame_messages.ErrorCode.ITEM_NAME_NOT_DEFINED;
 					break;
 
 						case 372:
-							newc = blame_messages.ErrorCode.SRC_INVENTORY_NOT_EXISTS;
+							errorCode = blame_messages.ErrorCode.SRC_INVENTORY_NOT_EXISTS;
 					break;
 
 						case 373:
-							newc = blame_messages.ErrorCode.DST_INVENTORY_NOT_EXISTS;
+							errorCode = blame_messages.ErrorCode.DST_INVENTORY_NOT_EXISTS;
 					break;
 
 						case 374:
-							newc = blame_messages.ErrorCode.SRC_INVENTORY_ID_ZERO_OR_NEGATIVE;
+							errorCode = blame_messages.ErrorCode.SRC_INVENTORY_ID_ZERO_OR_NEGATIVE;
 					break;
 
 						case 375:
-							newc = blame_messages.ErrorCode.DST_INVENTORY_NOT_EXISTS_ID_ZERO_OR_NEGATIVE;
+							errorCode = blame_messages.ErrorCode.DST_INVENTORY_NOT_EXISTS_ID_ZERO_OR_NEGATIVE;
 					break;
 
 						case 381:
-							newc = blame_messages.ErrorCode.SELECTOR_NOT_EXISTS;
+							errorCode = blame_messages.ErrorCode.SELECTOR_NOT_EXISTS;
 					break;
 
 						case 382:
-							newc = blame_messages.ErrorCode.INVALID_CHOSEN_ITEM;
+							errorCode = blame_messages.ErrorCode.INVALID_CHOSEN_ITEM;
 					break;
 
 						case 391:
-							newc = blame_messages.ErrorCode.FRIENDSHIP_NOT_EXISTS;
+							errorCode = blame_messages.ErrorCode.FRIENDSHIP_NOT_EXISTS;
 					break;
 
 						case 392:
-							newc = blame_messages.ErrorCode.FRIENDSHIP_FROM_OR_TO_UO_ID_ZERO_OR_NEGATIVE;
+							errorCode = blame_messages.ErrorCode.FRIENDSHIP_FROM_OR_TO_UO_ID_ZERO_OR_NEGATIVE;
 					break;
 
 						case 393:
-							newc = blame_messages.ErrorCode.TO_UID_ZERO_OR_NEGATIVE;
+							errorCode = blame_messages.ErrorCode.TO_UID_ZERO_OR_NEGATIVE;
 					break;
 
 						case 401:
-							newc = blame_messages.ErrorCode.DAILY_TASK_ALREADY_CLAIMED;
+							errorCode = blame_messages.ErrorCode.DAILY_TASK_ALREADY_CLAIMED;
 					break;
 
 						case 402:
-							newc = blame_messages.ErrorCode.DAILY_TASK_INVALID_REWARD;
+							errorCode = blame_messages.ErrorCode.DAILY_TASK_INVALID_REWARD;
 					break;
 
 						case 411:
-							newc = blame_messages.ErrorCode.NOT_ENOUGH_INVENTORY_SPACE_BATCH;
+							errorCode = blame_messages.ErrorCode.NOT_ENOUGH_INVENTORY_SPACE_BATCH;
 					break;
 
 						case 412:
-							newc = blame_messages.ErrorCode.INSUFFICIENT_ITEM_COUNT_BATCH;
+							errorCode = blame_messages.ErrorCode.INSUFFICIENT_ITEM_COUNT_BATCH;
 					break;
 
 						case 413:
-							newc = blame_messages.ErrorCode.ITEM_IS_NOT_IN_INVENTORY_BATCH;
+							errorCode = blame_messages.ErrorCode.ITEM_IS_NOT_IN_INVENTORY_BATCH;
 					break;
 
 						case 461:
-							newc = blame_messages.ErrorCode.RUN_ENGINE_ROLL_REQ_INVALID;
+							errorCode = blame_messages.ErrorCode.RUN_ENGINE_ROLL_REQ_INVALID;
 					break;
 
 						case 462:
-							newc = blame_messages.ErrorCode.RUN_ENGINE_CHARACTER_NOT_FOUND;
+							errorCode = blame_messages.ErrorCode.RUN_ENGINE_CHARACTER_NOT_FOUND;
 					break;
 
 						case 471:
-							newc = blame_messages.ErrorCode.DISPATCH_CENTER_DIRTY_CHAR_REQUEST_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.DISPATCH_CENTER_DIRTY_CHAR_REQUEST_NOT_EXIST;
 					break;
 
 						case 491:
-							newc = blame_messages.ErrorCode.RANK_SCORE_LOW;
+							errorCode = blame_messages.ErrorCode.RANK_SCORE_LOW;
 					break;
 
 						case 492:
-							newc = blame_messages.ErrorCode.RANK_UPDATE_INVALID;
+							errorCode = blame_messages.ErrorCode.RANK_UPDATE_INVALID;
 					break;
 
 						case 511:
-							newc = blame_messages.ErrorCode.GUILD_BIND_FAILED;
+							errorCode = blame_messages.ErrorCode.GUILD_BIND_FAILED;
 					break;
 
 						case 512:
-							newc = blame_messages.ErrorCode.GUILD_BIND_CODE_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.GUILD_BIND_CODE_NOT_EXIST;
 					break;
 
 						case 521:
-							newc = blame_messages.ErrorCode.GUILD_BATTLE_NOT_OPEN;
+							errorCode = blame_messages.ErrorCode.GUILD_BATTLE_NOT_OPEN;
 					break;
 
 						case 531:
-							newc = blame_messages.ErrorCode.GUILD_CREATE_INVALID_NAME;
+							errorCode = blame_messages.ErrorCode.GUILD_CREATE_INVALID_NAME;
 					break;
 
 						case 532:
-							newc = blame_messages.ErrorCode.GUILD_CREATE_INVALID_ANNO;
+							errorCode = blame_messages.ErrorCode.GUILD_CREATE_INVALID_ANNO;
 					break;
 
 						case 533:
-							newc = blame_messages.ErrorCode.GUILD_CREATE_NOT_ENOUGH_MONEY;
+							errorCode = blame_messages.ErrorCode.GUILD_CREATE_NOT_ENOUGH_MONEY;
 					break;
 
 						case 534:
-							newc = blame_messages.ErrorCode.GUILD_CREATE_INVALID_POLICY;
+							errorCode = blame_messages.ErrorCode.GUILD_CREATE_INVALID_POLICY;
 					break;
 
 						case 541:
-							newc = blame_messages.ErrorCode.GUILD_REG_DISABLED;
+							errorCode = blame_messages.ErrorCode.GUILD_REG_DISABLED;
 					break;
 
 						case 542:
-							newc = blame_messages.ErrorCode.GUILD_REG_BAD_STATUS;
+							errorCode = blame_messages.ErrorCode.GUILD_REG_BAD_STATUS;
 					break;
 
 						case 551:
-							newc = blame_messages.ErrorCode.GUILD_POL_FAIL_BAD_STATUS;
+							errorCode = blame_messages.ErrorCode.GUILD_POL_FAIL_BAD_STATUS;
 					break;
 
 						case 552:
-							newc = blame_messages.ErrorCode.GUILD_POL_FAIL_DISABLED;
+							errorCode = blame_messages.ErrorCode.GUILD_POL_FAIL_DISABLED;
 					break;
 
 						case 553:
-							newc = blame_messages.ErrorCode.GUILD_POL_FAIL_LVL_UNMATCH;
+							errorCode = blame_messages.ErrorCode.GUILD_POL_FAIL_LVL_UNMATCH;
 					break;
 
 						case 554:
-							newc = blame_messages.ErrorCode.GUILD_POL_FAIL_LVL_UNSETTLED;
+							errorCode = blame_messages.ErrorCode.GUILD_POL_FAIL_LVL_UNSETTLED;
 					break;
 
 						case 555:
-							newc = blame_messages.ErrorCode.GUILD_POL_FAIL_LOW_RANK;
+							errorCode = blame_messages.ErrorCode.GUILD_POL_FAIL_LOW_RANK;
 					break;
 
 						case 556:
-							newc = blame_messages.ErrorCode.GUILD_POL_FAIL_OTHER;
+							errorCode = blame_messages.ErrorCode.GUILD_POL_FAIL_OTHER;
 					break;
 
 						case 561:
-							newc = blame_messages.ErrorCode.GUILD_INVALID_OPER;
+							errorCode = blame_messages.ErrorCode.GUILD_INVALID_OPER;
 					break;
 
 						case 571:
-							newc = blame_messages.ErrorCode.GUILD_APPLY_BAD_STATUS;
+							errorCode = blame_messages.ErrorCode.GUILD_APPLY_BAD_STATUS;
 					break;
 
 						case 581:
-							newc = blame_messages.ErrorCode.GUILD_QUERY_NOT_BIND;
+							errorCode = blame_messages.ErrorCode.GUILD_QUERY_NOT_BIND;
 					break;
 
 						case 601:
-							newc = blame_messages.ErrorCode.PK_REQUEST_NOT_FIND;
+							errorCode = blame_messages.ErrorCode.PK_REQUEST_NOT_FIND;
 					break;
 
 						case 602:
-							newc = blame_messages.ErrorCode.PK_NOT_ENOUGH_HONORS;
+							errorCode = blame_messages.ErrorCode.PK_NOT_ENOUGH_HONORS;
 					break;
 
 						case 603:
-							newc = blame_messages.ErrorCode.PK_CHARACTER_NOT_SELECTED;
+							errorCode = blame_messages.ErrorCode.PK_CHARACTER_NOT_SELECTED;
 					break;
 
 						case 604:
-							newc = blame_messages.ErrorCode.PK_USER_ALREADY_SELECTED;
+							errorCode = blame_messages.ErrorCode.PK_USER_ALREADY_SELECTED;
 					break;
 
 						case 611:
-							newc = blame_messages.ErrorCode.PK_ENTER_CHARACTER_NOT_ENOUGH;
+							errorCode = blame_messages.ErrorCode.PK_ENTER_CHARACTER_NOT_ENOUGH;
 					break;
 
 						case 612:
-							newc = blame_messages.ErrorCode.PK_REWARD_NOT_AVAILABLE;
+							errorCode = blame_messages.ErrorCode.PK_REWARD_NOT_AVAILABLE;
 					break;
 
 						case 621:
-							newc = blame_messages.ErrorCode.GC_NOT_IN_GUILD;
+							errorCode = blame_messages.ErrorCode.GC_NOT_IN_GUILD;
 					break;
 
 						case 622:
-							newc = blame_messages.ErrorCode.GC_NOT_IN_GROUP;
+							errorCode = blame_messages.ErrorCode.GC_NOT_IN_GROUP;
 					break;
 
 						case 623:
-							newc = blame_messages.ErrorCode.GC_INVALID_OPER;
+							errorCode = blame_messages.ErrorCode.GC_INVALID_OPER;
 					break;
 
 						case 631:
-							newc = blame_messages.ErrorCode.GVG_NOT_OPEN;
+							errorCode = blame_messages.ErrorCode.GVG_NOT_OPEN;
 					break;
 
 						case 632:
-							newc = blame_messages.ErrorCode.GVG_NOT_USER_JOIN;
+							errorCode = blame_messages.ErrorCode.GVG_NOT_USER_JOIN;
 					break;
 
 						case 641:
-							newc = blame_messages.ErrorCode.UO_DISABLED_CLEARUP;
+							errorCode = blame_messages.ErrorCode.UO_DISABLED_CLEARUP;
 					break;
 
 						case 642:
-							newc = blame_messages.ErrorCode.CLEARUP_DUMP_DATA_FAIL;
+							errorCode = blame_messages.ErrorCode.CLEARUP_DUMP_DATA_FAIL;
 					break;
 
 						case 643:
-							newc = blame_messages.ErrorCode.CLEARUP_NETWORK_REQUEST_FAIL;
+							errorCode = blame_messages.ErrorCode.CLEARUP_NETWORK_REQUEST_FAIL;
 					break;
 
 						case 651:
-							newc = blame_messages.ErrorCode.EVENT_NOTICE_REPEATED;
+							errorCode = blame_messages.ErrorCode.EVENT_NOTICE_REPEATED;
 					break;
 
 						case 652:
-							newc = blame_messages.ErrorCode.EVENT_NOTICE_FULL;
+							errorCode = blame_messages.ErrorCode.EVENT_NOTICE_FULL;
 					break;
 
 						case 653:
-							newc = blame_messages.ErrorCode.EVENT_NOTICE_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.EVENT_NOTICE_NOT_EXIST;
 					break;
 
 						case 654:
-							newc = blame_messages.ErrorCode.EVENT_NOTICE_EXPIRE;
+							errorCode = blame_messages.ErrorCode.EVENT_NOTICE_EXPIRE;
 					break;
 
 						case 661:
-							newc = blame_messages.ErrorCode.ANTI_ADDICTION_EXCEED_24HR;
+							errorCode = blame_messages.ErrorCode.ANTI_ADDICTION_EXCEED_24HR;
 					break;
 
 						case 671:
-							newc = blame_messages.ErrorCode.SERVICE_NOTICE_REPEATED;
+							errorCode = blame_messages.ErrorCode.SERVICE_NOTICE_REPEATED;
 					break;
 
 						case 672:
-							newc = blame_messages.ErrorCode.SERVICE_NOTICE_FULL;
+							errorCode = blame_messages.ErrorCode.SERVICE_NOTICE_FULL;
 					break;
 
 						case 673:
-							newc = blame_messages.ErrorCode.SERVICE_NOTICE_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.SERVICE_NOTICE_NOT_EXIST;
 					break;
 
 						case 674:
-							newc = blame_messages.ErrorCode.SERVICE_NOTICE_EXPIRE;
+							errorCode = blame_messages.ErrorCode.SERVICE_NOTICE_EXPIRE;
 					break;
 
 						case 675:
-							newc = blame_messages.ErrorCode.SERVICE_NOTICE_OLD_VER;
+							errorCode = blame_messages.ErrorCode.SERVICE_NOTICE_OLD_VER;
 					break;
 
 						case 676:
-							newc = blame_messages.ErrorCode.SERVICE_NOTICE_PUBLISH_TIME_ILLEGAL;
+							errorCode = blame_messages.ErrorCode.SERVICE_NOTICE_PUBLISH_TIME_ILLEGAL;
 					break;
 
 						case 681:
-							newc = blame_messages.ErrorCode.FREE_CHARACTER_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.FREE_CHARACTER_NOT_EXIST;
 					break;
 
 						case 682:
-							newc = blame_messages.ErrorCode.FREE_CHARACTER_EXTRACT_COUNT_TOO_BIG;
+							errorCode = blame_messages.ErrorCode.FREE_CHARACTER_EXTRACT_COUNT_TOO_BIG;
 					break;
 
 						case 683:
-							newc = blame_messages.ErrorCode.FREE_CHARACTER_EXTRACT_DEFAULT_CHARACTER_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.FREE_CHARACTER_EXTRACT_DEFAULT_CHARACTER_NOT_EXIST;
 					break;
 
 						case 691:
-							newc = blame_messages.ErrorCode.GOSSIP_MSG_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.GOSSIP_MSG_NOT_EXIST;
 					break;
 
 						case 692:
-							newc = blame_messages.ErrorCode.GOSSIP_CT_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.GOSSIP_CT_NOT_EXIST;
 					break;
 
 						case 701:
-							newc = blame_messages.ErrorCode.RANK_LIST_NEED_FLUSH;
+							errorCode = blame_messages.ErrorCode.RANK_LIST_NEED_FLUSH;
 					break;
 
 						case 702:
-							newc = blame_messages.ErrorCode.RANK_LIST_HOME_NOT_GET;
+							errorCode = blame_messages.ErrorCode.RANK_LIST_HOME_NOT_GET;
 					break;
 
 						case 703:
-							newc = blame_messages.ErrorCode.RANK_LIST_OTHER_DB_FAIL;
+							errorCode = blame_messages.ErrorCode.RANK_LIST_OTHER_DB_FAIL;
 					break;
 
 						case 711:
-							newc = blame_messages.ErrorCode.BATTLEFIELD_LOGIC_NOT_FOUND;
+							errorCode = blame_messages.ErrorCode.BATTLEFIELD_LOGIC_NOT_FOUND;
 					break;
 
 						case 712:
-							newc = blame_messages.ErrorCode.BATTLEFIELD_LOGIC_NOT_SUPPORT;
+							errorCode = blame_messages.ErrorCode.BATTLEFIELD_LOGIC_NOT_SUPPORT;
 					break;
 
 						case 713:
-							newc = blame_messages.ErrorCode.BATTLEFIELD_LOGIC_NOT_INIT;
+							errorCode = blame_messages.ErrorCode.BATTLEFIELD_LOGIC_NOT_INIT;
 					break;
 
 						case 721:
-							newc = blame_messages.ErrorCode.HOME_STATISTIC_NOT_EXSIT;
+							errorCode = blame_messages.ErrorCode.HOME_STATISTIC_NOT_EXSIT;
 					break;
 
 						case 731:
-							newc = blame_messages.ErrorCode.FTYPE_NAME_EMPTY;
+							errorCode = blame_messages.ErrorCode.FTYPE_NAME_EMPTY;
 					break;
 
 						case 732:
-							newc = blame_messages.ErrorCode.FTYPE_ALREADY_EXIST;
+							errorCode = blame_messages.ErrorCode.FTYPE_ALREADY_EXIST;
 					break;
 
 						case 741:
-							newc = blame_messages.ErrorCode.FLOW_ROOM_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.FLOW_ROOM_NOT_EXIST;
 					break;
 
 						case 742:
-							newc = blame_messages.ErrorCode.FLOW_IN_OTHER_EXIST;
+							errorCode = blame_messages.ErrorCode.FLOW_IN_OTHER_EXIST;
 					break;
 
 						case 751:
-							newc = blame_messages.ErrorCode.ROOM_POS_NOT_AVAIL;
+							errorCode = blame_messages.ErrorCode.ROOM_POS_NOT_AVAIL;
 					break;
 
 						case 752:
-							newc = blame_messages.ErrorCode.ROOM_INFO_ALREADY_EXIST;
+							errorCode = blame_messages.ErrorCode.ROOM_INFO_ALREADY_EXIST;
 					break;
 
 						case 761:
-							newc = blame_messages.ErrorCode.UNO_NOT_EXIST;
+							errorCode = blame_messages.ErrorCode.UNO_NOT_EXIST;
 					break;
 
 						case 762:
-							newc = blame_messages.ErrorCode.UNO_NOT_ENOUGH_MONEY;
+							errorCode = blame_messages.ErrorCode.UNO_NOT_ENOUGH_MONEY;
 					break;
 
 						case 763:
-							newc = blame_messages.ErrorCode.UNO_UPDATE_DATA_ACROSS;
+							errorCode = blame_messages.ErrorCode.UNO_UPDATE_DATA_ACROSS;
 					break;
 
 						case 771:
-							newc = blame_messages.ErrorCode.READ_CONFIG_WRONG;
+							errorCode = blame_messages.ErrorCode.READ_CONFIG_WRONG;
 					break;
 
 						case 772:
-							newc = blame_messages.ErrorCode.READ_KEY_CONFIG_WRONG;
+							errorCode = blame_messages.ErrorCode.READ_KEY_CONFIG_WRONG;
 					break;
 
 						case 773:
-							newc = blame_messages.ErrorCode.READ_PARENT_CONFIG_WRONG;
+							errorCode = blame_messages.ErrorCode.READ_PARENT_CONFIG_WRONG;
 					break;
 
 						case 774:
-							newc = blame_messages.ErrorCode.READ_LEVEL_CONST_CONFIG_WRONG;
+							errorCode = blame_messages.ErrorCode.READ_LEVEL_CONST_CONFIG_WRONG;
 					break;
 
 						case 775:
-							newc = blame_messages.ErrorCode.READ_PARENT_CONST_CONFIG_WRONG;
+							errorCode = blame_messages.ErrorCode.READ_PARENT_CONST_CONFIG_WRONG;
 					break;
 
 						case 776:
-							newc = blame_messages.ErrorCode.READ_LESSON_CONFIG_WRONG;
+							errorCode = blame_messages.ErrorCode.READ_LESSON_CONFIG_WRONG;
 					break;
 
 						case 781:
-							newc = blame_messages.ErrorCode.INVENTORY_SORT_INVALID;
+							errorCode = blame_messages.ErrorCode.INVENTORY_SORT_INVALID;
 					break;
 
 						case 790:
-							newc = blame_messages.ErrorCode.FUND_ALREADY_CLAIMED;
+							errorCode = blame_messages.ErrorCode.FUND_ALREADY_CLAIMED;
 					break;
 
 						case 791:
-							newc = blame_messages.ErrorCode.FUND_DAY_ALREADY_CLAIMED;
+							errorCode = blame_messages.ErrorCode.FUND_DAY_ALREADY_CLAIMED;
 					break;
 
 						case 792:
-							newc = blame_messages.ErrorCode.FUND_INSUFFICIENT_DAYS;
+							errorCode = blame_messages.ErrorCode.FUND_INSUFFICIENT_DAYS;
 					break;
 
 						case 800:
-							newc = blame_messages.ErrorCode.GSR_NOT_RANKED;
+							errorCode = blame_messages.ErrorCode.GSR_NOT_RANKED;
 					break;
 
 						case 801:
-							newc = blame_messages.ErrorCode.GSR_ALREADY_CLAIMED;
+							errorCode = blame_messages.ErrorCode.GSR_ALREADY_CLAIMED;
 					break;
 
 						case 802:
-							newc = blame_messages.ErrorCode.GSR_INVALID_REWARD;
+							errorCode = blame_messages.ErrorCode.GSR_INVALID_REWARD;
 					break;
 
 						case 803:
-							newc = blame_messages.ErrorCode.GT_INVALID_SCORE;
+							errorCode = blame_messages.ErrorCode.GT_INVALID_SCORE;
 					break;
 
 						case 804:
-							newc = blame_messages.ErrorCode.GT_INVALID_WINS;
+							errorCode = blame_messages.ErrorCode.GT_INVALID_WINS;
 					break;
 
 						case 805:
-							newc = blame_messages.ErrorCode.CURRENCY_LIMITED_TAX_DENIED;
+							errorCode = blame_messages.ErrorCode.CURRENCY_LIMITED_TAX_DENIED;
 					break;
 
 						case 806:
-							newc = blame_messages.ErrorCode.BALANCE_DELTA_EXCEED_LIMIT;
+							errorCode = blame_messages.ErrorCode.BALANCE_DELTA_EXCEED_LIMIT;
 					break;
 
 						case 807:
-							newc = blame_messages.ErrorCode.SHOP_ITEM_ID_NOT_EXISTS;
+							errorCode = blame_messages.ErrorCode.SHOP_ITEM_ID_NOT_EXISTS;
 					break;
 
 						case 808:
-							newc = blame_messages.ErrorCode.SHOP_BUY_NUM_EXCEED_USER_LIMIT;
+							errorCode = blame_messages.ErrorCode.SHOP_BUY_NUM_EXCEED_USER_LIMIT;
 					break;
 
 						case 809:
-							newc = blame_messages.ErrorCode.BUY_GOODS_NOT_BUY;
+							errorCode = blame_messages.ErrorCode.BUY_GOODS_NOT_BUY;
 					break;
 
 						case 810:
-							newc = blame_messages.ErrorCode.PAY_FAILED;
+							errorCode = blame_messages.ErrorCode.PAY_FAILED;
 					break;
 
 						default:
@@ -993,7 +993,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					}
 					// Runs only after a value was accepted, because the default branch above
 					// throws before reaching this line.
-					instance.error_code = newc;
+					instance.error_code = errorCode;
 			continue;
 				case 2:
 					if (instance == null)

@@ -15,14 +15,14 @@ public sealed partial class AlvoTra : TypeModel {
         // This is declared outside the loop and is only assigned when field 1 is read. If field 1
         // appears twice, the later value wins. If the field is absent, error_code is never
         // touched, so a fresh instance keeps its default.
-        blame_messages.ErrorCode key = default(blame_messages.ErrorCode);
+        blame_messages.ErrorCode errorCode = default(blame_messages.ErrorCode);
         int num;
         // ReadFieldHeader returns zero or less at the end of the message or sub-item, which ends
         // the loop. Field numbers map to members as follows: 1 to error_code, 2 to type, 3 to
         // add_gold, 4 to remain_coin, 5 to remain_cash, 6 to p_potion and 7 to value.
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int key2;
+            int rawErrorCode;
             if (num != 1)
             {
                 if (num != 2)
@@ -171,954 +171,954 @@ public sealed partial class AlvoTra : TypeModel {
                 // The error code arrives as a 32-bit varint and is mapped by explicit cases rather
                 // than by a cast. Only the listed numbers become ErrorCode values. For example,
                 // 781 maps to ALREADY_TAKE_FREE_GIFT, and 0 maps to NONE.
-                key2 = source.ReadInt32();
-                if (key2 == 0)
+                rawErrorCode = source.ReadInt32();
+                if (rawErrorCode == 0)
                 {
-                    key = blame_messages.ErrorCode.NONE;
+                    errorCode = blame_messages.ErrorCode.NONE;
                 }
-                else if (key2 == 1)
+                else if (rawErrorCode == 1)
                 {
-                    key = blame_messages.ErrorCode.PARAMETER_ERROR;
+                    errorCode = blame_messages.ErrorCode.PARAMETER_ERROR;
                 }
-                else if (key2 == 2)
+                else if (rawErrorCode == 2)
                 {
-                    key = blame_messages.ErrorCode.INVALID_TOKEN;
+                    errorCode = blame_messages.ErrorCode.INVALID_TOKEN;
                 }
-                else if (key2 == 3)
+                else if (rawErrorCode == 3)
                 {
-                    key = blame_messages.ErrorCode.SRV_BUSY;
+                    errorCode = blame_messages.ErrorCode.SRV_BUSY;
                 }
-                else if (key2 == 4)
+                else if (rawErrorCode == 4)
                 {
-                    key = blame_messages.ErrorCode.NOT_LOGIN;
+                    errorCode = blame_messages.ErrorCode.NOT_LOGIN;
                 }
-                else if (key2 == 5)
+                else if (rawErrorCode == 5)
                 {
-                    key = blame_messages.ErrorCode.ALLOC_ERROR;
+                    errorCode = blame_messages.ErrorCode.ALLOC_ERROR;
                 }
-                else if (key2 == 6)
+                else if (rawErrorCode == 6)
                 {
-                    key = blame_messages.ErrorCode.AMF_ERROR;
+                    errorCode = blame_messages.ErrorCode.AMF_ERROR;
                 }
-                else if (key2 == 7)
+                else if (rawErrorCode == 7)
                 {
-                    key = blame_messages.ErrorCode.AMF_PARSE_ERROR;
+                    errorCode = blame_messages.ErrorCode.AMF_PARSE_ERROR;
                 }
-                else if (key2 == 8)
+                else if (rawErrorCode == 8)
                 {
-                    key = blame_messages.ErrorCode.BROADCAST_ERROR;
+                    errorCode = blame_messages.ErrorCode.BROADCAST_ERROR;
                 }
-                else if (key2 == 9)
+                else if (rawErrorCode == 9)
                 {
-                    key = blame_messages.ErrorCode.DATA_RC4_ERROR;
+                    errorCode = blame_messages.ErrorCode.DATA_RC4_ERROR;
                 }
-                else if (key2 == 10)
+                else if (rawErrorCode == 10)
                 {
-                    key = blame_messages.ErrorCode.DATA_PROTOBUF_PARSE_ERROR_;
+                    errorCode = blame_messages.ErrorCode.DATA_PROTOBUF_PARSE_ERROR_;
                 }
-                else if (key2 == 11)
+                else if (rawErrorCode == 11)
                 {
-                    key = blame_messages.ErrorCode.DATA_PROTOBUF_SERIALIZE_ERROR_;
+                    errorCode = blame_messages.ErrorCode.DATA_PROTOBUF_SERIALIZE_ERROR_;
                 }
-                else if (key2 == 12)
+                else if (rawErrorCode == 12)
                 {
-                    key = blame_messages.ErrorCode.NO_EXIST_PROTO;
+                    errorCode = blame_messages.ErrorCode.NO_EXIST_PROTO;
                 }
-                else if (key2 == 13)
+                else if (rawErrorCode == 13)
                 {
-                    key = blame_messages.ErrorCode.OP_FAILURE;
+                    errorCode = blame_messages.ErrorCode.OP_FAILURE;
                 }
-                else if (key2 == 14)
+                else if (rawErrorCode == 14)
                 {
-                    key = blame_messages.ErrorCode.OPERATE_FREQUENT;
+                    errorCode = blame_messages.ErrorCode.OPERATE_FREQUENT;
                 }
-                else if (key2 == 15)
+                else if (rawErrorCode == 15)
                 {
-                    key = blame_messages.ErrorCode.DB_NOT_FOUND;
+                    errorCode = blame_messages.ErrorCode.DB_NOT_FOUND;
                 }
-                else if (key2 == 16)
+                else if (rawErrorCode == 16)
                 {
-                    key = blame_messages.ErrorCode.DB_ERROR_DUPLICATE;
+                    errorCode = blame_messages.ErrorCode.DB_ERROR_DUPLICATE;
                 }
-                else if (key2 == 17)
+                else if (rawErrorCode == 17)
                 {
-                    key = blame_messages.ErrorCode.INVALID_CHECKSUM;
+                    errorCode = blame_messages.ErrorCode.INVALID_CHECKSUM;
                 }
-                else if (key2 == 18)
+                else if (rawErrorCode == 18)
                 {
-                    key = blame_messages.ErrorCode.INVALID_SEQ;
+                    errorCode = blame_messages.ErrorCode.INVALID_SEQ;
                 }
-                else if (key2 == 19)
+                else if (rawErrorCode == 19)
                 {
-                    key = blame_messages.ErrorCode.INVALID_TIME;
+                    errorCode = blame_messages.ErrorCode.INVALID_TIME;
                 }
-                else if (key2 == 20)
+                else if (rawErrorCode == 20)
                 {
-                    key = blame_messages.ErrorCode.INVALID_TOKEN_SEQ;
+                    errorCode = blame_messages.ErrorCode.INVALID_TOKEN_SEQ;
                 }
-                else if (key2 == 21)
+                else if (rawErrorCode == 21)
                 {
-                    key = blame_messages.ErrorCode.PARAMETER_ERROR_INCORRECT_ACCOUNT;
+                    errorCode = blame_messages.ErrorCode.PARAMETER_ERROR_INCORRECT_ACCOUNT;
                 }
-                else if (key2 == 23)
+                else if (rawErrorCode == 23)
                 {
-                    key = blame_messages.ErrorCode.TXPLATFORM_ACCESS_TOKEN_INVALID;
+                    errorCode = blame_messages.ErrorCode.TXPLATFORM_ACCESS_TOKEN_INVALID;
                 }
-                else if (key2 == 25)
+                else if (rawErrorCode == 25)
                 {
-                    key = blame_messages.ErrorCode.TXPLATFORM_API_PARAM_ERROR;
+                    errorCode = blame_messages.ErrorCode.TXPLATFORM_API_PARAM_ERROR;
                 }
-                else if (key2 == 26)
+                else if (rawErrorCode == 26)
                 {
-                    key = blame_messages.ErrorCode.TXPLATFORM_API_SUPPORT_PF;
+                    errorCode = blame_messages.ErrorCode.TXPLATFORM_API_SUPPORT_PF;
                 }
-                else if (key2 == 27)
+                else if (rawErrorCode == 27)
                 {
-                    key = blame_messages.ErrorCode.TXPLATFORM_API_TIMEOUT;
+                    errorCode = blame_messages.ErrorCode.TXPLATFORM_API_TIMEOUT;
                 }
-                else if (key2 == 28)
+                else if (rawErrorCode == 28)
                 {
-                    key = blame_messages.ErrorCode.TXPLATFORM_PARAMETER_ERROR;
+                    errorCode = blame_messages.ErrorCode.TXPLATFORM_PARAMETER_ERROR;
                 }
-                else if (key2 == 31)
+                else if (rawErrorCode == 31)
                 {
-                    key = blame_messages.ErrorCode.PAY_COIN_NOT_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.PAY_COIN_NOT_ENOUGH;
                 }
-                else if (key2 == 41)
+                else if (rawErrorCode == 41)
                 {
-                    key = blame_messages.ErrorCode.NO_ENOUGH_CASH;
+                    errorCode = blame_messages.ErrorCode.NO_ENOUGH_CASH;
                 }
-                else if (key2 == 42)
+                else if (rawErrorCode == 42)
                 {
-                    key = blame_messages.ErrorCode.NO_ENOUGH_GOLD;
+                    errorCode = blame_messages.ErrorCode.NO_ENOUGH_GOLD;
                 }
-                else if (key2 == 43)
+                else if (rawErrorCode == 43)
                 {
-                    key = blame_messages.ErrorCode.NO_ENOUGH_LEVEL;
+                    errorCode = blame_messages.ErrorCode.NO_ENOUGH_LEVEL;
                 }
-                else if (key2 == 44)
+                else if (rawErrorCode == 44)
                 {
-                    key = blame_messages.ErrorCode.NO_ENOUGH_VIP_LEVEL;
+                    errorCode = blame_messages.ErrorCode.NO_ENOUGH_VIP_LEVEL;
                 }
-                else if (key2 == 45)
+                else if (rawErrorCode == 45)
                 {
-                    key = blame_messages.ErrorCode.INVALID_FORMULA;
+                    errorCode = blame_messages.ErrorCode.INVALID_FORMULA;
                 }
-                else if (key2 == 46)
+                else if (rawErrorCode == 46)
                 {
-                    key = blame_messages.ErrorCode.NO_ENOUGH_FORMULA;
+                    errorCode = blame_messages.ErrorCode.NO_ENOUGH_FORMULA;
                 }
-                else if (key2 == 47)
+                else if (rawErrorCode == 47)
                 {
-                    key = blame_messages.ErrorCode.NO_ENOUGH_PIECE;
+                    errorCode = blame_messages.ErrorCode.NO_ENOUGH_PIECE;
                 }
-                else if (key2 == 48)
+                else if (rawErrorCode == 48)
                 {
-                    key = blame_messages.ErrorCode.NO_ENOUGH_STAR;
+                    errorCode = blame_messages.ErrorCode.NO_ENOUGH_STAR;
                 }
-                else if (key2 == 49)
+                else if (rawErrorCode == 49)
                 {
-                    key = blame_messages.ErrorCode.PAY_ROAD_ERROR;
+                    errorCode = blame_messages.ErrorCode.PAY_ROAD_ERROR;
                 }
-                else if (key2 == 51)
+                else if (rawErrorCode == 51)
                 {
-                    key = blame_messages.ErrorCode.RELATION_EXISTED;
+                    errorCode = blame_messages.ErrorCode.RELATION_EXISTED;
                 }
-                else if (key2 == 52)
+                else if (rawErrorCode == 52)
                 {
-                    key = blame_messages.ErrorCode.NO_ENOUGH_FRIEND;
+                    errorCode = blame_messages.ErrorCode.NO_ENOUGH_FRIEND;
                 }
-                else if (key2 == 53)
+                else if (rawErrorCode == 53)
                 {
-                    key = blame_messages.ErrorCode.NO_EXISTED_BLACK;
+                    errorCode = blame_messages.ErrorCode.NO_EXISTED_BLACK;
                 }
-                else if (key2 == 54)
+                else if (rawErrorCode == 54)
                 {
-                    key = blame_messages.ErrorCode.BLACK_EXISTED;
+                    errorCode = blame_messages.ErrorCode.BLACK_EXISTED;
                 }
-                else if (key2 == 61)
+                else if (rawErrorCode == 61)
                 {
-                    key = blame_messages.ErrorCode.SENT_LETTERS;
+                    errorCode = blame_messages.ErrorCode.SENT_LETTERS;
                 }
-                else if (key2 == 62)
+                else if (rawErrorCode == 62)
                 {
-                    key = blame_messages.ErrorCode.SEND_REQ_EXISTED;
+                    errorCode = blame_messages.ErrorCode.SEND_REQ_EXISTED;
                 }
-                else if (key2 == 64)
+                else if (rawErrorCode == 64)
                 {
-                    key = blame_messages.ErrorCode.HAS_INVITED;
+                    errorCode = blame_messages.ErrorCode.HAS_INVITED;
                 }
-                else if (key2 == 65)
+                else if (rawErrorCode == 65)
                 {
-                    key = blame_messages.ErrorCode.TODAY_SEND_LIMIT;
+                    errorCode = blame_messages.ErrorCode.TODAY_SEND_LIMIT;
                 }
-                else if (key2 == 66)
+                else if (rawErrorCode == 66)
                 {
-                    key = blame_messages.ErrorCode.EXIST_NO_GIFT_PROP;
+                    errorCode = blame_messages.ErrorCode.EXIST_NO_GIFT_PROP;
                 }
-                else if (key2 == 71)
+                else if (rawErrorCode == 71)
                 {
-                    key = blame_messages.ErrorCode.ALREADY_IN_CLUB;
+                    errorCode = blame_messages.ErrorCode.ALREADY_IN_CLUB;
                 }
-                else if (key2 == 72)
+                else if (rawErrorCode == 72)
                 {
-                    key = blame_messages.ErrorCode.AREADY_JOIN_CLUB;
+                    errorCode = blame_messages.ErrorCode.AREADY_JOIN_CLUB;
                 }
-                else if (key2 == 73)
+                else if (rawErrorCode == 73)
                 {
-                    key = blame_messages.ErrorCode.REPEAT_REQ_JOIN;
+                    errorCode = blame_messages.ErrorCode.REPEAT_REQ_JOIN;
                 }
-                else if (key2 == 81)
+                else if (rawErrorCode == 81)
                 {
-                    key = blame_messages.ErrorCode.ONLY_1_VOTE_EVERY_DAY;
+                    errorCode = blame_messages.ErrorCode.ONLY_1_VOTE_EVERY_DAY;
                 }
-                else if (key2 == 82)
+                else if (rawErrorCode == 82)
                 {
-                    key = blame_messages.ErrorCode.INVALID_PK_TYPE;
+                    errorCode = blame_messages.ErrorCode.INVALID_PK_TYPE;
                 }
-                else if (key2 == 83)
+                else if (rawErrorCode == 83)
                 {
-                    key = blame_messages.ErrorCode.CANNOT_FIND_PK;
+                    errorCode = blame_messages.ErrorCode.CANNOT_FIND_PK;
                 }
-                else if (key2 == 84)
+                else if (rawErrorCode == 84)
                 {
-                    key = blame_messages.ErrorCode.AREADY_CAN_REWARD;
+                    errorCode = blame_messages.ErrorCode.AREADY_CAN_REWARD;
                 }
-                else if (key2 == 85)
+                else if (rawErrorCode == 85)
                 {
-                    key = blame_messages.ErrorCode.INVALID_PK_STATUS;
+                    errorCode = blame_messages.ErrorCode.INVALID_PK_STATUS;
                 }
-                else if (key2 == 86)
+                else if (rawErrorCode == 86)
                 {
-                    key = blame_messages.ErrorCode.REWARD_NO_EXIST;
+                    errorCode = blame_messages.ErrorCode.REWARD_NO_EXIST;
                 }
-                else if (key2 == 87)
+                else if (rawErrorCode == 87)
                 {
-                    key = blame_messages.ErrorCode.YEAR_NO_MATCH;
+                    errorCode = blame_messages.ErrorCode.YEAR_NO_MATCH;
                 }
-                else if (key2 == 93)
+                else if (rawErrorCode == 93)
                 {
-                    key = blame_messages.ErrorCode.BANNED_CANNOT_LOGIN;
+                    errorCode = blame_messages.ErrorCode.BANNED_CANNOT_LOGIN;
                 }
-                else if (key2 == 101)
+                else if (rawErrorCode == 101)
                 {
-                    key = blame_messages.ErrorCode.MISSION_INVALID_MISSION_CONFIG;
+                    errorCode = blame_messages.ErrorCode.MISSION_INVALID_MISSION_CONFIG;
                 }
-                else if (key2 == 102)
+                else if (rawErrorCode == 102)
                 {
-                    key = blame_messages.ErrorCode.MISSION_MISSION_NO_EXIST;
+                    errorCode = blame_messages.ErrorCode.MISSION_MISSION_NO_EXIST;
                 }
-                else if (key2 == 104)
+                else if (rawErrorCode == 104)
                 {
-                    key = blame_messages.ErrorCode.MISSION_OVER_VALID_DATE;
+                    errorCode = blame_messages.ErrorCode.MISSION_OVER_VALID_DATE;
                 }
-                else if (key2 == 105)
+                else if (rawErrorCode == 105)
                 {
-                    key = blame_messages.ErrorCode.MISSION_OVER_LIMIT;
+                    errorCode = blame_messages.ErrorCode.MISSION_OVER_LIMIT;
                 }
-                else if (key2 == 106)
+                else if (rawErrorCode == 106)
                 {
-                    key = blame_messages.ErrorCode.MISSION_NOT_INTIME;
+                    errorCode = blame_messages.ErrorCode.MISSION_NOT_INTIME;
                 }
-                else if (key2 == 112)
+                else if (rawErrorCode == 112)
                 {
-                    key = blame_messages.ErrorCode.CHAN_INVALID_CONFIG;
+                    errorCode = blame_messages.ErrorCode.CHAN_INVALID_CONFIG;
                 }
-                else if (key2 == 113)
+                else if (rawErrorCode == 113)
                 {
-                    key = blame_messages.ErrorCode.CHAN_NO_EXIST;
+                    errorCode = blame_messages.ErrorCode.CHAN_NO_EXIST;
                 }
-                else if (key2 == 114)
+                else if (rawErrorCode == 114)
                 {
-                    key = blame_messages.ErrorCode.CHAN_OVER_VALID_DATE;
+                    errorCode = blame_messages.ErrorCode.CHAN_OVER_VALID_DATE;
                 }
-                else if (key2 == 115)
+                else if (rawErrorCode == 115)
                 {
-                    key = blame_messages.ErrorCode.CHAN_OVER_LIMIT;
+                    errorCode = blame_messages.ErrorCode.CHAN_OVER_LIMIT;
                 }
-                else if (key2 == 121)
+                else if (rawErrorCode == 121)
                 {
-                    key = blame_messages.ErrorCode.ACHIEV_NO_EXIST;
+                    errorCode = blame_messages.ErrorCode.ACHIEV_NO_EXIST;
                 }
-                else if (key2 == 122)
+                else if (rawErrorCode == 122)
                 {
-                    key = blame_messages.ErrorCode.ACHIEV_CANNOT_TOGGLE;
+                    errorCode = blame_messages.ErrorCode.ACHIEV_CANNOT_TOGGLE;
                 }
-                else if (key2 == 123)
+                else if (rawErrorCode == 123)
                 {
-                    key = blame_messages.ErrorCode.ACHIEV_ALREADY_GOT;
+                    errorCode = blame_messages.ErrorCode.ACHIEV_ALREADY_GOT;
                 }
-                else if (key2 == 131)
+                else if (rawErrorCode == 131)
                 {
-                    key = blame_messages.ErrorCode.OLME_INVALID_OLMEVENTPARAM;
+                    errorCode = blame_messages.ErrorCode.OLME_INVALID_OLMEVENTPARAM;
                 }
-                else if (key2 == 132)
+                else if (rawErrorCode == 132)
                 {
-                    key = blame_messages.ErrorCode.OLEVENTPARAM_NO_EXIST;
+                    errorCode = blame_messages.ErrorCode.OLEVENTPARAM_NO_EXIST;
                 }
-                else if (key2 == 133)
+                else if (rawErrorCode == 133)
                 {
-                    key = blame_messages.ErrorCode.ONLINEEVENT_OVER_VALID_DATE;
+                    errorCode = blame_messages.ErrorCode.ONLINEEVENT_OVER_VALID_DATE;
                 }
-                else if (key2 == 134)
+                else if (rawErrorCode == 134)
                 {
-                    key = blame_messages.ErrorCode.ONLINEEVENT_OVER_LIMIT;
+                    errorCode = blame_messages.ErrorCode.ONLINEEVENT_OVER_LIMIT;
                 }
-                else if (key2 == 141)
+                else if (rawErrorCode == 141)
                 {
-                    key = blame_messages.ErrorCode.PAY_TEMPORARILY_SUSPENDED;
+                    errorCode = blame_messages.ErrorCode.PAY_TEMPORARILY_SUSPENDED;
                 }
-                else if (key2 == 151)
+                else if (rawErrorCode == 151)
                 {
-                    key = blame_messages.ErrorCode.BOSS_NOT_EXIST;
+                    errorCode = blame_messages.ErrorCode.BOSS_NOT_EXIST;
                 }
-                else if (key2 == 152)
+                else if (rawErrorCode == 152)
                 {
-                    key = blame_messages.ErrorCode.BOSS_DIE;
+                    errorCode = blame_messages.ErrorCode.BOSS_DIE;
                 }
-                else if (key2 == 153)
+                else if (rawErrorCode == 153)
                 {
-                    key = blame_messages.ErrorCode.USER_ACTION_LIMIT;
+                    errorCode = blame_messages.ErrorCode.USER_ACTION_LIMIT;
                 }
-                else if (key2 == 171)
+                else if (rawErrorCode == 171)
                 {
-                    key = blame_messages.ErrorCode.IAB_NOT_FOUND_PRODUCT_ID;
+                    errorCode = blame_messages.ErrorCode.IAB_NOT_FOUND_PRODUCT_ID;
                 }
-                else if (key2 == 172)
+                else if (rawErrorCode == 172)
                 {
-                    key = blame_messages.ErrorCode.IAB_NOT_FOUND_TRANSACTION;
+                    errorCode = blame_messages.ErrorCode.IAB_NOT_FOUND_TRANSACTION;
                 }
-                else if (key2 == 173)
+                else if (rawErrorCode == 173)
                 {
-                    key = blame_messages.ErrorCode.IAB_EXIST_TRANSACTION;
+                    errorCode = blame_messages.ErrorCode.IAB_EXIST_TRANSACTION;
                 }
-                else if (key2 == 174)
+                else if (rawErrorCode == 174)
                 {
-                    key = blame_messages.ErrorCode.PAY_ERROR;
+                    errorCode = blame_messages.ErrorCode.PAY_ERROR;
                 }
-                else if (key2 == 181)
+                else if (rawErrorCode == 181)
                 {
-                    key = blame_messages.ErrorCode.ROBOT_CANNOT_START;
+                    errorCode = blame_messages.ErrorCode.ROBOT_CANNOT_START;
                 }
-                else if (key2 == 191)
+                else if (rawErrorCode == 191)
                 {
-                    key = blame_messages.ErrorCode.PVE_INVALID_INSTANCE_TOKEN;
+                    errorCode = blame_messages.ErrorCode.PVE_INVALID_INSTANCE_TOKEN;
                 }
-                else if (key2 == 192)
+                else if (rawErrorCode == 192)
                 {
-                    key = blame_messages.ErrorCode.PVE_ALREADY_SWEEP;
+                    errorCode = blame_messages.ErrorCode.PVE_ALREADY_SWEEP;
                 }
-                else if (key2 == 193)
+                else if (rawErrorCode == 193)
                 {
-                    key = blame_messages.ErrorCode.PVE_NO_SWEEP_TIMES_LEFT;
+                    errorCode = blame_messages.ErrorCode.PVE_NO_SWEEP_TIMES_LEFT;
                 }
-                else if (key2 == 194)
+                else if (rawErrorCode == 194)
                 {
-                    key = blame_messages.ErrorCode.PVE_HAS_NEVER_PLAY;
+                    errorCode = blame_messages.ErrorCode.PVE_HAS_NEVER_PLAY;
                 }
-                else if (key2 == 195)
+                else if (rawErrorCode == 195)
                 {
-                    key = blame_messages.ErrorCode.PVE_BATTLE_FAIL;
+                    errorCode = blame_messages.ErrorCode.PVE_BATTLE_FAIL;
                 }
-                else if (key2 == 196)
+                else if (rawErrorCode == 196)
                 {
-                    key = blame_messages.ErrorCode.PVE_MAP_NOT_OPEN;
+                    errorCode = blame_messages.ErrorCode.PVE_MAP_NOT_OPEN;
                 }
-                else if (key2 == 197)
+                else if (rawErrorCode == 197)
                 {
-                    key = blame_messages.ErrorCode.PVE_RANK_RESET;
+                    errorCode = blame_messages.ErrorCode.PVE_RANK_RESET;
                 }
-                else if (key2 == 201)
+                else if (rawErrorCode == 201)
                 {
-                    key = blame_messages.ErrorCode.SCORECHALLENGE_INVALID_INSTANCE_TOK;
+                    errorCode = blame_messages.ErrorCode.SCORECHALLENGE_INVALID_INSTANCE_TOK;
                 }
-                else if (key2 == 202)
+                else if (rawErrorCode == 202)
                 {
-                    key = blame_messages.ErrorCode.SCORECHALLENGE_ALREADY_SWEEP;
+                    errorCode = blame_messages.ErrorCode.SCORECHALLENGE_ALREADY_SWEEP;
                 }
-                else if (key2 == 203)
+                else if (rawErrorCode == 203)
                 {
-                    key = blame_messages.ErrorCode.SCORECHALLENGE_NO_SWEEP_TIMES_LEFT;
+                    errorCode = blame_messages.ErrorCode.SCORECHALLENGE_NO_SWEEP_TIMES_LEFT;
                 }
-                else if (key2 == 204)
+                else if (rawErrorCode == 204)
                 {
-                    key = blame_messages.ErrorCode.SCORECHALLENGE_HAS_NEVER_PLAY;
+                    errorCode = blame_messages.ErrorCode.SCORECHALLENGE_HAS_NEVER_PLAY;
                 }
-                else if (key2 == 205)
+                else if (rawErrorCode == 205)
                 {
-                    key = blame_messages.ErrorCode.SCORECHALLENGE_BATTLE_FAIL;
+                    errorCode = blame_messages.ErrorCode.SCORECHALLENGE_BATTLE_FAIL;
                 }
-                else if (key2 == 211)
+                else if (rawErrorCode == 211)
                 {
-                    key = blame_messages.ErrorCode.ARENA_NO_ADAPT_MONSTER_OR_PLAYER;
+                    errorCode = blame_messages.ErrorCode.ARENA_NO_ADAPT_MONSTER_OR_PLAYER;
                 }
-                else if (key2 == 212)
+                else if (rawErrorCode == 212)
                 {
-                    key = blame_messages.ErrorCode.ARENA_ALREADY_BUY_CHALLENGE_TIMES_TODAY;
+                    errorCode = blame_messages.ErrorCode.ARENA_ALREADY_BUY_CHALLENGE_TIMES_TODAY;
                 }
-                else if (key2 == 214)
+                else if (rawErrorCode == 214)
                 {
-                    key = blame_messages.ErrorCode.ARENA_ADAPT_OPEN_LEVEL_ERROR;
+                    errorCode = blame_messages.ErrorCode.ARENA_ADAPT_OPEN_LEVEL_ERROR;
                 }
-                else if (key2 == 215)
+                else if (rawErrorCode == 215)
                 {
-                    key = blame_messages.ErrorCode.ARENA_REFRESH_NEED_PLAYER_QUREY;
+                    errorCode = blame_messages.ErrorCode.ARENA_REFRESH_NEED_PLAYER_QUREY;
                 }
-                else if (key2 == 216)
+                else if (rawErrorCode == 216)
                 {
-                    key = blame_messages.ErrorCode.ARENA_NO_MORE_FREE_REFRESH_TIMES;
+                    errorCode = blame_messages.ErrorCode.ARENA_NO_MORE_FREE_REFRESH_TIMES;
                 }
-                else if (key2 == 221)
+                else if (rawErrorCode == 221)
                 {
-                    key = blame_messages.ErrorCode.BBAREANA_IS_NOT_BBMATCHING;
+                    errorCode = blame_messages.ErrorCode.BBAREANA_IS_NOT_BBMATCHING;
                 }
-                else if (key2 == 222)
+                else if (rawErrorCode == 222)
                 {
-                    key = blame_messages.ErrorCode.BBAREANA_NO_BBLEFT;
+                    errorCode = blame_messages.ErrorCode.BBAREANA_NO_BBLEFT;
                 }
-                else if (key2 == 223)
+                else if (rawErrorCode == 223)
                 {
-                    key = blame_messages.ErrorCode.BBAREANA_PLAYER_ROBOT;
+                    errorCode = blame_messages.ErrorCode.BBAREANA_PLAYER_ROBOT;
                 }
-                else if (key2 == 231)
+                else if (rawErrorCode == 231)
                 {
-                    key = blame_messages.ErrorCode.SLAVE_SEX_DIFFENCE;
+                    errorCode = blame_messages.ErrorCode.SLAVE_SEX_DIFFENCE;
                 }
-                else if (key2 == 232)
+                else if (rawErrorCode == 232)
                 {
-                    key = blame_messages.ErrorCode.SLAVE_CONFIG_NOT_EXIST;
+                    errorCode = blame_messages.ErrorCode.SLAVE_CONFIG_NOT_EXIST;
                 }
-                else if (key2 == 233)
+                else if (rawErrorCode == 233)
                 {
-                    key = blame_messages.ErrorCode.REGISTER_SELFDEVICE_FIRST;
+                    errorCode = blame_messages.ErrorCode.REGISTER_SELFDEVICE_FIRST;
                 }
-                else if (key2 == 234)
+                else if (rawErrorCode == 234)
                 {
-                    key = blame_messages.ErrorCode.INVALID_RECORD_ID;
+                    errorCode = blame_messages.ErrorCode.INVALID_RECORD_ID;
                 }
-                else if (key2 == 235)
+                else if (rawErrorCode == 235)
                 {
-                    key = blame_messages.ErrorCode.RECORD_HAS_BEEN_REPLAYED;
+                    errorCode = blame_messages.ErrorCode.RECORD_HAS_BEEN_REPLAYED;
                 }
-                else if (key2 == 241)
+                else if (rawErrorCode == 241)
                 {
-                    key = blame_messages.ErrorCode.SLAVE_TRY_TIMEOUT;
+                    errorCode = blame_messages.ErrorCode.SLAVE_TRY_TIMEOUT;
                 }
-                else if (key2 == 251)
+                else if (rawErrorCode == 251)
                 {
-                    key = blame_messages.ErrorCode.NO_CREATED;
+                    errorCode = blame_messages.ErrorCode.NO_CREATED;
                 }
-                else if (key2 == 261)
+                else if (rawErrorCode == 261)
                 {
-                    key = blame_messages.ErrorCode.INVALID_TASK_CONFIG;
+                    errorCode = blame_messages.ErrorCode.INVALID_TASK_CONFIG;
                 }
-                else if (key2 == 271)
+                else if (rawErrorCode == 271)
                 {
-                    key = blame_messages.ErrorCode.TEAM_TIMEOUT;
+                    errorCode = blame_messages.ErrorCode.TEAM_TIMEOUT;
                 }
-                else if (key2 == 281)
+                else if (rawErrorCode == 281)
                 {
-                    key = blame_messages.ErrorCode.MAIL_CANNOT_SEND_TO_SELF;
+                    errorCode = blame_messages.ErrorCode.MAIL_CANNOT_SEND_TO_SELF;
                 }
-                else if (key2 == 291)
+                else if (rawErrorCode == 291)
                 {
-                    key = blame_messages.ErrorCode.MONEYTREE_IS_EMPTY;
+                    errorCode = blame_messages.ErrorCode.MONEYTREE_IS_EMPTY;
                 }
-                else if (key2 == 301)
+                else if (rawErrorCode == 301)
                 {
-                    key = blame_messages.ErrorCode.TREASURE_REBORN_DIFFENCE;
+                    errorCode = blame_messages.ErrorCode.TREASURE_REBORN_DIFFENCE;
                 }
-                else if (key2 == 311)
+                else if (rawErrorCode == 311)
                 {
-                    key = blame_messages.ErrorCode.TREASURE_EVOLVE_DIFFENCE;
+                    errorCode = blame_messages.ErrorCode.TREASURE_EVOLVE_DIFFENCE;
                 }
-                else if (key2 == 321)
+                else if (rawErrorCode == 321)
                 {
-                    key = blame_messages.ErrorCode.SP_CODE_NOT_EXIST;
+                    errorCode = blame_messages.ErrorCode.SP_CODE_NOT_EXIST;
                 }
-                else if (key2 == 322)
+                else if (rawErrorCode == 322)
                 {
-                    key = blame_messages.ErrorCode.SP_CODE_INVALID;
+                    errorCode = blame_messages.ErrorCode.SP_CODE_INVALID;
                 }
-                else if (key2 == 323)
+                else if (rawErrorCode == 323)
                 {
-                    key = blame_messages.ErrorCode.TICK_NO_EXIST;
+                    errorCode = blame_messages.ErrorCode.TICK_NO_EXIST;
                 }
-                else if (key2 == 324)
+                else if (rawErrorCode == 324)
                 {
-                    key = blame_messages.ErrorCode.TICK_CANNOT_USED;
+                    errorCode = blame_messages.ErrorCode.TICK_CANNOT_USED;
                 }
-                else if (key2 == 325)
+                else if (rawErrorCode == 325)
                 {
-                    key = blame_messages.ErrorCode.TICK_ALREADY_USED;
+                    errorCode = blame_messages.ErrorCode.TICK_ALREADY_USED;
                 }
-                else if (key2 == 331)
+                else if (rawErrorCode == 331)
                 {
-                    key = blame_messages.ErrorCode.DOTA_NO_BID_NUMS;
+                    errorCode = blame_messages.ErrorCode.DOTA_NO_BID_NUMS;
                 }
-                else if (key2 == 333)
+                else if (rawErrorCode == 333)
                 {
-                    key = blame_messages.ErrorCode.DOTA_ALREADY_TAKE_REWARD_AWARD;
+                    errorCode = blame_messages.ErrorCode.DOTA_ALREADY_TAKE_REWARD_AWARD;
                 }
-                else if (key2 == 334)
+                else if (rawErrorCode == 334)
                 {
-                    key = blame_messages.ErrorCode.DOTA_NO_BID_REWARD;
+                    errorCode = blame_messages.ErrorCode.DOTA_NO_BID_REWARD;
                 }
-                else if (key2 == 341)
+                else if (rawErrorCode == 341)
                 {
-                    key = blame_messages.ErrorCode.PR_NO_BID_NUMS;
+                    errorCode = blame_messages.ErrorCode.PR_NO_BID_NUMS;
                 }
-                else if (key2 == 342)
+                else if (rawErrorCode == 342)
                 {
-                    key = blame_messages.ErrorCode.PR_ALREADY_TAKE_REWARD_AWARD;
+                    errorCode = blame_messages.ErrorCode.PR_ALREADY_TAKE_REWARD_AWARD;
                 }
-                else if (key2 == 351)
+                else if (rawErrorCode == 351)
                 {
-                    key = blame_messages.ErrorCode.DOTA_NO_BET_NUMS;
+                    errorCode = blame_messages.ErrorCode.DOTA_NO_BET_NUMS;
                 }
-                else if (key2 == 352)
+                else if (rawErrorCode == 352)
                 {
-                    key = blame_messages.ErrorCode.DOTA_NO_BET_REWARD;
+                    errorCode = blame_messages.ErrorCode.DOTA_NO_BET_REWARD;
                 }
-                else if (key2 == 353)
+                else if (rawErrorCode == 353)
                 {
-                    key = blame_messages.ErrorCode.DOTA_ALREADY_TAKE_REWARD_REWARD;
+                    errorCode = blame_messages.ErrorCode.DOTA_ALREADY_TAKE_REWARD_REWARD;
                 }
-                else if (key2 == 361)
+                else if (rawErrorCode == 361)
                 {
-                    key = blame_messages.ErrorCode.SP_QRCODE_TIMEOUT;
+                    errorCode = blame_messages.ErrorCode.SP_QRCODE_TIMEOUT;
                 }
-                else if (key2 == 362)
+                else if (rawErrorCode == 362)
                 {
-                    key = blame_messages.ErrorCode.SP_QRCODE_ALREADY_USED;
+                    errorCode = blame_messages.ErrorCode.SP_QRCODE_ALREADY_USED;
                 }
-                else if (key2 == 363)
+                else if (rawErrorCode == 363)
                 {
-                    key = blame_messages.ErrorCode.SP_QRCODE_INVALID;
+                    errorCode = blame_messages.ErrorCode.SP_QRCODE_INVALID;
                 }
-                else if (key2 == 364)
+                else if (rawErrorCode == 364)
                 {
-                    key = blame_messages.ErrorCode.SP_QRCODE_ANTI_BY_SELF;
+                    errorCode = blame_messages.ErrorCode.SP_QRCODE_ANTI_BY_SELF;
                 }
-                else if (key2 == 371)
+                else if (rawErrorCode == 371)
                 {
-                    key = blame_messages.ErrorCode.KUIJI_ALREADY_BID;
+                    errorCode = blame_messages.ErrorCode.KUIJI_ALREADY_BID;
                 }
-                else if (key2 == 372)
+                else if (rawErrorCode == 372)
                 {
-                    key = blame_messages.ErrorCode.KUIJI_ALREADY_TAKE_REWARD;
+                    errorCode = blame_messages.ErrorCode.KUIJI_ALREADY_TAKE_REWARD;
                 }
-                else if (key2 == 373)
+                else if (rawErrorCode == 373)
                 {
-                    key = blame_messages.ErrorCode.KUIJI_EXPIRE;
+                    errorCode = blame_messages.ErrorCode.KUIJI_EXPIRE;
                 }
-                else if (key2 == 374)
+                else if (rawErrorCode == 374)
                 {
-                    key = blame_messages.ErrorCode.KUIJI_NOT_BEGIN;
+                    errorCode = blame_messages.ErrorCode.KUIJI_NOT_BEGIN;
                 }
-                else if (key2 == 375)
+                else if (rawErrorCode == 375)
                 {
-                    key = blame_messages.ErrorCode.KUIJI_NO_BEGIN;
+                    errorCode = blame_messages.ErrorCode.KUIJI_NO_BEGIN;
                 }
-                else if (key2 == 381)
+                else if (rawErrorCode == 381)
                 {
-                    key = blame_messages.ErrorCode.COUPON_CODE_NOT_FOUND_OR_INVALID;
+                    errorCode = blame_messages.ErrorCode.COUPON_CODE_NOT_FOUND_OR_INVALID;
                 }
-                else if (key2 == 382)
+                else if (rawErrorCode == 382)
                 {
-                    key = blame_messages.ErrorCode.COUPON_CODE_ALREADY_USED_OR_OVER_LIMIT;
+                    errorCode = blame_messages.ErrorCode.COUPON_CODE_ALREADY_USED_OR_OVER_LIMIT;
                 }
-                else if (key2 == 391)
+                else if (rawErrorCode == 391)
                 {
-                    key = blame_messages.ErrorCode.NO_ADAPT_GUILD;
+                    errorCode = blame_messages.ErrorCode.NO_ADAPT_GUILD;
                 }
-                else if (key2 == 392)
+                else if (rawErrorCode == 392)
                 {
-                    key = blame_messages.ErrorCode.NO_ENOUGH_GUILDCOIN;
+                    errorCode = blame_messages.ErrorCode.NO_ENOUGH_GUILDCOIN;
                 }
-                else if (key2 == 393)
+                else if (rawErrorCode == 393)
                 {
-                    key = blame_messages.ErrorCode.USER_LEVEL_1_OR_2;
+                    errorCode = blame_messages.ErrorCode.USER_LEVEL_1_OR_2;
                 }
-                else if (key2 == 401)
+                else if (rawErrorCode == 401)
                 {
-                    key = blame_messages.ErrorCode.NOT_ENOUGH_POINT;
+                    errorCode = blame_messages.ErrorCode.NOT_ENOUGH_POINT;
                 }
-                else if (key2 == 402)
+                else if (rawErrorCode == 402)
                 {
-                    key = blame_messages.ErrorCode.GUILD_FACILITY_LEVEL_NOT_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.GUILD_FACILITY_LEVEL_NOT_ENOUGH;
                 }
-                else if (key2 == 411)
+                else if (rawErrorCode == 411)
                 {
-                    key = blame_messages.ErrorCode.GUILD_BOSS_NOT_EXIST;
+                    errorCode = blame_messages.ErrorCode.GUILD_BOSS_NOT_EXIST;
                 }
-                else if (key2 == 412)
+                else if (rawErrorCode == 412)
                 {
-                    key = blame_messages.ErrorCode.GUILD_HP_NOT_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.GUILD_HP_NOT_ENOUGH;
                 }
-                else if (key2 == 413)
+                else if (rawErrorCode == 413)
                 {
-                    key = blame_messages.ErrorCode.GUILD_NO_ENOUGH_ENTERCOUNT;
+                    errorCode = blame_messages.ErrorCode.GUILD_NO_ENOUGH_ENTERCOUNT;
                 }
-                else if (key2 == 461)
+                else if (rawErrorCode == 461)
                 {
-                    key = blame_messages.ErrorCode.COFC_ALREADY_JOIN_COFC;
+                    errorCode = blame_messages.ErrorCode.COFC_ALREADY_JOIN_COFC;
                 }
-                else if (key2 == 462)
+                else if (rawErrorCode == 462)
                 {
-                    key = blame_messages.ErrorCode.COFC_ALREADY_NOT_IN_COFC;
+                    errorCode = blame_messages.ErrorCode.COFC_ALREADY_NOT_IN_COFC;
                 }
-                else if (key2 == 471)
+                else if (rawErrorCode == 471)
                 {
-                    key = blame_messages.ErrorCode.TWO_TIME_PAYINFO_ERROR;
+                    errorCode = blame_messages.ErrorCode.TWO_TIME_PAYINFO_ERROR;
                 }
-                else if (key2 == 491)
+                else if (rawErrorCode == 491)
                 {
-                    key = blame_messages.ErrorCode.MOUNT_NOT_HAVE;
+                    errorCode = blame_messages.ErrorCode.MOUNT_NOT_HAVE;
                 }
-                else if (key2 == 492)
+                else if (rawErrorCode == 492)
                 {
-                    key = blame_messages.ErrorCode.MOUNT_EXP_FULL;
+                    errorCode = blame_messages.ErrorCode.MOUNT_EXP_FULL;
                 }
-                else if (key2 == 511)
+                else if (rawErrorCode == 511)
                 {
-                    key = blame_messages.ErrorCode.NOT_IN_MZHC;
+                    errorCode = blame_messages.ErrorCode.NOT_IN_MZHC;
                 }
-                else if (key2 == 512)
+                else if (rawErrorCode == 512)
                 {
-                    key = blame_messages.ErrorCode.NOT_IN_STAGE;
+                    errorCode = blame_messages.ErrorCode.NOT_IN_STAGE;
                 }
-                else if (key2 == 521)
+                else if (rawErrorCode == 521)
                 {
-                    key = blame_messages.ErrorCode.MZHC_NOT_BEGIN;
+                    errorCode = blame_messages.ErrorCode.MZHC_NOT_BEGIN;
                 }
-                else if (key2 == 531)
+                else if (rawErrorCode == 531)
                 {
-                    key = blame_messages.ErrorCode.NOT_TEAM_LEADER;
+                    errorCode = blame_messages.ErrorCode.NOT_TEAM_LEADER;
                 }
-                else if (key2 == 532)
+                else if (rawErrorCode == 532)
                 {
-                    key = blame_messages.ErrorCode.TASK_RECRUIT_NUM_OVER;
+                    errorCode = blame_messages.ErrorCode.TASK_RECRUIT_NUM_OVER;
                 }
-                else if (key2 == 533)
+                else if (rawErrorCode == 533)
                 {
-                    key = blame_messages.ErrorCode.TASK_ZERO_DAY_INFO_WRONG;
+                    errorCode = blame_messages.ErrorCode.TASK_ZERO_DAY_INFO_WRONG;
                 }
-                else if (key2 == 534)
+                else if (rawErrorCode == 534)
                 {
-                    key = blame_messages.ErrorCode.TASK_INV_ACTIVATE_OR_EXPIRE;
+                    errorCode = blame_messages.ErrorCode.TASK_INV_ACTIVATE_OR_EXPIRE;
                 }
-                else if (key2 == 541)
+                else if (rawErrorCode == 541)
                 {
-                    key = blame_messages.ErrorCode.ES_NOT_IN_RACE;
+                    errorCode = blame_messages.ErrorCode.ES_NOT_IN_RACE;
                 }
-                else if (key2 == 542)
+                else if (rawErrorCode == 542)
                 {
-                    key = blame_messages.ErrorCode.ES_ALREADY_ENROLLED;
+                    errorCode = blame_messages.ErrorCode.ES_ALREADY_ENROLLED;
                 }
-                else if (key2 == 551)
+                else if (rawErrorCode == 551)
                 {
-                    key = blame_messages.ErrorCode.NO_CAMPAIN;
+                    errorCode = blame_messages.ErrorCode.NO_CAMPAIN;
                 }
-                else if (key2 == 552)
+                else if (rawErrorCode == 552)
                 {
-                    key = blame_messages.ErrorCode.CAMPAIN_NOT_BEGIN;
+                    errorCode = blame_messages.ErrorCode.CAMPAIN_NOT_BEGIN;
                 }
-                else if (key2 == 553)
+                else if (rawErrorCode == 553)
                 {
-                    key = blame_messages.ErrorCode.CAMPAIN_NOT_FINISHED;
+                    errorCode = blame_messages.ErrorCode.CAMPAIN_NOT_FINISHED;
                 }
-                else if (key2 == 554)
+                else if (rawErrorCode == 554)
                 {
-                    key = blame_messages.ErrorCode.CAMPAIN_NOT_EXIST;
+                    errorCode = blame_messages.ErrorCode.CAMPAIN_NOT_EXIST;
                 }
-                else if (key2 == 555)
+                else if (rawErrorCode == 555)
                 {
-                    key = blame_messages.ErrorCode.CAMPAIN_ALRDY_HAS_RACE;
+                    errorCode = blame_messages.ErrorCode.CAMPAIN_ALRDY_HAS_RACE;
                 }
-                else if (key2 == 556)
+                else if (rawErrorCode == 556)
                 {
-                    key = blame_messages.ErrorCode.CAMPAIN_WRONG_REWARD;
+                    errorCode = blame_messages.ErrorCode.CAMPAIN_WRONG_REWARD;
                 }
-                else if (key2 == 561)
+                else if (rawErrorCode == 561)
                 {
-                    key = blame_messages.ErrorCode.NOT_IN_SWHC;
+                    errorCode = blame_messages.ErrorCode.NOT_IN_SWHC;
                 }
-                else if (key2 == 571)
+                else if (rawErrorCode == 571)
                 {
-                    key = blame_messages.ErrorCode.NOT_IN_QYZB;
+                    errorCode = blame_messages.ErrorCode.NOT_IN_QYZB;
                 }
-                else if (key2 == 581)
+                else if (rawErrorCode == 581)
                 {
-                    key = blame_messages.ErrorCode.NUM_ERROR;
+                    errorCode = blame_messages.ErrorCode.NUM_ERROR;
                 }
-                else if (key2 == 601)
+                else if (rawErrorCode == 601)
                 {
-                    key = blame_messages.ErrorCode.GROUP_NOT_EXIST;
+                    errorCode = blame_messages.ErrorCode.GROUP_NOT_EXIST;
                 }
-                else if (key2 == 602)
+                else if (rawErrorCode == 602)
                 {
-                    key = blame_messages.ErrorCode.GROUP_NOT_SAME;
+                    errorCode = blame_messages.ErrorCode.GROUP_NOT_SAME;
                 }
-                else if (key2 == 603)
+                else if (rawErrorCode == 603)
                 {
-                    key = blame_messages.ErrorCode.INVLID_GARRIS_ID;
+                    errorCode = blame_messages.ErrorCode.INVLID_GARRIS_ID;
                 }
-                else if (key2 == 604)
+                else if (rawErrorCode == 604)
                 {
-                    key = blame_messages.ErrorCode.LEVEL_OVERFLOW;
+                    errorCode = blame_messages.ErrorCode.LEVEL_OVERFLOW;
                 }
-                else if (key2 == 611)
+                else if (rawErrorCode == 611)
                 {
-                    key = blame_messages.ErrorCode.ALREADY_FINISH;
+                    errorCode = blame_messages.ErrorCode.ALREADY_FINISH;
                 }
-                else if (key2 == 612)
+                else if (rawErrorCode == 612)
                 {
-                    key = blame_messages.ErrorCode.COINDA_MAX;
+                    errorCode = blame_messages.ErrorCode.COINDA_MAX;
                 }
-                else if (key2 == 621)
+                else if (rawErrorCode == 621)
                 {
-                    key = blame_messages.ErrorCode.DB_LOAD_FAIL;
+                    errorCode = blame_messages.ErrorCode.DB_LOAD_FAIL;
                 }
-                else if (key2 == 622)
+                else if (rawErrorCode == 622)
                 {
-                    key = blame_messages.ErrorCode.GROUP_IS_FULL;
+                    errorCode = blame_messages.ErrorCode.GROUP_IS_FULL;
                 }
-                else if (key2 == 623)
+                else if (rawErrorCode == 623)
                 {
-                    key = blame_messages.ErrorCode.SAME_SIDE;
+                    errorCode = blame_messages.ErrorCode.SAME_SIDE;
                 }
-                else if (key2 == 631)
+                else if (rawErrorCode == 631)
                 {
-                    key = blame_messages.ErrorCode.AUTH_ERR;
+                    errorCode = blame_messages.ErrorCode.AUTH_ERR;
                 }
-                else if (key2 == 632)
+                else if (rawErrorCode == 632)
                 {
-                    key = blame_messages.ErrorCode.JY_NOT_OPEN;
+                    errorCode = blame_messages.ErrorCode.JY_NOT_OPEN;
                 }
-                else if (key2 == 641)
+                else if (rawErrorCode == 641)
                 {
-                    key = blame_messages.ErrorCode.GIFT_RETRIEVED;
+                    errorCode = blame_messages.ErrorCode.GIFT_RETRIEVED;
                 }
-                else if (key2 == 642)
+                else if (rawErrorCode == 642)
                 {
-                    key = blame_messages.ErrorCode.GIFT_TIMEOUT;
+                    errorCode = blame_messages.ErrorCode.GIFT_TIMEOUT;
                 }
-                else if (key2 == 643)
+                else if (rawErrorCode == 643)
                 {
-                    key = blame_messages.ErrorCode.GUIDE_MALL;
+                    errorCode = blame_messages.ErrorCode.GUIDE_MALL;
                 }
-                else if (key2 == 651)
+                else if (rawErrorCode == 651)
                 {
-                    key = blame_messages.ErrorCode.CANNOT_USE_GENERAL;
+                    errorCode = blame_messages.ErrorCode.CANNOT_USE_GENERAL;
                 }
-                else if (key2 == 652)
+                else if (rawErrorCode == 652)
                 {
-                    key = blame_messages.ErrorCode.GENERAL_NO_ATTR;
+                    errorCode = blame_messages.ErrorCode.GENERAL_NO_ATTR;
                 }
-                else if (key2 == 653)
+                else if (rawErrorCode == 653)
                 {
-                    key = blame_messages.ErrorCode.SANK_NOT_OPEN;
+                    errorCode = blame_messages.ErrorCode.SANK_NOT_OPEN;
                 }
-                else if (key2 == 654)
+                else if (rawErrorCode == 654)
                 {
-                    key = blame_messages.ErrorCode.NO_CREATE_SANKMAC;
+                    errorCode = blame_messages.ErrorCode.NO_CREATE_SANKMAC;
                 }
-                else if (key2 == 661)
+                else if (rawErrorCode == 661)
                 {
-                    key = blame_messages.ErrorCode.ITEM_SELECT_MUL_NOT_MATCH;
+                    errorCode = blame_messages.ErrorCode.ITEM_SELECT_MUL_NOT_MATCH;
                 }
-                else if (key2 == 671)
+                else if (rawErrorCode == 671)
                 {
-                    key = blame_messages.ErrorCode.TASK_VALUE_NOT_UPDATED;
+                    errorCode = blame_messages.ErrorCode.TASK_VALUE_NOT_UPDATED;
                 }
-                else if (key2 == 672)
+                else if (rawErrorCode == 672)
                 {
-                    key = blame_messages.ErrorCode.TASK_VALUE_CLOSE_SYSTEM;
+                    errorCode = blame_messages.ErrorCode.TASK_VALUE_CLOSE_SYSTEM;
                 }
-                else if (key2 == 673)
+                else if (rawErrorCode == 673)
                 {
-                    key = blame_messages.ErrorCode.GEM_NOT_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.GEM_NOT_ENOUGH;
                 }
-                else if (key2 == 674)
+                else if (rawErrorCode == 674)
                 {
-                    key = blame_messages.ErrorCode.CLEAR_POINT_NOT_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.CLEAR_POINT_NOT_ENOUGH;
                 }
-                else if (key2 == 675)
+                else if (rawErrorCode == 675)
                 {
-                    key = blame_messages.ErrorCode.CLEAR_POINT_NOT_ENOUGH_CAN_USE_GEM;
+                    errorCode = blame_messages.ErrorCode.CLEAR_POINT_NOT_ENOUGH_CAN_USE_GEM;
                 }
-                else if (key2 == 676)
+                else if (rawErrorCode == 676)
                 {
-                    key = blame_messages.ErrorCode.PROGRESS_REWARD_CAN_NOT_BUY;
+                    errorCode = blame_messages.ErrorCode.PROGRESS_REWARD_CAN_NOT_BUY;
                 }
-                else if (key2 == 681)
+                else if (rawErrorCode == 681)
                 {
-                    key = blame_messages.ErrorCode.BLESSING_NOT_MATCH;
+                    errorCode = blame_messages.ErrorCode.BLESSING_NOT_MATCH;
                 }
-                else if (key2 == 682)
+                else if (rawErrorCode == 682)
                 {
-                    key = blame_messages.ErrorCode.BLESSING_NUM_OVERFLOW;
+                    errorCode = blame_messages.ErrorCode.BLESSING_NUM_OVERFLOW;
                 }
-                else if (key2 == 683)
+                else if (rawErrorCode == 683)
                 {
-                    key = blame_messages.ErrorCode.BLESSING_CAN_NOT_UPDATE;
+                    errorCode = blame_messages.ErrorCode.BLESSING_CAN_NOT_UPDATE;
                 }
-                else if (key2 == 691)
+                else if (rawErrorCode == 691)
                 {
-                    key = blame_messages.ErrorCode.ACTIVE_CLEAR_CONFIG_ERR;
+                    errorCode = blame_messages.ErrorCode.ACTIVE_CLEAR_CONFIG_ERR;
                 }
-                else if (key2 == 692)
+                else if (rawErrorCode == 692)
                 {
-                    key = blame_messages.ErrorCode.ACTIVE_CANNOT_CLAIM_AWARD;
+                    errorCode = blame_messages.ErrorCode.ACTIVE_CANNOT_CLAIM_AWARD;
                 }
-                else if (key2 == 701)
+                else if (rawErrorCode == 701)
                 {
-                    key = blame_messages.ErrorCode.NO_MERGERINFO;
+                    errorCode = blame_messages.ErrorCode.NO_MERGERINFO;
                 }
-                else if (key2 == 702)
+                else if (rawErrorCode == 702)
                 {
-                    key = blame_messages.ErrorCode.NO_MERGER_ANCHOR;
+                    errorCode = blame_messages.ErrorCode.NO_MERGER_ANCHOR;
                 }
-                else if (key2 == 703)
+                else if (rawErrorCode == 703)
                 {
-                    key = blame_messages.ErrorCode.MERGER_ANCHOR_SAME;
+                    errorCode = blame_messages.ErrorCode.MERGER_ANCHOR_SAME;
                 }
-                else if (key2 == 711)
+                else if (rawErrorCode == 711)
                 {
-                    key = blame_messages.ErrorCode.LEVEL_10000_BAG_ITEM;
+                    errorCode = blame_messages.ErrorCode.LEVEL_10000_BAG_ITEM;
                 }
-                else if (key2 == 712)
+                else if (rawErrorCode == 712)
                 {
-                    key = blame_messages.ErrorCode.ALREADY_TAKE_REWARD;
+                    errorCode = blame_messages.ErrorCode.ALREADY_TAKE_REWARD;
                 }
-                else if (key2 == 713)
+                else if (rawErrorCode == 713)
                 {
-                    key = blame_messages.ErrorCode.NO_COUNT_TO_TAKE;
+                    errorCode = blame_messages.ErrorCode.NO_COUNT_TO_TAKE;
                 }
-                else if (key2 == 721)
+                else if (rawErrorCode == 721)
                 {
-                    key = blame_messages.ErrorCode.MERGERSYSTEM_TAKE_ERROR;
+                    errorCode = blame_messages.ErrorCode.MERGERSYSTEM_TAKE_ERROR;
                 }
-                else if (key2 == 731)
+                else if (rawErrorCode == 731)
                 {
-                    key = blame_messages.ErrorCode.ANNOUCEMENT_NO_PARAM;
+                    errorCode = blame_messages.ErrorCode.ANNOUCEMENT_NO_PARAM;
                 }
-                else if (key2 == 732)
+                else if (rawErrorCode == 732)
                 {
-                    key = blame_messages.ErrorCode.ANNOUCEMENT_NO_CONFIG;
+                    errorCode = blame_messages.ErrorCode.ANNOUCEMENT_NO_CONFIG;
                 }
-                else if (key2 == 741)
+                else if (rawErrorCode == 741)
                 {
-                    key = blame_messages.ErrorCode.VIP_BUY_MAX;
+                    errorCode = blame_messages.ErrorCode.VIP_BUY_MAX;
                 }
-                else if (key2 == 742)
+                else if (rawErrorCode == 742)
                 {
-                    key = blame_messages.ErrorCode.DIAMOND_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.DIAMOND_ENOUGH;
                 }
-                else if (key2 == 751)
+                else if (rawErrorCode == 751)
                 {
-                    key = blame_messages.ErrorCode.ARENA_CANT_FIND_OPPONENT;
+                    errorCode = blame_messages.ErrorCode.ARENA_CANT_FIND_OPPONENT;
                 }
-                else if (key2 == 752)
+                else if (rawErrorCode == 752)
                 {
-                    key = blame_messages.ErrorCode.ARENA_NOT_IN_ARENA;
+                    errorCode = blame_messages.ErrorCode.ARENA_NOT_IN_ARENA;
                 }
-                else if (key2 == 761)
+                else if (rawErrorCode == 761)
                 {
-                    key = blame_messages.ErrorCode.ARENA_PVP_ATTACK_TIMES_LIMIT;
+                    errorCode = blame_messages.ErrorCode.ARENA_PVP_ATTACK_TIMES_LIMIT;
                 }
-                else if (key2 == 762)
+                else if (rawErrorCode == 762)
                 {
-                    key = blame_messages.ErrorCode.ARENA_PVP_ATTACK_TIMES_BUY_UPPER_LIMIT;
+                    errorCode = blame_messages.ErrorCode.ARENA_PVP_ATTACK_TIMES_BUY_UPPER_LIMIT;
                 }
-                else if (key2 == 763)
+                else if (rawErrorCode == 763)
                 {
-                    key = blame_messages.ErrorCode.ARENA_PVP_TARGET_TIME_IS_PROTECT;
+                    errorCode = blame_messages.ErrorCode.ARENA_PVP_TARGET_TIME_IS_PROTECT;
                 }
-                else if (key2 == 771)
+                else if (rawErrorCode == 771)
                 {
-                    key = blame_messages.ErrorCode.MALL_ACTIVITY_ALREADY_BUY_UPPERLIMIT;
+                    errorCode = blame_messages.ErrorCode.MALL_ACTIVITY_ALREADY_BUY_UPPERLIMIT;
                 }
-                else if (key2 == 772)
+                else if (rawErrorCode == 772)
                 {
-                    key = blame_messages.ErrorCode.MALL_ACTIVITY_COMMON_BUY_UPPERLIMIT;
+                    errorCode = blame_messages.ErrorCode.MALL_ACTIVITY_COMMON_BUY_UPPERLIMIT;
                 }
-                else if (key2 == 773)
+                else if (rawErrorCode == 773)
                 {
-                    key = blame_messages.ErrorCode.MALL_ACTIVITY_TIME_INVALID;
+                    errorCode = blame_messages.ErrorCode.MALL_ACTIVITY_TIME_INVALID;
                 }
-                else if (key2 == 774)
+                else if (rawErrorCode == 774)
                 {
-                    key = blame_messages.ErrorCode.MALL_ACTIVITY_COST_NOT_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.MALL_ACTIVITY_COST_NOT_ENOUGH;
                 }
-                else if (key2 == 775)
+                else if (rawErrorCode == 775)
                 {
-                    key = blame_messages.ErrorCode.MALL_ACTIVITY_ENTERDAY_NOT_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.MALL_ACTIVITY_ENTERDAY_NOT_ENOUGH;
                 }
-                else if (key2 == 776)
+                else if (rawErrorCode == 776)
                 {
-                    key = blame_messages.ErrorCode.MALL_ACTIVITY_VIP_NOT_ENOUGH;
+                    errorCode = blame_messages.ErrorCode.MALL_ACTIVITY_VIP_NOT_ENOUGH;
                 }
-                else if (key2 == 781)
+                else if (rawErrorCode == 781)
                 {
-                    key = blame_messages.ErrorCode.ALREADY_TAKE_FREE_GIFT;
+                    errorCode = blame_messages.ErrorCode.ALREADY_TAKE_FREE_GIFT;
                 }
-                else if (key2 == 790)
+                else if (rawErrorCode == 790)
                 {
-                    key = blame_messages.ErrorCode.PK2009_HAS_ALREADY_BID;
+                    errorCode = blame_messages.ErrorCode.PK2009_HAS_ALREADY_BID;
                 }
-                else if (key2 == 791)
+                else if (rawErrorCode == 791)
                 {
-                    key = blame_messages.ErrorCode.PK2012_HAS_ALREADY_BID;
+                    errorCode = blame_messages.ErrorCode.PK2012_HAS_ALREADY_BID;
                 }
-                else if (key2 == 792)
+                else if (rawErrorCode == 792)
                 {
-                    key = blame_messages.ErrorCode.PK2009_HAS_NO_TICKET;
+                    errorCode = blame_messages.ErrorCode.PK2009_HAS_NO_TICKET;
                 }
-                else if (key2 == 800)
+                else if (rawErrorCode == 800)
                 {
-                    key = blame_messages.ErrorCode.UWMINIGAME_CHALLENGE_INVALID_INSTANCE_TOKEN;
+                    errorCode = blame_messages.ErrorCode.UWMINIGAME_CHALLENGE_INVALID_INSTANCE_TOKEN;
                 }
-                else if (key2 == 801)
+                else if (rawErrorCode == 801)
                 {
-                    key = blame_messages.ErrorCode.UWMINIGAME_CHALLENGE_ALREADY_SWEEP;
+                    errorCode = blame_messages.ErrorCode.UWMINIGAME_CHALLENGE_ALREADY_SWEEP;
                 }
-                else if (key2 == 802)
+                else if (rawErrorCode == 802)
                 {
-                    key = blame_messages.ErrorCode.UWMINIGAME_CHALLENGE_NO_SWEEP_TIMES_LEFT;
+                    errorCode = blame_messages.ErrorCode.UWMINIGAME_CHALLENGE_NO_SWEEP_TIMES_LEFT;
                 }
-                else if (key2 == 803)
+                else if (rawErrorCode == 803)
                 {
-                    key = blame_messages.ErrorCode.UWMINIGAME_CHALLENGE_HAS_NEVER_PLAY;
+                    errorCode = blame_messages.ErrorCode.UWMINIGAME_CHALLENGE_HAS_NEVER_PLAY;
                 }
-                else if (key2 == 804)
+                else if (rawErrorCode == 804)
                 {
-                    key = blame_messages.ErrorCode.UWMINIGAME_CHALLENGE_BATTLE_FAIL;
+                    errorCode = blame_messages.ErrorCode.UWMINIGAME_CHALLENGE_BATTLE_FAIL;
                 }
-                else if (key2 == 805)
+                else if (rawErrorCode == 805)
                 {
-                    key = blame_messages.ErrorCode.UWMINIGAME_SWEEP_TIMES_ZERO;
+                    errorCode = blame_messages.ErrorCode.UWMINIGAME_SWEEP_TIMES_ZERO;
                 }
-                else if (key2 == 806)
+                else if (rawErrorCode == 806)
                 {
-                    key = blame_messages.ErrorCode.UWMINIGAME_HAS_ALREADY_INSPIRE;
+                    errorCode = blame_messages.ErrorCode.UWMINIGAME_HAS_ALREADY_INSPIRE;
                 }
-                else if (key2 == 807)
+                else if (rawErrorCode == 807)
                 {
-                    key = blame_messages.ErrorCode.UWMINIGAME_BATTLE_POWER_LOW;
+                    errorCode = blame_messages.ErrorCode.UWMINIGAME_BATTLE_POWER_LOW;
                 }
-                else if (key2 == 808)
+                else if (rawErrorCode == 808)
                 {
-                    key = blame_messages.ErrorCode.UWMINIGAME_HAS_NO_REMAIN_TIMES;
+                    errorCode = blame_messages.ErrorCode.UWMINIGAME_HAS_NO_REMAIN_TIMES;
                 }
-                else if (key2 == 809)
+                else if (rawErrorCode == 809)
                 {
-                    key = blame_messages.ErrorCode.UWMINIGAME_IS_NOT_OPENED;
+                    errorCode = blame_messages.ErrorCode.UWMINIGAME_IS_NOT_OPENED;
                 }
-                else if (key2 == 810)
+                else if (rawErrorCode == 810)
                 {
-                    key = blame_messages.ErrorCode.UWMINIGAME_PVP_CHALLENGE_INVALID_INSTANCE_TOKEN;
+                    errorCode = blame_messages.ErrorCode.UWMINIGAME_PVP_CHALLENGE_INVALID_INSTANCE_TOKEN;
                 }
                 else
                 {
@@ -1127,11 +1127,11 @@ public sealed partial class AlvoTra : TypeModel {
                     // unrecognised error code aborts the whole message instead of being kept as a
                     // raw number. A new server code therefore needs a new case here before clients
                     // can read it.
-                    source.ThrowEnumException(typeof(blame_messages.ErrorCode), key2);
+                    source.ThrowEnumException(typeof(blame_messages.ErrorCode), rawErrorCode);
                 }
                 // This is only reached after a recognised code, because the enum-exception branch
                 // throws. That means error_code is never set from an unmapped value.
-                instance.error_code = key;
+                instance.error_code = errorCode;
             }
         }
         // An empty message, or one that ends straight away, still yields a registered, non-null

@@ -34,109 +34,109 @@ public sealed partial class AlvoTra : TypeModel
           }
           // The number read here is the raw wire value. It becomes an ErrorCode only by matching
           // one of the branches below; there is no cast and no range check.
-          int num1 = source.ReadInt32();
+          int rawErrorCode = source.ReadInt32();
           // Wire value 0 maps to ErrorCode.Success. Every other branch names a failure reason.
-          if (num1 == 0)
+          if (rawErrorCode == 0)
           {
             instance.error_code = ErrorCode.Success;
             break;
           }
-          if (num1 == 1)
+          if (rawErrorCode == 1)
           {
             instance.error_code = ErrorCode.InvalidArg;
             break;
           }
-          if (num1 == 2)
+          if (rawErrorCode == 2)
           {
             instance.error_code = ErrorCode.PARAM_ERROR;
             break;
           }
-          if (num1 == 3)
+          if (rawErrorCode == 3)
           {
             instance.error_code = ErrorCode.DB_ERROR;
             break;
           }
-          if (num1 == 4)
+          if (rawErrorCode == 4)
           {
             instance.error_code = ErrorCode.NoPlayer;
             break;
           }
-          if (num1 == 5)
+          if (rawErrorCode == 5)
           {
             instance.error_code = ErrorCode.NoConfig;
             break;
           }
-          if (num1 == 6)
+          if (rawErrorCode == 6)
           {
             instance.error_code = ErrorCode.StrMaxSizeValidateErr;
             break;
           }
-          if (num1 == 7)
+          if (rawErrorCode == 7)
           {
             instance.error_code = ErrorCode.StrMinSizeValidateErr;
             break;
           }
-          if (num1 == 8)
+          if (rawErrorCode == 8)
           {
             instance.error_code = ErrorCode.StrSizeValidateErr;
             break;
           }
-          if (num1 == 9)
+          if (rawErrorCode == 9)
           {
             instance.error_code = ErrorCode.StrNoContent;
             break;
           }
-          if (num1 == 10)
+          if (rawErrorCode == 10)
           {
             instance.error_code = ErrorCode.StrDirtyWordErr;
             break;
           }
-          if (num1 == 11)
+          if (rawErrorCode == 11)
           {
             instance.error_code = ErrorCode.StrKeyWordErr;
             break;
           }
-          if (num1 == 12)
+          if (rawErrorCode == 12)
           {
             instance.error_code = ErrorCode.StrMarkdError;
             break;
           }
-          if (num1 == 13)
+          if (rawErrorCode == 13)
           {
             instance.error_code = ErrorCode.StrRightsDesc;
             break;
           }
-          if (num1 == 14)
+          if (rawErrorCode == 14)
           {
             instance.error_code = ErrorCode.StrRightsNoPay;
             break;
           }
-          if (num1 == 15)
+          if (rawErrorCode == 15)
           {
             instance.error_code = ErrorCode.PlayerLvNotEnough;
             break;
           }
-          if (num1 == 16)
+          if (rawErrorCode == 16)
           {
             instance.error_code = ErrorCode.PlayerVipLvNotEnough;
             break;
           }
-          if (num1 == 17)
+          if (rawErrorCode == 17)
           {
             instance.error_code = ErrorCode.NoRequestNow;
             break;
           }
-          if (num1 == 18)
+          if (rawErrorCode == 18)
           {
             instance.error_code = ErrorCode.NoRequestForever;
             break;
           }
-          if (num1 == 19)
+          if (rawErrorCode == 19)
           {
             instance.error_code = ErrorCode.ObjIsNull;
             break;
           }
-          if (num1 == 20)
+          if (rawErrorCode == 20)
           {
             instance.error_code = ErrorCode.OutOfRange;
             break;
@@ -144,1089 +144,1089 @@ public sealed partial class AlvoTra : TypeModel
           // The wire numbers are not contiguous. 21 is followed by 23, then 25, so 22 and 24 have
           // no branch. A reply carrying one of them reaches ThrowEnumException and the whole
           // message fails to decode.
-          if (num1 == 21)
+          if (rawErrorCode == 21)
           {
             instance.error_code = ErrorCode.MUSEUM_GOODS_NOTENOUGH;
             break;
           }
-          if (num1 == 23)
+          if (rawErrorCode == 23)
           {
             instance.error_code = ErrorCode.NotOpenModule;
             break;
           }
-          if (num1 == 25)
+          if (rawErrorCode == 25)
           {
             instance.error_code = ErrorCode.NoIt;
             break;
           }
-          if (num1 == 26)
+          if (rawErrorCode == 26)
           {
             instance.error_code = ErrorCode.NoBucket;
             break;
           }
-          if (num1 == 27)
+          if (rawErrorCode == 27)
           {
             instance.error_code = ErrorCode.AlreadyExist;
             break;
           }
-          if (num1 == 28)
+          if (rawErrorCode == 28)
           {
             instance.error_code = ErrorCode.IsNotOpen;
             break;
           }
           // Values are grouped in blocks by tens, such as 41–49, 51–54 and 61–66, with gaps inside
           // the blocks. Every gap value throws.
-          if (num1 == 31)
+          if (rawErrorCode == 31)
           {
             instance.error_code = ErrorCode.TimeErrCanNotAction;
             break;
           }
-          if (num1 == 41)
+          if (rawErrorCode == 41)
           {
             instance.error_code = ErrorCode.VipIsNotOpen;
             break;
           }
-          if (num1 == 42)
+          if (rawErrorCode == 42)
           {
             instance.error_code = ErrorCode.VipUnableBuy;
             break;
           }
-          if (num1 == 43)
+          if (rawErrorCode == 43)
           {
             instance.error_code = ErrorCode.VipUnableMonthCard;
             break;
           }
-          if (num1 == 44)
+          if (rawErrorCode == 44)
           {
             instance.error_code = ErrorCode.VipNoActivity;
             break;
           }
-          if (num1 == 45)
+          if (rawErrorCode == 45)
           {
             instance.error_code = ErrorCode.VipAlreadyHaveMonthCard;
             break;
           }
-          if (num1 == 46)
+          if (rawErrorCode == 46)
           {
             instance.error_code = ErrorCode.VipExpiredActivity;
             break;
           }
-          if (num1 == 47)
+          if (rawErrorCode == 47)
           {
             instance.error_code = ErrorCode.VipAlreadyHaveTimeLimit;
             break;
           }
-          if (num1 == 48)
+          if (rawErrorCode == 48)
           {
             instance.error_code = ErrorCode.VipVipLvNotEnough;
             break;
           }
-          if (num1 == 49)
+          if (rawErrorCode == 49)
           {
             instance.error_code = ErrorCode.VipLvNotEnough;
             break;
           }
-          if (num1 == 51)
+          if (rawErrorCode == 51)
           {
             instance.error_code = ErrorCode.RankIsUpdate;
             break;
           }
-          if (num1 == 52)
+          if (rawErrorCode == 52)
           {
             instance.error_code = ErrorCode.RankNoUpDateThisCount;
             break;
           }
-          if (num1 == 53)
+          if (rawErrorCode == 53)
           {
             instance.error_code = ErrorCode.RankCantNotAction;
             break;
           }
-          if (num1 == 54)
+          if (rawErrorCode == 54)
           {
             instance.error_code = ErrorCode.RankLurkHaveRankered;
             break;
           }
-          if (num1 == 61)
+          if (rawErrorCode == 61)
           {
             instance.error_code = ErrorCode.OrgNotOpen;
             break;
           }
-          if (num1 == 62)
+          if (rawErrorCode == 62)
           {
             instance.error_code = ErrorCode.OrgPlayerIsNull;
             break;
           }
-          if (num1 == 64)
+          if (rawErrorCode == 64)
           {
             instance.error_code = ErrorCode.OrgApplyLvNotEnough;
             break;
           }
-          if (num1 == 65)
+          if (rawErrorCode == 65)
           {
             instance.error_code = ErrorCode.OrgApplyEnough;
             break;
           }
-          if (num1 == 66)
+          if (rawErrorCode == 66)
           {
             instance.error_code = ErrorCode.OrgPlayerEnough;
             break;
           }
-          if (num1 == 71)
+          if (rawErrorCode == 71)
           {
             instance.error_code = ErrorCode.FashionIsNotOpen;
             break;
           }
-          if (num1 == 72)
+          if (rawErrorCode == 72)
           {
             instance.error_code = ErrorCode.FashionAlreadyHave;
             break;
           }
-          if (num1 == 73)
+          if (rawErrorCode == 73)
           {
             instance.error_code = ErrorCode.FashionDissatisfyLvRestrict;
             break;
           }
-          if (num1 == 81)
+          if (rawErrorCode == 81)
           {
             instance.error_code = ErrorCode.PackIsLock;
             break;
           }
-          if (num1 == 82)
+          if (rawErrorCode == 82)
           {
             instance.error_code = ErrorCode.PackDissatisfyItemCountRestrict;
             break;
           }
-          if (num1 == 83)
+          if (rawErrorCode == 83)
           {
             instance.error_code = ErrorCode.PackItemIsLock;
             break;
           }
-          if (num1 == 84)
+          if (rawErrorCode == 84)
           {
             instance.error_code = ErrorCode.PackBagIsFull;
             break;
           }
-          if (num1 == 85)
+          if (rawErrorCode == 85)
           {
             instance.error_code = ErrorCode.PackNotDecomposeType;
             break;
           }
-          if (num1 == 86)
+          if (rawErrorCode == 86)
           {
             instance.error_code = ErrorCode.PackNoItems;
             break;
           }
-          if (num1 == 87)
+          if (rawErrorCode == 87)
           {
             instance.error_code = ErrorCode.PackBagNoFull;
             break;
           }
-          if (num1 == 93)
+          if (rawErrorCode == 93)
           {
             instance.error_code = ErrorCode.PetDissatisfyLvRestrict;
             break;
           }
-          if (num1 == 101)
+          if (rawErrorCode == 101)
           {
             instance.error_code = ErrorCode.GuildLvNotEnough;
             break;
           }
-          if (num1 == 102)
+          if (rawErrorCode == 102)
           {
             instance.error_code = ErrorCode.GuildHaveTask;
             break;
           }
-          if (num1 == 104)
+          if (rawErrorCode == 104)
           {
             instance.error_code = ErrorCode.GuildMemberNotEnough;
             break;
           }
-          if (num1 == 105)
+          if (rawErrorCode == 105)
           {
             instance.error_code = ErrorCode.GuildTaskFull;
             break;
           }
-          if (num1 == 106)
+          if (rawErrorCode == 106)
           {
             instance.error_code = ErrorCode.GuildNoTheTypeTask;
             break;
           }
-          if (num1 == 112)
+          if (rawErrorCode == 112)
           {
             instance.error_code = ErrorCode.ActivityHasOver;
             break;
           }
-          if (num1 == 113)
+          if (rawErrorCode == 113)
           {
             instance.error_code = ErrorCode.ActivityNumLimit;
             break;
           }
-          if (num1 == 114)
+          if (rawErrorCode == 114)
           {
             instance.error_code = ErrorCode.ActivityCntLimit;
             break;
           }
-          if (num1 == 115)
+          if (rawErrorCode == 115)
           {
             instance.error_code = ErrorCode.ActivityIsClosed;
             break;
           }
-          if (num1 == 121)
+          if (rawErrorCode == 121)
           {
             instance.error_code = ErrorCode.ChickenHasOver;
             break;
           }
-          if (num1 == 122)
+          if (rawErrorCode == 122)
           {
             instance.error_code = ErrorCode.ChickenSticksNotEnough;
             break;
           }
-          if (num1 == 123)
+          if (rawErrorCode == 123)
           {
             instance.error_code = ErrorCode.ChickenTangNotEnough;
             break;
           }
           // Values 131–134 are the lock and unlock results most relevant to this reply. 131 maps
           // to UnlockType and 134 maps to NoItemCanUnlock.
-          if (num1 == 131)
+          if (rawErrorCode == 131)
           {
             instance.error_code = ErrorCode.UnlockType;
             break;
           }
-          if (num1 == 132)
+          if (rawErrorCode == 132)
           {
             instance.error_code = ErrorCode.AlreadyLock;
             break;
           }
-          if (num1 == 133)
+          if (rawErrorCode == 133)
           {
             instance.error_code = ErrorCode.NoLock;
             break;
           }
-          if (num1 == 134)
+          if (rawErrorCode == 134)
           {
             instance.error_code = ErrorCode.NoItemCanUnlock;
             break;
           }
-          if (num1 == 141)
+          if (rawErrorCode == 141)
           {
             instance.error_code = ErrorCode.PlayerIsLock;
             break;
           }
-          if (num1 == 151)
+          if (rawErrorCode == 151)
           {
             instance.error_code = ErrorCode.FriendDissatisfyFriendCountRestrict;
             break;
           }
-          if (num1 == 152)
+          if (rawErrorCode == 152)
           {
             instance.error_code = ErrorCode.FriendIsFriend;
             break;
           }
-          if (num1 == 153)
+          if (rawErrorCode == 153)
           {
             instance.error_code = ErrorCode.FriendDissatisfyPlayerLevel;
             break;
           }
-          if (num1 == 171)
+          if (rawErrorCode == 171)
           {
             instance.error_code = ErrorCode.DarkFieldIsNotOpen;
             break;
           }
-          if (num1 == 172)
+          if (rawErrorCode == 172)
           {
             instance.error_code = ErrorCode.DarkSorceNotExsit;
             break;
           }
-          if (num1 == 173)
+          if (rawErrorCode == 173)
           {
             instance.error_code = ErrorCode.DarkSorceNumLessZero;
             break;
           }
-          if (num1 == 174)
+          if (rawErrorCode == 174)
           {
             instance.error_code = ErrorCode.DarkNoEmptySpace;
             break;
           }
-          if (num1 == 181)
+          if (rawErrorCode == 181)
           {
             instance.error_code = ErrorCode.HackingSubmit;
             break;
           }
-          if (num1 == 191)
+          if (rawErrorCode == 191)
           {
             instance.error_code = ErrorCode.PetCommonNum;
             break;
           }
-          if (num1 == 192)
+          if (rawErrorCode == 192)
           {
             instance.error_code = ErrorCode.PetTopRankID;
             break;
           }
-          if (num1 == 193)
+          if (rawErrorCode == 193)
           {
             instance.error_code = ErrorCode.PetCommonNumForever;
             break;
           }
-          if (num1 == 194)
+          if (rawErrorCode == 194)
           {
             instance.error_code = ErrorCode.PetCommonNumMax;
             break;
           }
-          if (num1 == 195)
+          if (rawErrorCode == 195)
           {
             instance.error_code = ErrorCode.PetTopNumMax;
             break;
           }
-          if (num1 == 196)
+          if (rawErrorCode == 196)
           {
             instance.error_code = ErrorCode.PetJustTakeOneLocked;
             break;
           }
-          if (num1 == 197)
+          if (rawErrorCode == 197)
           {
             instance.error_code = ErrorCode.PetSpecial;
             break;
           }
-          if (num1 == 201)
+          if (rawErrorCode == 201)
           {
             instance.error_code = ErrorCode.PlayerNoOrg;
             break;
           }
-          if (num1 == 202)
+          if (rawErrorCode == 202)
           {
             instance.error_code = ErrorCode.PlayerOrgFull;
             break;
           }
-          if (num1 == 203)
+          if (rawErrorCode == 203)
           {
             instance.error_code = ErrorCode.PlayerNoNewNotice;
             break;
           }
-          if (num1 == 204)
+          if (rawErrorCode == 204)
           {
             instance.error_code = ErrorCode.PlayerNoNewApply;
             break;
           }
-          if (num1 == 205)
+          if (rawErrorCode == 205)
           {
             instance.error_code = ErrorCode.PlayerOrgApply;
             break;
           }
-          if (num1 == 211)
+          if (rawErrorCode == 211)
           {
             instance.error_code = ErrorCode.MallNoExist;
             break;
           }
-          if (num1 == 212)
+          if (rawErrorCode == 212)
           {
             instance.error_code = ErrorCode.MallAgioErr;
             break;
           }
-          if (num1 == 214)
+          if (rawErrorCode == 214)
           {
             instance.error_code = ErrorCode.MallDiamondNotEnough;
             break;
           }
-          if (num1 == 215)
+          if (rawErrorCode == 215)
           {
             instance.error_code = ErrorCode.MallOverNum;
             break;
           }
-          if (num1 == 216)
+          if (rawErrorCode == 216)
           {
             instance.error_code = ErrorCode.MallNoEnough;
             break;
           }
-          if (num1 == 221)
+          if (rawErrorCode == 221)
           {
             instance.error_code = ErrorCode.ExpTypeErr;
             break;
           }
-          if (num1 == 222)
+          if (rawErrorCode == 222)
           {
             instance.error_code = ErrorCode.ExpMax;
             break;
           }
-          if (num1 == 223)
+          if (rawErrorCode == 223)
           {
             instance.error_code = ErrorCode.ExpNotEnough;
             break;
           }
-          if (num1 == 231)
+          if (rawErrorCode == 231)
           {
             instance.error_code = ErrorCode.SiteRewardNoGet;
             break;
           }
-          if (num1 == 232)
+          if (rawErrorCode == 232)
           {
             instance.error_code = ErrorCode.SiteRewardOver;
             break;
           }
-          if (num1 == 233)
+          if (rawErrorCode == 233)
           {
             instance.error_code = ErrorCode.SiteStepMax;
             break;
           }
-          if (num1 == 234)
+          if (rawErrorCode == 234)
           {
             instance.error_code = ErrorCode.SiteBackFull;
             break;
           }
-          if (num1 == 235)
+          if (rawErrorCode == 235)
           {
             instance.error_code = ErrorCode.SiteDissatisfyIdentRestrict;
             break;
           }
-          if (num1 == 241)
+          if (rawErrorCode == 241)
           {
             instance.error_code = ErrorCode.SpecialSmeltingCountEnough;
             break;
           }
-          if (num1 == 251)
+          if (rawErrorCode == 251)
           {
             instance.error_code = ErrorCode.MapChestIsOpened;
             break;
           }
-          if (num1 == 261)
+          if (rawErrorCode == 261)
           {
             instance.error_code = ErrorCode.MedalIsFull;
             break;
           }
-          if (num1 == 271)
+          if (rawErrorCode == 271)
           {
             instance.error_code = ErrorCode.GemInlayerFull;
             break;
           }
-          if (num1 == 281)
+          if (rawErrorCode == 281)
           {
             instance.error_code = ErrorCode.OmegaHaveRech;
             break;
           }
-          if (num1 == 291)
+          if (rawErrorCode == 291)
           {
             instance.error_code = ErrorCode.D2ShopIsStart;
             break;
           }
-          if (num1 == 301)
+          if (rawErrorCode == 301)
           {
             instance.error_code = ErrorCode.PlayerDidForum;
             break;
           }
-          if (num1 == 311)
+          if (rawErrorCode == 311)
           {
             instance.error_code = ErrorCode.RevertEnergyIsMAX;
             break;
           }
-          if (num1 == 321)
+          if (rawErrorCode == 321)
           {
             instance.error_code = ErrorCode.DragonIsStart;
             break;
           }
-          if (num1 == 322)
+          if (rawErrorCode == 322)
           {
             instance.error_code = ErrorCode.DragonNotHaveTimes;
             break;
           }
-          if (num1 == 323)
+          if (rawErrorCode == 323)
           {
             instance.error_code = ErrorCode.DragonNotShopNum;
             break;
           }
-          if (num1 == 324)
+          if (rawErrorCode == 324)
           {
             instance.error_code = ErrorCode.DragonShopNumMax;
             break;
           }
-          if (num1 == 325)
+          if (rawErrorCode == 325)
           {
             instance.error_code = ErrorCode.DragonIsNotStart;
             break;
           }
-          if (num1 == 331)
+          if (rawErrorCode == 331)
           {
             instance.error_code = ErrorCode.ChildIsDispatch;
             break;
           }
-          if (num1 == 333)
+          if (rawErrorCode == 333)
           {
             instance.error_code = ErrorCode.ChildNoDispatch;
             break;
           }
-          if (num1 == 334)
+          if (rawErrorCode == 334)
           {
             instance.error_code = ErrorCode.ChildIsFull;
             break;
           }
-          if (num1 == 341)
+          if (rawErrorCode == 341)
           {
             instance.error_code = ErrorCode.PhFirstFull;
             break;
           }
-          if (num1 == 342)
+          if (rawErrorCode == 342)
           {
             instance.error_code = ErrorCode.PhNoMoney;
             break;
           }
-          if (num1 == 351)
+          if (rawErrorCode == 351)
           {
             instance.error_code = ErrorCode.BbsNoMoney;
             break;
           }
-          if (num1 == 352)
+          if (rawErrorCode == 352)
           {
             instance.error_code = ErrorCode.BbsListMax;
             break;
           }
-          if (num1 == 353)
+          if (rawErrorCode == 353)
           {
             instance.error_code = ErrorCode.BbsPostNotExist;
             break;
           }
-          if (num1 == 361)
+          if (rawErrorCode == 361)
           {
             instance.error_code = ErrorCode.MallDiamond;
             break;
           }
-          if (num1 == 362)
+          if (rawErrorCode == 362)
           {
             instance.error_code = ErrorCode.MallAgio;
             break;
           }
-          if (num1 == 363)
+          if (rawErrorCode == 363)
           {
             instance.error_code = ErrorCode.MallDiscount;
             break;
           }
-          if (num1 == 364)
+          if (rawErrorCode == 364)
           {
             instance.error_code = ErrorCode.MallMaxNum;
             break;
           }
-          if (num1 == 371)
+          if (rawErrorCode == 371)
           {
             instance.error_code = ErrorCode.CardIndexCardNotExist;
             break;
           }
-          if (num1 == 372)
+          if (rawErrorCode == 372)
           {
             instance.error_code = ErrorCode.CardIndexHasReceived;
             break;
           }
-          if (num1 == 373)
+          if (rawErrorCode == 373)
           {
             instance.error_code = ErrorCode.CardIndexNotReceived;
             break;
           }
-          if (num1 == 374)
+          if (rawErrorCode == 374)
           {
             instance.error_code = ErrorCode.CardIndexGradeNoMatch;
             break;
           }
-          if (num1 == 375)
+          if (rawErrorCode == 375)
           {
             instance.error_code = ErrorCode.CardIndexAlreadyMaxed;
             break;
           }
-          if (num1 == 381)
+          if (rawErrorCode == 381)
           {
             instance.error_code = ErrorCode.ChallengeMaxTimes;
             break;
           }
-          if (num1 == 382)
+          if (rawErrorCode == 382)
           {
             instance.error_code = ErrorCode.ChallengeCantBeat;
             break;
           }
-          if (num1 == 391)
+          if (rawErrorCode == 391)
           {
             instance.error_code = ErrorCode.PlayerNoOtherType;
             break;
           }
-          if (num1 == 392)
+          if (rawErrorCode == 392)
           {
             instance.error_code = ErrorCode.PlayerBossEmpty;
             break;
           }
-          if (num1 == 393)
+          if (rawErrorCode == 393)
           {
             instance.error_code = ErrorCode.PlayerIsNotBossFight;
             break;
           }
-          if (num1 == 401)
+          if (rawErrorCode == 401)
           {
             instance.error_code = ErrorCode.DailyShopPointIsEnough;
             break;
           }
-          if (num1 == 402)
+          if (rawErrorCode == 402)
           {
             instance.error_code = ErrorCode.DailyShopResIsEnough;
             break;
           }
-          if (num1 == 411)
+          if (rawErrorCode == 411)
           {
             instance.error_code = ErrorCode.BossDistributionTimesIsMax;
             break;
           }
-          if (num1 == 412)
+          if (rawErrorCode == 412)
           {
             instance.error_code = ErrorCode.BossDistributionNoEvent;
             break;
           }
-          if (num1 == 413)
+          if (rawErrorCode == 413)
           {
             instance.error_code = ErrorCode.BossDistributionAlreadyReward;
             break;
           }
-          if (num1 == 461)
+          if (rawErrorCode == 461)
           {
             instance.error_code = ErrorCode.GuildShopIsNotOpen;
             break;
           }
-          if (num1 == 462)
+          if (rawErrorCode == 462)
           {
             instance.error_code = ErrorCode.GuildShopCantLevelUp;
             break;
           }
-          if (num1 == 471)
+          if (rawErrorCode == 471)
           {
             instance.error_code = ErrorCode.SweepTimesOut;
             break;
           }
-          if (num1 == 491)
+          if (rawErrorCode == 491)
           {
             instance.error_code = ErrorCode.UrCardMaxStar;
             break;
           }
-          if (num1 == 492)
+          if (rawErrorCode == 492)
           {
             instance.error_code = ErrorCode.UrNotPart;
             break;
           }
-          if (num1 == 511)
+          if (rawErrorCode == 511)
           {
             instance.error_code = ErrorCode.SignalHasReceived;
             break;
           }
-          if (num1 == 512)
+          if (rawErrorCode == 512)
           {
             instance.error_code = ErrorCode.SignalNotExist;
             break;
           }
-          if (num1 == 521)
+          if (rawErrorCode == 521)
           {
             instance.error_code = ErrorCode.BrideCanNotBuyBuff;
             break;
           }
-          if (num1 == 531)
+          if (rawErrorCode == 531)
           {
             instance.error_code = ErrorCode.PackBagCellIsFull;
             break;
           }
-          if (num1 == 532)
+          if (rawErrorCode == 532)
           {
             instance.error_code = ErrorCode.ItemsCountIsNotEnough;
             break;
           }
-          if (num1 == 533)
+          if (rawErrorCode == 533)
           {
             instance.error_code = ErrorCode.ReceiveNumOverLimit;
             break;
           }
-          if (num1 == 534)
+          if (rawErrorCode == 534)
           {
             instance.error_code = ErrorCode.ReceiveNumerCount;
             break;
           }
-          if (num1 == 541)
+          if (rawErrorCode == 541)
           {
             instance.error_code = ErrorCode.DazehuiHaveReceived;
             break;
           }
-          if (num1 == 542)
+          if (rawErrorCode == 542)
           {
             instance.error_code = ErrorCode.DazehuiIsNotArrived;
             break;
           }
-          if (num1 == 551)
+          if (rawErrorCode == 551)
           {
             instance.error_code = ErrorCode.FashionShopItemNotSellOut;
             break;
           }
-          if (num1 == 552)
+          if (rawErrorCode == 552)
           {
             instance.error_code = ErrorCode.FashionShopItemCountIsReachedUpperLimit;
             break;
           }
-          if (num1 == 553)
+          if (rawErrorCode == 553)
           {
             instance.error_code = ErrorCode.FashionShopReceiveNotMatchingToday;
             break;
           }
-          if (num1 == 554)
+          if (rawErrorCode == 554)
           {
             instance.error_code = ErrorCode.FashionShopItemCountIsZero;
             break;
           }
-          if (num1 == 555)
+          if (rawErrorCode == 555)
           {
             instance.error_code = ErrorCode.FashionShopItemSellOut;
             break;
           }
-          if (num1 == 556)
+          if (rawErrorCode == 556)
           {
             instance.error_code = ErrorCode.FashionShopItemTimesIsEnded;
             break;
           }
-          if (num1 == 561)
+          if (rawErrorCode == 561)
           {
             instance.error_code = ErrorCode.TreasureIsOpen;
             break;
           }
-          if (num1 == 571)
+          if (rawErrorCode == 571)
           {
             instance.error_code = ErrorCode.CherryHasReceived;
             break;
           }
-          if (num1 == 581)
+          if (rawErrorCode == 581)
           {
             instance.error_code = ErrorCode.DidNotChallengeLife;
             break;
           }
-          if (num1 == 601)
+          if (rawErrorCode == 601)
           {
             instance.error_code = ErrorCode.WorldBossIsNotOpen;
             break;
           }
-          if (num1 == 602)
+          if (rawErrorCode == 602)
           {
             instance.error_code = ErrorCode.WorldBossKillCountNotMatch;
             break;
           }
-          if (num1 == 603)
+          if (rawErrorCode == 603)
           {
             instance.error_code = ErrorCode.WorldBossTooLowerLevel;
             break;
           }
-          if (num1 == 604)
+          if (rawErrorCode == 604)
           {
             instance.error_code = ErrorCode.WorldBossNotReachLevel;
             break;
           }
-          if (num1 == 611)
+          if (rawErrorCode == 611)
           {
             instance.error_code = ErrorCode.CrazyCoinCountNotEnough;
             break;
           }
-          if (num1 == 612)
+          if (rawErrorCode == 612)
           {
             instance.error_code = ErrorCode.SelectorCountNotEnough;
             break;
           }
-          if (num1 == 621)
+          if (rawErrorCode == 621)
           {
             instance.error_code = ErrorCode.PermitNotEnough;
             break;
           }
-          if (num1 == 622)
+          if (rawErrorCode == 622)
           {
             instance.error_code = ErrorCode.WorldBossNotCanApply;
             break;
           }
-          if (num1 == 623)
+          if (rawErrorCode == 623)
           {
             instance.error_code = ErrorCode.WorldBossCanNotFightBossSelf;
             break;
           }
-          if (num1 == 631)
+          if (rawErrorCode == 631)
           {
             instance.error_code = ErrorCode.FakePhoneCrackIsComplete;
             break;
           }
-          if (num1 == 632)
+          if (rawErrorCode == 632)
           {
             instance.error_code = ErrorCode.FakePhoneDamangeNum;
             break;
           }
-          if (num1 == 641)
+          if (rawErrorCode == 641)
           {
             instance.error_code = ErrorCode.SignInLackPatch;
             break;
           }
-          if (num1 == 642)
+          if (rawErrorCode == 642)
           {
             instance.error_code = ErrorCode.SignInTodayAlready;
             break;
           }
-          if (num1 == 643)
+          if (rawErrorCode == 643)
           {
             instance.error_code = ErrorCode.SignInNotIsToday;
             break;
           }
-          if (num1 == 651)
+          if (rawErrorCode == 651)
           {
             instance.error_code = ErrorCode.EquipmentIsMaxLvl;
             break;
           }
-          if (num1 == 652)
+          if (rawErrorCode == 652)
           {
             instance.error_code = ErrorCode.PlayerLvMoreThanOrgLv;
             break;
           }
-          if (num1 == 653)
+          if (rawErrorCode == 653)
           {
             instance.error_code = ErrorCode.EquipmentIsMaxExp;
             break;
           }
-          if (num1 == 654)
+          if (rawErrorCode == 654)
           {
             instance.error_code = ErrorCode.WorldBossCanFight;
             break;
           }
-          if (num1 == 661)
+          if (rawErrorCode == 661)
           {
             instance.error_code = ErrorCode.FakePhoneNotUnlock;
             break;
           }
-          if (num1 == 671)
+          if (rawErrorCode == 671)
           {
             instance.error_code = ErrorCode.JadeCaseIsFull;
             break;
           }
-          if (num1 == 672)
+          if (rawErrorCode == 672)
           {
             instance.error_code = ErrorCode.JadeCaseTypeIsUnlock;
             break;
           }
-          if (num1 == 673)
+          if (rawErrorCode == 673)
           {
             instance.error_code = ErrorCode.JadeCaseHasUnlockOver;
             break;
           }
-          if (num1 == 674)
+          if (rawErrorCode == 674)
           {
             instance.error_code = ErrorCode.JadeStoneCallTimesOver;
             break;
           }
-          if (num1 == 675)
+          if (rawErrorCode == 675)
           {
             instance.error_code = ErrorCode.JadeStoneMoneyNotEnough;
             break;
           }
-          if (num1 == 676)
+          if (rawErrorCode == 676)
           {
             instance.error_code = ErrorCode.JadeStoneInvalidItemType;
             break;
           }
-          if (num1 == 681)
+          if (rawErrorCode == 681)
           {
             instance.error_code = ErrorCode.LevelUpFundPrizeIsReceive;
             break;
           }
-          if (num1 == 682)
+          if (rawErrorCode == 682)
           {
             instance.error_code = ErrorCode.LevelUpFundIsNotBuyed;
             break;
           }
-          if (num1 == 683)
+          if (rawErrorCode == 683)
           {
             instance.error_code = ErrorCode.LevelUpFundDiamoneNotEnough;
             break;
           }
-          if (num1 == 691)
+          if (rawErrorCode == 691)
           {
             instance.error_code = ErrorCode.FairyPetAlreadyHave;
             break;
           }
-          if (num1 == 692)
+          if (rawErrorCode == 692)
           {
             instance.error_code = ErrorCode.HangUpUnlock;
             break;
           }
-          if (num1 == 701)
+          if (rawErrorCode == 701)
           {
             instance.error_code = ErrorCode.EduLevelNotEnough;
             break;
           }
-          if (num1 == 702)
+          if (rawErrorCode == 702)
           {
             instance.error_code = ErrorCode.EduCountFull;
             break;
           }
-          if (num1 == 703)
+          if (rawErrorCode == 703)
           {
             instance.error_code = ErrorCode.EduNoCanSelectedItem;
             break;
           }
-          if (num1 == 711)
+          if (rawErrorCode == 711)
           {
             instance.error_code = ErrorCode.DaysActivitNotStart;
             break;
           }
-          if (num1 == 712)
+          if (rawErrorCode == 712)
           {
             instance.error_code = ErrorCode.DaysActivitIsGeted;
             break;
           }
-          if (num1 == 713)
+          if (rawErrorCode == 713)
           {
             instance.error_code = ErrorCode.DaysActivitNotFinish;
             break;
           }
-          if (num1 == 721)
+          if (rawErrorCode == 721)
           {
             instance.error_code = ErrorCode.HackNumReachedLimit;
             break;
           }
-          if (num1 == 731)
+          if (rawErrorCode == 731)
           {
             instance.error_code = ErrorCode.HeroTestIsNotOpen;
             break;
           }
-          if (num1 == 732)
+          if (rawErrorCode == 732)
           {
             instance.error_code = ErrorCode.HeroTestMaxLayer;
             break;
           }
-          if (num1 == 741)
+          if (rawErrorCode == 741)
           {
             instance.error_code = ErrorCode.DecOrgItemIsMax;
             break;
           }
-          if (num1 == 742)
+          if (rawErrorCode == 742)
           {
             instance.error_code = ErrorCode.DecOrgItemNotEnough;
             break;
           }
-          if (num1 == 751)
+          if (rawErrorCode == 751)
           {
             instance.error_code = ErrorCode.MineMaxRound;
             break;
           }
-          if (num1 == 752)
+          if (rawErrorCode == 752)
           {
             instance.error_code = ErrorCode.MineNoPowerCell;
             break;
           }
-          if (num1 == 761)
+          if (rawErrorCode == 761)
           {
             instance.error_code = ErrorCode.TowerIsNotOpen;
             break;
           }
-          if (num1 == 762)
+          if (rawErrorCode == 762)
           {
             instance.error_code = ErrorCode.TowerMaxLayer;
             break;
           }
-          if (num1 == 763)
+          if (rawErrorCode == 763)
           {
             instance.error_code = ErrorCode.TowerNoTotol;
             break;
           }
-          if (num1 == 771)
+          if (rawErrorCode == 771)
           {
             instance.error_code = ErrorCode.DiceIsNotOpen;
             break;
           }
-          if (num1 == 772)
+          if (rawErrorCode == 772)
           {
             instance.error_code = ErrorCode.DiceIsUnStarted;
             break;
           }
-          if (num1 == 773)
+          if (rawErrorCode == 773)
           {
             instance.error_code = ErrorCode.DiceAlreadyThrew;
             break;
           }
-          if (num1 == 774)
+          if (rawErrorCode == 774)
           {
             instance.error_code = ErrorCode.DiceRewardNull;
             break;
           }
-          if (num1 == 775)
+          if (rawErrorCode == 775)
           {
             instance.error_code = ErrorCode.DiceSelectionTimeOut;
             break;
           }
-          if (num1 == 776)
+          if (rawErrorCode == 776)
           {
             instance.error_code = ErrorCode.DiceNoStepSelected;
             break;
           }
           // 781 is followed directly by 790, and 792 is followed by 800. Those two blocks start on
           // a multiple of ten rather than at one past it, unlike most blocks above.
-          if (num1 == 781)
+          if (rawErrorCode == 781)
           {
             instance.error_code = ErrorCode.GalaGameMaxTimes;
             break;
           }
-          if (num1 == 790)
+          if (rawErrorCode == 790)
           {
             instance.error_code = ErrorCode.DanceActIsNotOpen;
             break;
           }
-          if (num1 == 791)
+          if (rawErrorCode == 791)
           {
             instance.error_code = ErrorCode.DanceActDanceMaxTime;
             break;
           }
-          if (num1 == 792)
+          if (rawErrorCode == 792)
           {
             instance.error_code = ErrorCode.DanceActMaxStep;
             break;
           }
-          if (num1 == 800)
+          if (rawErrorCode == 800)
           {
             instance.error_code = ErrorCode.FairyPetTrainLvUp;
             break;
           }
-          if (num1 == 801)
+          if (rawErrorCode == 801)
           {
             instance.error_code = ErrorCode.FairyPetHasRecive;
             break;
           }
-          if (num1 == 802)
+          if (rawErrorCode == 802)
           {
             instance.error_code = ErrorCode.FairyPetNotMatchingCondition;
             break;
           }
-          if (num1 == 803)
+          if (rawErrorCode == 803)
           {
             instance.error_code = ErrorCode.FairyPetFirstTrain;
             break;
           }
-          if (num1 == 804)
+          if (rawErrorCode == 804)
           {
             instance.error_code = ErrorCode.FairyPetStarLvLocked;
             break;
           }
-          if (num1 == 805)
+          if (rawErrorCode == 805)
           {
             instance.error_code = ErrorCode.FairyPetStarLvMax;
             break;
           }
-          if (num1 == 806)
+          if (rawErrorCode == 806)
           {
             instance.error_code = ErrorCode.FairyPetTeamLocked;
             break;
           }
-          if (num1 == 807)
+          if (rawErrorCode == 807)
           {
             instance.error_code = ErrorCode.FairyPetNotInTeam;
             break;
           }
-          if (num1 == 808)
+          if (rawErrorCode == 808)
           {
             instance.error_code = ErrorCode.FairyPetTopLimit;
             break;
           }
-          if (num1 == 809)
+          if (rawErrorCode == 809)
           {
             instance.error_code = ErrorCode.FairyPetAlreadyInTeam;
             break;
           }
           // 810, FairyPetLvMax, is the highest value accepted. Anything above it throws.
-          if (num1 == 810)
+          if (rawErrorCode == 810)
           {
             instance.error_code = ErrorCode.FairyPetLvMax;
             break;
@@ -1234,7 +1234,7 @@ public sealed partial class AlvoTra : TypeModel
           // Reached only when no branch matched. The value is rejected rather than stored, so a
           // server that sends a newer code breaks decoding of this reply until a matching branch
           // is added here. For example, 22 throws while 23 yields NotOpenModule.
-          source.ThrowEnumException(typeof (ErrorCode), num1);
+          source.ThrowEnumException(typeof (ErrorCode), rawErrorCode);
           // Not reached when the throw fires. It only ends the case for the compiler.
           break;
         // Field 2 is item_uid.
