@@ -10,7 +10,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
             {
-                var fieldNumber = 0;
+                var rawErrorCode = 0;
                 switch (field)
                 {
                     case 1:
@@ -21,12 +21,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             // before any of its fields are filled.
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        fieldNumber = source.ReadInt32();
+                        rawErrorCode = source.ReadInt32();
                         // An integer that is not a defined ErrorCode throws instead of being
                         // stored as an undefined enum value.
-                        if (!System.Enum.IsDefined(typeof(blame_messages.ErrorCode), fieldNumber))
-                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), fieldNumber);
-                        errorCode = (blame_messages.ErrorCode)fieldNumber;
+                        if (!System.Enum.IsDefined(typeof(blame_messages.ErrorCode), rawErrorCode))
+                            source.ThrowEnumException(typeof(blame_messages.ErrorCode), rawErrorCode);
+                        errorCode = (blame_messages.ErrorCode)rawErrorCode;
                         value.error_code = errorCode;
                         continue;
 
